@@ -1,0 +1,490 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+
+namespace Com.Cyvenex.H1.Communication 
+{
+public sealed partial class CommunicationSerializer : TypeModel 
+{
+    /// <summary>
+    /// Maps each message type to its fixed index. It is filled once in the static constructor and
+    /// never written again in this file, so readers on several threads can share it without locks,
+    /// because Dictionary allows concurrent reads when nothing writes.
+    /// </summary>
+    static readonly Dictionary<Type, int> knownTypes;
+
+    /// <summary>
+    /// Does nothing of its own. All type data sits in the static table, so every instance of this
+    /// model sees the same indices.
+    /// </summary>
+    public CommunicationSerializer() 
+    {
+    }
+    
+    /// <summary>
+    /// The runtime runs this once, before the first use of the type, and guards it against races
+    /// between threads. If any Add here throws, the type stays unusable for the rest of the
+    /// process. Every later access then fails with TypeInitializationException instead of with the
+    /// original error.
+    /// </summary>
+    static CommunicationSerializer()
+    {
+        // The capacity of 433 equals the number of entries below, indices 0 through 432. The table
+        // is allocated once at its final size and never grows. If types are added, raise this
+        // number to match. A wrong number only costs a resize or spare slots, not correctness.
+        knownTypes = new Dictionary<Type, int>(433);
+// The indices are dense and follow the order of the lines, which are sorted by type name. The wire
+// format looks messages up by these numbers. Inserting a type in the middle and renumbering shifts
+// every index after it, so peers built with the old table would read one message as another.
+// Append new types at the end with the next free number, and never reuse or reorder an index.
+// Dictionary.Add throws on a duplicate key, so listing the same type twice stops the static
+// constructor. A duplicate index with two different types raises no error, though, and both types
+// would then share one number on the wire.
+knownTypes.Add(typeof(AddExpToHeroItem), 0);
+knownTypes.Add(typeof(ArenaReport), 1);
+knownTypes.Add(typeof(ArenaReportItem), 2);
+knownTypes.Add(typeof(AttackTargetPackage), 3);
+knownTypes.Add(typeof(BattleHero), 4);
+knownTypes.Add(typeof(BufferPackage), 5);
+knownTypes.Add(typeof(CodeResult), 6);
+knownTypes.Add(typeof(ConfigChannel), 7);
+knownTypes.Add(typeof(ConfigCycConfig), 8);
+knownTypes.Add(typeof(ConfigGameNotce), 9);
+knownTypes.Add(typeof(ConfigGameResourceUpdate), 10);
+knownTypes.Add(typeof(ConfigGameVersion), 11);
+knownTypes.Add(typeof(ConfigOtherMemcached), 12);
+knownTypes.Add(typeof(ConfigOtherSource), 13);
+knownTypes.Add(typeof(ConfigPlatform), 14);
+knownTypes.Add(typeof(ConfigPlatformChannel), 15);
+knownTypes.Add(typeof(ConfigPlatformZone), 16);
+knownTypes.Add(typeof(ConfigSDKLogin), 17);
+knownTypes.Add(typeof(ConfigSendNoticeInfo), 18);
+knownTypes.Add(typeof(ConfigSendNoticeReward), 19);
+knownTypes.Add(typeof(ConfigSendThingInfo), 20);
+knownTypes.Add(typeof(ConfigSendThingReward), 21);
+knownTypes.Add(typeof(ConfigServer), 22);
+knownTypes.Add(typeof(ConfigSourceType), 23);
+knownTypes.Add(typeof(ConfigStaticConfig), 24);
+knownTypes.Add(typeof(ConfigStatisticsInfo), 25);
+knownTypes.Add(typeof(ConfigZone), 26);
+knownTypes.Add(typeof(ConfigZoneDb), 27);
+knownTypes.Add(typeof(ConfigZoneMemcached), 28);
+knownTypes.Add(typeof(CopyDropItem), 29);
+// Requests prefixed CS run from 30 to 127, and their replies prefixed SC run from 329 to 426, 98
+// of each, in the same name order. So each reply sits 299 above its request. For example,
+// CSAddExpToHero is 30 and SCAddExpToHero is 329, and CSLogin is 96 and SCLogin is 395. Code that
+// derives one index from the other only works while both lists grow together. Adding a request
+// without a matching reply at the same place breaks that offset.
+knownTypes.Add(typeof(CSAddExpToHero), 30);
+knownTypes.Add(typeof(CSAddObject), 31);
+knownTypes.Add(typeof(CSAdvanceHero), 32);
+knownTypes.Add(typeof(CSApplyUnion), 33);
+knownTypes.Add(typeof(CSArenaAttack), 34);
+knownTypes.Add(typeof(CSArenaResult), 35);
+knownTypes.Add(typeof(CSArenaShowRedPoint), 36);
+knownTypes.Add(typeof(CSAskBoxList), 37);
+knownTypes.Add(typeof(CSAskExpeditionInfo), 38);
+knownTypes.Add(typeof(CSAskPlayerMineralList), 39);
+knownTypes.Add(typeof(CSAskReChargeList), 40);
+knownTypes.Add(typeof(CSAskShopItemList), 41);
+knownTypes.Add(typeof(CSAskSignInInfo), 42);
+knownTypes.Add(typeof(CSAskSignInPlayerInfo), 43);
+knownTypes.Add(typeof(CSAskTaskList), 44);
+knownTypes.Add(typeof(CSAskUnionApply), 45);
+knownTypes.Add(typeof(CSAskUnionInfo), 46);
+knownTypes.Add(typeof(CSAskZoneList), 47);
+knownTypes.Add(typeof(CSAutoEquipEnchanting), 48);
+knownTypes.Add(typeof(CSBeginAttackMineral), 49);
+knownTypes.Add(typeof(CSBeginBattle), 50);
+knownTypes.Add(typeof(CSBeginGame), 51);
+knownTypes.Add(typeof(CSBuyArenaTimes), 52);
+knownTypes.Add(typeof(CSBuyItemInShop), 53);
+knownTypes.Add(typeof(CSBuyPower), 54);
+knownTypes.Add(typeof(CSBuySkillPoint), 55);
+knownTypes.Add(typeof(CSChanageHeadPoto), 56);
+knownTypes.Add(typeof(CSChangeArenaEnemy), 57);
+knownTypes.Add(typeof(CSChangeDefendHero), 58);
+knownTypes.Add(typeof(CSChangeLastLoginTime), 59);
+knownTypes.Add(typeof(CSChangePlayerName), 60);
+knownTypes.Add(typeof(CSChangeUserGuide), 61);
+knownTypes.Add(typeof(CSCheckOrder), 62);
+knownTypes.Add(typeof(CSCheckSDK), 63);
+knownTypes.Add(typeof(CSConfirmApply), 64);
+knownTypes.Add(typeof(CSCreateUnion), 65);
+knownTypes.Add(typeof(CSDissolveUnion), 66);
+knownTypes.Add(typeof(CSEndAttackMineral), 67);
+knownTypes.Add(typeof(CSEndBattle), 68);
+knownTypes.Add(typeof(CSEquipEnchanting), 69);
+knownTypes.Add(typeof(CSEquipsToHero), 70);
+knownTypes.Add(typeof(CSEquipToHero), 71);
+knownTypes.Add(typeof(CSEvolvementHero), 72);
+knownTypes.Add(typeof(CSExpeditionBox), 73);
+knownTypes.Add(typeof(CSExpeditionEmploy), 74);
+knownTypes.Add(typeof(CSFinishTask), 75);
+knownTypes.Add(typeof(CSGamble), 76);
+knownTypes.Add(typeof(CSGameState), 77);
+knownTypes.Add(typeof(CSGameVersion), 78);
+knownTypes.Add(typeof(CSGetArenaReport), 79);
+knownTypes.Add(typeof(CSGetDefendPower), 80);
+knownTypes.Add(typeof(CSGetMail), 81);
+knownTypes.Add(typeof(CSGetMailAccessory), 82);
+knownTypes.Add(typeof(CSGetPlayerInfo), 83);
+knownTypes.Add(typeof(CSGetRankInfo), 84);
+knownTypes.Add(typeof(CSGetServerTime), 85);
+knownTypes.Add(typeof(CSGetWorshipInfo), 86);
+knownTypes.Add(typeof(CSGoodsCompound), 87);
+knownTypes.Add(typeof(CSInitArena), 88);
+knownTypes.Add(typeof(CSInitExpeditionCopy), 89);
+knownTypes.Add(typeof(CSInitPlayerExtends), 90);
+knownTypes.Add(typeof(CSIntoArena), 91);
+knownTypes.Add(typeof(CSJumpBattle), 92);
+knownTypes.Add(typeof(CSKillCoolingTime), 93);
+knownTypes.Add(typeof(CSLeaveMineral), 94);
+knownTypes.Add(typeof(CSLeaveUnion), 95);
+knownTypes.Add(typeof(CSLogin), 96);
+knownTypes.Add(typeof(CSLookArenaAttackReport), 97);
+knownTypes.Add(typeof(CSMailReadState), 98);
+knownTypes.Add(typeof(CSModifyUnion), 99);
+knownTypes.Add(typeof(CSModifyUnionNotice), 100);
+knownTypes.Add(typeof(CSQuickLogin), 101);
+knownTypes.Add(typeof(CSRandomName), 102);
+knownTypes.Add(typeof(CSReCharge), 103);
+knownTypes.Add(typeof(CSReChargeTest), 104);
+knownTypes.Add(typeof(CSRefreshData), 105);
+knownTypes.Add(typeof(CSRefreshShop), 106);
+knownTypes.Add(typeof(CSRegister), 107);
+knownTypes.Add(typeof(CSResetCopyTimes), 108);
+knownTypes.Add(typeof(CSResetExpedition), 109);
+knownTypes.Add(typeof(CSSearchMineral), 110);
+knownTypes.Add(typeof(CSSearchUnion), 111);
+knownTypes.Add(typeof(CSSellGoods), 112);
+knownTypes.Add(typeof(CSSellGoodsInShop), 113);
+knownTypes.Add(typeof(CSSendDefendInvite), 114);
+knownTypes.Add(typeof(CSSettleExpedition), 115);
+knownTypes.Add(typeof(CSSignIn), 116);
+knownTypes.Add(typeof(CSSqliteUnzipPwd), 117);
+knownTypes.Add(typeof(CSStartExpedition), 118);
+knownTypes.Add(typeof(CSSummonHero), 119);
+knownTypes.Add(typeof(CSUnionManage), 120);
+knownTypes.Add(typeof(CSUpgradeHeroSkill), 121);
+knownTypes.Add(typeof(CSUseActiveCode), 122);
+knownTypes.Add(typeof(CSUseGoldFinger), 123);
+knownTypes.Add(typeof(CSViewDefendHistory), 124);
+knownTypes.Add(typeof(CSViewDefendHistoryDetail), 125);
+knownTypes.Add(typeof(CSWorshipGet), 126);
+knownTypes.Add(typeof(CSWorshipGive), 127);
+// Game-data types prefixed Dict take the block from 128 to 251, 124 entries in name order. Adding
+// one here rather than at the end moves every later index, including all the SC replies.
+knownTypes.Add(typeof(DictAnimationResource), 128);
+knownTypes.Add(typeof(DictArenaReward), 129);
+knownTypes.Add(typeof(DictBigCopy), 130);
+knownTypes.Add(typeof(DictBigCopyLimit), 131);
+knownTypes.Add(typeof(DictBigCopyResource), 132);
+knownTypes.Add(typeof(DictBoxCost), 133);
+knownTypes.Add(typeof(DictBoxDrop), 134);
+knownTypes.Add(typeof(DictBoxDrop45), 135);
+knownTypes.Add(typeof(DictBoxDropGoodsType), 136);
+knownTypes.Add(typeof(DictBoxDropType45), 137);
+knownTypes.Add(typeof(DictBoxOdds), 138);
+knownTypes.Add(typeof(DictBoxType), 139);
+knownTypes.Add(typeof(DictBuffAnimationLocation), 140);
+knownTypes.Add(typeof(DictBuffClass), 141);
+knownTypes.Add(typeof(DictBuffFactor), 142);
+knownTypes.Add(typeof(DictCareer), 143);
+knownTypes.Add(typeof(DictClass), 144);
+knownTypes.Add(typeof(DictCopy), 145);
+knownTypes.Add(typeof(DictCopyDrop), 146);
+knownTypes.Add(typeof(DictCopyEnemy), 147);
+knownTypes.Add(typeof(DictCopyEnemySkillLevel), 148);
+knownTypes.Add(typeof(DictCopyFirstDrop), 149);
+knownTypes.Add(typeof(DictCopyJump), 150);
+knownTypes.Add(typeof(DictCopyLev), 151);
+knownTypes.Add(typeof(DictCopyLevelStory), 152);
+knownTypes.Add(typeof(DictCopyLimit), 153);
+knownTypes.Add(typeof(DictCopyReCostRule), 154);
+knownTypes.Add(typeof(DictCopyResource), 155);
+knownTypes.Add(typeof(DictDenominator), 156);
+knownTypes.Add(typeof(DictDoWay), 157);
+knownTypes.Add(typeof(DictEnemyDrop), 158);
+knownTypes.Add(typeof(DictEquipLevelFightPower), 159);
+knownTypes.Add(typeof(DictEquipQualityLevel), 160);
+knownTypes.Add(typeof(DictExpeditionBoxDrop), 161);
+knownTypes.Add(typeof(DictFamilyName), 162);
+knownTypes.Add(typeof(DictFightTransformProp), 163);
+knownTypes.Add(typeof(DictFilterWords), 164);
+knownTypes.Add(typeof(DictFristName), 165);
+knownTypes.Add(typeof(DictGoldFinger), 166);
+knownTypes.Add(typeof(DictGoldFingerOdds), 167);
+knownTypes.Add(typeof(DictGoods), 168);
+knownTypes.Add(typeof(DictGoodsCompoundRule), 169);
+knownTypes.Add(typeof(DictGoodsDesc), 170);
+knownTypes.Add(typeof(DictGoodsProp), 171);
+knownTypes.Add(typeof(DictGoodsQuality), 172);
+knownTypes.Add(typeof(DictGoodsType), 173);
+knownTypes.Add(typeof(DictHeadPoto), 174);
+knownTypes.Add(typeof(DictHeadPotoType), 175);
+knownTypes.Add(typeof(DictHero), 176);
+knownTypes.Add(typeof(DictHeroQuality), 177);
+knownTypes.Add(typeof(DictHeroQualityEquip), 178);
+knownTypes.Add(typeof(DictHeroQualityFightPower), 179);
+knownTypes.Add(typeof(DictHeroQualityProp), 180);
+knownTypes.Add(typeof(DictHeroSkill), 181);
+knownTypes.Add(typeof(DictHeroSkillBuff), 182);
+knownTypes.Add(typeof(DictHeroSkillBuffExport), 183);
+knownTypes.Add(typeof(DictHeroSkillBuffExprotTransform), 184);
+knownTypes.Add(typeof(DictHeroSkillBuffFactor), 185);
+knownTypes.Add(typeof(DictHeroSkillBuffFactorTransform), 186);
+knownTypes.Add(typeof(DictHeroSkillExport), 187);
+knownTypes.Add(typeof(DictHeroSkillExprotTransform), 188);
+knownTypes.Add(typeof(DictHeroSkillLevel), 189);
+knownTypes.Add(typeof(DictHeroSkillProjectile), 190);
+knownTypes.Add(typeof(DictHeroSkillRelease), 191);
+knownTypes.Add(typeof(DictHeroSkillSelectTarget), 192);
+knownTypes.Add(typeof(DictHeroSkillTriger), 193);
+knownTypes.Add(typeof(DictHeroStar), 194);
+knownTypes.Add(typeof(DictHeroStarLevelFightPower), 195);
+knownTypes.Add(typeof(DictHeroType), 196);
+knownTypes.Add(typeof(DictLevel), 197);
+knownTypes.Add(typeof(DictMailBoTemplate), 198);
+knownTypes.Add(typeof(DictMineral), 199);
+knownTypes.Add(typeof(DictMineralEnemy), 200);
+knownTypes.Add(typeof(DictModule), 201);
+knownTypes.Add(typeof(DictModuleCooling), 202);
+knownTypes.Add(typeof(DictNPCInfo), 203);
+knownTypes.Add(typeof(DictPlayerLevel), 204);
+knownTypes.Add(typeof(DictProjectileCollide), 205);
+knownTypes.Add(typeof(DictProjectileTrajectory), 206);
+knownTypes.Add(typeof(DictProp), 207);
+knownTypes.Add(typeof(DictRandomHero), 208);
+knownTypes.Add(typeof(DictRandomPVP), 209);
+knownTypes.Add(typeof(DictRandomQuality), 210);
+knownTypes.Add(typeof(DictRandomStar), 211);
+knownTypes.Add(typeof(DictRechargePlatformGoods), 212);
+knownTypes.Add(typeof(DictRechargeType), 213);
+knownTypes.Add(typeof(DictSearchCost), 214);
+knownTypes.Add(typeof(DictSellerTalk), 215);
+knownTypes.Add(typeof(DictShop), 216);
+knownTypes.Add(typeof(DictShopAutoReRule), 217);
+knownTypes.Add(typeof(DictShopGoodsRule), 218);
+knownTypes.Add(typeof(DictShopItem), 219);
+knownTypes.Add(typeof(DictShopItemNum), 220);
+knownTypes.Add(typeof(DictShopReCostRule), 221);
+knownTypes.Add(typeof(DictShopSeller), 222);
+knownTypes.Add(typeof(DictSignInReward), 223);
+knownTypes.Add(typeof(DictSkillBeHitAnimationLocation), 224);
+knownTypes.Add(typeof(DictSkillClass), 225);
+knownTypes.Add(typeof(DictSkillExport), 226);
+knownTypes.Add(typeof(DictSkillOffset), 227);
+knownTypes.Add(typeof(DictSkillRange), 228);
+knownTypes.Add(typeof(DictSkillScale), 229);
+knownTypes.Add(typeof(DictSkillSelectTarget), 230);
+knownTypes.Add(typeof(DictSkillTarget), 231);
+knownTypes.Add(typeof(DictSkillTriger), 232);
+knownTypes.Add(typeof(DictSkillVisual), 233);
+knownTypes.Add(typeof(DictStar), 234);
+knownTypes.Add(typeof(DictSystemPushMessage), 235);
+knownTypes.Add(typeof(DictTask), 236);
+knownTypes.Add(typeof(DictTaskReward), 237);
+knownTypes.Add(typeof(DictTaskTarget), 238);
+knownTypes.Add(typeof(DictTaskType), 239);
+knownTypes.Add(typeof(DictUnionApply), 240);
+// Records prefixed Inst take the block from 263 to 309 in name order. They follow the same rule:
+// an index, once given, must stay the same for saved or sent data to decode.
+knownTypes.Add(typeof(DictUnionManager), 241);
+knownTypes.Add(typeof(DictUnionRole), 242);
+knownTypes.Add(typeof(DictUnionRoleManager), 243);
+knownTypes.Add(typeof(DictUnionWorship), 244);
+knownTypes.Add(typeof(DictUnionWorshipNeed), 245);
+knownTypes.Add(typeof(DictUserGuide), 246);
+knownTypes.Add(typeof(DictUserGuideLimit), 247);
+knownTypes.Add(typeof(DictVIPAuth), 248);
+knownTypes.Add(typeof(DictVIPFuncDesc), 249);
+knownTypes.Add(typeof(DictVIPLevel), 250);
+knownTypes.Add(typeof(DictVIPReward), 251);
+knownTypes.Add(typeof(EquipEnchantingItem), 252);
+knownTypes.Add(typeof(ErrorMessage), 253);
+knownTypes.Add(typeof(ExpeditionBoxResult), 254);
+knownTypes.Add(typeof(ExpeditionPlayerCopy), 255);
+knownTypes.Add(typeof(Export), 256);
+knownTypes.Add(typeof(FightResultPackage), 257);
+knownTypes.Add(typeof(GambleResult), 258);
+knownTypes.Add(typeof(HeroCheckInfo), 259);
+knownTypes.Add(typeof(HeroInfo), 260);
+knownTypes.Add(typeof(HistoryDetailRecord), 261);
+knownTypes.Add(typeof(HurtPackage), 262);
+knownTypes.Add(typeof(InstActivateCode), 263);
+knownTypes.Add(typeof(InstActivateCodeReward), 264);
+knownTypes.Add(typeof(InstActivateCodeType), 265);
+knownTypes.Add(typeof(InstAttackDeadHeroRecord), 266);
+knownTypes.Add(typeof(InstDefendDetailHistory), 267);
+knownTypes.Add(typeof(InstDefendHistory), 268);
+knownTypes.Add(typeof(InstDefendReward), 269);
+knownTypes.Add(typeof(InstExpeditionCopyPlayer), 270);
+knownTypes.Add(typeof(InstExpeditionMyHero), 271);
+knownTypes.Add(typeof(InstExpeditionPlayer), 272);
+knownTypes.Add(typeof(InstFightReport), 273);
+knownTypes.Add(typeof(InstGameConfig), 274);
+knownTypes.Add(typeof(InstHeroEquip), 275);
+knownTypes.Add(typeof(InstHeroSkill), 276);
+knownTypes.Add(typeof(InstMineralDefenderHero), 277);
+knownTypes.Add(typeof(InstMineralDefenderPlayer), 278);
+knownTypes.Add(typeof(InstPlayer), 279);
+knownTypes.Add(typeof(InstPlayerArenaRank), 280);
+knownTypes.Add(typeof(InstPlayerArenaRankReward), 281);
+knownTypes.Add(typeof(InstPlayerArenaTeam), 282);
+knownTypes.Add(typeof(InstPlayerArenReport), 283);
+knownTypes.Add(typeof(InstPlayerBigCopy), 284);
+knownTypes.Add(typeof(InstPlayerCooling), 285);
+knownTypes.Add(typeof(InstPlayerCopy), 286);
+knownTypes.Add(typeof(InstPlayerCopyDropCache), 287);
+knownTypes.Add(typeof(InstPlayerEconomy), 288);
+knownTypes.Add(typeof(InstPlayerExtendsProp), 289);
+knownTypes.Add(typeof(InstPlayerGoods), 290);
+knownTypes.Add(typeof(InstPlayerHero), 291);
+knownTypes.Add(typeof(InstPlayerItemDropInfluence), 292);
+knownTypes.Add(typeof(InstPlayerLook), 293);
+knownTypes.Add(typeof(InstPlayerLookDefender), 294);
+knownTypes.Add(typeof(InstPlayerMailAccessory), 295);
+knownTypes.Add(typeof(InstPlayerMailbox), 296);
+knownTypes.Add(typeof(InstPlayerMailState), 297);
+knownTypes.Add(typeof(InstPlayerMineral), 298);
+knownTypes.Add(typeof(InstPlayerOtherInfo), 299);
+knownTypes.Add(typeof(InstPlayerShop), 300);
+knownTypes.Add(typeof(InstPlayerTask), 301);
+knownTypes.Add(typeof(InstPlayerUserGuide), 302);
+knownTypes.Add(typeof(InstPlayerVIP), 303);
+knownTypes.Add(typeof(InstShopItem), 304);
+knownTypes.Add(typeof(InstUnion), 305);
+knownTypes.Add(typeof(InstUnionApply), 306);
+knownTypes.Add(typeof(InstUnionPlayer), 307);
+knownTypes.Add(typeof(InstUnionWorshipGet), 308);
+knownTypes.Add(typeof(InstUnionWorshipGive), 309);
+knownTypes.Add(typeof(JumpCopyResult), 310);
+knownTypes.Add(typeof(LogHero), 311);
+knownTypes.Add(typeof(LogHeroProp), 312);
+knownTypes.Add(typeof(LogPlayer), 313);
+knownTypes.Add(typeof(LogPlayerLogin), 314);
+knownTypes.Add(typeof(LogPlayerRecharge), 315);
+knownTypes.Add(typeof(LogPlayerThing), 316);
+knownTypes.Add(typeof(MineralDefender), 317);
+knownTypes.Add(typeof(MineralHistory), 318);
+knownTypes.Add(typeof(MineralHistoryDetail), 319);
+knownTypes.Add(typeof(MineralInfo), 320);
+knownTypes.Add(typeof(NoUnionShow), 321);
+knownTypes.Add(typeof(PlatformAccount), 322);
+knownTypes.Add(typeof(PlatformRechargeLog), 323);
+knownTypes.Add(typeof(PlayerBox), 324);
+knownTypes.Add(typeof(PlayerFightingObj), 325);
+knownTypes.Add(typeof(PlayerInfoItem), 326);
+knownTypes.Add(typeof(Position), 327);
+knownTypes.Add(typeof(ReChargeList), 328);
+// This is the first reply, matching CSAddExpToHero at 30. See the offset of 299 noted above.
+knownTypes.Add(typeof(SCAddExpToHero), 329);
+knownTypes.Add(typeof(SCAddObject), 330);
+knownTypes.Add(typeof(SCAdvanceHero), 331);
+knownTypes.Add(typeof(SCApplyUnion), 332);
+knownTypes.Add(typeof(SCArenaAttack), 333);
+knownTypes.Add(typeof(SCArenaResult), 334);
+knownTypes.Add(typeof(SCArenaShowRedPoint), 335);
+knownTypes.Add(typeof(SCAskBoxList), 336);
+knownTypes.Add(typeof(SCAskExpeditionInfo), 337);
+knownTypes.Add(typeof(SCAskPlayerMineralList), 338);
+knownTypes.Add(typeof(SCAskReChargeList), 339);
+knownTypes.Add(typeof(SCAskShopItemList), 340);
+knownTypes.Add(typeof(SCAskSignInInfo), 341);
+knownTypes.Add(typeof(SCAskSignInPlayerInfo), 342);
+knownTypes.Add(typeof(SCAskTaskList), 343);
+knownTypes.Add(typeof(SCAskUnionApply), 344);
+knownTypes.Add(typeof(SCAskUnionInfo), 345);
+knownTypes.Add(typeof(SCAskZoneList), 346);
+knownTypes.Add(typeof(SCAutoEquipEnchanting), 347);
+knownTypes.Add(typeof(SCBeginAttackMineral), 348);
+knownTypes.Add(typeof(SCBeginBattle), 349);
+knownTypes.Add(typeof(SCBeginGame), 350);
+knownTypes.Add(typeof(SCBuyArenaTimes), 351);
+knownTypes.Add(typeof(SCBuyItemInShop), 352);
+knownTypes.Add(typeof(SCBuyPower), 353);
+knownTypes.Add(typeof(SCBuySkillPoint), 354);
+knownTypes.Add(typeof(SCChanageHeadPoto), 355);
+knownTypes.Add(typeof(SCChangeArenaEnemy), 356);
+knownTypes.Add(typeof(SCChangeDefendHero), 357);
+knownTypes.Add(typeof(SCChangeLastLoginTime), 358);
+knownTypes.Add(typeof(SCChangePlayerName), 359);
+knownTypes.Add(typeof(SCChangeUserGuide), 360);
+knownTypes.Add(typeof(SCCheckOrder), 361);
+knownTypes.Add(typeof(SCCheckSDK), 362);
+knownTypes.Add(typeof(SCConfirmApply), 363);
+knownTypes.Add(typeof(SCCreateUnion), 364);
+knownTypes.Add(typeof(SCDissolveUnion), 365);
+knownTypes.Add(typeof(SCEndAttackMineral), 366);
+knownTypes.Add(typeof(SCEndBattle), 367);
+knownTypes.Add(typeof(SCEquipEnchanting), 368);
+knownTypes.Add(typeof(SCEquipsToHero), 369);
+knownTypes.Add(typeof(SCEquipToHero), 370);
+knownTypes.Add(typeof(SCEvolvementHero), 371);
+knownTypes.Add(typeof(SCExpeditionBox), 372);
+knownTypes.Add(typeof(SCExpeditionEmploy), 373);
+knownTypes.Add(typeof(SCFinishTask), 374);
+knownTypes.Add(typeof(SCGamble), 375);
+knownTypes.Add(typeof(SCGameState), 376);
+knownTypes.Add(typeof(SCGameVersion), 377);
+knownTypes.Add(typeof(SCGetArenaReport), 378);
+knownTypes.Add(typeof(SCGetDefendPower), 379);
+knownTypes.Add(typeof(SCGetMail), 380);
+knownTypes.Add(typeof(SCGetMailAccessory), 381);
+knownTypes.Add(typeof(SCGetPlayerInfo), 382);
+knownTypes.Add(typeof(SCGetRankInfo), 383);
+knownTypes.Add(typeof(SCGetServerTime), 384);
+knownTypes.Add(typeof(SCGetWorshipInfo), 385);
+knownTypes.Add(typeof(SCGoodsCompound), 386);
+knownTypes.Add(typeof(SCInitArena), 387);
+knownTypes.Add(typeof(SCInitExpeditionCopy), 388);
+knownTypes.Add(typeof(SCInitPlayerExtends), 389);
+knownTypes.Add(typeof(SCIntoArena), 390);
+knownTypes.Add(typeof(SCJumpBattle), 391);
+knownTypes.Add(typeof(SCKillCoolingTime), 392);
+knownTypes.Add(typeof(SCLeaveMineral), 393);
+knownTypes.Add(typeof(SCLeaveUnion), 394);
+knownTypes.Add(typeof(SCLogin), 395);
+knownTypes.Add(typeof(SCLookArenaAttackReport), 396);
+knownTypes.Add(typeof(SCMailReadState), 397);
+knownTypes.Add(typeof(SCModifyUnion), 398);
+knownTypes.Add(typeof(SCModifyUnionNotice), 399);
+knownTypes.Add(typeof(SCQuickLogin), 400);
+knownTypes.Add(typeof(SCRandomName), 401);
+knownTypes.Add(typeof(SCReCharge), 402);
+knownTypes.Add(typeof(SCReChargeTest), 403);
+knownTypes.Add(typeof(SCRefreshData), 404);
+knownTypes.Add(typeof(SCRefreshShop), 405);
+knownTypes.Add(typeof(SCRegister), 406);
+knownTypes.Add(typeof(SCResetCopyTimes), 407);
+knownTypes.Add(typeof(SCResetExpedition), 408);
+knownTypes.Add(typeof(SCSearchMineral), 409);
+knownTypes.Add(typeof(SCSearchUnion), 410);
+knownTypes.Add(typeof(SCSellGoods), 411);
+knownTypes.Add(typeof(SCSellGoodsInShop), 412);
+knownTypes.Add(typeof(SCSendDefendInvite), 413);
+knownTypes.Add(typeof(SCSettleExpedition), 414);
+knownTypes.Add(typeof(SCSignIn), 415);
+knownTypes.Add(typeof(SCSqliteUnzipPwd), 416);
+knownTypes.Add(typeof(SCStartExpedition), 417);
+knownTypes.Add(typeof(SCSummonHero), 418);
+knownTypes.Add(typeof(SCUnionManage), 419);
+knownTypes.Add(typeof(SCUpgradeHeroSkill), 420);
+knownTypes.Add(typeof(SCUseActiveCode), 421);
+knownTypes.Add(typeof(SCUseGoldFinger), 422);
+knownTypes.Add(typeof(SCViewDefendHistory), 423);
+knownTypes.Add(typeof(SCViewDefendHistoryDetail), 424);
+knownTypes.Add(typeof(SCWorshipGet), 425);
+knownTypes.Add(typeof(SCWorshipGive), 426);
+// The last types finish the name order at 432, which is the highest index and one less than the
+// capacity set above. The next new type would take 433.
+knownTypes.Add(typeof(SkillRelease), 427);
+knownTypes.Add(typeof(UnionApplyInfo), 428);
+knownTypes.Add(typeof(UnionInfo), 429);
+knownTypes.Add(typeof(UnionPlayerInfo), 430);
+knownTypes.Add(typeof(UnionReward), 431);
+knownTypes.Add(typeof(UnionShow), 432);
+    }
+}
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Layout direction for arranged UI elements.
+/// </summary>
+public enum Arrangement{ 
+	Horizontal, 
+	Vertical, 
+}	

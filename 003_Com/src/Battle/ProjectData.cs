@@ -1,0 +1,33 @@
+using Com.Cyvenex.H1.DbModel;
+using UnityEngine;
+
+namespace Battle
+{
+    public class ProjectData
+    {
+        public float          moveSpeed;        //移动速度
+        public float          flySpeed;         //飞行速度
+        public int            destroyId;        //destory预制体id
+        public Vector3        startPosition;    //起始位置
+        public Vector3        endPosition;      //目标位置
+        public ProjectCurveType curveType;      //飞行曲线类型
+        public ProjectCollideType CollideType;  //碰撞类型
+        public float          endTimerDelay;    //结束的时候偏移
+
+        public ProjectData(DictHeroSkillProjectile projectileDict)
+        {
+            // moveSpeed is taken from Flyspeed and flySpeed from Movespeed.
+            moveSpeed       = (float)projectileDict.Flyspeed;
+            flySpeed        = (float)projectileDict.Movespeed;
+            destroyId       = projectileDict.Destroyid;
+            // Both ends sit at z = -20. Dictionary coordinates supply only x and y.
+            startPosition   = new Vector3((float)projectileDict.Startx, (float)projectileDict.Starty, -20);
+            endPosition     = new Vector3((float)projectileDict.Endx, (float)projectileDict.Endy, -20);
+            curveType       = (ProjectCurveType)projectileDict.Curvetype;
+            // The Cancollide value is cast straight to the enum, so its numbers must match the
+            // enum values.
+            CollideType     = (ProjectCollideType)projectileDict.Cancollide;
+            endTimerDelay   = (float)projectileDict.Endtimerdelay;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.Dao;
+using Com.Cyvenex.H1.CM;
+
+namespace Com.Cyvenex.H1.Blo
+{
+	public class DictGoodsQualityBlo
+	{
+		public DictGoodsQualityBlo ()
+		{
+		}
+		
+		/// <summary>
+		/// Reads the GQA field of the row returned for this goods ID; the lookup result is
+		/// dereferenced directly, so it must not come back null.
+		/// </summary>
+		public static int GetQualityByGoodsID(int goodsID)
+		{
+			return DictGoodsQualityDao.GetModel(goodsID).GQA;
+		}
+		
+	}
+}

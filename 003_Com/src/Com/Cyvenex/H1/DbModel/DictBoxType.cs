@@ -1,0 +1,168 @@
+using System;
+
+namespace Com.Cyvenex.H1.DbModel
+{
+    /// <summary>
+    /// One treasure box type from configuration data. Most fields are nullable, so a row may leave
+    /// them unset.
+    /// </summary>
+    public class DictBoxType
+    {
+        private int id;
+
+
+
+
+        public int Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        /// <summary>
+        /// Nullable, so a box type may have no parent; walking up the parents ends at a row without
+        /// one.
+        /// </summary>
+        private Nullable<int> parentId;
+
+
+
+
+        public Nullable<int> ParentId
+        {
+            get { return parentId; }
+            set { parentId = value; }
+        }
+
+        private string name;
+
+
+
+
+        public string Name
+        {
+            get { return name; }
+            set { name = value; }
+        }
+
+        private Nullable<int> quality;
+
+
+
+
+        public Nullable<int> Quality
+        {
+            get { return quality; }
+            set { quality = value; }
+        }
+
+        private Nullable<int> level;
+
+
+
+
+        public Nullable<int> Level
+        {
+            get { return level; }
+            set { level = value; }
+        }
+
+        private Nullable<int> iconId;
+
+
+
+
+        public Nullable<int> IconId
+        {
+            get { return iconId; }
+            set { iconId = value; }
+        }
+
+        private string description;
+
+
+
+
+        public string Description
+        {
+            get { return description; }
+            set { description = value; }
+        }
+
+        private Nullable<int> openType;
+
+
+
+
+        public Nullable<int> OpenType
+        {
+            get { return openType; }
+            set { openType = value; }
+        }
+
+        /// <summary>
+        /// KeyGoodsId and KeyCount are separate nullables, so one may be set while the other is
+        /// not; check each before use.
+        /// </summary>
+        private Nullable<int> keyGoodsId;
+
+
+
+
+        public Nullable<int> KeyGoodsId
+        {
+            get { return keyGoodsId; }
+            set { keyGoodsId = value; }
+        }
+
+        private Nullable<int> keyCount;
+
+
+
+
+        public Nullable<int> KeyCount
+        {
+            get { return keyCount; }
+            set { keyCount = value; }
+        }
+
+        /// <summary>
+        /// Nullable, so DailyLimit can be absent; whether absence means no cap is not decided here.
+        /// </summary>
+        private Nullable<int> dailyLimit;
+
+
+
+
+        public Nullable<int> DailyLimit
+        {
+            get { return dailyLimit; }
+            set { dailyLimit = value; }
+        }
+
+        private Nullable<int> sortOrder;
+
+
+
+
+        public Nullable<int> SortOrder
+        {
+            get { return sortOrder; }
+            set { sortOrder = value; }
+        }
+
+        /// <summary>
+        /// Status is a nullable int with no meaning given here; check HasValue before comparing it.
+        /// </summary>
+        private Nullable<int> status;
+
+
+
+
+        public Nullable<int> Status
+        {
+            get { return status; }
+            set { status = value; }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+   
+	 
+	 
+	 
+namespace Com.Cyvenex.H1.DbModel
+{
+	/// <summary>
+	/// One arena ranking slot; IsRobot may be null when unknown, so test it for true rather than
+	/// just for false.
+	/// </summary>
+	public class InstPlayerArenaRank
+	{
+		private long id;
+		public long Id
+		{
+			get
+			{
+				return this.id;
+			}
+			set
+			{
+				this.id = value;
+			}
+		}
+		private long? playerId;
+		public long? PlayerId
+		{
+			get
+			{
+				return this.playerId;
+			}
+			set
+			{
+				this.playerId = value;
+			}
+		}
+		private int? rank;
+        public int? Rank
+		{
+			get
+			{
+				return this.rank;
+			}
+			set
+			{
+				this.rank = value;
+			}
+		}
+		private bool? isRobot;
+        public bool? IsRobot
+		{
+			get
+			{
+				return this.isRobot;
+			}
+			set
+			{
+				this.isRobot = value;
+			}
+		}
+		/// <summary>
+		/// Non-nullable: a row without power reads 0, not null.
+		/// </summary>
+		private long power;
+		public long Power
+		{
+			get
+			{
+				return this.power;
+			}
+			set
+			{
+				this.power = value;
+			}
+		}
+		private string version;
+        public string Version
+		{
+			get
+			{
+				return this.version;
+			}
+			set
+			{
+				this.version = value;
+			}
+		}
+	} 
+} 

@@ -1,0 +1,106 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+    /// <summary>
+    /// InstPlayerHero实例类型
+    /// </summary>
+    public class InstPlayerHero
+    {
+        /// <summary>
+        /// readOnly, isDefault and isExpire are plain ints used as flags; nothing here limits them
+        /// to 0 or 1.
+        /// </summary>
+        private long _instId;
+        /// <summary>
+        /// 实例Id  
+        /// </summary>
+        public long instId
+        {
+            get { return _instId; }
+            set { _instId = value; }
+        }
+        private long _tplPlayerHeroId;
+        /// <summary>
+        /// 模版Id  
+        /// </summary>
+        public long tplPlayerHeroId
+        {
+            get { return _tplPlayerHeroId; }
+            set { _tplPlayerHeroId = value; }
+        }
+        private int _skinId;
+        /// <summary>
+        /// 皮肤外观Id  
+        /// </summary>
+        public int skinId
+        {
+            get { return _skinId; }
+            set { _skinId = value; }
+        }
+        /// <summary>
+        /// Unlike the economy record, readOnly here is non-nullable and defaults to 0, which is
+        /// read-write.
+        /// </summary>
+        private int _readOnly;
+        /// <summary>
+        /// 只读属性 0读写 1只读  
+        /// </summary>
+        public int readOnly
+        {
+            get { return _readOnly; }
+            set { _readOnly = value; }
+        }
+        private int _isDefault;
+        /// <summary>
+        /// 是否是默认的英雄(只读)  
+        /// </summary>
+        public int isDefault
+        {
+            get { return _isDefault; }
+            set { _isDefault = value; }
+        }
+        private int _grade;
+        /// <summary>
+        /// 品质等级  
+        /// </summary>
+        public int grade
+        {
+            get { return _grade; }
+            set { _grade = value; }
+        }
+        /// <summary>
+        /// isExpire is stored apart from expireTime, so the two can disagree unless the writer
+        /// keeps them in step.
+        /// </summary>
+        private int _isExpire;
+        /// <summary>
+        /// 是否过期 0否 1是  
+        /// </summary>
+        public int isExpire
+        {
+            get { return _isExpire; }
+            set { _isExpire = value; }
+        }
+        /// <summary>
+        /// Nullable and 0 means it never expires, so null, 0 and a real time are three separate
+        /// cases for readers.
+        /// </summary>
+        private int? _expireTime;
+        /// <summary>
+        /// 过期时间,0时永久有效  
+        /// </summary>
+        public int? expireTime
+        {
+            get { return _expireTime; }
+            set { _expireTime = value; }
+        }
+        private string _attach;
+        /// <summary>
+        /// 附带信息json字符串  
+        /// </summary>
+        public string attach
+        {
+            get { return _attach; }
+            set { _attach = value; }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Com.Cyvenex.H1.Login
+{
+	using UnityEngine;
+
+	/// <summary>
+	/// Only sets the slider label, then moves straight to the end state.
+	/// </summary>
+	public class UnzipDownRes : FSMState
+	{
+		private UnzipControl control;
+
+		public UnzipDownRes(StateID stateId, FSMControl statemgr)
+			: base(stateId, statemgr)
+		{
+			control = (UnzipControl)exe;
+		}
+		public override void Enter()
+		{
+			control.SetState((int)UnzipControl.SLIDER_STATE.download_res);
+			base.Enter();
+		}
+		public override StateID CheckTransitions()
+		{
+			return StateID.LOGIN_UNZIP_END;
+		}
+	}
+}

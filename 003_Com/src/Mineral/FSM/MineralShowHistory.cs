@@ -1,0 +1,74 @@
+using UnityEngine;
+using UI;
+using NetWork;
+using Com.Cyvenex.H1.Communication;
+using NetWork.Layer;
+
+namespace Mineral.FSM
+{
+    /// <summary>
+    /// Shows the defence history page and returns to waiting when the page calls CloseHisPage.
+    /// </summary>
+    public class MineralShowHistory : FSMState
+    {
+        private MineralControl m_kMM;
+        private GumuPage m_guiP;
+        private GameObject History;
+        private bool IsClose;
+        public MineralShowHistory(StateID a_id, FSMControl a_c)
+            : base(a_id, a_c)
+        {
+            m_kMM = (MineralControl)m_kControl;
+            m_guiP = m_kMM.gui_PAGE;      
+        }
+
+        public override StateID CheckTransitions()
+        {
+            if (IsClose)
+            {
+                return StateID.UI_MINERAL_WAIT;
+            }
+            return m_iStateID;
+        }
+
+        public override void Enter()
+        {
+            // IsClose is reset after the request is sent, which holds only while the reply arrives
+            // after this method returns.
+            AskDefendHistory();
+            IsClose = false;
+        }
+
+        public override void Exit()
+        {
+            GameObject.Destroy(History);
+        }
+
+        private void AskDefendHistory()
+        {
+            CSViewDefendHistory csa = new CSViewDefendHistory();
+            NetManager.Instance.SendHttp(10144, csa, AskDefendHistoryDone, true);
+        }
+
+        private void AskDefendHistoryDone(Packet packet, bool result)
+        {
+            // On failure no page is created and nothing sets IsClose, so the state stays here.
+            if (result)
+            {
+                SCViewDefendHistory scp = (SCViewDefendHistory)packet.cas;
+                History = Object.Instantiate(Resources.Load("UI/Gumu/DefendHistory")) as GameObject;
+                History.transform.parent = m_guiP.transform;
+                History.transform.localScale = Vector3.one;
+                History.transform.localPosition = Vector3.zero;
+                History.GetComponent<DefendHistory>().Init(scp, this);
+                Debug.Log("State: " + m_iStateID + " Create History Page: " + scp.historyList.Count);
+            }
+        }
+
+        public void CloseHisPage()
+        {
+            IsClose = true;
+        }
+
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+using UI;
+
+/// <summary>
+/// Shows the head, name and VIP level from a SimplePlayerInfoData.
+/// </summary>
+public class SimplePlayerInfo : MonoBehaviour
+{
+    public UISprite head;
+    public UILabel vip;
+    public UILabel nameLabel;
+
+    public void ShowPlayerInfo(SimplePlayerInfoData info)
+    {
+        head.spriteName = info.headLabelName;
+        nameLabel.text = info.playerName;
+        vip.text = info.vip.ToString();
+    }
+}

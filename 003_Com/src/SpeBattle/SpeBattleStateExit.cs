@@ -1,0 +1,20 @@
+using UnityEngine;
+
+namespace SpeBattle
+{
+		public class SpeBattleStateExit : FSMState
+		{
+				public SpeBattleStateExit (StateID id, FSMControl machine) : base(id, machine)
+				{
+				}
+
+				/// <summary>
+				/// Entering the exit state closes the whole page.
+				/// </summary>
+				public override void Enter ()
+				{
+						((SpeBattleControl)controller).closePageFunc ();
+						base.Enter ();
+				}
+		}
+}

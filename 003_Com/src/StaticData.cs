@@ -1,0 +1,1621 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Net;
+using Battle;
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.DictEnum;
+using Com.Cyvenex.H1.Utils;
+using UI;
+using Com.Cyvenex.H1.Blo;
+using Com.Cyvenex.H1.Communication.Model;
+using Com.Cyvenex.H1.Finite;
+using NetWork.Layer;
+using UnityEngine;
+using Utils;
+using Debug = UnityEngine.Debug;
+
+public static class StaticData
+{
+    private const int NormalCopyType = 22;
+    private const int EliteCopyType = 20;
+    private const int EverydayCopyType = 26;
+    private const int LevelTaskTargetType = 3;
+    private const int MaxCampCount = 5;
+    private const int AskSignInPlayerInfoCode = 10066;
+
+    public static string urlPath;
+
+    public static UserData userData;
+
+    public static OrderDictionary<int, ChapterData> allNormalCopys;
+    public static OrderDictionary<int, ChapterData> allEliteCopys;
+    public static OrderDictionary<int, ChapterData> allTreasureCopys;
+    public static OrderDictionary<int, ChapterData> allTeachCopys;
+    public static OrderDictionary<int, ChapterData> allBasicCopys;
+    public static OrderDictionary<int, CopyData> allCopys;
+
+    public static int addCount;
+    public static int showTenCrusadeFunLevel;
+    public static Dictionary<int, int> dicBuyPower;
+    public static Dictionary<int, int> dicPvpFightCount;
+
+    public static PvpRival aimPvp;
+
+    public static int currSkillPointNum = 0;
+
+    public static List<int> listFiendHeros;
+
+    public static string url;
+    public static int nowBuyPvpCount;
+    public static GumuData gumuData;
+    public static int searchMineralCount;
+
+    public static int crusadePassId = 0;
+
+    public static OrderDictionary<int, UIHero> allHeros;
+
+    public static OrderDictionary<int, UIEquipment> allEquipments;
+
+    public static OrderDictionary<int, UIMail> allMail;
+
+    public static List<int> normalCamp;
+    public static List<int> arenaCamp;
+    public static List<int> physicsCamp;
+    public static List<int> magicCamp;
+    public static List<int> girlCamp;
+    public static List<int> crusadeCamp;
+    public static List<int> stoneHouseCamp;
+
+    public static List<int> allOpenSkillHeros;
+
+    public static List<int> allCanbeEquipedEquipments;
+
+    public static OrderDictionary<int, UISign> allSigns;
+
+    private static Dictionary<string, int> gameConfigSwitch;
+
+    public static int evalution;
+
+    public static int basicCopyTimes;
+
+    public static long basicCopyTime;
+
+    public static long timeRedPointMail;
+
+    public static long timeRedPointRank;
+
+    public static string verifyKey;
+
+    public static ExpeditionInfo currExpeditionInfo;
+
+    public static string achievements = string.Empty;
+
+    public static string Domain2Ip(string domain)
+    {
+        var ip = string.Empty;
+        try
+        {
+            IPHostEntry ipHostEntry = Dns.GetHostEntry(domain);
+            IPAddress[] addressList = ipHostEntry.AddressList;
+            ip = addressList[0].ToString();
+        }
+        catch (Exception ex)
+        {
+            Debug.LogError("IPHostEntry Error! " + ex.Message);
+        }
+        return ip;
+    }
+
+    public static string globalTokenANDROID = "h1and.example";
+    public static string globalGateIOS = "http://203.0.113.10/h1webserver/api";
+    public static string globalTokenIOS = "h1ios.example";
+    public static string globalTokenIPANDROID = "http://203.0.113.11/h1webserver/api";
+
+    #region Copy StaticData
+
+    public static int[] version
+    {
+        get
+        {
+            string[] strs = globalVersion.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            int[] nums = new int[strs.Length];
+            for (int i = 0; i < strs.Length; i++)
+            {
+                nums[i] = int.Parse(strs[i]);
+            }
+            return nums;
+        }
+    }
+
+    public static string globalGateIP = "http://{0}/h1webserver/api";
+
+    public static int allowAutoFightMax = 2;
+
+    public static string globalVersion = "1.8.1.0.4";
+
+    public static int userOnType = 0;
+
+    public static SceneType sceneType = SceneType.UI;
+
+    public static bool isPublishDevelopment = false;
+
+    public static List<CharactorData> playerHeros = new List<CharactorData>();
+
+    public static List<int> playerCurrentHeros = new List<int>();
+
+    public static List<int> playerCurrentHelpHeros = new List<int>();
+
+    public static int equipIdToPlayer = -1;
+    public static int slot = -1;
+
+    public static UnionData unionData = null;
+
+    public static List<int> waitAskPlayerInfoIds = new List<int>();
+
+    public static bool isOkToSaoDang = false;
+
+    public static bool gotoPvp = false;
+
+    public static int saoDangId = -1;
+
+    public static int bossWorship = 0;
+
+    public static bool hasMail = false;
+
+    #endregion
+
+    #region Varibales for Blo Use
+
+    public static int saoDangChapter = 0;
+
+    public static int crusadeChapterId = 0;
+
+    public static int crusadeLevelId = 0;
+
+    public static OrderDictionary<int, ShopData> allShops = new OrderDictionary<int, ShopData>();
+
+    public static List<int> allEquipmentIdForShopBuy = new List<int>();
+
+    public static List<int> allGemIds = new List<int>();
+
+    public static List<int> allSoulstoneIds = new List<int>();
+
+    public static bool needGetOpenMailcount = false;
+
+    public static bool bossIsKilled = false;
+
+    public static int signedCount = -1;
+
+    public static int signOnType = -1;
+
+    public static LevelData currLevelData = new LevelData();
+
+    public static List<CharactorData> playerBattleHeros = new List<CharactorData>();
+
+    public static List<CharactorData> enemyHeros = new List<CharactorData>();
+
+    /// <summary>
+    /// 点击战斗前该玩家武将血量的比例(1f,0,f),下标对应上阵武将的位置信息0-4
+    /// </summary>
+    public static List<float> playerCurrHPRate = new List<float>();
+
+    /// <summary>
+    /// 对该玩家战斗之前武将血量上的比例(1f,0,f)， 下标对应上阵武将的位置信息0-4
+    /// </summary>
+    public static List<float> pveEnemyCurrHPRate = new List<float>();
+
+    public static bool sweep10need18 = false;
+
+    public static DropGoodsKit dropKit = new DropGoodsKit();
+
+    public static int allLoading = 26;
+
+    #endregion
+
+    #region PAY
+    public static List<RechargeItem> rechargeList = new List<RechargeItem>();
+    #endregion
+
+    public static Dictionary<int, DictModule> modulesLimited = new Dictionary<int, DictModule>();
+
+    public static OrderDictionary<int, UITask> dicDailyTasks = new OrderDictionary<int, UITask>();
+    public static OrderDictionary<int, UITask> dicNormalTasks = new OrderDictionary<int, UITask>();
+
+    public static bool finishInit = false;
+
+    public static bool achievementInit = false;
+
+    public static bool everyDayInit = false;
+
+    public static bool forceQuitGame = false;
+
+    public static bool screenShotMode = false;
+
+    #region Initialize
+
+    /// <summary>
+    /// Builds all chapters and copies from the dictionary tables and then overlays the player's
+    /// progress. Only daily (basic) chapters receive copies here. Each call subscribes
+    /// CopyBattleEnd to BATTLE_OVER again, so calling it twice runs that handler twice per battle.
+    /// </summary>
+    public static void InitCopys(List<InstPlayerCopy> instPlayerCopys)
+    {
+        allNormalCopys = new OrderDictionary<int, ChapterData>();
+        allEliteCopys = new OrderDictionary<int, ChapterData>();
+        allTreasureCopys = new OrderDictionary<int, ChapterData>();
+        allTeachCopys = new OrderDictionary<int, ChapterData>();
+        allBasicCopys = new OrderDictionary<int, ChapterData>();//日常
+        allCopys = new OrderDictionary<int, CopyData>();
+
+        List<DictBigCopy> allBigCopys = DictBigCopyBlo.GetAllBigCopys();
+
+        foreach (DictBigCopy b in allBigCopys)
+        {
+            // The constructor's result is discarded, so the ChapterData constructor is expected to
+            // register itself in the matching chapter dictionary. allBasicCopys is filled only
+            // that way.
+            new ChapterData(b);
+        }
+        List<DictBigCopyLimit> allBigCopyLimit = DictBigCopyLimitBlo.GetAll();
+        for (int i = 0; i < allBigCopyLimit.Count; i++)
+        {
+            var limit = allBigCopyLimit[i];
+            // Only limits of type 0 for daily copies set a chapter's maxTimes; a limit for a
+            // chapter not yet loaded is skipped.
+            if (limit.limitType == 0 && limit.copyType == EverydayCopyType && allBasicCopys.ContainsKey(limit.bigCopyId))
+            {
+                allBasicCopys[limit.bigCopyId].maxTimes = limit.maxTimes;
+            }
+        }
+
+        List<DictCopy> allCopysDict = DictCopyBlo.GetAllCopys();
+        foreach (DictCopy c in allCopysDict)
+        {
+            if (allBasicCopys.ContainsKey(c.bigCopyId))
+            {
+                CopyData copy = new CopyData(c);
+                copy.chapter = allBasicCopys[c.bigCopyId];
+                // Add throws on a duplicate copyId, in the chapter and in allCopys alike.
+                allBasicCopys[c.bigCopyId].copys.Add(copy.copyId, copy);
+                allCopys.Add(copy.copyId, copy);
+            }
+        }
+
+        List<DictCopyLimit> allCopyLimits = DictCopyLimitBlo.GetAll();
+        for (int i = 0; i < allCopyLimits.Count; i++)
+        {
+            var limit = allCopyLimits[i];
+            if (allCopys.ContainsKey(limit.copyId))
+            {
+                allCopys[limit.copyId].limits.Add(limit);
+            }
+        }
+
+        // Player progress for copies missing from the dictionary is dropped without notice.
+        foreach (InstPlayerCopy ia in instPlayerCopys)
+        {
+            if (allCopys.ContainsKey(ia.copyId))
+            {
+                allCopys[ia.copyId].Update(ia);
+            }
+        }
+
+        // States are computed only after all progress has been applied, because a copy's state can
+        // depend on the copies around it.
+        UpdateCopyData();
+
+        DataMessageTool.AddHandler(DataMessage.BATTLE_OVER, CopyBattleEnd);
+    }
+
+    public static void UpdateCopyData()
+    {
+        foreach (CopyData copy in allCopys)
+        {
+            copy.UpdateState();
+        }
+    }
+
+    /// <summary>
+    /// True only when the chapter right after chapterId, in dictionary order, has no passed copy
+    /// and at least one new copy. False for an unknown chapter, a last chapter or any other copy
+    /// type.
+    /// </summary>
+    public static bool NextChapterNew(int copytype, int chapterId)
+    {
+        switch (copytype)
+        {
+            case NormalCopyType:
+                if (!allNormalCopys.ContainsKey(chapterId))
+                {
+                    return false;
+                }
+                else
+                {
+                    var b = false;
+                    foreach (ChapterData cdata in allNormalCopys)
+                    {
+                        // Only the chapter right after the match is inspected; every path inside
+                        // this block returns.
+                        if (b)
+                        {
+                            var c = false;
+                            foreach (CopyData copydata in cdata.copys)
+                            {
+                                if (copydata.state == SubCopyType.NORMAL_COPY_PASS)
+                                {
+                                    return false;
+                                }
+                                else if (copydata.state == SubCopyType.NORMAL_COPY_NEW)
+                                {
+                                    c = true;
+                                }
+                            }
+                            if (c)
+                            {
+                                return true;
+                            }
+                            else
+                            {
+                                return false;
+                            }
+                        }
+
+                        if (cdata.chapterId == chapterId)
+                            b = true;
+                    }
+                    return false;
+                }
+            case EliteCopyType:
+                if (!allEliteCopys.ContainsKey(chapterId))
+                {
+                    return false;
+                }
+                else
+                {
+                    var b = false;
+                    foreach (ChapterData cdata in allEliteCopys)
+                    {
+                        if (b)
+                        {
+                            var c = false;
+                            foreach (CopyData copydata in cdata.copys)
+                            {
+                                if (copydata.state == SubCopyType.ELITE_COPY_PASS)
+                                {
+                                    return false;
+                                }
+                                else if (copydata.state == SubCopyType.ELITE_COPY_NEW)
+                                {
+                                    c = true;
+                                }
+                            }
+                            if (c)
+                            {
+                                return true;
+                            }
+                            else
+                            {
+                                return false;
+                            }
+                        }
+                        if (cdata.chapterId == chapterId)
+                            b = true;
+                    }
+                    return false;
+                }
+            default:
+                return false;
+        }
+    }
+
+    /// <summary>
+    /// True when copyId is the last entry of its chapter's copy list, since the loop leaves only
+    /// the last comparison in last. Only normal and elite tabs are checked.
+    /// </summary>
+    public static bool CopyIsLast(int tabType, int copyId)
+    {
+        switch (tabType)
+        {
+            case NormalCopyType:
+            case EliteCopyType:
+                if (!allCopys.ContainsKey(copyId))
+                {
+                    return false;
+                }
+                else
+                {
+                    var last = false;
+                    foreach (CopyData copy in allCopys[copyId].chapter.copys)
+                    {
+                        last = copy.copyId == copyId;
+                    }
+
+                    if (last)
+                    {
+                        return true;
+                    }
+                    return false;
+                }
+            default:
+                return false;
+        }
+    }
+
+    /// <summary>
+    /// 战斗结束处理
+    /// </summary>
+    private static void CopyBattleEnd(object val)
+    {
+        // Treasure battles only charge 5/6 of the level's power cost and skip all copy bookkeeping
+        // below. Example: powerCost 12 gives (int)(12*5/6f) = 10 deducted.
+        if (currLevelData.copyType == CopyType.TREASURE)
+        {
+            userData.power -= (int)(currLevelData.powerCost * 5 / 6f);
+            return;
+        }
+
+        // saoDangId is set before the copyId check, so a copyId of 0 or less still overwrites it.
+        saoDangId = currLevelData.copyId;
+
+        // A copyId of 0 or less has no entry in allCopys, so the indexing below would throw; power
+        // is not deducted for it.
+        if (currLevelData.copyId <= 0)
+        {
+            return;
+        }
+
+        // The chapter's daily count and time are copied from basicCopyTimes and basicCopyTime,
+        // which must already hold the values for this battle.
+        allCopys[currLevelData.copyId].chapter.times = basicCopyTimes;
+        allCopys[currLevelData.copyId].chapter.lastTime = basicCopyTime;
+        // addCount of 0 means a single fight and counts as one; a sweep adds its sweep count.
+        allCopys[currLevelData.copyId].fightTimes += addCount == 0 ? 1 : addCount;
+        allCopys[currLevelData.copyId].maxStar = Mathf.Max(allCopys[currLevelData.copyId].maxStar, currLevelData.star);
+
+        // 不可以再挑战//已经打过
+        if (allCopys[currLevelData.copyId].chapter.copyType == NormalCopyType)
+        {
+            allCopys[currLevelData.copyId].state = SubCopyType.NORMAL_COPY_PASS;
+            UpdateCopyData();
+        }
+        else if (allCopys[currLevelData.copyId].chapter.copyType == EliteCopyType)
+        {
+            allCopys[currLevelData.copyId].state = SubCopyType.ELITE_COPY_PASS;
+            UpdateCopyData();
+        }
+
+        if (isOkToSaoDang)
+        {
+            // A sweep charges the full cost once per sweep, so addCount must still hold the sweep
+            // count here; it is reset only after this deduction.
+            userData.power -= allCopys[currLevelData.copyId].powerCost * addCount;
+        }
+        else
+        {
+            // A single fight charges 5/6 of the copy's power cost, truncated toward zero. Example:
+            // powerCost 6 deducts 5, powerCost 1 deducts 0.
+            userData.power -= (int)(allCopys[currLevelData.copyId].powerCost * 5 / 6f);
+        }
+        addCount = 0;
+    }
+    #endregion
+
+    #region 玩家数据初始化
+
+    /// <summary>
+    /// 初始化买体力
+    /// </summary>
+    /// <param name="bufferConfig"></param>
+    public static void InitBuyPowerDic(InstGameConfig bufferConfig)
+    {
+        // Price list separated by '|', keyed by zero-based index. Example: "10|20|50" gives {0:10,
+        // 1:20, 2:50}. Empty parts are skipped, so the indices shift; a non-numeric part throws.
+        dicBuyPower = new Dictionary<int, int>();
+        string[] priceArray = bufferConfig.value.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+        for (int i = 0; i < priceArray.Length; i++)
+        {
+            dicBuyPower.Add(i, int.Parse(priceArray[i]));
+        }
+    }
+
+    /// <summary>
+    /// 初始化竞技场购买次数
+    /// </summary>
+    /// <param name="value"></param>
+    public static void InitBuyPvpCountDic(InstGameConfig value)
+    {
+        // Same format as the power price list: "5|10" gives {0:5, 1:10}.
+        dicPvpFightCount = new Dictionary<int, int>();
+        string[] strs = value.value.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+        for (int i = 0; i < strs.Length; i++)
+        {
+            dicPvpFightCount.Add(i, int.Parse(strs[i]));
+        }
+    }
+
+    /// <summary>
+    /// 初始化玩家属性
+    /// </summary>
+    /// <param name="propList"></param>
+    public static void ExtendPropHandle(List<InstPlayerExtendsProp> propList)
+    {
+        for (int i = 0; i < propList.Count; i++)
+        {
+            InstPlayerExtendsProp prop = propList[i];
+            // propId and propValue are nullable; .Value throws if the server leaves them out.
+            DictPropEnum propId = (DictPropEnum)prop.propId.Value;
+            switch (propId)
+            {
+                case DictPropEnum.BuyMoney:
+                    userData.buyMoneyTimes = prop.propValue.Value;
+                    break;
+
+                case DictPropEnum.Temple:
+                case DictPropEnum.Dwarf:
+                case DictPropEnum.Halberd:
+                case DictPropEnum.Curse:
+                case DictPropEnum.FemaleWarlord:
+                    // Each of these props carries the remaining times and last time of the daily
+                    // chapter whose propId matches; only the first match is updated.
+                    foreach (ChapterData c in allBasicCopys)
+                    {
+                        if (c.propId == (int)propId)
+                        {
+                            c.hasExtendProp = true;
+                            c.times = prop.propValue.Value;
+                            c.lastTime = prop.propTime.Value;
+                            break;
+                        }
+
+                    }
+                    break;
+
+                case DictPropEnum.BuyPower:
+                    userData.buyPowerTimes = prop.propValue.Value;
+                    break;
+                case DictPropEnum.RefreshPower:
+                    userData.SetLastPowerTime(prop.propTime.Value);
+                    break;
+                case DictPropEnum.BuySkillPointNum:
+                    userData.SetBuySkillNum(prop.propValue.Value);
+                    break;
+
+                case DictPropEnum.BuyArenaTimes:
+                    userData.buyArenaTimes = prop.propValue.Value;
+                    break;
+
+                case DictPropEnum.ShopRe:
+                    // Shop ids are looked up directly, so InitShopdatas must run before this
+                    // method and these shops must exist in the shop table.
+                    allShops[10].refreshCount = prop.propValue.Value;
+                    break;
+
+                case DictPropEnum.YZShopRe:
+                    allShops[16].refreshCount = prop.propValue.Value;
+                    break;
+                case DictPropEnum.PVPShopRe:
+                    allShops[17].refreshCount = prop.propValue.Value;
+                    break;
+                case DictPropEnum.GoblinShopRe:
+                    allShops[14].refreshCount = prop.propValue.Value;
+                    break;
+                case DictPropEnum.BlackMarketRe:
+                    allShops[15].refreshCount = prop.propValue.Value;
+                    break;
+                case DictPropEnum.SearchMineral:
+                    searchMineralCount = prop.propValue.Value;
+                    break;
+                case DictPropEnum.YK:
+                    // strValue "1" means the card is active; any other value sets monthCardDays to
+                    // -1.
+                    if (prop.strValue == "1")
+                    {
+                        userData.monthCardDays = prop.propValue.Value;
+                        // Task 7 is created here if the task list lacks it. InitPlayerTasks also
+                        // adds it, so at login it already exists and is not added twice.
+                        UITask ykTask = UITask.GetPlayerTaskByTaskId(7);
+                        if (ykTask == null)
+                        {
+                            ykTask = new UITask();
+                            ykTask.taskId = 7;
+                            ykTask.title = DictTaskDataBlo.GetTaskTitleById(ykTask.taskId);
+                            ykTask.desc = DictTaskDataBlo.GetTaskDescById(ykTask.taskId);
+                            ykTask.targetType = LevelTaskTargetType;
+                            ykTask.levelLimit = DictTaskDataBlo.GetTaskLevelLimit(ykTask.taskId);
+                            ykTask.rewards = DictTaskDataBlo.GetTaskRewardsById(ykTask.taskId);
+                            ykTask.targets = DictTaskDataBlo.GetTaskTargetsById(ykTask.taskId);
+                            ykTask.isDaily = true;
+
+                            dicDailyTasks.Add(7, ykTask);
+                        }
+                    }
+                    else
+                    {
+                        userData.monthCardDays = -1;
+                    }
+                    break;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Only the four known keys are handled; null or unknown keys are skipped. The lookup table is
+    /// built on first use and then kept.
+    /// </summary>
+    private static void GameConfigs(List<InstGameConfig> list)
+    {
+        foreach (var bufferConfig in list)
+        {
+            var key = bufferConfig.key;
+            if (key == null) continue;
+
+            if (gameConfigSwitch == null)
+            {
+                gameConfigSwitch = new Dictionary<string, int>(4) { { "BuyPower", 0 }, { "BuySkillPointCost", 1 }, { "BuySkillPointNum", 2 }, { "BuyArenaTimesCost", 3 } };
+            }
+
+            int index;
+            if (!gameConfigSwitch.TryGetValue(key, out index)) continue;
+
+            switch (index)
+            {
+                case 0:
+                    InitBuyPowerDic(bufferConfig);
+                    break;
+                case 1:
+                    userData.SetBuySkillCost(bufferConfig.value);
+                    break;
+                case 2:
+                    userData.SetBuySkillPointPerNum(bufferConfig.value);
+                    break;
+                case 3:
+                    InitBuyPvpCountDic(bufferConfig);
+                    break;
+            }
+        }
+    }
+
+    private static void InitShopdatas()
+    {
+        if (allShops == null)
+            allShops = new OrderDictionary<int, ShopData>();
+        allShops.Clear();
+        List<DictShop> allShopsDict = DictShopBlo.GetAllShops();
+        foreach (DictShop ds in allShopsDict)
+        {
+            ShopData data = new ShopData(ds);
+            allShops.Add(ds.shopId, data);
+        }
+    }
+
+    /// <summary>
+    /// Input is entries separated by ';', each "shopId|milliseconds after server start", for
+    /// example "14|3600000;15|7200000". Entries without exactly two fields are skipped, non-numeric
+    /// fields throw, and unknown shop ids are ignored.
+    /// </summary>
+    public static void SetExternalShop(string shopids)
+    {
+        string[] strs=shopids.Split(';');
+        foreach(string str in strs){
+            string[]idlefttime=str.Split('|');
+            if(idlefttime.Length!=2)
+                continue;
+            int idt=Convert.ToInt32(idlefttime[0]);
+            long timet=Convert.ToInt64(idlefttime[1]);
+            // End time is an offset from ServerTimerTool.serverStartTime, so server time must
+            // already be set.
+            DateTime tt=ServerTimerTool.serverStartTime.AddMilliseconds(timet);
+
+            if(allShops.Contains(idt))
+                allShops[idt].endTime=tt;
+        }
+    }
+
+    /// <summary>
+    /// Builds the hero catalogue without player data. InitInstHeroData replaces allHeros entirely.
+    /// </summary>
+    public static void InitHeros()
+    {
+        List<DictHero> allHerosDict = DictHerosBlo.GetAllHeros();
+        Debug.Log("Hero Total Count: " + allHerosDict.Count);
+        allHeros = new OrderDictionary<int, UIHero>(UIHero.Comparetor);
+
+        foreach (DictHero h in allHerosDict)
+        {
+            UIHero hero = new UIHero(h);
+            allHeros.Add(hero.heroId, hero);
+        }
+    }
+
+    /// <summary>
+    /// Reads allCopys for drop lookup, so InitCopys must run first. Each call also subscribes
+    /// UIEquipment.AddEquipemnt to BATTLE_OVER again.
+    /// </summary>
+    public static void InitEquips()
+    {
+        List<DictGoods> allEquipsDict = DictGoodsBlo.GetAllGoods();
+        allEquipments = new OrderDictionary<int, UIEquipment>(UIEquipment.Comparetor);
+        foreach (DictGoods e in allEquipsDict)
+        {
+            UIEquipment equip = new UIEquipment(e);
+            allEquipments.Add(equip.equipId, equip);
+        }
+
+        List<DictGoodsDesc> allDescs = DictGoodsBlo.GetAllGoodsDescs();
+        for (int i = 0; i < allDescs.Count; i++)
+        {
+            DictGoodsDesc dgd = allDescs[i];
+            if (allEquipments.ContainsKey(dgd.goodsId.Value))
+            {
+                allEquipments[dgd.goodsId.Value].descs.Add(dgd.desc);
+                // The first description row for a goods id becomes its main description; later
+                // rows are only appended to descs.
+                if (string.IsNullOrEmpty(allEquipments[dgd.goodsId.Value].description))
+                {
+                    allEquipments[dgd.goodsId.Value].description = dgd.desc;
+                }
+            }
+        }
+
+        List<DictGoodsCompoundRule> dgcrs = DictGoodsBlo.GetAllCompoundGoodsNeedGoods();
+        for (int i = 0; i < dgcrs.Count; i++)
+        {
+            DictGoodsCompoundRule dgcr = dgcrs[i];
+            if (allEquipments.ContainsKey(dgcr.goodsId))
+            {
+                allEquipments[dgcr.goodsId].compoundGoodsIds.Add(dgcr.needGoodsId);
+                allEquipments[dgcr.goodsId].compoundGoodsNums.Add(dgcr.needNum);
+            }
+        }
+
+
+        List<int> tloadCopys = new List<int>();
+        foreach (CopyData cd in allCopys)
+        {
+            // Drop sources are loaded only for top-level normal copies (parentCopyId 0 or less)
+            // and for all elite copies.
+            if ((cd.chapter.copyType == NormalCopyType && cd.parentCopyId <= 0) || cd.chapter.copyType == EliteCopyType)
+            {
+                tloadCopys.Add(cd.copyId);
+            }
+        }
+        List<DictCopyDrop> cdrops = DictGoodsBlo.getAllCopyDrops(tloadCopys);
+        for (int i = 0; i < cdrops.Count; i++)
+        {
+            DictCopyDrop cdrop = cdrops[i];
+            // Duplicate drop rows for the same goods and copy are stored once.
+            if (allEquipments.ContainsKey(cdrop.goodsId) && !allEquipments[cdrop.goodsId].dropCopyIds.Contains(cdrop.copyId))
+            {
+                allEquipments[cdrop.goodsId].dropCopyIds.Add(cdrop.copyId);
+            }
+        } 
+
+        allEquipments.Sort();
+        DataMessageTool.AddHandler(DataMessage.BATTLE_OVER, UIEquipment.AddEquipemnt);
+    }
+
+    public static void AddEquipment(Dictionary<int, int> addEquipments)
+    {
+        bool bh = false;
+        bool bs = false;
+        foreach (var equip in addEquipments)
+        {
+            Debug.Log("ITEM ID:" + equip.Key + " ITEM NUM:" + equip.Value);
+            // Throws for a goods id missing from allEquipments. A negative value lowers the count;
+            // the result is clamped to 0..maxCount, so any overflow beyond maxCount is lost.
+            allEquipments[equip.Key].count += equip.Value;
+            allEquipments[equip.Key].count = Mathf.Clamp(allEquipments[equip.Key].count, 0, allEquipments[equip.Key].maxCount);
+            allEquipments[equip.Key].updateTime = Utils.Time.GetTime();
+
+            if (allEquipments[equip.Key].type == EquipmentType.EQUIP_FRAGMEN
+                || allEquipments[equip.Key].type == EquipmentType.ROULEAU_FRAGMEN
+                || allEquipments[equip.Key].type == EquipmentType.EQUIPMENT
+                || allEquipments[equip.Key].type == EquipmentType.EQUIPMENT_FRAG)
+            {
+                bh = true;
+            }
+            if(allEquipments[equip.Key].type==EquipmentType.SOUL_STONE)
+            {
+                bs = true;
+            }
+
+        }
+        allEquipments.Sort();
+        // At most one message per kind is sent per call, however many items changed: 0 for gear
+        // and fragments, 1 for soul stones.
+        if (bh) DataMessageTool.AddMessage(DataMessage.ADD_EQUIPMENT, 0);
+        if (bs) DataMessageTool.AddMessage(DataMessage.ADD_EQUIPMENT, 1);
+    }
+
+    public static void InitEquips(List<InstPlayerGoods> playerEquipments)
+    {
+        InitEquips();
+        foreach (InstPlayerGoods playerEquip in playerEquipments)
+        {
+            if (allEquipments.ContainsKey(playerEquip.goodsId))
+            {
+                allEquipments[playerEquip.goodsId].InitByGoods(playerEquip);
+            }
+            else
+            {
+                // Goods held by the player but missing from the dictionary are logged and skipped.
+                Debug.LogError(string.Empty + playerEquip.goodsId + "doesn't in the dictionary");
+            }
+
+        }
+    }
+
+    public static void InitMail(List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> instMails)
+    {
+        allMail = new OrderDictionary<int, UIMail>();
+        foreach (Com.Cyvenex.H1.DbModel.InstPlayerMailbox instMail in instMails)
+        {
+            UIMail mail = new UIMail(instMail);
+            // Add throws on a duplicate mail id.
+            allMail.Add((int)instMail.mailId, mail);
+        }
+
+        DataMessageTool.AddHandler(DataMessage.ASK_MAIL, UIMail.AskMail);
+    }
+
+    public static void InitMailAnnex(List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> annexs)
+    {
+        foreach (Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory annex in annexs)
+        {
+            UIAnnex ua = new UIAnnex(annex);
+            // Attachments whose mail is unknown are dropped.
+            if (allMail.ContainsKey((int)annex.mailId.Value))
+            {
+                allMail[(int)annex.mailId.Value].annexes.Add(ua);
+            }
+        }
+    }
+
+
+
+    public static void InitMail(List<Com.Cyvenex.H1.Communication.InstPlayerMailbox> instMails)
+    {
+        allMail = new OrderDictionary<int, UIMail>();
+        foreach (Com.Cyvenex.H1.Communication.InstPlayerMailbox instMail in instMails)
+        {
+            UIMail mail = new UIMail(instMail);
+            allMail.Add((int)instMail.PMId, mail);
+        }
+
+        DataMessageTool.AddHandler(DataMessage.ASK_MAIL, UIMail.AskMail);
+    }
+
+    public static void InitMailAnnex(List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> annexs)
+    {
+        foreach (Com.Cyvenex.H1.Communication.InstPlayerMailAccessory annex in annexs)
+        {
+            UIAnnex ua = new UIAnnex(annex);
+            // The indexer is read directly here, unlike the other InitMailAnnex, which checks
+            // ContainsKey first.
+            if(allMail[(int)annex.PMId] != null)
+            {
+                allMail[(int)annex.PMId].annexes.Add(ua);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Formations are stored per player in PlayerPrefs under playerKey plus name. The names must
+    /// match the ones in SaveCamp exactly, including the spelling "crasudeCamp".
+    /// </summary>
+    public static void LoadCamp()
+    {
+        PreLoadCamp("normalCamp", out normalCamp);
+        PreLoadCamp("magicCamp", out magicCamp);
+        PreLoadCamp("physicsCamp", out physicsCamp);
+        PreLoadCamp("girlCamp", out girlCamp);
+        PreLoadCamp("pvpCamp", out arenaCamp);
+        PreLoadCamp("crasudeCamp", out crusadeCamp);
+        PreLoadCamp("stoneHouseCamp", out stoneHouseCamp);
+    }
+
+    private static void PreLoadCamp(string key, out List<int> list)
+    {
+        var campKey = NetManager.Instance.playerKey + key;
+        var camps = PlayerPrefs.GetString(campKey, string.Empty);
+        list = new List<int>();
+        if (string.IsNullOrEmpty(camps))
+        {
+            list.Clear();
+        }
+        else
+        {
+            // Stored as ids each followed by ':', for example "3:8:12:". At most MaxCampCount (5)
+            // are read; a non-numeric entry throws.
+            string[] strs = camps.Split(new[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+            list.Clear();
+            for (int i = 0; i < MaxCampCount && i < strs.Length; i++)
+            {
+                list.Add(int.Parse(strs[i]));
+            }
+        }
+    }
+
+    public static void SaveCamp()
+    {
+        PreSaveCamp("normalCamp", normalCamp);
+        PreSaveCamp("magicCamp", magicCamp);
+        PreSaveCamp("physicsCamp", physicsCamp);
+        PreSaveCamp("girlCamp", girlCamp);
+        PreSaveCamp("pvpCamp", arenaCamp);
+        PreSaveCamp("crasudeCamp", crusadeCamp);
+        PreSaveCamp("stoneHouseCamp", stoneHouseCamp);
+    }
+
+    private static void PreSaveCamp(string key, List<int> list)
+    {
+        // Empty or null formations are not written, so the old saved formation stays in
+        // PlayerPrefs.
+        if (list == null || list.Count <= 0) return;
+        var campKey = NetManager.Instance.playerKey + key;
+        var campValues = string.Empty;
+        foreach (var i in list) campValues += (i + ":");
+        PlayerPrefs.SetString(campKey, campValues);
+    }
+
+    private static void InitSign(List<DictSignInReward> signing)
+    {
+        allSigns = new OrderDictionary<int, UISign>();
+        foreach (DictSignInReward uis in signing)
+        {
+            allSigns.Add(uis.day.Value, new UISign(uis));
+        }
+
+        // Today's sign-in state is requested from the server; signedCount and signOnType stay at
+        // -1 until the reply arrives.
+        AskTodaySignInfo();
+    }
+
+    public static void AskTodaySignInfo()
+    {
+        Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo cs = new Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo();
+        NetManager.Instance.SendHttp(AskSignInPlayerInfoCode, cs, AskTodaySignInfoCallback, true);
+    }
+
+    public static void AskTodaySignInfoCallback(Packet packet, bool scFlag)
+    {
+        if (scFlag)
+        {
+            Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo sc = (Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo)packet.cs;
+            // State is sent as a string and parsed; non-numeric text throws.
+            signedCount = int.Parse(sc.info.State);
+            signOnType = sc.info.Times;
+        }
+    }
+
+    /// <summary>
+    /// 预加载玩家武将成长等数据(抽成方法是实在太乱了!!对不起)
+    /// </summary>
+    /// <param name="herosbaseinfo"></param>
+    public static void PrepairPlayerHeros(List<ExpeditionHeroInfo> herosbaseinfo)
+    {
+        playerBattleHeros.Clear();
+        for (int i = 0; i < herosbaseinfo.Count; i++)
+        {
+            herosbaseinfo[i].hero.RefreshHeroAttribute();
+            CharactorData hero = new CharactorData(herosbaseinfo[i].hero);
+            // hpRate and energyRate are percentages. Example: maxHp 2000 at hpRate 35 gives hp
+            // 700, truncated.
+            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].hpRate / 100f);
+            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].energyRate / 100f);
+            playerBattleHeros.Add(hero);
+        }
+    }
+
+    /// <summary>
+    /// 预加载玩家武将成长等数据(抽成方法是实在太乱了!!对不起)
+    /// </summary>
+    /// <param name="herosbaseinfo"></param>
+    public static void PrepairPlayerHeros(List<MineralAttackHero> herosbaseinfo)
+    {
+        playerBattleHeros.Clear();
+        for (int i = 0; i < herosbaseinfo.Count; i++)
+        {
+            // GetHeroById result is used without a null check, so every id must be a known hero.
+            UIHero heroinfo = UIHero.GetHeroById(herosbaseinfo[i].heroId);
+            heroinfo.RefreshHeroAttribute();
+            CharactorData hero = new CharactorData(heroinfo);
+            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].hpRate * 0.01f);
+            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].energyRate * 0.01f);
+            playerBattleHeros.Add(hero);
+        }
+    }
+
+    /// <summary>
+    /// 预加载玩家武将成长等数据(抽成方法是实在太乱了!!对不起)
+    /// </summary>
+    /// <param name="herosbaseinfo"></param>
+    public static void PrepairPlayerHeros(List<int> herosbaseinfo)
+    {
+        playerBattleHeros.Clear();
+        for (int i = 0; i < herosbaseinfo.Count; i++)
+        {
+            UIHero heroinfo = UIHero.GetHeroById(herosbaseinfo[i]);
+            heroinfo.RefreshHeroAttribute();
+            CharactorData hero = new CharactorData(heroinfo);
+            playerBattleHeros.Add(hero);
+        }
+    }
+
+    /// <summary>
+    /// Login loader as a coroutine. allLoading counts down toward 0 as a progress value, and each
+    /// yield gives the UI a frame. The order matters: copies before equipment, equipment before
+    /// heroes, shops before extend props (shop indexes), tasks before extend props (task 7), and
+    /// union data after userData (VIP level).
+    /// </summary>
+    public static IEnumerator AsycInitBaseData(Com.Cyvenex.H1.Communication.SCBeginGame data)
+    {
+        // Server time is corrected first, because SetExternalShop and later steps compute times
+        // from it.
+        ServerTimerTool.CorrectTime(data.serverTime);
+
+        allLoading = 25; yield return null;
+
+        DateTime a = DateTime.Now;
+
+
+        InitModuleLimited();
+        InstPlayer p = ProtoToModel.toInstPlayer(data.playerBaseInfo);
+        InstPlayerEconomy playerEconomy = ProtoToModel.toInstPlayerEconomy(data.playerEconomy);
+        Debug.Log("InitModuleLimited: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 23;
+
+        BattleDataTool.InitBattleSkillData();
+
+        allLoading = 22; yield return null;
+
+        userData = new UserData();
+        userData.SetData(p);
+        userData.SetData(playerEconomy);
+        Debug.Log("userData.SetData: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        DataMessageTool.AddHandler(DataMessage.BATTLE_OVER, UserData.OnBattleOverHandler);
+
+        allLoading = 20; yield return null;
+
+        List<InstPlayerCopy> playerCopys = ProtoToModel.toInstPlayerCopys(data.playerCopys);
+        Debug.Log(playerCopys.Count);
+
+        StaticData.InitCopys(playerCopys);
+        showTenCrusadeFunLevel = DictVIPDataBlo.GetSweepTenthFunOpenVIPLevel();
+        Debug.Log("InitCopys: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 16; yield return null;
+
+        List<InstPlayerGoods> playerEquipments = ProtoToModel.toInstPlayerGoodss(data.playerGoods);
+        StaticData.InitEquips(playerEquipments);
+        Debug.Log("InitEquips: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 12; yield return null;
+
+        List<InstPlayerHero> playerHeros = ProtoToModel.toInstPlayerHeros(data.playerHeros);
+        List<InstHeroSkill> heroSkills = ProtoToModel.toInstHeroSkills(data.heroSkills);
+        List<InstHeroEquip> heroEquips = ProtoToModel.toInstHeroEquips(data.heroEquip);
+        StaticData.InitInstHeroData(playerHeros, heroEquips, heroSkills);
+
+        Debug.Log("InitInstHeroData: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 8; yield return null;
+
+        List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> instMailboxs = ProtoToModel.toInstPlayerMailboxs(data.playerMailboxs);
+        List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> instMailAccessorys = ProtoToModel.toInstPlayerMailAccessorys(data.playerMailAccessorys);
+
+        allLoading = 7; yield return null;
+
+        StaticData.InitMail(instMailboxs);
+        StaticData.InitMailAnnex(instMailAccessorys);
+
+        allLoading = 6; yield return null;
+
+        InitShopdatas();
+        SetExternalShop(data.specialShopStr);
+        Debug.Log("InitShopdatas: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 5; yield return null;
+
+        List<DictSignInReward> playerSigns = ProtoToModel.toDictSignInRewards(data.rewardItem);
+        InitSign(playerSigns);
+
+        allLoading = 4; yield return null;
+
+        List<InstPlayerTask> playerTasks = ProtoToModel.toInstPlayerTasks(data.playerTask);
+        InitPlayerTasks(playerTasks);
+
+        DataMessageTool.AddHandler(DataMessage.ASK_MISSION_STATUS, UITask.AskTaskList);
+        Debug.Log("InitPlayerTasks: " + (DateTime.Now - a).TotalMilliseconds);
+        SqliteGate.GetDao().DebugCount();
+
+        a = DateTime.Now;
+
+        allLoading = 3; yield return null;
+
+        List<InstGameConfig> gamesConfigs = ProtoToModel.toInstGameConfigs(data.instGameConfigs);
+        GameConfigs(gamesConfigs);
+
+        StaticData.InitRechargeData(data.chargeList);
+
+
+        DataMessageTool.AddHandler(DataMessage.PVP_END, PvpResult.OnPvpOverHandler);
+        allLoading = 2; yield return null;
+
+        unionData = new UnionData();
+        unionData.worshipMaxTimes = DictVIPDataBlo.GetWorShipMaxTimes(userData.vipLevel);
+        unionData.rubyWorshipVipLevel = DictVIPDataBlo.GetRubyWorShipFunOpenVIPLevel();
+        // A unionId of 0 or less means the player has no guild.
+        if (data.union.unionId > 0)
+        {
+            unionData.hasUnion = true;
+            unionData.myUnionInfo.unionId = data.union.unionId;
+            unionData.myUnionInfo.unionName = data.union.unionName;
+        }
+        else
+        {
+            unionData.hasUnion = false;
+        }
+        List<InstPlayerExtendsProp> propList = ProtoToModel.toInstPlayerExtendsProps(data.playerExtendsProps);
+        ExtendPropHandle(propList);
+        allLoading = 1; yield return null;
+
+        InstPlayerUserGuide guide = ProtoToModel.toInstPlayerUserGuide(data.guide);
+        userData.userGuide = new UIUserGuide(guide.guideId.Value, guide.stepId.Value, guide.subStepId.Value, guide.state.Value);
+
+        DataMessageTool.AddHandler(DataMessage.TAG_CHANGE, PopupMenu.OnTagChangeHandler);
+        DataMessageTool.AddHandler(DataMessage.VIP_LEVLE_CHANGE, UserData.OnVIPLevelChange);
+
+        urlPath = data.urlPath;
+        Debug.Log("Finish: " + (DateTime.Now - a).TotalMilliseconds);
+
+        // A limit of 0 from the server falls back to 2 auto fights.
+        if (data.autoFightLimit == 0)
+        {
+            allowAutoFightMax = 2;
+        }
+        else
+        {
+            allowAutoFightMax = data.autoFightLimit;
+        }
+
+        SqliteGate.GetDao().DebugCount();
+
+        CacheManager.Clear();
+
+        allLoading = 0; yield return null;
+
+    }
+
+
+    public static void InitRechargeData(List<Com.Cyvenex.H1.Communication.ReChargeList> dataList)
+    {
+        rechargeList.Clear();
+        foreach (Com.Cyvenex.H1.Communication.ReChargeList recharge in dataList)
+        {
+            RechargeItem rechargeitem = new RechargeItem(recharge);
+            rechargeList.Add(rechargeitem);
+        }
+    }
+
+    public static void InitModuleLimited()
+    {
+        modulesLimited.Clear();
+        IList<DictModule> list = DictModuleBlo.GetModuleLimitedBlo();
+        foreach (DictModule limited in list)
+        {
+            // The indexer is used, so a repeated moduleId keeps the last row.
+            modulesLimited[limited.moduleId] = limited;
+        }
+    }
+
+    /// <summary>
+    /// A module is shown only when both level and VIP level meet the thresholds. A missing module
+    /// row or a null threshold hides it.
+    /// </summary>
+    public static bool isModuleShow(DictModuleEnum module)
+    {
+        if (!modulesLimited.ContainsKey((int)module))
+        {
+            return false;
+        }
+        int? showLevel = modulesLimited[(int)module].showLevel;
+        if (showLevel.HasValue && userData.level >= showLevel.Value)
+        {
+            int? showVipLevel = modulesLimited[(int)module].showVipLevel;
+            if (showVipLevel.HasValue && userData.vipLevel >= showVipLevel.Value)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Unlike isModuleShow, a module missing from modulesLimited throws here. A null threshold
+    /// keeps the module closed.
+    /// </summary>
+    public static bool isModuleOpen(DictModuleEnum moddd)
+    {
+        int? openLevel = modulesLimited[(int)moddd].openLevel;
+        if (openLevel.HasValue && userData.level >= openLevel.Value)
+        {
+            int? openVipLevel = modulesLimited[(int)moddd].openVipLevel;
+            if (openVipLevel.HasValue && userData.vipLevel >= openVipLevel.Value)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    public static void InitPlayerTasks(List<InstPlayerTask> playerTasks)
+    {
+        dicDailyTasks.Clear();
+        dicNormalTasks.Clear();
+
+        foreach (InstPlayerTask task in playerTasks)
+        {
+            UITask uitask = new UITask(task);
+            if (uitask.isDaily)
+            {
+                dicDailyTasks.Add(uitask.taskId, uitask);
+            }
+            else
+            {
+                dicNormalTasks.Add(uitask.taskId, uitask);
+            }
+        }
+
+        // Task 7 is always present in the daily list, even when the server sends no row for it.
+        if (!dicDailyTasks.ContainsKey(7))
+        {
+            UITask ykTask = new UITask();
+            ykTask.taskId = 7;
+            ykTask.title = DictTaskDataBlo.GetTaskTitleById(ykTask.taskId);
+            ykTask.desc = DictTaskDataBlo.GetTaskDescById(ykTask.taskId);
+            ykTask.targetType = LevelTaskTargetType;
+            ykTask.levelLimit = DictTaskDataBlo.GetTaskLevelLimit(ykTask.taskId);
+            ykTask.rewards = DictTaskDataBlo.GetTaskRewardsById(ykTask.taskId);
+            ykTask.targets = DictTaskDataBlo.GetTaskTargetsById(ykTask.taskId);
+            ykTask.isDaily = true;
+
+            dicDailyTasks.Add(7, ykTask);
+        }
+
+
+        Debug.Log("Receive Task Info. DailyTask Count:" + dicDailyTasks.Count + " NormalTask Count:" + dicNormalTasks.Count);
+    }
+
+    /// <summary>
+    /// Rebuilds allHeros from the dictionary, then fills in the owned heroes. InitEquips must run
+    /// first, since equipment lookups go through UIEquipment.GetEquipById.
+    /// </summary>
+    public static void InitInstHeroData(List<InstPlayerHero> instHeros, List<InstHeroEquip> heroEquips, List<InstHeroSkill> heroSkills)
+    {
+        List<DictHero> allHerosDict = DictHerosBlo.GetAllHeros();
+        Debug.Log("Hero Total Count: " + allHerosDict.Count);
+        allHeros = new OrderDictionary<int, UIHero>(UIHero.Comparetor);
+
+        List<DictStar> stars = DictStarDataBlo.GetDictStarAll();
+        List<DictHeroQuality> Qualitys = DictHeroQualityBlo.GetAll();
+        List<DictHeroQualityEquip> allHeroQualityEquip = DictHeroQualityBlo.GetAllHeroQualityEquip();
+
+        //传进来的是玩家所拥有的英雄实例表
+        string heroIds = string.Empty;
+        // Ids are joined by commas for the batch table queries, for example "101,102,105". An
+        // empty list gives an empty string.
+        for (int i = 0; i < instHeros.Count; i++)
+        {
+            if (i > 0) heroIds += ",";
+            heroIds += "" + instHeros[i].heroId;
+        }
+        List<DictHeroSkill> heroSkillsDict = DictHeroSkillBlo.GetAll(heroIds);
+        List<DictEquipQualityLevel> allEquipQualityLevel = DictEquipEnchantData.GetAllEquipQualityLevel();
+
+        string equipIds = string.Empty;
+        for (int i = 0; i < heroEquips.Count; i++)
+        {
+            if (i > 0) equipIds += ",";
+            equipIds += "" + heroEquips[i].goodsId;
+        }
+        List<DictGoodsProp> gdProps = DictGoodsBlo.GetAllGoodsProps(equipIds);
+
+        string skillIds = string.Empty;
+        for (int i = 0; i < heroSkillsDict.Count; i++)
+        {
+            if (i > 0) skillIds += ",";
+            skillIds += "" + heroSkillsDict[i].skillId;
+        }
+        List<DictHeroSkillLevel> allSkillLevel = DictHeroSkillLevelBlo.GetAll(skillIds);
+
+        foreach (DictHero h in allHerosDict)
+        {
+            UIHero hero = new UIHero(h, stars, Qualitys);
+            allHeros.Add(hero.heroId, hero);
+        }
+        IList<DictLevel> heroLevels = DictHeroLevelDataBlo.GetAllHeroLevel();
+
+        //玩家拥有的英雄
+        foreach (InstPlayerHero playerHero in instHeros)
+        {
+            if (allHeros.ContainsKey(playerHero.heroId))
+            {
+                UIHero hero = allHeros[playerHero.heroId];
+                int lsLevelUp = 0;
+                foreach (DictLevel cul in heroLevels)
+                {
+                    if (cul.levelId == playerHero.levelId)
+                    {
+                        lsLevelUp = cul.level;
+                        break;
+                    }
+                }
+                // Level, quality and star default to 0 when the instance's id has no dictionary
+                // row.
+                hero.level = lsLevelUp;
+
+                int levelQuality = 0;
+                foreach (DictHeroQuality dhq in Qualitys)
+                {
+                    if (dhq.qualityId == playerHero.qualityId)
+                    {
+                        levelQuality = dhq.quality;
+                        break;
+                    }
+                }
+                hero.quality = levelQuality;
+
+                int lsStar = 0;
+                foreach (DictStar s in stars)
+                {
+                    if (s.starId == playerHero.starId)
+                    {
+                        lsStar = s.star;
+                        break;
+                    }
+                }
+                hero.star = lsStar;
+                hero.exp = playerHero.exp;
+                hero.owned = true;
+
+                hero.lockState = playerHero.lockState;
+
+                // Experience needed comes from the row for the next star, star+1; at the top star
+                // there is no row and it stays 0.
+                int lsMAXStar = 0;
+                foreach (DictStar s in stars)
+                {
+                    if (s.star == hero.star + 1)
+                    {
+                        lsMAXStar = s.needStarExp;
+                        break;
+                    }
+                }
+                hero.nextStarExp = lsMAXStar;
+                int lsCurrStarExp = 0;
+                foreach (DictStar s in stars)
+                {
+                    if (s.star == hero.star)
+                    {
+                        lsCurrStarExp = s.currStarExp;
+                        break;
+                    }
+                }
+                hero.currStarExp = lsCurrStarExp;
+                int lsMaxLVCanUp = 0;
+                foreach (DictLevel p in heroLevels)
+                {
+                    if (p.level == hero.level)
+                    {
+                        lsMaxLVCanUp = p.maxLevel;
+                        break;
+                    }
+                }
+                hero.maxLevelCanUp = lsMaxLVCanUp;
+                foreach (DictHeroQualityEquip dhqe in allHeroQualityEquip)
+                {
+
+                    if (dhqe.heroId == playerHero.heroId && dhqe.qualityId == playerHero.qualityId)
+                    {
+                        UIEquipment e = UIEquipment.GetEquipById(dhqe.goodsId);
+                        // Slots are filled for the hero's current quality, and the equipped data
+                        // below is written into them, so a slot with no quality row would throw
+                        // there.
+                        hero.equipments[dhqe.slot] = new UIHeroEquipment(e, playerHero.heroId, dhqe.slot);
+                    }
+                }
+
+                foreach (DictHeroSkill dhs in heroSkillsDict)
+                {
+                    if (dhs.heroId == playerHero.heroId)
+                    {
+                        hero.skills[dhs.skillIndex] = new UIHeroSkill(dhs);
+                    }
+                }
+            }
+        }
+
+        foreach (InstHeroEquip equip in heroEquips)
+        {
+            if (allHeros.ContainsKey(equip.heroId))
+            {
+                UIHero hero = allHeros[equip.heroId];
+                hero.equipments[equip.slot].instId = equip.instId;
+                hero.equipments[equip.slot].heroId = equip.heroId;
+                hero.equipments[equip.slot].playerId = equip.playerId;
+                hero.equipments[equip.slot].strengthLevel = equip.strengthLevel;
+                hero.equipments[equip.slot].slot = equip.slot;
+
+                int lsStrthenLevel = 0;
+                foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
+                {
+                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.goodsId).quality)
+                    {
+                        lsStrthenLevel++;
+                    }
+                }
+                // The maximum strengthen level is the number of level rows for this quality minus
+                // one. Example: 11 rows give a maximum of 10.
+                hero.equipments[equip.slot].maxStrengthLevel = lsStrthenLevel != 0 ? lsStrthenLevel - 1 : 0;
+
+                int lsMAXStrthenLevel = 0;
+                foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
+                {
+                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.goodsId).quality && dweq.level == equip.strengthLevel)
+                    {
+                        lsMAXStrthenLevel = dweq.needExp;
+                        break;
+                    }
+                }
+                hero.equipments[equip.slot].levelNeedExp = lsMAXStrthenLevel;
+
+                foreach (DictGoodsProp prop in gdProps)
+                {
+                    if (prop.goodsId == equip.goodsId)
+                    {
+                        hero.equipments[equip.slot].baseProps[prop.propId] = (float)prop.propValue;
+                        hero.equipments[equip.slot].growProps[prop.propId] = (float)prop.growValue;
+
+                        if (hero.equipments[equip.slot].strengthLevel > 0)
+                        {
+                            // The strengthen bonus is the base value times the level. Example:
+                            // base 5 at level 3 gives 15.
+                            hero.equipments[equip.slot].strengthProps[prop.propId] = (float)prop.propValue * hero.equipments[equip.slot].strengthLevel;
+                        }
+                    }
+                }
+                hero.equipments[equip.slot].state = EquipmentState.HAD_DRESS;
+            }
+        }
+
+        string buffSkillIds = string.Empty;
+        foreach (DictHeroSkill iks in heroSkillsDict)
+        {
+            // Skill type 12 marks skills whose buffs are loaded for before-battle factors.
+            if (iks.skillType == 12)
+            {
+                if (!string.IsNullOrEmpty(buffSkillIds)) buffSkillIds += ",";
+                buffSkillIds += iks.skillId;
+            }
+        }
+        IList<DictHeroSkillBuff> dhsb = DictHeroSkillBuffBlo.GetAll(buffSkillIds);
+        string tmpss = string.Empty;
+        foreach (DictHeroSkillBuff tt in dhsb)
+        {
+            if (!string.IsNullOrEmpty(tmpss)) tmpss += ",";
+            tmpss += tt.buffId;
+        }
+        List<DictHeroSkillBuffFactor> dhsbfList = DictHeroSkillBuffFactorBlo.GetAll(tmpss);
+
+        foreach (InstHeroSkill iks in heroSkills)
+        {
+            if (allHeros.ContainsKey(iks.heroId.Value))
+            {
+                UIHero lsHero = allHeros[iks.heroId.Value];
+                foreach (UIHeroSkill lss in lsHero.skills)
+                {
+                    if (lss.skillId == iks.skillId)
+                    {
+                        lss.learned = true;
+                        lss.level = iks.level.Value;
+                        lss.instSkillId = iks.instSkillId;
+                        foreach (DictHeroSkillLevel dsl in allSkillLevel)
+                        {
+                            if (lss.skillId == dsl.skillId && lss.level == dsl.level)
+                            {
+                                lss.effectValue = dsl.effectValue;
+                                lss.costValue = dsl.costValue;
+                                lss.growValue = dsl.growValue;
+                                break;
+                            }
+                        }
+
+                        if (lss.classId == SkillClassId.BEFORE_BATTLE_SKILL)
+                        {
+                            foreach (DictHeroSkillBuff buff in dhsb)
+                            {
+                                if (buff.skillId == lss.skillId)
+                                {
+                                    foreach (DictHeroSkillBuffFactor factor in dhsbfList)
+                                    {
+                                        if (factor.buffId == buff.buffId)
+                                        {
+                                            int propId = (int)UIHeroSkill.GetPropIdFromBFId((DictBuffFactorEnum)factor.factorId);
+                                            // Factor value is base + level × grow. Example: base
+                                            // 0.1, grow 0.02, level 5 gives 0.2. Factors whose
+                                            // property id is 0 are skipped.
+                                            float factorValue = (float)(factor.baseValue + lss.level * factor.growValue);
+                                            if (propId != 0)
+                                            {
+                                                if (lss.factors.ContainsKey(propId))
+                                                {
+                                                    lss.factors[propId] = factorValue;
+                                                }
+                                                else
+                                                {
+                                                    lss.factors.Add(propId, factorValue);
+                                                }
+                                            }
+                                        }
+                                    }
+                                    break;
+                                }
+                            }
+                        }
+
+                    }
+                }
+            }
+        }
+
+        List<DictHeroQualityProp> qlityProps = DictHeroQualityBlo.GetAllDictHeroQualityProp(heroIds);
+        List<DictHeroStar> starProps = DictHeroStarBlo.GetAll(heroIds);
+        List<DictHeroStarLevelFightPower> starPowers = DictFightPowerBlo.GetAllHeroStarLevelFightPower();
+        List<DictHeroQualityFightPower> qualityPowers = DictFightPowerBlo.GetAllHeroQualityFightPower(heroIds);
+        List<DictEquipLevelFightPower> equipLevelPowers = DictFightPowerBlo.GetAllDictEquipLevelFightPower();
+
+        // Attributes are refreshed only for owned heroes, after all equipment and skills are in
+        // place.
+        foreach (UIHero hero in UIHero.GetAllHeroData())
+        {
+            if (hero.owned)
+            {
+                hero.RefreshHeroAttribute(qlityProps, starProps, starPowers, qualityPowers, equipLevelPowers, heroSkillsDict);
+                hero.RefreshEqupmentsState();
+            }
+        }
+
+        DataMessageTool.AddHandler(DataMessage.ADD_EQUIPMENT, UIHero.OnEquipChangeHandler);
+        DataMessageTool.AddHandler(DataMessage.PRELOAD, PreLoadManager.PreLoadAllHeroListItems);
+        DataMessageTool.AddHandler(DataMessage.PRELOAD, PreLoadManager.OnPreLoadEquipmentHandler);
+        DataMessageTool.AddHandler(DataMessage.HERO_ATTRIBUTE_CHANGE, UIHero.OnHeroChangeHandler);
+        DataMessageTool.AddHandler(DataMessage.BATTLE_OVER, UIHero.OnBattleOverHandler);
+    }
+
+
+
+    #endregion
+
+}

@@ -1,0 +1,71 @@
+using UnityEngine;
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.Blo;
+using Com.Cyvenex.H1.Communication;
+using NetWork;
+using Com.Cyvenex.H1.Communication.Model;
+
+namespace UI
+{
+    /// <summary>
+    /// Guild page: shows the guild content when the player is in a guild, otherwise the join/create
+    /// window.
+    /// </summary>
+    public class GroupPage : Page
+    {
+        public GameObject groupContent;
+        public GameObject partInGroupWindow;
+	    // Use this for initialization
+	    void Start () {
+	        
+	            
+	    }
+	
+	    // Update is called once per frame
+	    void Update () {
+	
+	    }
+
+ 
+
+        protected override void DoOpen()
+        {
+            Refresh();
+            //第一次打开联盟页面
+            if (StaticData.roleState.GuideLine.CompleteStatus[13] == false)
+            {
+               StaticData.roleState.GuideLine.SetIsShowed(13);
+            }
+
+        }
+
+        protected override void DoClose()
+        {
+            // Sends guide progress to the server only when it changed during this visit.
+            if (StaticData.roleState.GuideLine.IsDirty)
+            {
+                GuideManager.guideManager.UpdateLevelIdToServer();
+            }
+        }
+
+        /// <summary>
+        /// Exactly one of the two panels is active afterwards.
+        /// </summary>
+        public void Refresh()
+        {
+            if (StaticData.currentUnionData.isInUnion)
+            {
+                groupContent.SetActive(true);
+                partInGroupWindow.SetActive(false);
+                groupContent.GetComponent<GroupMainWindow>().Refresh();
+            }
+            else
+            {
+                groupContent.SetActive(false);
+                partInGroupWindow.SetActive(true);
+                partInGroupWindow.GetComponent<PartInGroupWindow>().Refresh();
+            }
+        }
+
+    }
+}

@@ -1,0 +1,198 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+
+namespace UI {
+	/// <summary>
+	/// Report of a lost treasure raid. mail.content is a comma list: the award type, a name, then
+	/// three amounts, then hero ids.
+	/// </summary>
+	public class MailContentDefeated : Page {
+
+		public AwardIcon _awardCrystal;
+
+		public AwardIcon _awardMinster;
+
+		public AwardIcon _awardMetal;
+
+		public MailText _mcText;
+
+		public MailText _BoundaryText;
+
+		public MailText _otherLordText;
+
+		public MailText _successCountText;
+
+		public MailText _lookingCellText;
+
+		public UILabel _title;
+
+		public UIGrid _heroGrid;
+
+		public PortraitIcon portraitIcon;
+
+		private UIMail mailInfo;
+
+		public string[] mailConent;
+
+		private int mailCount;
+
+		public enum MailType {
+			CUSTTOM,
+			TREASURE_DEFEATED,
+			TREASURE_SUCCESS
+		}
+
+		public MailType _mailType = MailType.TREASURE_DEFEATED;
+
+		public MailItem _mailItem;
+
+		protected override void DoOpen ()
+		{
+			Init ();
+		}
+
+		private void Init ()
+		{
+			// param["id"] must parse as an int and exist in StaticData.uiMails, otherwise this
+			// throws.
+			mailInfo = StaticData.uiMails [System.Int32.Parse (param ["id"])];
+
+			mailConent = ParseMailContent (mailInfo.content);
+			mailCount = mailConent.Length;
+
+			_title.text = LanguageTools.GetText (4021);
+
+			// The text in brackets is NGUI colour markup, with [-] ending each colour.
+			_mcText.InitData ("[000000]" + LanguageTools.GetText(1045) + "[-][dd9900]" + mailConent [1] + "[-][000000]" + LanguageTools.GetText(1050) + "[-]");
+			_BoundaryText.InitData ("[010101]" + LanguageTools.GetText(1046) + "[-]");
+			_otherLordText.InitData ("[010101]" + LanguageTools.GetText(1047) + "[-]");
+			_lookingCellText.InitData ("[010101]" + LanguageTools.GetText(1048) + "[-]");
+			_successCountText.InitData ("[000000]" + LanguageTools.GetText(1049) + "[-]");
+			
+			Debug.Log (mailInfo.content);
+			// All three icons use the award type from field 0. The amounts are parsed as floats
+			// and truncated, so "12.7" shows as 12.
+			_awardCrystal.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [3])));
+			_awardMinster.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [4])));
+			_awardMetal.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [5])));
+			PutHero ();
+		}
+
+
+		private string[] ParseMailContent (string _content)
+		{
+			return _content.Split (new char[]{ ',' });
+		}
+
+		public void PutHero ()
+		{
+			// Hero ids begin at field 6. A content string with fewer than six fields throws on the
+			// amount lookups above.
+			for (int i = 6; i < mailCount; i++) {
+				int id = int.Parse (mailConent [i]);
+				UIHero hero = UIHero.GetHeroById (id);
+				PortraitIcon icon = GameObject.Instantiate (portraitIcon) as PortraitIcon;
+				SimpleHeroInfo info = new SimpleHeroInfo ();
+				info.resId = hero.heroResID;
+				info.heroType = hero.heroType;
+				info.advance = hero.advance;
+				info.needNew = true;
+				icon.Init (info);
+				_heroGrid.AddChild (icon.gameObject.transform);
+				// Portraits are shown at 0.55 scale so they fit the grid cells.
+				icon.gameObject.transform.localScale = Vector3.one * 0.55f;
+			}
+		}
+		
+		public void SendOpenState ()
+		{
+            Com.Cyvenex.H1.Communication.CSMailReadState request = new Com.Cyvenex.H1.Communication.CSMailReadState ();
+            request.PMId = mailInfo.id;
+            NetManager.instance.SendHttp(10072, request, new NetWork.Layer.HttpHandler (ReadStateCallback), true);
+		}
+		
+		public void ReadStateCallback (NetWork.Layer.Packet packet, bool isSuccess)
+		{
+			if (isSuccess) {
+				StaticData.uiMails [mailInfo.id].isReaded = false;
+				_mailItem.Init(mailInfo.id);
+			}
+		}
+		
+		public void OnClickSubmit ()
+		{
+			Close ();         
+		}
+		
+		public void OnGetAnnex ()
+		{
+			GetMailAnnex();
+		}
+		
+		public void GetMailAnnex ()
+		{
+            Com.Cyvenex.H1.Communication.CSGetMailAccessory request = new Com.Cyvenex.H1.Communication.CSGetMailAccessory ();
+            request.PMId = mailInfo.id;
+            NetManager.instance.SendHttp(10074, request, new NetWork.Layer.HttpHandler (GetAnnexCallback), true);
+		}
+		
+		public void GetAnnexCallback (NetWork.Layer.Packet packet, bool isSuccess)
+		{
+			if (isSuccess) {
+				
+				StaticData.uiMails [mailInfo.id].hasReadAnnex = false;
+				
+				// This path has no PVP_MONEY case, so any such entry is not credited here.
+				for (int i = 0; i < mailInfo.annex.Count; i++) {
+					if (StaticData.uiMails [mailInfo.id].annex [i].type == 0) {
+						switch (StaticData.uiMails [mailInfo.id].annex [i].awardtype) {
+						case (int)AwardIcon.AwardType.GAME_MONEY:
+							StaticData.userProfile.AddMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+							
+						case (int)AwardIcon.AwardType.POWER:
+							StaticData.userProfile.AddPower (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						case (int)AwardIcon.AwardType.RMB_MONEY:
+							StaticData.userProfile.AddRuby (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						case (int)AwardIcon.AwardType.EXP:
+							StaticData.userProfile.AddExp (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						}
+					}
+				}
+				
+				Dictionary<int, int> dic = new Dictionary<int, int> ();
+				for (int i = 0; i < mailInfo.annex.Count; i++) {
+					UIAnnex an = StaticData.uiMails [mailInfo.id].annex [i];
+					if (an.type == 2) {
+						if (dic.ContainsKey (an.awardtype)) {
+							dic [an.awardtype] += an.count;
+						} else {
+							dic.Add (an.awardtype, an.count);
+						}
+					}
+				}
+				
+				StaticData.AddEquipment (dic);
+				// Needs an active MailBox object in the scene; without one this throws before
+				// Close.
+				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.id);
+				Close ();
+			}
+		}              
+
+		protected override void DoClose ()
+		{
+			SendOpenState ();
+		}
+
+		protected override void SaveOptString ()
+		{
+			base.SaveOptString ();
+		}
+
+	}
+}

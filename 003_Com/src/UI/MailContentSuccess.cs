@@ -1,0 +1,187 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+
+namespace UI {
+	/// <summary>
+	/// Report of a won treasure raid. content is a comma list: the award type, a name, one unused
+	/// field, then hero ids from field 3.
+	/// </summary>
+	public class MailContentSuccess : Page {
+		public UISprite _bg;
+
+		public MailText _mcText;
+
+		public UIGrid _heroGrid;
+
+		public PortraitIcon portraitIcon;
+
+		public CopyItem _copyItem;
+
+		public EquipIcon _equipIcon;
+
+		public AwardIcon _awardIcon;
+
+		public UIMail mailInfo;
+
+		public UIButton _getAnnexBtn;
+
+		public UILabel _GetBtnText;
+
+		private Vector3 mailSubPos;
+
+		public int Spacing = 30;
+
+		private string[] mailConent;
+
+		public int mailCount;
+
+		public enum MailType {
+			CUSTTOM,
+			TREASURE_DEFEATED,
+			TREASURE_SUCCESS
+		}
+		
+		public MailType _mailType = MailType.TREASURE_SUCCESS;
+		
+		public UILabel title;
+
+		public MailItem _mailItem;
+
+		protected override void DoOpen ()
+		{
+			Init ();
+		}
+		
+		private void Init ()
+		{
+			mailInfo = StaticData.uiMails [System.Int32.Parse (param ["id"])];
+			// The offset is relative, so it is applied again each time the page opens.
+			_mcText.gameObject.transform.localPosition = _mcText.gameObject.transform.localPosition + new Vector3 (0, -Spacing);
+			
+			mailConent = ParseMailContent (mailInfo.content);
+			mailCount = mailConent.Length;
+			// The amount comes from the first annex entry rather than from content, so the mail
+			// needs at least one annex entry or this throws.
+			_awardIcon.InitData( ((AwardIcon.AwardType)(int.Parse (mailConent[0]))), mailInfo.annex [0].count);
+			_mcText.InitData ("[994400]" + mailConent [1] + "[-][010101]" + LanguageTools.GetText(1044) + "[-]");
+			title.text = LanguageTools.GetText(4021);
+			
+			
+			
+			PutHero ();
+		}
+
+		private string[] ParseMailContent (string _content)
+		{
+			return _content.Split (new char[]{ ',' });
+		}
+
+		public void PutHero ()
+		{
+			// Hero ids start at field 3, after the type, name and one skipped field.
+			for (int i = 3; i < mailCount; i++) {
+				int id = int.Parse (mailConent [i]);
+				UIHero hero = UIHero.GetHeroById (id);
+				PortraitIcon icon = GameObject.Instantiate (portraitIcon) as PortraitIcon;
+				SimpleHeroInfo info = new SimpleHeroInfo ();
+				info.resId = hero.heroResID;
+				info.heroType = hero.heroType;
+				info.advance = hero.advance;
+				info.needNew = true;
+				icon.Init (info);
+				_heroGrid.AddChild (icon.gameObject.transform);
+				icon.gameObject.transform.localScale = Vector3.one * 0.55f;
+			}
+		}
+		
+		public void SendOpenState ()
+		{
+            Com.Cyvenex.H1.Communication.CSMailReadState request = new Com.Cyvenex.H1.Communication.CSMailReadState ();
+            request.PMId = mailInfo.id;
+            NetManager.instance.SendHttp(10072, request, new NetWork.Layer.HttpHandler (ReadStateCallback), true);
+		}
+		
+		public void ReadStateCallback (NetWork.Layer.Packet packet, bool isSuccess)
+		{
+			if (isSuccess) {
+				StaticData.uiMails [mailInfo.id].isReaded = false;
+				_mailItem.Init(mailInfo.id);
+			}
+		}
+		
+		public void OnClickSubmit ()
+		{
+			Close ();         
+		}
+		
+		public void OnGetAnnex ()
+		{
+			GetMailAnnex();
+		}
+		
+		public void GetMailAnnex ()
+		{
+            Com.Cyvenex.H1.Communication.CSGetMailAccessory request = new Com.Cyvenex.H1.Communication.CSGetMailAccessory ();
+            request.PMId = mailInfo.id;
+            NetManager.instance.SendHttp(10074, request, new NetWork.Layer.HttpHandler(GetAnnexCallback), true);
+		}
+		
+		public void GetAnnexCallback (NetWork.Layer.Packet packet, bool isSuccess)
+		{
+			if (isSuccess) {
+				
+				StaticData.uiMails [mailInfo.id].hasReadAnnex = false;
+				
+				for (int i = 0; i < mailInfo.annex.Count; i++) {
+					if (StaticData.uiMails [mailInfo.id].annex [i].type == 0) {
+						switch (StaticData.uiMails [mailInfo.id].annex [i].awardtype) {
+						case (int)AwardIcon.AwardType.GAME_MONEY:
+							StaticData.userProfile.AddMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+							
+						case (int)AwardIcon.AwardType.POWER:
+							StaticData.userProfile.AddPower (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						case (int)AwardIcon.AwardType.RMB_MONEY:
+							StaticData.userProfile.AddRuby (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						case (int)AwardIcon.AwardType.EXP:
+							StaticData.userProfile.AddExp (StaticData.uiMails [mailInfo.id].annex [i].count);
+							break;
+						}
+					}
+				}
+				
+				Dictionary<int, int> dic = new Dictionary<int, int> ();
+				for (int i = 0; i < mailInfo.annex.Count; i++) {
+					UIAnnex an = StaticData.uiMails [mailInfo.id].annex [i];
+					if (an.type == 2) {
+						if (dic.ContainsKey (an.awardtype)) {
+							dic [an.awardtype] += an.count;
+						} else {
+							dic.Add (an.awardtype, an.count);
+						}
+					}
+				}
+				
+				StaticData.AddEquipment (dic);
+				// Needs an active MailBox object in the scene; without one this throws before
+				// Close.
+				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.id);
+				Close ();
+			}
+		}
+
+		protected override void DoClose ()
+		{
+			SendOpenState ();
+		}
+
+		protected override void SaveOptString ()
+		{
+			base.SaveOptString ();
+		}
+
+	}
+}

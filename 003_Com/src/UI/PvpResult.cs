@@ -1,0 +1,18 @@
+using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.EventTypes;
+using NetWork.Layer;
+
+namespace UI
+{
+    public class PvpResult
+    {
+        public static void OnPvpOverHandler(object data)
+        {
+        }
+
+        public static void OnPvpOverHandlerCallback(Packet packet, bool success)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace UI
+{
+    /// <summary>
+    /// Plain data holder for one rival's summary.
+    /// </summary>
+    public class PvpRival : MonoBehaviour
+    {
+        public int rank;
+        public int level;
+        public int headPhotoId;
+        public int fightPower;
+        public int heroCount;
+
+        public long playerId;
+        public string playerName;
+    }
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.Communication.Model;
+using Com.Cyvenex.H1.DictEnum;
+
+namespace UI
+{
+    /// <summary>
+    /// One recharge option and its times count, as sent by the server.
+    /// </summary>
+    public class RechargeItem
+    {
+        public DictRechargeType dictType;
+        public int times;
+        
+        public RechargeItem(ReChargeList recharge)
+        {
+            dictType = recharge.rechargeItem.toDictRechargeType();
+            times = recharge.times;
+        }
+        
+    }
+}

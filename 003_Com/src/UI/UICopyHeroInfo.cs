@@ -1,0 +1,127 @@
+using System;
+using Com.Cyvenex.H1.DbModel;
+using UnityEngine;
+using Com.Cyvenex.H1.Blo;
+using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DictEnum;
+
+namespace UI
+{
+    /// <summary>
+    /// Light hero data for hero cards and enemy lists.
+    /// </summary>
+    public class SimpleHeroInfo
+    {
+        public int heroId;
+        public bool isBoss;
+        public int quality;
+        public int frameIndex;
+        public int star;
+        public string heroName;
+        public string frameName;
+        public string sd;
+        public string avatar;
+        public bool isTmpHero;
+
+        public SimpleHeroInfo(DictCopyEnemy enemyData)
+        {
+            heroId = enemyData.heroId;
+            isBoss = enemyData.boss;
+            quality = enemyData.quality;
+            frameIndex = enemyData.frameIndex;
+            star = enemyData.star.Value;
+            DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(heroId);
+            heroName = hero.name;
+            sd = hero.sd;
+            avatar = hero.avatar;
+            // heroType 0 marks a temporary hero.
+            isTmpHero = hero.heroType.Value == 0;
+            frameName = UIHero.HeroFrameName(frameIndex);
+        }
+
+        /// <summary>
+        /// Uses default quality, frame and star values. If the lookup raises a UnityException, the
+        /// text fields are set to empty strings instead.
+        /// </summary>
+        public SimpleHeroInfo(int heroId)
+        {
+            this.heroId = heroId;
+            isBoss = false ;
+            quality = 1;
+            frameIndex = 1 ;
+            star = 0 ;
+            try
+            {
+                DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(this.heroId);
+                heroName = hero.name;
+                sd = hero.sd;
+                avatar = hero.avatar;
+                isTmpHero = hero.heroType.Value == 0;
+                frameName = UIHero.HeroFrameName(frameIndex);
+            }
+            catch (UnityEngine.UnityException e)
+            {
+                heroName = string.Empty;
+                frameName = string.Empty;
+                sd = string.Empty;
+                avatar = string.Empty;
+                isTmpHero = false;
+            }
+            
+        }
+
+        public SimpleHeroInfo()
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// One mail attachment. Two constructors read the database form and the network form in the
+    /// same way.
+    /// </summary>
+    public class UIAnnex
+    {
+        public int annexId;
+        public int classId;
+        public int objId;
+        public int propId;
+        public int num;
+        public ValueType valueType = 0;
+        public bool isShow;
+        public string aVersion;
+
+        public UIAnnex(Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory iAnnex)
+        {
+            annexId = (int)iAnnex.PMId.Value;
+            classId = iAnnex.ClassId;
+            objId = iAnnex.ObjId;
+            propId = iAnnex.PropId;
+            num = (int)iAnnex.ValNum;
+            // "p" means percent; any other value means absolute.
+            valueType = (iAnnex.ValType == "p") ? ValueType.PERCENT : ValueType.ABSOLUTE;
+            // Shown only when IsShow is exactly "1".
+            isShow = iAnnex.IsShow == "1";
+            aVersion = iAnnex.Version;
+        }
+
+        public UIAnnex(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory iAnnex)
+        {
+            annexId = (int)iAnnex.PMId;
+            classId = iAnnex.ClassId;
+            objId = iAnnex.ObjId;
+            propId = iAnnex.PropId;
+            num = (int)iAnnex.ValNum;
+            valueType = (iAnnex.ValType == "p") ? ValueType.PERCENT : ValueType.ABSOLUTE;
+            isShow = iAnnex.IsShow == "1";
+            aVersion = iAnnex.Version;
+        }
+
+        public enum ValueType
+        {
+            ABSOLUTE, 
+            PERCENT,
+        }
+    }
+
+}

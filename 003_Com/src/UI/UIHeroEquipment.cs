@@ -1,0 +1,299 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+using EquipmentState = UI.UIEquipment.EquipmentState;
+
+using DictGoods = Com.Cyvenex.H1.DbModel.DictGoods;
+using DictGoodsProp = Com.Cyvenex.H1.DbModel.DictGoodsProp;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using DictGoodsBlo = Com.Cyvenex.H1.Blo.DictGoodsBlo;
+using DictEquipEnchantData = Com.Cyvenex.H1.Blo.DictEquipEnchantData;
+using SchemeHelperTool = Com.Cyvenex.H1.Blo.SchemeHelperTool;
+using DictNatureData = Com.Cyvenex.H1.Blo.DictNatureData;
+using DataMessage = Com.Cyvenex.H1.Blo.DataMessage;
+using DataMessageTool = Com.Cyvenex.H1.Blo.DataMessageTool;
+
+namespace UI
+{
+	/// <summary>
+	/// UI英雄装备数据
+	/// </summary>
+	public class UIHeroEquipment : UIEquipment
+	{
+		public long hid;					//玩家id：主键
+		public int heroId;					//英雄id：索引
+		/// <summary>
+		/// Starts at 0 and counts up while the stones added in EnchantEquip fill each level; once
+		/// it reaches enchantMaxLevel the item counts as fully enchanted.
+		/// </summary>
+		public int enchantLevel;			//强化等级：初始为0
+		public int enchantExp = 0;			//当前强化进度
+		public int enchantMaxLevel;
+		public int enchantMaxExp;
+		/// <summary>
+		/// Passed on to the hero's ATTR_AddEquip and ATTR_EnchantEquip calls, which use it to find
+		/// the slot whose stats change.
+		/// </summary>
+		public int equipType;			//装备类型ID[0衣服，1武器，2帽子，3腰带，4鞋子，5戒指，6项链]
+		
+		
+		//基础属性数据-包括装备本身和强化属性
+		public Dictionary<int, float> basePropInfo = new Dictionary<int, float>();			//基础属性加成
+		public Dictionary<int,float> equipProp = new Dictionary<int, float>();//每点装备提升属性数据
+		public Dictionary<int, float> propDetail = new Dictionary<int, float>();//每点装备提升属性数据
+		
+		public EquipmentState equipmentState = EquipmentState.NOT_HAVE;
+		
+		/// <summary>
+		/// Copies every base field one by one, so a field added to UIEquipment must also be added
+		/// here or it stays at its default on hero equipment.
+		/// </summary>
+		public UIHeroEquipment(UIEquipment eqBase, int heroId, int equipType)
+		{
+			//加载base数据
+			this.ID = eqBase.ID;
+			this.equipQuality = eqBase.equipQuality;
+			this.equipLevel = eqBase.equipLevel;
+			this.needLevel = eqBase.needLevel;
+			this.equipName = eqBase.equipName;
+			this.equipResource = eqBase.equipResource;
+			this.count = eqBase.count;
+			this.goldsPrice = eqBase.goldsPrice;
+			this.elementsPrice = eqBase.elementsPrice;
+			this.question = eqBase.question;
+			this.description = eqBase.description;
+			this.DefaultAddLevel = eqBase.DefaultAddLevel;
+			this.recordType = eqBase.recordType;
+			this.saveType = eqBase.saveType;
+			this.combine = eqBase.combine;
+			this.sellPrice = eqBase.sellPrice;
+			this.goodsType = eqBase.goodsType;
+			this.maxStack = eqBase.maxStack;
+			this.equipPart = eqBase.equipPart;
+			this.heroId = heroId;
+			this.equipType = equipType;
+			this.enchantLevel = 0;
+			this.enchantExp = 0;
+			this.enchantMaxLevel = 0;
+			this.enchantMaxExp = 0;
+			this.equipmentState = EquipmentState.NOT_HAVE;
+		}
+		
+		/// <summary>
+		/// Enchant fields start at zero, so IsFullEnchant reads true until SetData or FakeEquip
+		/// sets enchantMaxLevel.
+		/// </summary>
+		public UIHeroEquipment(DictGoods db, int heroId, int equipType) : base(db)
+		{
+			this.heroId = heroId;
+			this.equipType = equipType;
+			this.enchantLevel = 0;
+			this.enchantExp = 0;
+			this.enchantMaxLevel = 0;
+			this.enchantMaxExp = 0;
+			this.equipmentState = EquipmentState.NOT_HAVE;
+		}
+		
+		public UIHeroEquipment()
+		{
+			
+		}
+		
+		/// <summary>
+		/// 装备是否已经满强
+		/// </summary>
+		public bool IsFullEnchant
+		{
+			get
+			{
+				// With both fields at zero, as they are after construction, this returns true.
+				if (enchantLevel >= enchantMaxLevel)
+					return true;
+				return false;
+			}
+		}
+		
+		/// <summary>
+		/// 计算总强化进度
+		/// </summary>
+		public int TotalExp
+		{
+			get
+			{
+				int totalEp = 0;
+				// Sums the level-up cost of every finished level and then adds the progress into
+				// the current level. For example, costs of 10 and 20 for levels 0 and 1, with
+				// enchantLevel 2 and enchantExp 5, give 35.
+				for (int i = 0; i < this.enchantLevel; i++)
+				{
+					totalEp += DictEquipEnchantData.GetEquipEnchantLevelUpExp(i, (int)this.needLevel);
+				}
+				totalEp += this.enchantExp;
+				return totalEp;
+			}
+		}
+		
+		
+		/// <summary>
+		/// 更新数据
+		/// </summary>
+		public void UpdateAttributes()
+		{
+			// Entries are overwritten by key, so a property missing from the new list keeps its
+			// old value.
+			List<DictGoodsProp> attributes = DictGoodsBlo.GetGoodsAllBasePropByid(this.ID);
+			foreach (var item in attributes)
+			{
+				basePropInfo[item.K] = (float)item.V;
+				equipProp[item.K] = (float)item.EV;
+				// At level 0 propDetail is left as it was, so values from an earlier enchant level
+				// stay in it.
+				if (enchantLevel > 0)
+					propDetail[item.K] = basePropInfo[item.K] * enchantLevel;
+			}
+		}
+		
+		/// <summary>
+		/// 刷新装备状态
+		/// </summary>
+		public EquipmentState RefreshState()
+		{
+			switch (equipmentState)
+			{
+			// Equipment already worn stays worn and is not checked again against stock or hero
+			// level.
+			case EquipmentState.HAD_DRESS:
+				return equipmentState;
+			case UIEquipment.EquipmentState.NOT_HAVE:
+			case UIEquipment.EquipmentState.HAVE_CAN_DRESS:
+			case UIEquipment.EquipmentState.HAVE_CANNOT_DRESS:
+				// With no copies of this item left, the state falls back to NOT_HAVE even if it
+				// was owned before.
+				int compoundCount = GetEquipById(this.ID).CouldCompoundCount();
+				if (compoundCount <= 0)
+				{
+					equipmentState = UIEquipment.EquipmentState.NOT_HAVE;
+				}
+				else
+				{
+					int heroLevel = UIHero.GetHeroById(this.heroId).level;
+					// Compares the hero's level with equipLevel, not needLevel.
+					if (heroLevel >= this.equipLevel)
+					{
+						equipmentState = UIEquipment.EquipmentState.HAVE_CAN_DRESS;
+					}
+					else
+					{
+						equipmentState = UIEquipment.EquipmentState.HAVE_CANNOT_DRESS;
+					}
+				}
+				return equipmentState;
+			default:
+				return equipmentState;
+			}
+		}
+		
+		/// <summary>
+		/// 通过英雄装备初始化
+		/// </summary>
+		public void SetData(InstHeroEquip equip)
+		{
+			this.hid = equip.ID;
+			this.heroId = equip.PId;
+			this.enchantLevel = equip.EnchantLevel;
+			this.enchantExp = equip.EnchantExp;
+			// The maximum level comes from the item's quality. The cost of the next level comes
+			// from needLevel, which must already be set from the base item.
+			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(equip.GoodsId).Quality);
+			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.needLevel);
+			this.equipType = equip.EquipType;
+			UpdateAttributes();
+			// Set last so that every caller sees a worn item with its enchant data already loaded.
+			this.equipmentState = EquipmentState.HAD_DRESS;
+		}
+		
+		/// <summary>
+		/// 伪穿装
+		/// </summary>
+		public void FakeEquip()
+		{
+			// A fake equip always starts at level 0, whatever progress the item had before.
+			this.enchantLevel = 0;
+			this.enchantExp = 0;
+			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(this.ID).Quality);
+			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.needLevel);
+			this.equipmentState = EquipmentState.HAD_DRESS;
+			UpdateAttributes();
+			// Takes one copy out of the stock and then applies the hero's stat change, in the same
+			// order as FirstEquip.
+			GetEquipById(this.ID).AddCount(-1);
+			UIHero.GetHeroById(this.heroId).ATTR_AddEquip(this.equipType);
+			
+			DataMessageTool.AddMessage(DataMessage.ADD_EQUIPMENT, 0);
+		}
+		/// <summary>
+		/// 重新伪穿装
+		/// </summary>
+		public void ReFakeEquip(InstHeroEquip equip)
+		{
+			// Unlike FirstEquip, this neither uses up stock nor changes hero stats; it only
+			// reloads the data and updates the view.
+			SetData(equip);
+			DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, 0);
+		}
+
+		/// <summary>
+		/// 英雄第一次穿装
+		/// </summary>
+		public void FirstEquip(InstHeroEquip equip)
+		{
+			SetData(equip);
+			GetEquipById(this.ID).AddCount(-1);
+			UIHero.GetHeroById(this.heroId).ATTR_AddEquip(this.equipType);
+			DataMessageTool.AddMessage(DataMessage.ADD_EQUIPMENT, 0);
+		}
+		
+		/// <summary>
+		/// 强化装备
+		/// </summary>
+		/// <param name="numbers">强化石个数</param>
+		public bool EnchantEquip(int numbers)
+		{
+			bool isUp = false;
+			enchantExp += numbers;
+			int enchantLevelOld = enchantLevel;
+			// One call can move up several levels. If enchantMaxExp is 0 or less, this loop never
+			// ends.
+			while(enchantExp >= enchantMaxExp)
+			{
+				this.enchantLevel++;
+				// On reaching the top level, leftover progress is dropped and the cost is fixed at
+				// the last level's cost. Because this loop checks enchantExp against that cost, a
+				// cost above 0 ends the loop here.
+				if (enchantLevel >= enchantMaxLevel)
+				{
+					this.enchantExp = 0;
+					// These later costs use the item's quality, while SetData and FakeEquip use
+					// needLevel.
+					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantMaxLevel-1, DictGoodsBlo.GetGoodById(this.ID).Quality);
+				}
+				else
+				{
+					this.enchantExp -= enchantMaxExp;
+					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantLevel, DictGoodsBlo.GetGoodById(this.ID).Quality);
+				}
+			}
+			if (enchantLevel - enchantLevelOld > 0)
+			{
+				// Hero stats change only by the number of levels gained, so adding stones without
+				// a level-up leaves them unchanged.
+				UIHero.GetHeroById(this.heroId).ATTR_EnchantEquip(this.equipType, enchantLevel-enchantLevelOld);
+				UpdateAttributes();
+				isUp = true;
+			}
+			// Sent even when no level is gained, so enchant tasks can recheck their progress.
+			DataMessageTool.AddMessage(DataMessage.ASK_MISSION_STATUS, heroId);
+			return isUp;
+		}
+	}
+}

@@ -1,0 +1,70 @@
+using Builder = Com.Cyvenex.H1.DbModel.Builder;
+
+using DictSignInReward = Com.Cyvenex.H1.DbModel.DictSignInReward;
+
+using PacketTypes = Com.Cyvenex.H1.Communication.PacketTypes;
+using NetManager = NetWork.NetManager;
+using StaticData = Com.Cyvenex.H1.Blo.StaticData;
+using DataMessageTool = Com.Cyvenex.H1.Blo.DataMessageTool;
+using DataMessage = Com.Cyvenex.H1.Blo.DataMessage;
+using DictRewardBlo = Com.Cyvenex.H1.Blo.DictRewardBlo;
+using NetWork;
+using CSAskSignIn = Com.Cyvenex.H1.Communication.CSAskSignIn;
+using SCAskSignIn = Com.Cyvenex.H1.Communication.SCAskSignIn;
+
+using CSSignIn = Com.Cyvenex.H1.Communication.CSSignIn;
+using SCSignIn = Com.Cyvenex.H1.Communication.SCSignIn;
+using SyncPlayerItemQuantity = Com.Cyvenex.H1.Communication.SyncPlayerItemQuantity;
+using SyncPlayerBasicInfo = Com.Cyvenex.H1.Communication.SyncPlayerBasicInfo;
+using NetWork.Layer;
+using Com.Cyvenex.H1.Communication;
+
+namespace UI
+{
+    /// <summary>
+    /// One day's sign-in reward row from the reward table.
+    /// </summary>
+    public class UISign
+    {
+
+
+        public int day;
+        public int signType;
+        public int typeId;
+        public int num;
+        public int eve;
+        public bool share;
+        public int istoday;
+        public int srcId;
+        public int vip;
+
+
+        public UISign(DictSignInReward db)
+        {
+            day = db.Day.Value;
+            signType = db.RewardType.Value;
+            typeId = db.RewardId;
+            num = db.Num;
+            // Only the exact string "a" counts as shared; any other value gives false.
+            eve = (int)db.EveNum;
+            share = (db.IsShare == "a");
+            // Each .Value throws if the nullable column is empty, and the row is not built.
+            srcId = db.TypeId.Value;
+            istoday = db.isSignIn;
+            vip = db.VIP.Value;
+
+
+            this.iseveday = db.Num2.Value;
+
+
+        }
+
+
+
+        #region Packaging
+
+        public int iseveday;
+
+        #endregion
+    }
+}

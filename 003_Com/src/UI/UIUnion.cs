@@ -1,0 +1,457 @@
+using UnionMemberData = UI.UIUnionMember;
+using System.Collections.Generic;
+
+using InstUnionApply = Com.Cyvenex.H1.DbModel.InstUnionApply;
+using InstUnionPlayer = Com.Cyvenex.H1.DbModel.InstUnionPlayer;
+
+using ProtoToModel = Com.Cyvenex.H1.Communication.Model.ProtoToModel;
+using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
+using InstUnion = Com.Cyvenex.H1.DbModel.InstUnion;
+using DictPlayerInfoBlo = Com.Cyvenex.H1.Blo.DictPlayerInfoBlo;
+using DictGroupBlo = Com.Cyvenex.H1.Blo.DictGroupBlo;
+using StaticData = Com.Cyvenex.H1.Blo.StaticData;
+
+namespace UI
+{
+	/// <summary>
+	/// One player's request to join the guild, shown in the officer's list.
+	/// </summary>
+	public class UIUnionApply
+	{
+        public long PlayerId;
+        public long UnionApplyId;
+        public string PlayerName;
+        public int PlayerLevel;
+        public int PlayerHeadId;
+        public string PlayerHead;
+
+        public UIUnionApply()
+        {
+
+        }
+        public void SetUnionApplyData(InstPlayer p, InstUnionApply up)
+        {
+            // UnionApplyId is the request's own id. RemoveApply matches on it, while PlayerId
+            // comes from the player model.
+            UnionApplyId = up.ID;
+            PlayerId = p.PId;
+            PlayerName = p.PlayerName;
+            PlayerLevel = p.Level;
+            PlayerHeadId = p.HeadPhoto.Value;
+            PlayerHead = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(PlayerHeadId);
+        }
+	}
+
+    public class UIUnionMember
+    {
+        public long PlayerId;
+        public string PlayerName;
+        public int PlayerLevel;
+        public int PlayerHeadId;
+        public string PlayerHead;
+        public long EnterTime;
+        public long ManageTime;
+        public long Powel;
+        public int Roles;
+        public string RoleName;
+
+        public UIUnionMember()
+        {
+
+        }
+        public void SetUnionMemberData(InstPlayer p, InstUnionPlayer up)
+        {
+            // PlayerId comes from the membership record, not from the player model.
+            PlayerId = up.PId.Value;
+            PlayerName = p.PlayerName;
+            PlayerLevel = p.Level;
+            PlayerHeadId = p.HeadPhoto.Value;
+            PlayerHead = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(PlayerHeadId);
+            EnterTime = up.EnterTime.Value;
+            ManageTime = up.ManageTime.Value;
+            // The nullable fields throw if the server left them empty.
+            Powel = p.FightPower.Value;
+            Roles = up.Roles.Value;
+            RoleName = DictGroupBlo.GetRoleNameByURId(Roles);
+        }
+    }
+
+
+    public class UIUnion
+    {
+        public long UnionId;
+        public string UnionName;
+        public string Notice;
+        public int Icon;
+        public int Level;
+        public int ApplyType;
+        public int ChairmanPId;
+
+        /// <summary>
+        /// UnionId -1 means no guild. The static requests that cast MyUnion.UnionId send that value
+        /// as it is.
+        /// </summary>
+        public UIUnion()
+        {
+            UnionId = -1;
+            UnionName = string.Empty;
+            Notice = string.Empty;
+            Icon = -1;
+            Level = 0;
+        }
+
+        public void SetData(InstUnion d)
+        {
+            this.UnionId = d.ID;
+            this.UnionName = d.UnionName;
+            this.Notice = d.BulletID;
+            this.Icon = d.IconID.Value;
+            this.Level = d.ULevel.Value;
+            this.ApplyType = d.ApplyType.Value;
+            this.ChairmanPId = d.ChairmanPId.Value;
+        }
+
+        public string UnionIconStr
+        {
+            get
+            {
+                // The icon id is looked up in the equipment table; with no match, an empty string
+                // comes back.
+                if (UIEquipment.GetEquipById(Icon) != null)
+                    return UIEquipment.GetEquipById(Icon).equipResource;
+                return string.Empty;
+            }
+        }
+
+        public static int initialUnionLevelLimit = 50;
+    }
+
+    public class UnionData
+    {
+        public bool InMyUnion;
+        //当前公会信息
+        public UIUnion MyUnion;
+        //当前成员的任务信息
+        public UIUnionMember MyUnionMemberData;
+        public List<UIUnionMember> MyUnionMemberList = new List<UIUnionMember>();
+        public List<int> UnionBuildingLevel = new List<int>();
+        public List<UIUnionApply> MyUnionApplyList = new List<UIUnionApply>();
+        //建立公会现实
+        public List<UIUnion> MyNoUnitonList = new List<UIUnion>();
+        //查找到的公会
+        public UIUnion MyFindUnion;
+
+
+        //祭拜倒计时剩余次数
+        public int WorshipLeftCount;
+        public int WorshipMaxCount;
+        public bool WorshipEnable;
+        /// <summary>
+        /// The &amp;&amp; true does not change anything; only the VIP level matters.
+        /// </summary>
+        public bool CanWorship { get { return ((StaticData.player.vip >= WorshipVipLimit) && true); } }
+        //祭拜奖励
+        public int WorshipReward;
+        public int WorshipVipLimit;
+        public int WorshipSilvel;
+        public int WorshipRubys;
+        public int WorshipPowelAdd;
+        public int WorshipMoneyPowelAdd;
+        public int WorshipRubyPowelAdd;
+
+        public System.DateTime LastChangeTime;
+
+        public static int UnionLevelLimit = 1000;
+        public static int UnionWorshipTimeLimit = 32;
+
+        /// <summary>
+        /// Clear() on lists that were just created does nothing; exitUnion uses the same steps to
+        /// reset.
+        /// </summary>
+        public UnionData()
+        {
+            InMyUnion = false;
+            MyUnion = new UIUnion();
+            MyUnionMemberData = new UnionMemberData();
+            MyUnionMemberList.Clear();
+            UnionBuildingLevel.Clear();
+            MyUnionApplyList.Clear();
+            MyNoUnitonList.Clear();
+            MyFindUnion = new UIUnion();
+            WorshipLeftCount = 0;
+        }
+
+        /// <summary>
+        /// Keeps the worship data, the list of guilds outside, and the search result.
+        /// </summary>
+        public void exitUnion()
+        {
+            InMyUnion = false;
+            MyUnion = new UIUnion();
+            MyUnionMemberData = new UnionMemberData();
+            MyUnionMemberList.Clear();
+            UnionBuildingLevel.Clear();
+            MyUnionApplyList.Clear();
+        }
+
+        public void WorshipDone(int ModelType)
+        {
+            if (ModelType == 0)
+            {
+                // All three worship kinds add to WorshipLeftCount, so after a refresh from
+                // SetWorShipTimeInfo it counts up rather than down. Any ModelType besides 0, 1 and
+                // 2 does nothing.
+                WorshipLeftCount++;
+                StaticData.player.AddPower(WorshipPowelAdd);
+            }
+            else if (ModelType == 1)
+            {
+                WorshipLeftCount++;
+                StaticData.player.AddPower(WorshipMoneyPowelAdd);
+                // The money worship takes away WorshipSilvel, while the ruby worship adds
+                // WorshipRubys instead of taking it away.
+                StaticData.player.AddMoney(-WorshipSilvel);
+            }
+            else if (ModelType == 2)
+            {
+                WorshipLeftCount++;
+                StaticData.player.AddPower(WorshipRubyPowelAdd);
+                StaticData.player.AddRuby(WorshipRubys);
+            }
+        }
+        public void GetWorShipReward()
+        {
+            StaticData.player.AddMoney(WorshipReward);
+            // Set to zero after paying out, so a second call in a row gives nothing.
+            WorshipReward = 0;
+        }
+        public void SetWorShipTimeInfo(Com.Cyvenex.H1.Communication.SCGetWorshipInfo msg)
+        {
+            WorshipLeftCount = msg.remainTimes;
+            foreach (var item in msg.rewards)
+            {
+                // Only the reward with class 0 and prop 1 is kept. If there is none, the old
+                // WorshipReward stays.
+                if (item.classId == 0 && item.propId == 1)
+                {
+                    WorshipReward = item.valNum;
+                }
+            }
+        }
+        public void RemoveApply(int ApplyId)
+        {
+            int index = -1;
+            // After the loop, index equals Count when nothing matched, so an unknown id removes
+            // nothing. Only the first match is removed.
+            for (index = 0; index < this.MyUnionApplyList.Count; index++)
+            {
+                if (this.MyUnionApplyList[index].UnionApplyId == ApplyId)
+                {
+                    break;
+                }
+            }
+            if (index < this.MyUnionApplyList.Count)
+                this.MyUnionApplyList.RemoveAt(index);
+        }
+        public void SetApplyList(List<Com.Cyvenex.H1.Communication.UnionApplyInfo> AplyList)
+        {
+            this.MyUnionApplyList.Clear();
+            foreach (var item in AplyList)
+            {
+                Com.Cyvenex.H1.DbModel.InstPlayer p = ProtoToModel.toInstPlayer(item.player);
+                Com.Cyvenex.H1.DbModel.InstUnionApply a = ProtoToModel.toInstUnionApply(item.unionApply);
+                UIUnionApply ua = new UIUnionApply();
+                ua.SetUnionApplyData(p, a);
+                this.MyUnionApplyList.Add(ua);
+            }
+        }
+
+        public void SetSearchResult(InstUnion NoUnion)
+        {
+            // A new object is made each time, so a UIUnion someone else holds from an earlier
+            // search is not changed.
+            this.MyFindUnion = new UIUnion();
+            this.MyFindUnion.SetData(NoUnion);
+        }
+
+        public void UpdateUnionData(InstUnion NewUnion)
+        {
+            this.MyUnion.SetData(NewUnion);
+        }
+        public void SetUnionData(Com.Cyvenex.H1.Communication.UnionShow msg)
+        {
+            InMyUnion = true;
+            Com.Cyvenex.H1.DbModel.InstUnion u = ProtoToModel.toInstUnion(msg.union);
+            MyUnion.SetData(u);
+            MyUnionMemberList.Clear();
+            foreach (var item in msg.info)
+            {
+                Com.Cyvenex.H1.DbModel.InstPlayer p = ProtoToModel.toInstPlayer(item.player);
+                Com.Cyvenex.H1.DbModel.InstUnionPlayer m = ProtoToModel.toInstUnionPlayer(item.unionPlayer);
+                UnionMemberData ump = new UnionMemberData();
+                ump.SetUnionMemberData(p, m);
+                // If the player is not in the member list, MyUnionMemberData keeps its earlier
+                // value, which can be an empty member with Roles 0.
+                if (p.PId == StaticData.player.hid)
+                    MyUnionMemberData = ump;
+                MyUnionMemberList.Add(ump);
+            }
+
+            // Reads the current player's role after the loop. It must come after the member list
+            // is built.
+            UnionBuildingLevel = DictGroupBlo.GetHaveRoles((int)MyUnionMemberData.Roles);
+        }
+        public void SetUnionData(Com.Cyvenex.H1.Communication.NoUnionShow msg)
+        {
+            InMyUnion = false;
+            List<Com.Cyvenex.H1.DbModel.InstUnion> us = ProtoToModel.toInstUnions(msg.union);
+            MyNoUnitonList.Clear();
+            foreach (var item in us)
+            {
+                UIUnion u = new UIUnion();
+                u.SetData(item);
+                MyNoUnitonList.Add(u);
+            }
+        }
+
+        /// <summary>
+        /// 请求自己公会信息
+        /// </summary>
+        public static void AskMyUnionInfo(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSAskUnionInfo cs = new Com.Cyvenex.H1.Communication.CSAskUnionInfo();
+            NetWork.NetManager.Instance.SendHttp(10164, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 建立新工会
+        /// </summary>
+        public static void CreateNewUnion(string name, string text,int level,  int codeType, int icon, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSCreateUnion cs = new Com.Cyvenex.H1.Communication.CSCreateUnion();
+            cs.unionName = name;
+            cs.unionNotice = text;
+            cs.unionIcon = icon; 
+            cs.unionApplyType = codeType;
+            cs.unionLevLimit = level;
+            NetWork.NetManager.Instance.SendHttp(10166, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 查找工会
+        /// </summary>
+        public static void FindUnion(int uID, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSSearchUnion cs = new Com.Cyvenex.H1.Communication.CSSearchUnion();
+            cs.unionId = uID;
+            NetWork.NetManager.Instance.SendHttp(10168, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 申请加入工会
+        /// </summary>
+        public static void AskUnionApply(int uID, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSApplyUnion cs = new Com.Cyvenex.H1.Communication.CSApplyUnion();
+            cs.unionId = uID;
+            NetWork.NetManager.Instance.SendHttp(10172, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 修改公会公告
+        /// </summary>
+        public static void AskChangeGroupNotice(string NewNotice, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSModifyUnionNotice cs = new Com.Cyvenex.H1.Communication.CSModifyUnionNotice();
+            // These guild requests read the id from StaticData.myUnion, so it must be loaded
+            // first; without a guild they send -1.
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionNotice = NewNotice;
+            NetWork.NetManager.Instance.SendHttp(10176, cs, handler, true);
+        }
+
+        public static void UnionMemberManager(int MemberPId, int ManagerType, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSUnionManage cs = new Com.Cyvenex.H1.Communication.CSUnionManage();
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.PId = MemberPId;
+            cs.type = ManagerType;
+            NetWork.NetManager.Instance.SendHttp(10182, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 修改公会
+        /// </summary>
+        public static void ModifyUnion(int Icon, int LevelLimit, int ApplyType, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSModifyUnion cs = new Com.Cyvenex.H1.Communication.CSModifyUnion();
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            // Name and notice are sent again from the local copy, so a change made elsewhere that
+            // this client has not loaded yet gets overwritten.
+            cs.unionName = StaticData.myUnion.MyUnion.UnionName;
+            cs.unionNotice = StaticData.myUnion.MyUnion.Notice;
+            cs.unionLevLimit = LevelLimit;
+            cs.unionApplyType = ApplyType;
+            cs.unionIcon = Icon;
+            NetWork.NetManager.Instance.SendHttp(10178, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 查看入会申请列表
+        /// </summary>
+        public static void AskUnionApplyInfo(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSAskUnionApply cs = new Com.Cyvenex.H1.Communication.CSAskUnionApply();
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            NetWork.NetManager.Instance.SendHttp(10170, cs, handler, true);
+        }
+
+        /// <summary>
+        /// 处理入会申请
+        /// </summary>
+        public static void ReplyApplyInfo(int PlayerId, int Reply, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSConfirmApply cs = new Com.Cyvenex.H1.Communication.CSConfirmApply();
+            // The value goes into applyId, the id of the join request.
+            cs.applyId = PlayerId;
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.yesOrno = Reply;
+            NetWork.NetManager.Instance.SendHttp(10174, cs, handler, true);
+        }
+
+        //祭拜倒计时次数充值
+        public static void AskWorshipInfo(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSGetWorshipInfo cs = new Com.Cyvenex.H1.Communication.CSGetWorshipInfo();
+            NetWork.NetManager.Instance.SendHttp(10190, cs, handler, true);
+        }
+        //领取祭拜奖励
+        public static void AskWorshipReward(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSWorshipGet cs = new Com.Cyvenex.H1.Communication.CSWorshipGet();
+            NetWork.NetManager.Instance.SendHttp(10188, cs, handler, true);
+        }
+        //祭拜
+        public static void WorshipToPlayer(int PlayerId, int TypeId, NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSWorshipGive cs = new Com.Cyvenex.H1.Communication.CSWorshipGive();
+            cs.PId = PlayerId;
+            cs.UWId = TypeId;
+            NetWork.NetManager.Instance.SendHttp(10186, cs, handler, true);
+        }
+        //退出公会
+        public static void AskExitUnion(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSLeaveUnion cs = new Com.Cyvenex.H1.Communication.CSLeaveUnion();
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            NetWork.NetManager.Instance.SendHttp(10184, cs, handler, true);
+        }
+        //解散公会
+        public static void AskDismissUnion(NetWork.Layer.HttpHandler handler)
+        {
+            Com.Cyvenex.H1.Communication.CSDissolveUnion cs = new Com.Cyvenex.H1.Communication.CSDissolveUnion();
+            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            NetWork.NetManager.Instance.SendHttp(10180, cs, handler, true);
+        }
+    }
+}

@@ -1,6 +1,5 @@
 namespace Com.Cyvenex.H1.Communication {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Collections;
   /// <summary>
   /// Protobuf contract for one item drop influence row; the contract name and member numbers form
   /// the wire format, so renumbering or reusing a number breaks messages already exchanged.

@@ -1,6 +1,5 @@
 namespace Com.Cyvenex.H1.Communication {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Collections;
   /// <summary>
   /// Protobuf contract for one scouting record; member numbers one to seven are the wire identity,
   /// and new fields need fresh numbers.

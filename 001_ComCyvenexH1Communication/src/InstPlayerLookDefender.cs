@@ -1,6 +1,5 @@
 namespace Com.Cyvenex.H1.Communication {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Collections;
   /// <summary>
   /// Protobuf contract for one defender entry under a scouting record, linked by PLId as shared in
   /// name with InstPlayerLook.

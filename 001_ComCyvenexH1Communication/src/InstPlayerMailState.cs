@@ -1,6 +1,5 @@
 namespace Com.Cyvenex.H1.Communication {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Collections;
   /// <summary>
   /// Protobuf contract for a per-player state row for one message, keyed by PId and PMId.
   /// </summary>

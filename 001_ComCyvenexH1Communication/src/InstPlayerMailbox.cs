@@ -1,6 +1,5 @@
 namespace Com.Cyvenex.H1.Communication {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Collections;
   /// <summary>
   /// Protobuf contract for one mailbox message with fifteen numbered members; numbers must stay
   /// stable for older readers.

@@ -12,17 +12,17 @@ namespace Com.Cyvenex.H1.Communication
         /// example, heroId 300 becomes the three bytes 0x08 0xAC 0x02: header (1&lt;&lt;3)|0 = 8,
         /// then the varint 300.
         /// </summary>
-        static void Write(global::CSAdvanceHero obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAdvanceHero obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written as its base and silently losing its extra members.
-            if(((object) obj).GetType() != typeof(global::CSAdvanceHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAdvanceHero), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAdvanceHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAdvanceHero), ((object) obj).GetType());
             int num = obj.heroId;
             // Zero is the proto default and is not written. A reader that gets no field 1 leaves
             // heroId at 0, so 0 still round-trips, but the byte stream never shows it.
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 // A negative heroId is sign-extended to 64 bits as a varint, so it always takes
                 // ten bytes on the wire.
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Communication
         /// Fills obj if one is passed in, otherwise creates it. A message with no fields still
         /// returns a new instance, never null.
         /// </summary>
-        static global::CSAdvanceHero Read(global::CSAdvanceHero obj, global::ProtoBuf.ProtoReader reader)
+        static CSAdvanceHero Read(CSAdvanceHero obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
@@ -50,7 +50,7 @@ namespace Com.Cyvenex.H1.Communication
                     case (int) 1:
                         // The instance is created only once the first field arrives. NoteObject
                         // registers it with the reader so reference tracking sees it.
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAdvanceHero(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAdvanceHero(), reader);
                         num = reader.ReadInt32();
                         // If field 1 appears more than once, each read overwrites the last, so the
                         // last value wins.
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAdvanceHero(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAdvanceHero(), reader);
                         // Unrecognised field numbers are kept as extension data instead of being
                         // dropped. This lets the Write method send them on again.
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -66,19 +66,19 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
             // Covers an empty payload: with no field at all, the loop never created the object.
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAdvanceHero(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAdvanceHero(), reader);
             return obj;
         }
         /// <summary>
         /// Writes a CSApplyUnion as field 1 (unionId). A unionId of 0 produces an empty body.
         /// </summary>
-        static void Write(global::CSApplyUnion obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSApplyUnion obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSApplyUnion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSApplyUnion), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSApplyUnion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSApplyUnion), ((object) obj).GetType());
             int num = obj.unionId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -90,7 +90,7 @@ namespace Com.Cyvenex.H1.Communication
         /// Reads a CSApplyUnion. When field 1 is absent, unionId keeps whatever value obj already
         /// had, or 0 for a new instance.
         /// </summary>
-        static global::CSApplyUnion Read(global::CSApplyUnion obj, global::ProtoBuf.ProtoReader reader)
+        static CSApplyUnion Read(CSApplyUnion obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -98,31 +98,31 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSApplyUnion(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSApplyUnion(), reader);
                         num = reader.ReadInt32();
                         obj.unionId = num;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSApplyUnion(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSApplyUnion(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSApplyUnion(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSApplyUnion(), reader);
             return obj;
         }
         /// <summary>
         /// Writes a CSArenaAttack with fields in ascending order: 1 rankNum, 2 PId, then 3 heroIds.
         /// The field numbers are the wire contract and must match the peer.
         /// </summary>
-        static void Write(global::CSArenaAttack obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSArenaAttack obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSArenaAttack)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSArenaAttack), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSArenaAttack)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSArenaAttack), ((object) obj).GetType());
             int num = obj.rankNum;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -133,7 +133,7 @@ namespace Com.Cyvenex.H1.Communication
             // from 0.
             if(l != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(l, writer);
             }
             else
@@ -156,7 +156,7 @@ namespace Com.Cyvenex.H1.Communication
                         // Each element gets its own header (not packed). For example, heroIds {5,
                         // 7} becomes 0x18 0x05 0x18 0x07, since the field 3 header is (3<<3)|0 =
                         // 24.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(n, writer);
                     }
                 }
@@ -171,7 +171,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// Reads a CSArenaAttack. Field 3 is accepted in both packed and unpacked form.
         /// </summary>
-        static global::CSArenaAttack Read(global::CSArenaAttack obj, global::ProtoBuf.ProtoReader reader)
+        static CSArenaAttack Read(CSArenaAttack obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -179,19 +179,19 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaAttack(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaAttack(), reader);
                         num = reader.ReadInt32();
                         obj.rankNum = num;
 
                         break;
                     case (int) 2:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaAttack(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaAttack(), reader);
                         long l = reader.ReadInt64();
                         obj.PId = l;
 
                         break;
                     case (int) 3:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaAttack(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaAttack(), reader);
                         // Starts from the list already on obj if there is one, so repeated blocks
                         // of field 3 add to it in wire order.
                         global::System.Collections.Generic.List<int> list = obj.heroIds;
@@ -217,7 +217,7 @@ namespace Com.Cyvenex.H1.Communication
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Stops at the end of the block. An empty packed block adds no
                             // elements.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt32());
                             }
@@ -226,25 +226,25 @@ namespace Com.Cyvenex.H1.Communication
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaAttack(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaAttack(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaAttack(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaAttack(), reader);
             return obj;
         }
         /// <summary>
         /// Writes a CSArenaResult: 1 result, 2 seed, 3 PARId, 4 randomSeed. Every field is left out
         /// when it holds its default.
         /// </summary>
-        static void Write(global::CSArenaResult obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSArenaResult obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSArenaResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSArenaResult), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSArenaResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSArenaResult), ((object) obj).GetType());
             int num = obj.result;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -269,7 +269,7 @@ namespace Com.Cyvenex.H1.Communication
             long l = obj.PARId;
             if(l != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(l, writer);
             }
             else
@@ -280,7 +280,7 @@ namespace Com.Cyvenex.H1.Communication
             // is skipped.
             if(l2 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(l2, writer);
             }
             else
@@ -291,7 +291,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// Reads a CSArenaResult. Any field that is absent keeps the value obj already had.
         /// </summary>
-        static global::CSArenaResult Read(global::CSArenaResult obj, global::ProtoBuf.ProtoReader reader)
+        static CSArenaResult Read(CSArenaResult obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -300,13 +300,13 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
                         num = reader.ReadInt32();
                         obj.result = num;
 
                         break;
                     case (int) 2:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
                         str = reader.ReadString();
                         // Only a non-null string is assigned, so a seed that is already set is
                         // never replaced with null here.
@@ -317,40 +317,40 @@ namespace Com.Cyvenex.H1.Communication
 
                         break;
                     case (int) 3:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
                         long l = reader.ReadInt64();
                         obj.PARId = l;
 
                         break;
                     case (int) 4:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
                         long l2 = reader.ReadInt64();
                         obj.randomSeed = l2;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaResult(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaResult(), reader);
             return obj;
         }
         /// <summary>
         /// CSArenaShowRedPoint has no known fields. Its body is only whatever unknown fields were
         /// kept, and is usually empty.
         /// </summary>
-        static void Write(global::CSArenaShowRedPoint obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSArenaShowRedPoint obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSArenaShowRedPoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSArenaShowRedPoint), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSArenaShowRedPoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSArenaShowRedPoint), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         /// <summary>
         /// With no known fields, every incoming field goes to extension data. The result is never
         /// null.
         /// </summary>
-        static global::CSArenaShowRedPoint Read(global::CSArenaShowRedPoint obj, global::ProtoBuf.ProtoReader reader)
+        static CSArenaShowRedPoint Read(CSArenaShowRedPoint obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -358,24 +358,24 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaShowRedPoint(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaShowRedPoint(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSArenaShowRedPoint(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSArenaShowRedPoint(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskBoxList is a request that carries no fields of its own. Only kept extension data is
         /// written.
         /// </summary>
-        static void Write(global::CSAskBoxList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskBoxList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskBoxList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskBoxList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskBoxList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskBoxList), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskBoxList Read(global::CSAskBoxList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskBoxList Read(CSAskBoxList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -383,23 +383,23 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskBoxList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskBoxList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskBoxList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskBoxList(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskExpeditionInfo carries no fields of its own. Only kept extension data is written.
         /// </summary>
-        static void Write(global::CSAskExpeditionInfo obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskExpeditionInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskExpeditionInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskExpeditionInfo), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskExpeditionInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskExpeditionInfo), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskExpeditionInfo Read(global::CSAskExpeditionInfo obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskExpeditionInfo Read(CSAskExpeditionInfo obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -407,24 +407,24 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskExpeditionInfo(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskExpeditionInfo(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskExpeditionInfo(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskExpeditionInfo(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskPlayerMineralList carries no fields of its own. Only kept extension data is
         /// written.
         /// </summary>
-        static void Write(global::CSAskPlayerMineralList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskPlayerMineralList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskPlayerMineralList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskPlayerMineralList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskPlayerMineralList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskPlayerMineralList), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskPlayerMineralList Read(global::CSAskPlayerMineralList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskPlayerMineralList Read(CSAskPlayerMineralList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -432,25 +432,25 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskPlayerMineralList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskPlayerMineralList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskPlayerMineralList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskPlayerMineralList(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSAskReChargeList as 1 channelId and 2 platformId. Either one is left out when it
         /// is 0.
         /// </summary>
-        static void Write(global::CSAskReChargeList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskReChargeList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskReChargeList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskReChargeList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskReChargeList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskReChargeList), ((object) obj).GetType());
             int num = obj.channelId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -459,7 +459,7 @@ namespace Com.Cyvenex.H1.Communication
             int num2 = obj.platformId;
             if(num2 != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
             else
@@ -471,7 +471,7 @@ namespace Com.Cyvenex.H1.Communication
         /// Reads CSAskReChargeList. Fields may arrive in any order, and the last occurrence of each
         /// wins.
         /// </summary>
-        static global::CSAskReChargeList Read(global::CSAskReChargeList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskReChargeList Read(CSAskReChargeList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -479,36 +479,36 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskReChargeList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskReChargeList(), reader);
                         num = reader.ReadInt32();
                         obj.channelId = num;
 
                         break;
                     case (int) 2:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskReChargeList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskReChargeList(), reader);
                         num = reader.ReadInt32();
                         obj.platformId = num;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskReChargeList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskReChargeList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskReChargeList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskReChargeList(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSAskShopItemList as field 1 (shopClassId). A value of 0 produces an empty body.
         /// </summary>
-        static void Write(global::CSAskShopItemList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskShopItemList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskShopItemList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskShopItemList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskShopItemList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskShopItemList), ((object) obj).GetType());
             int num = obj.shopClassId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -516,7 +516,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskShopItemList Read(global::CSAskShopItemList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskShopItemList Read(CSAskShopItemList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -524,29 +524,29 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskShopItemList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskShopItemList(), reader);
                         num = reader.ReadInt32();
                         obj.shopClassId = num;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskShopItemList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskShopItemList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskShopItemList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskShopItemList(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskSignInInfo carries no fields of its own. Only kept extension data is written.
         /// </summary>
-        static void Write(global::CSAskSignInInfo obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskSignInInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskSignInInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskSignInInfo), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskSignInInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskSignInInfo), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskSignInInfo Read(global::CSAskSignInInfo obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskSignInInfo Read(CSAskSignInInfo obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -554,23 +554,23 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskSignInInfo(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskSignInInfo(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskSignInInfo(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskSignInInfo(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskSignInPlayerInfo carries no fields of its own. Only kept extension data is written.
         /// </summary>
-        static void Write(global::CSAskSignInPlayerInfo obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskSignInPlayerInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskSignInPlayerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskSignInPlayerInfo), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskSignInPlayerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskSignInPlayerInfo), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskSignInPlayerInfo Read(global::CSAskSignInPlayerInfo obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskSignInPlayerInfo Read(CSAskSignInPlayerInfo obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -578,23 +578,23 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskSignInPlayerInfo(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskSignInPlayerInfo(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskSignInPlayerInfo(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskSignInPlayerInfo(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskTaskList carries no fields of its own. Only kept extension data is written.
         /// </summary>
-        static void Write(global::CSAskTaskList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskTaskList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskTaskList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskTaskList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskTaskList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskTaskList), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskTaskList Read(global::CSAskTaskList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskTaskList Read(CSAskTaskList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -602,24 +602,24 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskTaskList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskTaskList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskTaskList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskTaskList(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSAskUnionApply as field 1 (unionId), which is left out when it is 0.
         /// </summary>
-        static void Write(global::CSAskUnionApply obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskUnionApply obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskUnionApply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskUnionApply), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskUnionApply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskUnionApply), ((object) obj).GetType());
             int num = obj.unionId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -627,7 +627,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskUnionApply Read(global::CSAskUnionApply obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskUnionApply Read(CSAskUnionApply obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -635,29 +635,29 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskUnionApply(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskUnionApply(), reader);
                         num = reader.ReadInt32();
                         obj.unionId = num;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskUnionApply(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskUnionApply(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskUnionApply(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskUnionApply(), reader);
             return obj;
         }
         /// <summary>
         /// CSAskUnionInfo carries no fields of its own. Only kept extension data is written.
         /// </summary>
-        static void Write(global::CSAskUnionInfo obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskUnionInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskUnionInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskUnionInfo), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskUnionInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskUnionInfo), ((object) obj).GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskUnionInfo Read(global::CSAskUnionInfo obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskUnionInfo Read(CSAskUnionInfo obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -665,24 +665,24 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskUnionInfo(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskUnionInfo(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskUnionInfo(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskUnionInfo(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSAskZoneList as field 1 (platformId), which is left out when it is 0.
         /// </summary>
-        static void Write(global::CSAskZoneList obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAskZoneList obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAskZoneList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAskZoneList), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAskZoneList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAskZoneList), ((object) obj).GetType());
             int num = obj.platformId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -690,7 +690,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAskZoneList Read(global::CSAskZoneList obj, global::ProtoBuf.ProtoReader reader)
+        static CSAskZoneList Read(CSAskZoneList obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -698,31 +698,31 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskZoneList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskZoneList(), reader);
                         num = reader.ReadInt32();
                         obj.platformId = num;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskZoneList(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskZoneList(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAskZoneList(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAskZoneList(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSAutoEquipEnchanting as field 1 (equipId, a 64-bit varint), which is left out
         /// when it is 0.
         /// </summary>
-        static void Write(global::CSAutoEquipEnchanting obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSAutoEquipEnchanting obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSAutoEquipEnchanting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSAutoEquipEnchanting), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSAutoEquipEnchanting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSAutoEquipEnchanting), ((object) obj).GetType());
             long l = obj.equipId;
             if(l != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(l, writer);
             }
             else
@@ -730,7 +730,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
-        static global::CSAutoEquipEnchanting Read(global::CSAutoEquipEnchanting obj, global::ProtoBuf.ProtoReader reader)
+        static CSAutoEquipEnchanting Read(CSAutoEquipEnchanting obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -738,34 +738,34 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAutoEquipEnchanting(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAutoEquipEnchanting(), reader);
                         long l = reader.ReadInt64();
                         obj.equipId = l;
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAutoEquipEnchanting(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAutoEquipEnchanting(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSAutoEquipEnchanting(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSAutoEquipEnchanting(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSBeginAttackMineral as repeated field 1, one nested HeroCheckInfo message per
         /// element.
         /// </summary>
-        static void Write(global::CSBeginAttackMineral obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSBeginAttackMineral obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSBeginAttackMineral)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSBeginAttackMineral), ((object) obj).GetType());
-            global::System.Collections.Generic.List<global::HeroCheckInfo> list = obj.heroCheckInfos;
+            if(((object) obj).GetType() != typeof(CSBeginAttackMineral)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSBeginAttackMineral), ((object) obj).GetType());
+            global::System.Collections.Generic.List<HeroCheckInfo> list = obj.heroCheckInfos;
             if(list == null)
             {
             }
             else
             {
-                global::System.Collections.Generic.List<global::HeroCheckInfo>.Enumerator enumerator = list.GetEnumerator();
+                global::System.Collections.Generic.List<HeroCheckInfo>.Enumerator enumerator = list.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
@@ -793,7 +793,7 @@ namespace Com.Cyvenex.H1.Communication
         /// Reads CSBeginAttackMineral. Each field 1 entry is decoded as its own length-bounded
         /// HeroCheckInfo.
         /// </summary>
-        static global::CSBeginAttackMineral Read(global::CSBeginAttackMineral obj, global::ProtoBuf.ProtoReader reader)
+        static CSBeginAttackMineral Read(CSBeginAttackMineral obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -801,9 +801,9 @@ namespace Com.Cyvenex.H1.Communication
                 switch(num)
                 {
                     case (int) 1:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSBeginAttackMineral(), reader);
-                        global::System.Collections.Generic.List<global::HeroCheckInfo> list = obj.heroCheckInfos;
-                        if(list == null) list = new global::System.Collections.Generic.List<global::HeroCheckInfo>();
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBeginAttackMineral(), reader);
+                        global::System.Collections.Generic.List<HeroCheckInfo> list = obj.heroCheckInfos;
+                        if(list == null) list = new global::System.Collections.Generic.List<HeroCheckInfo>();
                         int field = reader.FieldNumber;
                         do
                         {
@@ -813,7 +813,7 @@ namespace Com.Cyvenex.H1.Communication
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes the nested Read create a new HeroCheckInfo for
                             // every element, even when the element is empty.
-                            global::HeroCheckInfo heroCheckInfo = Read((global::HeroCheckInfo)null, reader);
+                            HeroCheckInfo heroCheckInfo = Read((HeroCheckInfo)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(heroCheckInfo);
                         }
@@ -821,24 +821,24 @@ namespace Com.Cyvenex.H1.Communication
 
                         break;
                     default:
-                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSBeginAttackMineral(), reader);
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBeginAttackMineral(), reader);
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::CSBeginAttackMineral(), reader);
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBeginAttackMineral(), reader);
             return obj;
         }
         /// <summary>
         /// Writes CSBeginBattle as 1 copyId, then 2 heroIds with one varint per element, unpacked.
         /// </summary>
-        static void Write(global::CSBeginBattle obj, global::ProtoBuf.ProtoWriter writer)
+        static void Write(CSBeginBattle obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((object) obj).GetType() != typeof(global::CSBeginBattle)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CSBeginBattle), ((object) obj).GetType());
+            if(((object) obj).GetType() != typeof(CSBeginBattle)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSBeginBattle), ((object) obj).GetType());
             int num = obj.copyId;
             if(num != (int) 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             else
@@ -859,7 +859,7 @@ namespace Com.Cyvenex.H1.Communication
                         int n = enumerator.Current;
                         // Field 2 header is (2<<3)|0 = 16. For example, heroIds {1, 2} becomes
                         // 0x10 0x01 0x10 0x02.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(n, writer);
                     }
                 }

@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Communication {
                 // and keeps the old value instead of being reset. The same holds for every int and
                 // float field below.
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     // A negative int32 varint is sign-extended to ten bytes. For example, 1 takes
                     // one byte, 300 takes two, and -1 takes ten.
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
@@ -29,14 +29,14 @@ namespace Com.Cyvenex.H1.Communication {
                 int tmp = obj.HSBId;
                 // HSBId is skipped at zero too, so zero cannot be sent as a real id.
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.SEId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -136,21 +136,21 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSBETId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSBEId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.TransformPropId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -203,21 +203,21 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSBFId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSBId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.BFId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -295,21 +295,21 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSBFTId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSBFId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.TransformPropId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -362,42 +362,42 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSEId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.STId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSSTId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSRId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.SEId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -487,21 +487,21 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSETId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSEId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.TransformPropId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -567,21 +567,21 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 int tmp = obj.HSLId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.HSId;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.Level;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -598,14 +598,14 @@ namespace Com.Cyvenex.H1.Communication {
                 // indistinguishable on the wire from one with no cost field.
                 int tmp = obj.MustHitLevel;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
             {
                 int tmp = obj.CostGold;
                 if(tmp != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }

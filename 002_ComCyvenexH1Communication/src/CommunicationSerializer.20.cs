@@ -127,7 +127,7 @@ namespace Com.Cyvenex.H1.Communication
       // negative int32 is sign-extended and takes ten bytes after the header.
       if((num = instance.HSPId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -149,7 +149,7 @@ namespace Com.Cyvenex.H1.Communication
 
       if((num = instance.CollideNum) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -179,19 +179,19 @@ namespace Com.Cyvenex.H1.Communication
 
       if((num = instance.PTId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.PCId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.HSRId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -372,13 +372,13 @@ namespace Com.Cyvenex.H1.Communication
       int num;
       if((num = instance.HSRId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.HSId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -391,19 +391,19 @@ namespace Com.Cyvenex.H1.Communication
 
       if((num = instance.NeedSkillLevel) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.SelfSOId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.TargetSOId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -411,31 +411,31 @@ namespace Com.Cyvenex.H1.Communication
       // Only true is written, as varint 1. False is the default and leaves the field out.
       if((bol = instance.IsBreak) != default(bool))
       {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(bol, dest);
       }
 
       if((num = instance.ProjectileARId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.TerrainARId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.BeHitARId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.SBALId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -447,7 +447,7 @@ namespace Com.Cyvenex.H1.Communication
 
       if((num = instance.BuffHitPercentCorrect) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -720,25 +720,25 @@ namespace Com.Cyvenex.H1.Communication
       int num;
       if((num = instance.HSSTId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.HSRId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.STId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.SSTId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -761,13 +761,13 @@ namespace Com.Cyvenex.H1.Communication
       bool bol;
       if((bol = instance.IsMaster) != default(bool))
       {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(bol, dest);
       }
 
       if((num = instance.TargetNum) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
@@ -899,19 +899,19 @@ namespace Com.Cyvenex.H1.Communication
       int num;
       if((num = instance.HSTId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.HSId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 
       if((num = instance.STId) != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num, dest);
       }
 

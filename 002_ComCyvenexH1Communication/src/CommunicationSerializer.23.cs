@@ -22,21 +22,21 @@ if((num = instance.RPId)!=default(int))
 {
  // The tag is (field << 3) | wire type, so field 1 as Varint gives 0x08. Field numbers and wire
  // types must match the peer's schema, or values land in the wrong member or get skipped.
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  // An Int32 varint takes 1 byte for 0..127 and 2 bytes for 128..16383 (300 becomes 0xAC 0x02). A
  // negative value is sign-extended to 10 bytes.
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.MinRank)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.MaxRank)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.LevNum)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  // Re-emits fields that were not recognised when this object was read, placed after the known
  // ones. A read-then-write round trip keeps data from a newer schema.
@@ -84,23 +84,23 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictRandomQua
 int num;
 if((num = instance.RQId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.HeroId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.MinLev)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.MaxLev)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.HQId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -139,31 +139,31 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictRandomSta
 int num;
 if((num = instance.RSId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.LevNum)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.Star1Num)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.Star2Num)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.Star3Num)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.Star4Num)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.Star5Num)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -204,15 +204,15 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictRechargeP
 int num;
 if((num = instance.RPGId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.RTId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.PlatformId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 string str;
 // Null and empty strings are both omitted. An empty SDKGoodsId therefore reads back as whatever
@@ -260,7 +260,7 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictRechargeT
 int num;
 if((num = instance.RTId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 string str;
 if((str = instance.Name)!=null && str!="")
@@ -269,7 +269,7 @@ if((str = instance.Name)!=null && str!="")
  ProtoWriter.WriteString(str, dest); }
 if((num = instance.RubyNum)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 float single;
 // The float is always written as 4 fixed bytes under tag 0x25 (field 4, wire type 5). Both 0.0 and
@@ -288,11 +288,11 @@ if((str = instance.RTType)!=null && str!="")
  ProtoWriter.WriteString(str, dest); }
 if((num = instance.ChannelId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.PlatformId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -334,23 +334,23 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictSearchCos
 int num;
 if((num = instance.SCId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.STimes)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.CostClassId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.CostPropId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.CostNum)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -389,15 +389,15 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictSellerTal
 int num;
 if((num = instance.STId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.SSId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.TalkType)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 string str;
 if((str = instance.Content)!=null && str!="")
@@ -440,42 +440,42 @@ if(instance.GetType()!=typeof(global::Com.Cyvenex.H1.Communication.DictShop))
 int num;
 if((num = instance.Sid)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.ShopClassId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.ReCostType)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.ItemNum)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.AliveType)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 long lng;
 // Written as a 64-bit varint. The reading side has to use the Int64 path for field 6 to keep
 // values outside the int range.
 if((lng = instance.AliveNum)!=default(long))
 {
- ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
  ProtoWriter.WriteInt64(lng, dest); }
 if((num = instance.SellerId)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.OpenRate)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
 if((num = instance.InitInfluenceRate)!=default(int))
 {
- ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+ ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
  ProtoWriter.WriteInt32(num, dest); }
  ProtoWriter.AppendExtensionData(instance, dest);
 }

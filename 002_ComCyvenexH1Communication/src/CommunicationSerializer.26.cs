@@ -54,7 +54,8 @@ namespace Com.Cyvenex.H1.Communication {
       }
       // An empty message still yields a registered new instance, so this method never returns
       // null.
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictStar(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictStar(), source);
+      return instance;
     }
     /// <summary>
     /// Writes fields in ascending number order. An int of 0, or a string that is null or empty, is
@@ -184,7 +185,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictSystemPushMessage(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictSystemPushMessage(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 TaskId, 2 TTId, 3 TaskName, 4 IsVIPTask, 5 OrderNum, 6 PreTaskId, 7
@@ -314,7 +316,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictTask(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictTask(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 TRId, 2 TaskId, 3 TTarId, 4 ClassId, 5 ObjId, 6 PropId, 7 ValNum, 8 ValType.
@@ -445,7 +448,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictTaskReward(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictTaskReward(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 TTarId, 2 TaskId, 3 ClassId, 4 ObjId, 5 PropId, 6 ValNum, 7 ValType. ValNum here
@@ -561,7 +565,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictTaskTarget(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictTaskTarget(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 TTId, 2 TTName, 3 StaticName. For example, TTId = 5 and TTName = "ab", with
@@ -629,7 +634,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictTaskType(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictTaskType(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 UAId, 2 ApplyName, 3 StaticName. This is the same shape as DictTaskType and
@@ -696,7 +702,8 @@ namespace Com.Cyvenex.H1.Communication {
             break;
         }
       }
-      return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::Com.Cyvenex.H1.Communication.DictUnionApply(), source);
+      if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Com.Cyvenex.H1.Communication.DictUnionApply(), source);
+      return instance;
     }
     /// <summary>
     /// Layout: 1 UMId, 2 ManagerName, 3 StaticName. Zero and empty values are skipped, and unknown

@@ -82,7 +82,7 @@ namespace Com.Cyvenex.H1.Communication {
 			}
 			int num = obj.heroId;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			float num2 = obj.spareHP;
@@ -312,39 +312,39 @@ namespace Com.Cyvenex.H1.Communication {
 			if (num != 0) {
 				// Varint width grows with magnitude: 300 takes 2 bytes, while a negative Int32
 				// such as -1 is sign-extended and takes 10.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			// attackHeroId is the only 64-bit value in this message, and the reader must use
 			// ReadInt64 for field 2 to match.
 			long num2 = obj.attackHeroId;
 			if (num2 != 0L) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
 			}
 			num = obj.HSId;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = obj.HSBId;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = obj.HSRId;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = obj.Cirt;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = obj.attackCopyLev;
 			if (num != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			Position position = obj.position;
@@ -445,12 +445,12 @@ namespace Com.Cyvenex.H1.Communication {
 			}
 			long num = obj.ACId;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			num = obj.ACTId;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			string code = obj.Code;
@@ -463,17 +463,17 @@ namespace Com.Cyvenex.H1.Communication {
 			// Only true is written. False is the default and costs no bytes, so an absent field 4
 			// reads back as false on a new object.
 			if (isUsed) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(isUsed, dest);
 			}
 			num = obj.UsedPId;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			num = obj.UsedTime;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			string version = obj.Version;
@@ -542,32 +542,32 @@ namespace Com.Cyvenex.H1.Communication {
 			}
 			long num = obj.ACRId;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			num = obj.ACTId;
 			if (num != 0L) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			int num2 = obj.ClassId;
 			if (num2 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			num2 = obj.ObjId;
 			if (num2 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			num2 = obj.PropId;
 			if (num2 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			num2 = obj.ValNum;
 			if (num2 != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			string valType = obj.ValType;

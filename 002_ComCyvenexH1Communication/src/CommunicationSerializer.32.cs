@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Communication
 			// receiver that merges.
 			if (parId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(parId, writer);
 			}
 			global::System.Int64 pId = value.PId;
@@ -29,13 +29,13 @@ namespace Com.Cyvenex.H1.Communication
 			// 02.
 			if (pId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			global::System.Int32 rankNum = value.RankNum;
 			if (rankNum != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				// Negative Int32 values are sign-extended to 64 bits on the wire. A RankNum of -1
 				// therefore takes ten bytes after the header instead of one.
 				ProtoBuf.ProtoWriter.WriteInt32(rankNum, writer);
@@ -45,13 +45,13 @@ namespace Com.Cyvenex.H1.Communication
 			// absent, a fresh object reads false and a reused object keeps its old state.
 			if (fightState == true)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(fightState, writer);
 			}
 			global::System.Int64 fightTime = value.FightTime;
 			if (fightTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(fightTime, writer);
 			}
 			global::System.String version = value.Version;
@@ -210,19 +210,19 @@ namespace Com.Cyvenex.H1.Communication
 			global::System.Int64 parrId = value.PARRId;
 			if (parrId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(parrId, writer);
 			}
 			global::System.Int64 pId = value.PId;
 			if (pId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			global::System.Int32 rankNum = value.RankNum;
 			if (rankNum != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(rankNum, writer);
 			}
 			global::System.Int64 rankTime = value.RankTime;
@@ -230,13 +230,13 @@ namespace Com.Cyvenex.H1.Communication
 			// on a reused object, reads back as that object's previous value.
 			if (rankTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(rankTime, writer);
 			}
 			global::System.Int64 sendTime = value.SendTime;
 			if (sendTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(sendTime, writer);
 			}
 			global::System.String version = value.Version;
@@ -371,20 +371,20 @@ namespace Com.Cyvenex.H1.Communication
 			global::System.Int64 ptId = value.PTId;
 			if (ptId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(ptId, writer);
 			}
 			global::System.Int64 pId = value.PId;
 			if (pId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			global::System.Int32 heroId = value.HeroId;
 			// A HeroId of zero is not sent, so it cannot be told apart from an unset HeroId.
 			if (heroId != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
 			}
 			global::System.String version = value.Version;
@@ -487,7 +487,7 @@ namespace Com.Cyvenex.H1.Communication
 			global::System.Int64 parId = value.PARId;
 			if (parId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(parId, writer);
 			}
 			global::System.Int64 attackPId = value.AttackPId;
@@ -496,25 +496,25 @@ namespace Com.Cyvenex.H1.Communication
 			// without any error.
 			if (attackPId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(attackPId, writer);
 			}
 			global::System.Int64 attackedPId = value.AttackedPId;
 			if (attackedPId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(attackedPId, writer);
 			}
 			global::System.Int64 frId = value.FRId;
 			if (frId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(frId, writer);
 			}
 			global::System.Int64 attackTime = value.AttackTime;
 			if (attackTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(attackTime, writer);
 			}
 			global::System.Int32 attackBeforeRank = value.AttackBeforeRank;
@@ -522,25 +522,25 @@ namespace Com.Cyvenex.H1.Communication
 			// never sent and, on a reused object, reads back as the prior value.
 			if (attackBeforeRank != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(attackBeforeRank, writer);
 			}
 			global::System.Int32 attackAfterRank = value.AttackAfterRank;
 			if (attackAfterRank != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(attackAfterRank, writer);
 			}
 			global::System.Int32 attackedBeforeRank = value.AttackedBeforeRank;
 			if (attackedBeforeRank != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(attackedBeforeRank, writer);
 			}
 			global::System.Int32 attackedAfterRank = value.AttackedAfterRank;
 			if (attackedAfterRank != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(attackedAfterRank, writer);
 			}
 			global::System.String attackState = value.AttackState;
@@ -577,7 +577,7 @@ namespace Com.Cyvenex.H1.Communication
 			// one keeps its previous seed.
 			if (randomSeed != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 				// Field 13 as a varint has header 0x68. Version below is field 14 with the string
 				// wire type, so its header is 0x72.
 				ProtoBuf.ProtoWriter.WriteInt64(randomSeed, writer);
@@ -831,19 +831,19 @@ namespace Com.Cyvenex.H1.Communication
 			global::System.Int64 pbcId = value.PBCId;
 			if (pbcId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pbcId, writer);
 			}
 			global::System.Int64 pId = value.PId;
 			if (pId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			global::System.Int32 bcId = value.BCId;
 			if (bcId != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(bcId, writer);
 			}
 			global::System.Int32 playTimes = value.PlayTimes;
@@ -852,13 +852,13 @@ namespace Com.Cyvenex.H1.Communication
 			// is lost on that path.
 			if (playTimes != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(playTimes, writer);
 			}
 			global::System.Int32 resetTimes = value.ResetTimes;
 			if (resetTimes != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(resetTimes, writer);
 			}
 			global::System.String version = value.Version;
@@ -992,19 +992,19 @@ namespace Com.Cyvenex.H1.Communication
 			global::System.Int64 pcId = value.PCId;
 			if (pcId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pcId, writer);
 			}
 			global::System.Int64 pId = value.PId;
 			if (pId != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			global::System.Int32 mcId = value.MCId;
 			if (mcId != (global::System.Int32)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(mcId, writer);
 			}
 			global::System.Int64 startTime = value.StartTime;
@@ -1013,13 +1013,13 @@ namespace Com.Cyvenex.H1.Communication
 			// unset.
 			if (startTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
 			}
 			global::System.Int64 endTime = value.EndTime;
 			if (endTime != (global::System.Int64)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
 			}
 			global::System.String version = value.Version;

@@ -146,7 +146,7 @@ namespace Com.Cyvenex.H1.Communication {
             {
                 // The header packs field number and wire type into one varint: (1 << 3) | 0 = 8, a
                 // single byte. Every field number from 1 to 15 fits in one header byte.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The varint spends seven bits per byte. A value of 300 encodes as AC 02, so this
                 // field costs three bytes including its header.
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -154,19 +154,19 @@ namespace Com.Cyvenex.H1.Communication {
             long val2 = instance.PId;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             int val3 = instance.GoodsId;
             if (val3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
             }
             int val4 = instance.InfluenceNum;
             if (val4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
             string val5 = instance.Version;
@@ -287,37 +287,37 @@ namespace Com.Cyvenex.H1.Communication {
             long val = instance.PLId;
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             long val2 = instance.PId;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             long val3 = instance.PMId;
             if (val3 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
             }
             int val4 = instance.MId;
             if (val4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
             long val5 = instance.AttackTime;
             if (val5 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
             }
             long val6 = instance.FindTime;
             if (val6 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val6, dest);
             }
             // As in every writer here, the Version field comes last.
@@ -450,25 +450,25 @@ namespace Com.Cyvenex.H1.Communication {
             long val = instance.PLDId;
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             long val2 = instance.PLId;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             long val3 = instance.PId;
             if (val3 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
             }
             int val4 = instance.MNum;
             if (val4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
             byte[] val5 = instance.AttackedInfo;
@@ -483,7 +483,7 @@ namespace Com.Cyvenex.H1.Communication {
             int val6 = instance.CId;
             if (val6 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
             }
             string val7 = instance.Version;
@@ -617,31 +617,31 @@ namespace Com.Cyvenex.H1.Communication {
             long val = instance.PMAId;
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             long val2 = instance.PMId;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             int val3 = instance.ClassId;
             if (val3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
             }
             int val4 = instance.ObjId;
             if (val4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
             int val5 = instance.PropId;
             if (val5 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
             }
             float val6 = instance.ValNum;
@@ -819,13 +819,13 @@ namespace Com.Cyvenex.H1.Communication {
             long val = instance.PMId;
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             long val2 = instance.PId;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             string val3 = instance.MailType;
@@ -839,14 +839,14 @@ namespace Com.Cyvenex.H1.Communication {
             // current IsSystem value.
             if (val4 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 // true goes out as the single varint byte 1, after the header (4 << 3) | 0 = 32.
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
             }
             long val5 = instance.SendPid;
             if (val5 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
             }
             string val6 = instance.SendName;
@@ -858,7 +858,7 @@ namespace Com.Cyvenex.H1.Communication {
             int val7 = instance.MTId;
             if (val7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
             }
             string val8 = instance.MailTitle;
@@ -878,13 +878,13 @@ namespace Com.Cyvenex.H1.Communication {
             if (val10 != default(long))
             {
                 // The header for field 10 is (10 << 3) | 0 = 80, still a single byte.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val10, dest);
             }
             long val11 = instance.EndTime;
             if (val11 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val11, dest);
             }
             // GetState, ReadState and DelState are strings, so an empty state is indistinguishable

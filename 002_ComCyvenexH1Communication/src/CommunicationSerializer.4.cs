@@ -17,7 +17,7 @@ if (val != default(int)) // implicit zero default
     // The header is one varint holding (field << 3) | wire type, so field 1 as Varint gives 8. An
     // Int32 varint takes 1 to 5 bytes for non-negative values (300 becomes two bytes), but a
     // negative value is sign-extended to ten bytes.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -26,7 +26,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.CSNIId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -35,7 +35,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.ClassId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -44,7 +44,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.ObjId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -53,7 +53,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.PropId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -178,7 +178,7 @@ if(obj.GetType() != typeof(ConfigSendThingInfo))
 int val = obj.CSTIId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -234,7 +234,7 @@ bool val = obj.IsOk;
 // default.
 if (val != default(bool)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
 }
 }
@@ -244,7 +244,7 @@ long val = obj.CreateTime;
 // A 64-bit varint takes up to ten bytes, and a negative value always takes ten.
 if (val != default(long)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 }
 }
@@ -268,7 +268,7 @@ else
 int val = obj.Zone;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -360,7 +360,7 @@ if(obj.GetType() != typeof(ConfigSendThingReward))
 int val = obj.CSTRId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -369,7 +369,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.CSTIId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -378,7 +378,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.ClassId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -387,7 +387,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.ObjId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -396,7 +396,7 @@ if (val != default(int)) // implicit zero default
 int val = obj.PropId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -504,7 +504,7 @@ int val = obj.SId;
 // A server entry with SId 0 writes no id field at all.
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -602,7 +602,7 @@ if(obj.GetType() != typeof(ConfigSourceType))
 int val = obj.StId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }
@@ -699,7 +699,7 @@ if(obj.GetType() != typeof(ConfigStaticConfig))
 int val = obj.SCId;
 if (val != default(int)) // implicit zero default
 {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 }
 }

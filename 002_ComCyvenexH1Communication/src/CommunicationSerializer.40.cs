@@ -129,28 +129,28 @@ namespace Com.Cyvenex.H1.Communication {
           // leaves it at whatever the new object starts with. The tag byte is (field << 3) | wire
           // type, so field 1 with Varint gives 0x08.
           if(instance.BTId != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.BTId, dest);
           }
           if(instance.FreeCD != default(int)) {
               // A negative Int32 is sign-extended to 64 bits in Varint form. FreeCD = -1 therefore
               // takes 10 bytes after its header instead of 1.
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.FreeCD, dest);
           }
           if(instance.FreeCount != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.FreeCount, dest);
           }
           if(instance.WeekHotHero != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.WeekHotHero, dest);
           }
           if (instance.DayHotHeros != null) {
             foreach (var item in instance.DayHotHeros) {
               // Each value carries its own header; field 5 with Varint gives tag 0x28. Three ids
               // below 128 cost 3 × (1 + 1) = 6 bytes.
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
           }
@@ -199,7 +199,7 @@ namespace Com.Cyvenex.H1.Communication {
                       // accepted, although Write above always emits the unpacked form.
                       if(source.WireType == global::ProtoBuf.WireType.String) {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                           newIntegers.Add(source.ReadInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -285,7 +285,7 @@ namespace Com.Cyvenex.H1.Communication {
           // PId is a 64-bit id written as Varint. A value at or above 2^56 needs 9 bytes and a
           // negative one needs 10.
           if(instance.PId != default(long)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt64(instance.PId, dest);
           }
           // Both null and "" are skipped. An empty name therefore arrives on the other side as
@@ -295,27 +295,27 @@ namespace Com.Cyvenex.H1.Communication {
               global::ProtoBuf.ProtoWriter.WriteString(instance.playerName, dest);
           }
           if(instance.VLId != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.VLId, dest);
           }
           if(instance.fightPower != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.fightPower, dest);
           }
           if(instance.PLId != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.PLId, dest);
           }
           if(instance.rank != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.rank, dest);
           }
           if(instance.HPId != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.HPId, dest);
           }
           if(instance.arenaFightNum != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.arenaFightNum, dest);
           }
           // unionName follows the same rule as playerName: null and "" both leave field 9 off the
@@ -448,7 +448,7 @@ namespace Com.Cyvenex.H1.Communication {
           }
           // A times value of 0 is omitted, and Read below then leaves times untouched.
           if(instance.times != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.times, dest);
           }
           global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -490,7 +490,7 @@ namespace Com.Cyvenex.H1.Communication {
           // flag is the only known field. With flag == 0 and no extension data, the whole message
           // encodes to zero bytes.
           if(instance.flag != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.flag, dest);
           }
           global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -588,7 +588,7 @@ namespace Com.Cyvenex.H1.Communication {
           // isHaveUion equal to 0 is not written, so the receiver sees the field as absent and
           // keeps its initial value.
           if(instance.isHaveUion != default(int)) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteInt32(instance.isHaveUion, dest);
           }
           // Fields 2 to 4 are nested records, each written only when set. The receiver can tell

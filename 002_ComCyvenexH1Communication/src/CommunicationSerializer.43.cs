@@ -60,7 +60,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 					var tmpx1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Read is passed null, so every element becomes a new instance and is never
 					// merged into an earlier one.
-					global::Com.Cyvenex.H1.Communication.InstPlayerMailbox tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerMailbox tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerMailbox)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx1, reader);
 					__1list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -74,7 +74,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx2, reader);
 					__2list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -167,7 +167,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.InstPlayerHero tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerHero tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerHero)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx2, reader);
 					__2list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -206,7 +206,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.PlayerInfoItem tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.PlayerInfoItem tmp = Read((global::Com.Cyvenex.H1.Communication.PlayerInfoItem)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx1, reader);
 					__1list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -291,7 +291,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.UnionReward tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.UnionReward tmp = Read((global::Com.Cyvenex.H1.Communication.UnionReward)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx2, reader);
 					__2list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -430,7 +430,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx1, reader);
 					__1list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -444,7 +444,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.InstPlayerCopy tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerCopy tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerCopy)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx2, reader);
 					__2list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -545,7 +545,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.PlayerInfoItem tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.PlayerInfoItem tmp = Read((global::Com.Cyvenex.H1.Communication.PlayerInfoItem)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx5, reader);
 					__5list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));
@@ -559,7 +559,7 @@ public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.Type
 				int field = reader.FieldNumber;
 				do {
 					var tmpx6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					global::Com.Cyvenex.H1.Communication.InstPlayerArenaTeam tmp = Read(null, reader);
+					global::Com.Cyvenex.H1.Communication.InstPlayerArenaTeam tmp = Read((global::Com.Cyvenex.H1.Communication.InstPlayerArenaTeam)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpx6, reader);
 					__6list.Add(tmp);
 				} while (reader.TryReadFieldHeader(field));

@@ -104,7 +104,7 @@ namespace Com.Cyvenex.H1.Communication
       // untouched when it is absent, which yields the same zero for a freshly created object.
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Negative int32 values are written as ten-byte varints by the protobuf encoding, so
         // negative values here cost far more space than small positive ones.
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
@@ -115,7 +115,7 @@ namespace Com.Cyvenex.H1.Communication
       int num2 = instance.delRuby;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -124,7 +124,7 @@ namespace Com.Cyvenex.H1.Communication
       int num3 = instance.critAdd;
       if (num3 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -133,7 +133,7 @@ namespace Com.Cyvenex.H1.Communication
       int num4 = instance.critOdds;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -496,7 +496,7 @@ namespace Com.Cyvenex.H1.Communication
       int num1 = instance.heroId;
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -505,7 +505,7 @@ namespace Com.Cyvenex.H1.Communication
       int num2 = instance.frameNum;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -700,7 +700,7 @@ namespace Com.Cyvenex.H1.Communication
       int num = instance.unionId;
       if (num != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       else
@@ -907,7 +907,7 @@ namespace Com.Cyvenex.H1.Communication
       int num1 = instance.classId;
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -916,7 +916,7 @@ namespace Com.Cyvenex.H1.Communication
       int num2 = instance.propId;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -925,7 +925,7 @@ namespace Com.Cyvenex.H1.Communication
       int num3 = instance.objId;
       if (num3 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -934,7 +934,7 @@ namespace Com.Cyvenex.H1.Communication
       int num4 = instance.valNum;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else

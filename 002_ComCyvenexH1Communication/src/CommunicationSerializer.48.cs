@@ -15,7 +15,7 @@ namespace Com.Cyvenex.H1.Communication
             /// object they passed in. Any key outside 0 to 432, negative ones included, ends in
             /// null and reads nothing from source.
             /// </summary>
-            protected internal override object Deserialize(int key, object value, ProtoReader source)
+            protected override object Deserialize(int key, object value, ProtoReader source)
             {
                 // Keys run without gaps from 0 to 432, one type each, in case-insensitive
                 // alphabetical order of the type names. CopyDropItem gets 29 and CSAddExpToHero

@@ -56,7 +56,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (tmp0 != 0) {
                 // The header byte is (field << 3) | wire type. For field 1 as a varint that is 1 *
                 // 8 + 0 = 0x08. A unionId of 300 then follows as the two bytes 0xAC 0x02.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // A negative Int32 is sign-extended and always takes ten bytes on the wire.
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
@@ -152,7 +152,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSLookArenaAttackReport)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSLookArenaAttackReport), instance.GetType());
             var tmp0 = instance.pARId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -185,7 +185,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSMailReadState)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSMailReadState), instance.GetType());
             var tmp0 = instance.PMId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -220,7 +220,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSModifyUnion)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSModifyUnion), instance.GetType());
             var tmp0 = instance.unionId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             var tmp1 = instance.unionName;
@@ -236,17 +236,17 @@ namespace Com.Cyvenex.H1.Communication{
             // Field 4 has the header (4 << 3) | 0 = 0x20. Field 6 has 0x30.
             var tmp3 = instance.unionLevLimit;
             if (tmp3 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp3, dest);
             }
             var tmp4 = instance.unionApplyType;
             if (tmp4 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp4, dest);
             }
             var tmp5 = instance.unionIcon;
             if (tmp5 != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp5, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -304,7 +304,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSModifyUnionNotice)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSModifyUnionNotice), instance.GetType());
             var tmp0 = instance.unionId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             var tmp1 = instance.unionNotice;
@@ -394,12 +394,12 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSReCharge)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSReCharge), instance.GetType());
             var tmp0 = instance.rechargeNum;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             var tmp1 = instance.platformId;
             if (tmp1 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp1, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -437,7 +437,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSReChargeTest)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSReChargeTest), instance.GetType());
             var tmp0 = instance.rechargeNum;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -492,7 +492,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSRefreshShop)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSRefreshShop), instance.GetType());
             var tmp0 = instance.shopClassId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -578,7 +578,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSResetCopyTimes)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSResetCopyTimes), instance.GetType());
             var tmp0 = instance.CId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -655,7 +655,7 @@ namespace Com.Cyvenex.H1.Communication{
             if (instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSSearchUnion)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSSearchUnion), instance.GetType());
             var tmp0 = instance.unionId;
             if (tmp0 != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)tmp0, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

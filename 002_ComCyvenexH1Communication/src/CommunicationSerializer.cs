@@ -7,11 +7,6 @@ namespace Com.Cyvenex.H1.Communication
 {
 	public sealed partial class CommunicationSerializer : TypeModel
 	{
-		/// <summary>
-		/// Being static, this table is shared by every instance of the model.
-		/// </summary>
-		private static readonly Dictionary<Type, int> knownTypes;
-
 		private static void Write(AddExpToHeroItem a, ProtoWriter b)
 		{
 			// Only the exact type is accepted. A subclass fails here instead of being written

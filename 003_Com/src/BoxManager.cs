@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using buff;
-using sanguo.bll.bags;
-using logic.entity.Props;
-using sanguo.bll.formations;
-using logic.Entity;
-using LuaInterface;
-using Logic.Entity.PlayerAttribute;
 
 /// <summary>
 /// Static helpers that spawn popup prefabs under the object named "Camera". Only one box at a time

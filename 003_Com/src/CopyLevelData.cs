@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using Battle;
-using Com.Cyvenex.H1.Entity;
 
 public class CopyLevelData
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using MessageBoxDefine;
 
 public class NetErrorHandle
 {

@@ -5,14 +5,11 @@ using System.Net;
 using Battle;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.DictEnum;
-using Com.Cyvenex.H1.Utils;
 using UI;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication.Model;
-using Com.Cyvenex.H1.Finite;
 using NetWork.Layer;
 using UnityEngine;
-using Utils;
 using Debug = UnityEngine.Debug;
 
 public static class StaticData

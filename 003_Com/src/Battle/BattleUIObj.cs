@@ -191,7 +191,7 @@ namespace Battle
                 roundLabel.gameObject.SetActive(true);
             }
             //目前只有这里激活
-            if (BattleManager.GetInstance().copyType != Battle.CopyType.PVP || !StaticData.battleData.hasBattleTitle)
+            if (BattleManager.GetInstance().copyType != CopyType.PVP || !StaticData.battleData.hasBattleTitle)
             {
                 playerInfo.gameObject.SetActive(false);
                 enemyInfo.gameObject.SetActive(false);

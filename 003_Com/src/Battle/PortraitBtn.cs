@@ -1,5 +1,6 @@
 using UnityEngine;
 using UI;
+using pumpkin.swf;
 
 namespace Battle
 {

@@ -1,5 +1,4 @@
 using System;
-using LibUniSWF;
 using UnityEngine;
 
 namespace UI

@@ -4,7 +4,6 @@ using NetWork.Layer;
 using UnityEngine;
 using Com.Cyvenex.H1.DictEnum;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Define;
 
 namespace UI
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.Blo;
 using Mineral.FSM;
 

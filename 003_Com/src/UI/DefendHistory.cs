@@ -1,10 +1,9 @@
 using UnityEngine;
 using Com.Cyvenex.H1.Communication;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using Mineral.FSM;
+using NetWork.Layer;
 
 namespace UI
 {

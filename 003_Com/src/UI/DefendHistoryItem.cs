@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.Blo;
 using Mineral.FSM;
 

@@ -2,8 +2,6 @@ using UnityEngine;
 using Com.Cyvenex.H1.Blo;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.CommunicationDefine;
-using Com.Cyvenex.H1.CommunicationSerializer;
 using Mineral.FSM;
 
 namespace UI

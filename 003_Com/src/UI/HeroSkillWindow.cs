@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Com.Privitia.H1.Communication;
 using Com.Cyvenex.H1.Communication;
 
 namespace UI

@@ -1,6 +1,7 @@
 using UnityEngine;
 using Mineral.FSM;
 using Com.Cyvenex.H1.Blo;
+using Com.Cyvenex.H1.Communication;
 
 namespace UI
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using Mineral.FSM;
 using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
-using Com.Cyvenex.H1.CommunicationDefine;
 
 namespace UI
 {

@@ -3,14 +3,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 //请求类
-using NetWork.Layer.Http;
 using NetWork.Layer;
 using UI;
 //model文件夹类
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
-using Com.Cyvenex.H1.Communication.DbModel;
 using Com.Cyvenex.H1.Blo;
 
 namespace UI

@@ -1,8 +1,6 @@
 using UnityEngine;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.Blo;
 
 namespace UI

@@ -3,8 +3,6 @@ using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
-using Com.Cyvenex.H1.Resource;
-using Surpport.UnityEngineResource;
 
 namespace UI
 {

@@ -4,7 +4,6 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.DbModel;
 using UI;
 using Com.Cyvenex.H1.Communication.Model;
-using Com.Cyvenex.H1.EventTypes;
 
 namespace UI
 {

@@ -1,6 +1,5 @@
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
-using Com.Cyvenex.H1.EventTypes;
 using NetWork.Layer;
 
 namespace UI

@@ -2,8 +2,6 @@ using UnityEngine;
 using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Blo;
-using Com.Cyvenex.H1.Resource;
-using Surpport.UnityEngineResource;
 
 namespace UI
 {

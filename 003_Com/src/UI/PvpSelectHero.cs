@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Cyvenex.H1.EventTypes;
 using UnityEngine;
 
 namespace UI

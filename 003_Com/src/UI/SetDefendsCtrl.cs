@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.CommunicationDefine;
 
 namespace UI
 {

@@ -35,7 +35,7 @@ namespace UI
             main.spriteName = item.equipmentFrameName;
             // As in ShopItem, soul stones use their own sprite and other items use main_Equip.
             // Exactly one of the two is active.
-            if (item.EquipmentType == Com.Cyvenex.H1.DictEnum.EquipmentType.SOUL_STONE)
+            if (item.EquipmentType == UI.EquipmentType.SOUL_STONE)
             {
                 main_SoulStone.gameObject.SetActive(true);
                 main_SoulStone.spriteName = item.m_Icon;

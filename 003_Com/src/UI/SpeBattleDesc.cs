@@ -2,7 +2,6 @@ namespace UI
 {
     using Com.Cyvenex.H1.Communication;
     using Com.Cyvenex.H1.DictEnum;
-    using Engine;
     using Map;
     using NetWork.Layer;
     using System;

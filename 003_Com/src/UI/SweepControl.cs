@@ -576,7 +576,7 @@ namespace UI
             foreach (UIEquipment item in StaticData.equipmentList)
             {
                 // 遍历背包，是扫荡物的时候减少数量
-                if (item.equipType == Com.Cyvenex.H1.DictEnum.EquipmentType.SWEEP_ROULEAU)
+                if (item.equipType == UI.EquipmentType.SWEEP_ROULEAU)
                 {
                     item.AddCount(-num);
                 }

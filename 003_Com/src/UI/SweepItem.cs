@@ -1,7 +1,6 @@
 namespace UI
 {
     using Com.Cyvenex.H1.Communication;
-    using Com.Cyvenex.H1.Constant;
     using System.Collections.Generic;
     using UnityEngine;
 

@@ -7,7 +7,6 @@ using Com.Cyvenex.H1.DictEnum;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using NetWork.Layer;
-using WaterOcean;
 
 namespace UI
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using EquipmentState = UI.UIEquipment.EquipmentState;
+using EquipmentState = UI.EquipmentState;
 
 using DictGoods = Com.Cyvenex.H1.DbModel.DictGoods;
 using DictGoodsProp = Com.Cyvenex.H1.DbModel.DictGoodsProp;
@@ -10,8 +10,6 @@ using DictGoodsBlo = Com.Cyvenex.H1.Blo.DictGoodsBlo;
 using DictEquipEnchantData = Com.Cyvenex.H1.Blo.DictEquipEnchantData;
 using SchemeHelperTool = Com.Cyvenex.H1.Blo.SchemeHelperTool;
 using DictNatureData = Com.Cyvenex.H1.Blo.DictNatureData;
-using DataMessage = Com.Cyvenex.H1.Blo.DataMessage;
-using DataMessageTool = Com.Cyvenex.H1.Blo.DataMessageTool;
 
 namespace UI
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 using CSGetMail = Com.Cyvenex.H1.Communication.CSGetMail;
 
-using PacketTypes = Com.Cyvenex.H1.Communication.PacketTypes;
-using NetManager = NetWork.NetManager;
-using StaticData = Com.Cyvenex.H1.Blo.StaticData;
 
 using NetWork;
 using System;

@@ -2,20 +2,11 @@ using Builder = Com.Cyvenex.H1.DbModel.Builder;
 
 using DictSignInReward = Com.Cyvenex.H1.DbModel.DictSignInReward;
 
-using PacketTypes = Com.Cyvenex.H1.Communication.PacketTypes;
-using NetManager = NetWork.NetManager;
-using StaticData = Com.Cyvenex.H1.Blo.StaticData;
-using DataMessageTool = Com.Cyvenex.H1.Blo.DataMessageTool;
-using DataMessage = Com.Cyvenex.H1.Blo.DataMessage;
 using DictRewardBlo = Com.Cyvenex.H1.Blo.DictRewardBlo;
 using NetWork;
-using CSAskSignIn = Com.Cyvenex.H1.Communication.CSAskSignIn;
-using SCAskSignIn = Com.Cyvenex.H1.Communication.SCAskSignIn;
 
 using CSSignIn = Com.Cyvenex.H1.Communication.CSSignIn;
 using SCSignIn = Com.Cyvenex.H1.Communication.SCSignIn;
-using SyncPlayerItemQuantity = Com.Cyvenex.H1.Communication.SyncPlayerItemQuantity;
-using SyncPlayerBasicInfo = Com.Cyvenex.H1.Communication.SyncPlayerBasicInfo;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
 

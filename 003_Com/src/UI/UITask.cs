@@ -10,15 +10,11 @@ using SCAskTaskList = Com.Cyvenex.H1.Communication.SCAskTaskList;
 
 using ProtoToModel = Com.Cyvenex.H1.Communication.Model.ProtoToModel;
 
-using PacketTypes = Com.Cyvenex.H1.Communication.PacketTypes;
-using NetManager = NetWork.NetManager;
 using DictTaskDataBlo = Com.Cyvenex.H1.Blo.DictTaskDataBlo;
-using DataMessageTool = Com.Cyvenex.H1.Blo.DataMessageTool;
-using DataMessage = Com.Cyvenex.H1.Blo.DataMessage;
-using StaticData = Com.Cyvenex.H1.Blo.StaticData;
 
 using NetWork;
 using DictVIPDataBlo = Com.Cyvenex.H1.Blo.DictVIPDataBlo;
+using NetWork.Layer;
 
 namespace UI
 {

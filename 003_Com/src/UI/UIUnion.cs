@@ -9,7 +9,6 @@ using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
 using InstUnion = Com.Cyvenex.H1.DbModel.InstUnion;
 using DictPlayerInfoBlo = Com.Cyvenex.H1.Blo.DictPlayerInfoBlo;
 using DictGroupBlo = Com.Cyvenex.H1.Blo.DictGroupBlo;
-using StaticData = Com.Cyvenex.H1.Blo.StaticData;
 
 namespace UI
 {
@@ -320,7 +319,7 @@ namespace UI
         public static void AskMyUnionInfo(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSAskUnionInfo cs = new Com.Cyvenex.H1.Communication.CSAskUnionInfo();
-            NetWork.NetManager.Instance.SendHttp(10164, cs, handler, true);
+            NetManager.instance.SendHttp(10164, cs, handler, true);
         }
 
         /// <summary>
@@ -334,7 +333,7 @@ namespace UI
             cs.unionIcon = icon; 
             cs.unionApplyType = codeType;
             cs.unionLevLimit = level;
-            NetWork.NetManager.Instance.SendHttp(10166, cs, handler, true);
+            NetManager.instance.SendHttp(10166, cs, handler, true);
         }
 
         /// <summary>
@@ -344,7 +343,7 @@ namespace UI
         {
             Com.Cyvenex.H1.Communication.CSSearchUnion cs = new Com.Cyvenex.H1.Communication.CSSearchUnion();
             cs.unionId = uID;
-            NetWork.NetManager.Instance.SendHttp(10168, cs, handler, true);
+            NetManager.instance.SendHttp(10168, cs, handler, true);
         }
 
         /// <summary>
@@ -354,7 +353,7 @@ namespace UI
         {
             Com.Cyvenex.H1.Communication.CSApplyUnion cs = new Com.Cyvenex.H1.Communication.CSApplyUnion();
             cs.unionId = uID;
-            NetWork.NetManager.Instance.SendHttp(10172, cs, handler, true);
+            NetManager.instance.SendHttp(10172, cs, handler, true);
         }
 
         /// <summary>
@@ -367,7 +366,7 @@ namespace UI
             // first; without a guild they send -1.
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
             cs.unionNotice = NewNotice;
-            NetWork.NetManager.Instance.SendHttp(10176, cs, handler, true);
+            NetManager.instance.SendHttp(10176, cs, handler, true);
         }
 
         public static void UnionMemberManager(int MemberPId, int ManagerType, NetWork.Layer.HttpHandler handler)
@@ -376,7 +375,7 @@ namespace UI
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
             cs.PId = MemberPId;
             cs.type = ManagerType;
-            NetWork.NetManager.Instance.SendHttp(10182, cs, handler, true);
+            NetManager.instance.SendHttp(10182, cs, handler, true);
         }
 
         /// <summary>
@@ -393,7 +392,7 @@ namespace UI
             cs.unionLevLimit = LevelLimit;
             cs.unionApplyType = ApplyType;
             cs.unionIcon = Icon;
-            NetWork.NetManager.Instance.SendHttp(10178, cs, handler, true);
+            NetManager.instance.SendHttp(10178, cs, handler, true);
         }
 
         /// <summary>
@@ -403,7 +402,7 @@ namespace UI
         {
             Com.Cyvenex.H1.Communication.CSAskUnionApply cs = new Com.Cyvenex.H1.Communication.CSAskUnionApply();
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
-            NetWork.NetManager.Instance.SendHttp(10170, cs, handler, true);
+            NetManager.instance.SendHttp(10170, cs, handler, true);
         }
 
         /// <summary>
@@ -416,20 +415,20 @@ namespace UI
             cs.applyId = PlayerId;
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
             cs.yesOrno = Reply;
-            NetWork.NetManager.Instance.SendHttp(10174, cs, handler, true);
+            NetManager.instance.SendHttp(10174, cs, handler, true);
         }
 
         //祭拜倒计时次数充值
         public static void AskWorshipInfo(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSGetWorshipInfo cs = new Com.Cyvenex.H1.Communication.CSGetWorshipInfo();
-            NetWork.NetManager.Instance.SendHttp(10190, cs, handler, true);
+            NetManager.instance.SendHttp(10190, cs, handler, true);
         }
         //领取祭拜奖励
         public static void AskWorshipReward(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSWorshipGet cs = new Com.Cyvenex.H1.Communication.CSWorshipGet();
-            NetWork.NetManager.Instance.SendHttp(10188, cs, handler, true);
+            NetManager.instance.SendHttp(10188, cs, handler, true);
         }
         //祭拜
         public static void WorshipToPlayer(int PlayerId, int TypeId, NetWork.Layer.HttpHandler handler)
@@ -437,21 +436,21 @@ namespace UI
             Com.Cyvenex.H1.Communication.CSWorshipGive cs = new Com.Cyvenex.H1.Communication.CSWorshipGive();
             cs.PId = PlayerId;
             cs.UWId = TypeId;
-            NetWork.NetManager.Instance.SendHttp(10186, cs, handler, true);
+            NetManager.instance.SendHttp(10186, cs, handler, true);
         }
         //退出公会
         public static void AskExitUnion(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSLeaveUnion cs = new Com.Cyvenex.H1.Communication.CSLeaveUnion();
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
-            NetWork.NetManager.Instance.SendHttp(10184, cs, handler, true);
+            NetManager.instance.SendHttp(10184, cs, handler, true);
         }
         //解散公会
         public static void AskDismissUnion(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSDissolveUnion cs = new Com.Cyvenex.H1.Communication.CSDissolveUnion();
             cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
-            NetWork.NetManager.Instance.SendHttp(10180, cs, handler, true);
+            NetManager.instance.SendHttp(10180, cs, handler, true);
         }
     }
 }

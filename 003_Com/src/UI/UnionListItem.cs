@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
-using Net;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
-using Vars;
 using Com.Cyvenex.H1.Blo;
 using UI;
 using NetWork.Layer;

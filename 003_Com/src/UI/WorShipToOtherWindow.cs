@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;

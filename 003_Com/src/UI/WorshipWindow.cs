@@ -1,7 +1,5 @@
 using UnityEngine;
 using Com.Cyvenex.H1.Communication;
-using Net;
-using Vars;
 using Com.Cyvenex.H1.Blo;
 using NetWork.Layer;
 

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UI;
+using Com.Cyvenex.H1.Communication;
 
 namespace Mineral.FSM
 {

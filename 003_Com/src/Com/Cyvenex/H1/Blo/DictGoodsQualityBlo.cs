@@ -1,6 +1,5 @@
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Dao;
-using Com.Cyvenex.H1.CM;
 
 namespace Com.Cyvenex.H1.Blo
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Dao;
-using Com.Cyvenex.H1.CM;
 using UnityEngine;
 
 namespace Com.Cyvenex.H1.Blo

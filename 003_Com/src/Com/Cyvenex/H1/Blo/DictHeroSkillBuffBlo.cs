@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Dao;
-using Com.Cyvenex.H1.CM;
 
 namespace Com.Cyvenex.H1.Blo
 {

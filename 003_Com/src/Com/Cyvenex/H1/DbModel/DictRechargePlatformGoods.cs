@@ -1,5 +1,4 @@
 using System;
-using Com.Cyvenex.Communication;
 using System.Xml.Serialization;
 
 namespace Com.Cyvenex.H1.DbModel

@@ -5,7 +5,6 @@ namespace Com.Cyvenex.H1.Login
     using System.Collections.Generic;
     using UnityEngine;
     using Com.Cyvenex.H1.Communication;
-    using SerializerRequest;
 
     public partial class LoginMain : MonoBehaviour
     {

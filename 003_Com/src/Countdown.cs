@@ -36,7 +36,7 @@ public class Countdown
             addnum = 0;
             return 0;
         }
-        long timeSpan = (ServerTimerTool.serverTime.Ticks - lastResetTime.Ticks) / 10000;	// 1 tick == 100ns, 1ms == 10^4 ticks
+        long timeSpan = (ServerTimerTool.ServerTime.Ticks - lastResetTime.Ticks) / 10000;	// 1 tick == 100ns, 1ms == 10^4 ticks
 
         double span = timeSpan / 1000.0; //转秒
         if (span >= interval)
@@ -77,7 +77,7 @@ public class Countdown
             // Dropping below full starts a fresh interval now, so time spent full earns nothing.
             if (value < maxNum && currentNum >= maxNum)
             {
-                lastResetTime = ServerTimerTool.serverTime;
+                lastResetTime = ServerTimerTool.ServerTime;
             }
             currentNum = value;
         }
@@ -93,7 +93,7 @@ public class Countdown
     {
         if (currentNum < maxNum && this.currentNum >= maxNum)
         {
-            lastResetTime = ServerTimerTool.serverTime;
+            lastResetTime = ServerTimerTool.ServerTime;
         }
         this.currentNum = currentNum;
         this.maxNum = maxNum;

@@ -1,6 +1,7 @@
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using System.Collections.Generic;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 
 
     /// <summary>

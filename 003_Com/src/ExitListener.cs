@@ -22,7 +22,7 @@ public class ExitListener : MonoBehaviour
 			return;
 		}
         // The back key is ignored until TickKit reports ready.
-        if (!TickKit.IsReady)
+        if (!TickKit.isSwitchOn)
         {
             return;
         }
@@ -30,7 +30,7 @@ public class ExitListener : MonoBehaviour
         {
 			
             //直接返回快速登录充值界面不做退出处理
-            if (SDKTools.SdkFunction == 37 || SDKTools.SdkFunction == 3 || SDKTools.SdkFunction == 4 || SDKTools.SdkFunction == 34)
+            if (SDKTools.platform == 37 || SDKTools.platform == 3 || SDKTools.platform == 4 || SDKTools.platform == 34)
             {
                 return;
             }

@@ -3,6 +3,7 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using System;
 using System.Collections.Generic;
+using DictBoxType = Com.Cyvenex.H1.DbModel.DictBoxType;
 
 /// <summary>
 /// 根据字典表信息和服务器下发的玩家数据，保存盒子数据
@@ -34,7 +35,7 @@ public class LotteryBoxData
     {
         boxTypeId = dictBoxType.Id;
         sortId    = dictBoxType.Sortid.Value;
-        boxName   = dictBoxType.Boxname;
+        boxName   = dictBoxType.BoxName;
         freeType  = dictBoxType.Fretype.Value;
         material_num = dictBoxType.Materialnum.Value;
         unLockDesc_noLockFrom = dictBoxType.Unlockdescfrom;

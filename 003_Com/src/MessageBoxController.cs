@@ -26,7 +26,7 @@ public class MessageBoxController : MonoBehaviour
         // Destroy is deferred, so the resend runs first. Both paths close the box.
         if(isNetError)
         {
-            NetManager.Get().HttpTimeOutResend();
+            NetManager.instance.HttpTimeOutResend();
             Destroy(base.gameObject);
         }
         else

@@ -16,6 +16,10 @@ public class NetManager
 	public long curTime;//服务器当前时间戳
 	public string uID;
 	public string h1Ver;
+	public int zone_id;
+	public long player_id;
+	public string loginKey;
+	public string cryptKey;
 	/// <summary>
 	/// Holds the last key that was sent, so that funcName never returns the same key twice in a
 	/// row.
@@ -130,7 +134,7 @@ public class NetManager
 
 	public void CheckErrorPacket( NetWork.Layer.Packet nPacket )
 	{
-		Debug.Log ( "Error opcode: " + nPacket.opcode);
+		Debug.Log ( "Error opcode: " + nPacket.Opcode);
 	}
 
 	/// <summary>

@@ -75,4 +75,9 @@ public enum StateID
 	UI_MINERAL_BATTLE,
 	UI_MINERAL_DEFEND,
 	UI_MINERAL_MOVE,
+	/// <summary>
+	/// No state: a CheckTransitions result that names no registered state keeps the current one.
+	/// </summary>
+	NULL,
+	NONE,
 }

@@ -109,6 +109,19 @@ public static class StaticData
     public static string globalTokenIOS = "h1ios.example";
     public static string globalTokenIPANDROID = "http://203.0.113.11/h1webserver/api";
 
+    /// <summary>
+    /// Settings: the game server's URL, and the hosts LoginEnter picks the order-poll URL
+    /// (MPREPAYURL) from: a domain, the URL used when it does not resolve, and the URL format the
+    /// domain is put into. All point at this machine by default.
+    /// </summary>
+    public static string checkUrl = "http://127.0.0.1:8080/h1webserver/api";
+    public static string ENVOY_PROD_IP = "localhost";
+    public static string ENVOY_PROD_HOST = "http://127.0.0.1:8080/h1webserver/api";
+    public static string SDK_ENVOY_PROD_IP = "localhost";
+    public static string SDK_ENVOY_PROD_HOST = "http://127.0.0.1:8080/h1webserver/api";
+    public static string INIT_HOST = "http://{0}:8080/h1webserver/api";
+    public static string MPREPAYURL;
+
     #region Copy StaticData
 
     public static int[] version
@@ -260,9 +273,9 @@ public static class StaticData
             var limit = allBigCopyLimit[i];
             // Only limits of type 0 for daily copies set a chapter's maxTimes; a limit for a
             // chapter not yet loaded is skipped.
-            if (limit.limitType == 0 && limit.copyType == EverydayCopyType && allBasicCopys.ContainsKey(limit.bigCopyId))
+            if (limit.LimitType == 0 && limit.copyType == EverydayCopyType && allBasicCopys.ContainsKey(limit.BigCopyId))
             {
-                allBasicCopys[limit.bigCopyId].maxTimes = limit.maxTimes;
+                allBasicCopys[limit.BigCopyId].maxTimes = limit.maxTimes;
             }
         }
 
@@ -292,9 +305,9 @@ public static class StaticData
         // Player progress for copies missing from the dictionary is dropped without notice.
         foreach (InstPlayerCopy ia in instPlayerCopys)
         {
-            if (allCopys.ContainsKey(ia.copyId))
+            if (allCopys.ContainsKey(ia.CopyId))
             {
-                allCopys[ia.copyId].Update(ia);
+                allCopys[ia.CopyId].Update(ia);
             }
         }
 
@@ -541,7 +554,7 @@ public static class StaticData
         {
             InstPlayerExtendsProp prop = propList[i];
             // propId and propValue are nullable; .Value throws if the server leaves them out.
-            DictPropEnum propId = (DictPropEnum)prop.propId.Value;
+            DictPropEnum propId = (DictPropEnum)prop.PropId.Value;
             switch (propId)
             {
                 case DictPropEnum.BuyMoney:
@@ -743,14 +756,14 @@ public static class StaticData
         for (int i = 0; i < allDescs.Count; i++)
         {
             DictGoodsDesc dgd = allDescs[i];
-            if (allEquipments.ContainsKey(dgd.goodsId.Value))
+            if (allEquipments.ContainsKey(dgd.GoodsId.Value))
             {
-                allEquipments[dgd.goodsId.Value].descs.Add(dgd.desc);
+                allEquipments[dgd.GoodsId.Value].descs.Add(dgd.desc);
                 // The first description row for a goods id becomes its main description; later
                 // rows are only appended to descs.
-                if (string.IsNullOrEmpty(allEquipments[dgd.goodsId.Value].description))
+                if (string.IsNullOrEmpty(allEquipments[dgd.GoodsId.Value].description))
                 {
-                    allEquipments[dgd.goodsId.Value].description = dgd.desc;
+                    allEquipments[dgd.GoodsId.Value].description = dgd.desc;
                 }
             }
         }
@@ -759,10 +772,10 @@ public static class StaticData
         for (int i = 0; i < dgcrs.Count; i++)
         {
             DictGoodsCompoundRule dgcr = dgcrs[i];
-            if (allEquipments.ContainsKey(dgcr.goodsId))
+            if (allEquipments.ContainsKey(dgcr.GoodsId))
             {
-                allEquipments[dgcr.goodsId].compoundGoodsIds.Add(dgcr.needGoodsId);
-                allEquipments[dgcr.goodsId].compoundGoodsNums.Add(dgcr.needNum);
+                allEquipments[dgcr.GoodsId].compoundGoodsIds.Add(dgcr.NeedGoodsId);
+                allEquipments[dgcr.GoodsId].compoundGoodsNums.Add(dgcr.NeedNum);
             }
         }
 
@@ -782,9 +795,9 @@ public static class StaticData
         {
             DictCopyDrop cdrop = cdrops[i];
             // Duplicate drop rows for the same goods and copy are stored once.
-            if (allEquipments.ContainsKey(cdrop.goodsId) && !allEquipments[cdrop.goodsId].dropCopyIds.Contains(cdrop.copyId))
+            if (allEquipments.ContainsKey(cdrop.GoodsId) && !allEquipments[cdrop.GoodsId].dropCopyIds.Contains(cdrop.copyId))
             {
-                allEquipments[cdrop.goodsId].dropCopyIds.Add(cdrop.copyId);
+                allEquipments[cdrop.GoodsId].dropCopyIds.Add(cdrop.copyId);
             }
         } 
 
@@ -830,14 +843,14 @@ public static class StaticData
         InitEquips();
         foreach (InstPlayerGoods playerEquip in playerEquipments)
         {
-            if (allEquipments.ContainsKey(playerEquip.goodsId))
+            if (allEquipments.ContainsKey(playerEquip.GoodsId))
             {
-                allEquipments[playerEquip.goodsId].InitByGoods(playerEquip);
+                allEquipments[playerEquip.GoodsId].InitByGoods(playerEquip);
             }
             else
             {
                 // Goods held by the player but missing from the dictionary are logged and skipped.
-                Debug.LogError(string.Empty + playerEquip.goodsId + "doesn't in the dictionary");
+                Debug.LogError(string.Empty + playerEquip.GoodsId + "doesn't in the dictionary");
             }
 
         }
@@ -914,7 +927,7 @@ public static class StaticData
 
     private static void PreLoadCamp(string key, out List<int> list)
     {
-        var campKey = NetManager.Instance.playerKey + key;
+        var campKey = NetManager.instance.loginKey + key;
         var camps = PlayerPrefs.GetString(campKey, string.Empty);
         list = new List<int>();
         if (string.IsNullOrEmpty(camps))
@@ -950,7 +963,7 @@ public static class StaticData
         // Empty or null formations are not written, so the old saved formation stays in
         // PlayerPrefs.
         if (list == null || list.Count <= 0) return;
-        var campKey = NetManager.Instance.playerKey + key;
+        var campKey = NetManager.instance.loginKey + key;
         var campValues = string.Empty;
         foreach (var i in list) campValues += (i + ":");
         PlayerPrefs.SetString(campKey, campValues);
@@ -972,14 +985,14 @@ public static class StaticData
     public static void AskTodaySignInfo()
     {
         Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo cs = new Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo();
-        NetManager.Instance.SendHttp(AskSignInPlayerInfoCode, cs, AskTodaySignInfoCallback, true);
+        NetManager.instance.SendHttp(AskSignInPlayerInfoCode, cs, AskTodaySignInfoCallback, true);
     }
 
     public static void AskTodaySignInfoCallback(Packet packet, bool scFlag)
     {
         if (scFlag)
         {
-            Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo sc = (Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo)packet.cs;
+            Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo sc = (Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo)packet.Pro;
             // State is sent as a string and parsed; non-numeric text throws.
             signedCount = int.Parse(sc.info.State);
             signOnType = sc.info.Times;
@@ -1179,7 +1192,7 @@ public static class StaticData
         allLoading = 1; yield return null;
 
         InstPlayerUserGuide guide = ProtoToModel.toInstPlayerUserGuide(data.guide);
-        userData.userGuide = new UIUserGuide(guide.guideId.Value, guide.stepId.Value, guide.subStepId.Value, guide.state.Value);
+        userData.userGuide = new UIUserGuide(guide.GuideId.Value, guide.stepId.Value, guide.subStepId.Value, guide.state.Value);
 
         DataMessageTool.AddHandler(DataMessage.TAG_CHANGE, PopupMenu.OnTagChangeHandler);
         DataMessageTool.AddHandler(DataMessage.VIP_LEVLE_CHANGE, UserData.OnVIPLevelChange);
@@ -1326,7 +1339,7 @@ public static class StaticData
         for (int i = 0; i < instHeros.Count; i++)
         {
             if (i > 0) heroIds += ",";
-            heroIds += "" + instHeros[i].heroId;
+            heroIds += "" + instHeros[i].HeroId;
         }
         List<DictHeroSkill> heroSkillsDict = DictHeroSkillBlo.GetAll(heroIds);
         List<DictEquipQualityLevel> allEquipQualityLevel = DictEquipEnchantData.GetAllEquipQualityLevel();
@@ -1335,7 +1348,7 @@ public static class StaticData
         for (int i = 0; i < heroEquips.Count; i++)
         {
             if (i > 0) equipIds += ",";
-            equipIds += "" + heroEquips[i].goodsId;
+            equipIds += "" + heroEquips[i].GoodsId;
         }
         List<DictGoodsProp> gdProps = DictGoodsBlo.GetAllGoodsProps(equipIds);
 
@@ -1357,13 +1370,13 @@ public static class StaticData
         //玩家拥有的英雄
         foreach (InstPlayerHero playerHero in instHeros)
         {
-            if (allHeros.ContainsKey(playerHero.heroId))
+            if (allHeros.ContainsKey(playerHero.HeroId))
             {
-                UIHero hero = allHeros[playerHero.heroId];
+                UIHero hero = allHeros[playerHero.HeroId];
                 int lsLevelUp = 0;
                 foreach (DictLevel cul in heroLevels)
                 {
-                    if (cul.levelId == playerHero.levelId)
+                    if (cul.LevelId == playerHero.LevelId)
                     {
                         lsLevelUp = cul.level;
                         break;
@@ -1387,7 +1400,7 @@ public static class StaticData
                 int lsStar = 0;
                 foreach (DictStar s in stars)
                 {
-                    if (s.starId == playerHero.starId)
+                    if (s.StarId == playerHero.starId)
                     {
                         lsStar = s.star;
                         break;
@@ -1434,19 +1447,19 @@ public static class StaticData
                 foreach (DictHeroQualityEquip dhqe in allHeroQualityEquip)
                 {
 
-                    if (dhqe.heroId == playerHero.heroId && dhqe.qualityId == playerHero.qualityId)
+                    if (dhqe.HeroId == playerHero.HeroId && dhqe.qualityId == playerHero.qualityId)
                     {
-                        UIEquipment e = UIEquipment.GetEquipById(dhqe.goodsId);
+                        UIEquipment e = UIEquipment.GetEquipById(dhqe.GoodsId);
                         // Slots are filled for the hero's current quality, and the equipped data
                         // below is written into them, so a slot with no quality row would throw
                         // there.
-                        hero.equipments[dhqe.slot] = new UIHeroEquipment(e, playerHero.heroId, dhqe.slot);
+                        hero.equipments[dhqe.slot] = new UIHeroEquipment(e, playerHero.HeroId, dhqe.slot);
                     }
                 }
 
                 foreach (DictHeroSkill dhs in heroSkillsDict)
                 {
-                    if (dhs.heroId == playerHero.heroId)
+                    if (dhs.HeroId == playerHero.HeroId)
                     {
                         hero.skills[dhs.skillIndex] = new UIHeroSkill(dhs);
                     }
@@ -1456,11 +1469,11 @@ public static class StaticData
 
         foreach (InstHeroEquip equip in heroEquips)
         {
-            if (allHeros.ContainsKey(equip.heroId))
+            if (allHeros.ContainsKey(equip.HeroId))
             {
-                UIHero hero = allHeros[equip.heroId];
+                UIHero hero = allHeros[equip.HeroId];
                 hero.equipments[equip.slot].instId = equip.instId;
-                hero.equipments[equip.slot].heroId = equip.heroId;
+                hero.equipments[equip.slot].heroId = equip.HeroId;
                 hero.equipments[equip.slot].playerId = equip.playerId;
                 hero.equipments[equip.slot].strengthLevel = equip.strengthLevel;
                 hero.equipments[equip.slot].slot = equip.slot;
@@ -1468,7 +1481,7 @@ public static class StaticData
                 int lsStrthenLevel = 0;
                 foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
                 {
-                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.goodsId).quality)
+                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.GoodsId).quality)
                     {
                         lsStrthenLevel++;
                     }
@@ -1480,7 +1493,7 @@ public static class StaticData
                 int lsMAXStrthenLevel = 0;
                 foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
                 {
-                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.goodsId).quality && dweq.level == equip.strengthLevel)
+                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.GoodsId).quality && dweq.level == equip.strengthLevel)
                     {
                         lsMAXStrthenLevel = dweq.needExp;
                         break;
@@ -1490,16 +1503,16 @@ public static class StaticData
 
                 foreach (DictGoodsProp prop in gdProps)
                 {
-                    if (prop.goodsId == equip.goodsId)
+                    if (prop.GoodsId == equip.GoodsId)
                     {
-                        hero.equipments[equip.slot].baseProps[prop.propId] = (float)prop.propValue;
-                        hero.equipments[equip.slot].growProps[prop.propId] = (float)prop.growValue;
+                        hero.equipments[equip.slot].baseProps[prop.PropId] = (float)prop.propValue;
+                        hero.equipments[equip.slot].growProps[prop.PropId] = (float)prop.growValue;
 
                         if (hero.equipments[equip.slot].strengthLevel > 0)
                         {
                             // The strengthen bonus is the base value times the level. Example:
                             // base 5 at level 3 gives 15.
-                            hero.equipments[equip.slot].strengthProps[prop.propId] = (float)prop.propValue * hero.equipments[equip.slot].strengthLevel;
+                            hero.equipments[equip.slot].strengthProps[prop.PropId] = (float)prop.propValue * hero.equipments[equip.slot].strengthLevel;
                         }
                     }
                 }
@@ -1528,19 +1541,19 @@ public static class StaticData
 
         foreach (InstHeroSkill iks in heroSkills)
         {
-            if (allHeros.ContainsKey(iks.heroId.Value))
+            if (allHeros.ContainsKey(iks.HeroId.Value))
             {
-                UIHero lsHero = allHeros[iks.heroId.Value];
+                UIHero lsHero = allHeros[iks.HeroId.Value];
                 foreach (UIHeroSkill lss in lsHero.skills)
                 {
-                    if (lss.skillId == iks.skillId)
+                    if (lss.skillId == iks.SkillId)
                     {
                         lss.learned = true;
                         lss.level = iks.level.Value;
                         lss.instSkillId = iks.instSkillId;
                         foreach (DictHeroSkillLevel dsl in allSkillLevel)
                         {
-                            if (lss.skillId == dsl.skillId && lss.level == dsl.level)
+                            if (lss.skillId == dsl.skillId && lss.level == dsl.Level)
                             {
                                 lss.effectValue = dsl.effectValue;
                                 lss.costValue = dsl.costValue;

@@ -11,7 +11,7 @@ public class UserCenterCtrl : MonoBehaviour {
 
     void OnEnable()
     {
-        switch (SDKTools.platformType)
+        switch (SDKTools.platform)
         {
             case 43:
                 SetLabel(2855);

@@ -1,6 +1,4 @@
 // Stand-in for the Unity engine: camera, renderer, animation, audio and collider components (state only, no drawing or sound).
-using System.Collections;
-
 namespace UnityEngine
 {
     public class Camera : Behaviour
@@ -35,8 +33,6 @@ namespace UnityEngine
     {
         Material m_Material;
 
-        public bool enabled { get; set; } = true;
-
         public Material material
         {
             get
@@ -49,14 +45,9 @@ namespace UnityEngine
         }
     }
 
-    public class Animation : Behaviour, IEnumerable
+    public class Animation : Behaviour
     {
         public bool Play() { return true; }
-
-        public IEnumerator GetEnumerator()
-        {
-            return new object[0].GetEnumerator();
-        }
     }
 
     public class Animator : Behaviour

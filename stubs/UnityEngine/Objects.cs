@@ -53,11 +53,6 @@ namespace UnityEngine
             Engine.DestroyLater(obj, 0f);
         }
 
-        public static void DestroyImmediate(Object obj)
-        {
-            Engine.DestroyNow(obj);
-        }
-
         public static void DontDestroyOnLoad(Object target) { }
 
         static bool IsNull(Object o)
@@ -78,11 +73,6 @@ namespace UnityEngine
         public static bool operator !=(Object x, Object y)
         {
             return !(x == y);
-        }
-
-        public static implicit operator bool(Object exists)
-        {
-            return !IsNull(exists);
         }
 
         public override bool Equals(object other)
@@ -110,8 +100,6 @@ namespace UnityEngine
         internal bool m_ActiveSelf = true;
         // Set on every object of a template loaded by Resources: not in the scene, never updated.
         internal bool m_IsTemplate;
-
-        public GameObject() : this("New Game Object") { }
 
         public GameObject(string name) : this(name, false) { }
 
@@ -175,11 +163,8 @@ namespace UnityEngine
                 return m_Transform;
             foreach (RequireComponent require in componentType.GetCustomAttributes(typeof(RequireComponent), true))
             {
-                foreach (Type required in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
-                {
-                    if (required != null && GetComponent(required) == null)
-                        AddComponent(required);
-                }
+                if (require.m_Type0 != null && GetComponent(require.m_Type0) == null)
+                    AddComponent(require.m_Type0);
             }
             Component component = Engine.CreateComponent(componentType, this);
             m_Components.Add(component);
@@ -199,16 +184,6 @@ namespace UnityEngine
             foreach (Component c in m_Components)
             {
                 if (!c.m_Destroyed && type.IsInstanceOfType(c))
-                    return c;
-            }
-            return null;
-        }
-
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in m_Components)
-            {
-                if (!c.m_Destroyed && (c.GetType().Name == type || c.GetType().FullName == type))
                     return c;
             }
             return null;
@@ -311,21 +286,8 @@ namespace UnityEngine
         public Collider collider { get { return GetComponent<Collider>(); } }
 
         public T GetComponent<T>() where T : Component { return m_GameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
-        public Component GetComponent(string type) { return m_GameObject.GetComponent(type); }
         public T GetComponentInChildren<T>() where T : Component { return m_GameObject.GetComponentInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>() where T : Component { return m_GameObject.GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
-
-        public void SendMessage(string methodName, SendMessageOptions options)
-        {
-            m_GameObject.SendMessage(methodName, options);
-        }
-
-        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            m_GameObject.SendMessage(methodName, value, options);
-        }
     }
 
     public class Behaviour : Component
@@ -356,59 +318,13 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            return Engine.StartCoroutine(this, routine, null);
-        }
-
-        public Coroutine StartCoroutine(string methodName)
-        {
-            return StartCoroutine(methodName, null);
-        }
-
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            IEnumerator routine = Engine.CallForEnumerator(this, methodName, value);
-            return routine == null ? null : Engine.StartCoroutine(this, routine, methodName);
-        }
-
-        public void StopCoroutine(IEnumerator routine)
-        {
-            Engine.StopCoroutines(this, c => c.m_Root == routine);
-        }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            Engine.StopCoroutines(this, c => c == routine);
-        }
-
-        public void StopCoroutine(string methodName)
-        {
-            Engine.StopCoroutines(this, c => c.m_MethodName == methodName);
-        }
-
-        public void StopAllCoroutines()
-        {
-            Engine.StopCoroutines(this, c => true);
+            return Engine.StartCoroutine(this, routine);
         }
 
         // Calls the named method after time seconds of game time, even on a disabled script.
         public void Invoke(string methodName, float time)
         {
             Engine.s_Invokes.Add(new Engine.InvokeEntry { target = this, methodName = methodName, due = Time.s_Time + time });
-        }
-
-        public void CancelInvoke()
-        {
-            Engine.s_Invokes.RemoveAll(e => e.target == (object)this);
-        }
-
-        public void CancelInvoke(string methodName)
-        {
-            Engine.s_Invokes.RemoveAll(e => e.target == (object)this && e.methodName == methodName);
-        }
-
-        public bool IsInvoking(string methodName)
-        {
-            return Engine.s_Invokes.Exists(e => e.target == (object)this && e.methodName == methodName);
         }
     }
 }

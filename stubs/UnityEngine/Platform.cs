@@ -6,17 +6,6 @@ using System.Text.Json;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform
-    {
-        LinuxPlayer,
-        WindowsPlayer,
-        OSXPlayer,
-        Android,
-        IPhonePlayer,
-        WindowsEditor,
-        OSXEditor
-    }
-
     public static class Application
     {
         static string s_PersistentDataPath;
@@ -33,8 +22,6 @@ namespace UnityEngine
             }
             set { s_PersistentDataPath = value; }
         }
-
-        public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
 
         // Set by Quit; the program's start reads it and stops running frames.
         public static bool isQuitRequested { get; internal set; }
@@ -94,12 +81,6 @@ namespace UnityEngine
             Data.ints[key] = value;
         }
 
-        public static void SetFloat(string key, float value)
-        {
-            Remove(key);
-            Data.floats[key] = value;
-        }
-
         public static void SetString(string key, string value)
         {
             Remove(key);
@@ -112,38 +93,10 @@ namespace UnityEngine
             return Data.ints.TryGetValue(key, out value) ? value : defaultValue;
         }
 
-        public static int GetInt(string key) { return GetInt(key, 0); }
-
-        public static float GetFloat(string key, float defaultValue)
-        {
-            float value;
-            return Data.floats.TryGetValue(key, out value) ? value : defaultValue;
-        }
-
-        public static float GetFloat(string key) { return GetFloat(key, 0f); }
-
         public static string GetString(string key, string defaultValue)
         {
             string value;
             return Data.strings.TryGetValue(key, out value) ? value : defaultValue;
-        }
-
-        public static string GetString(string key) { return GetString(key, ""); }
-
-        public static bool HasKey(string key)
-        {
-            return Data.ints.ContainsKey(key) || Data.floats.ContainsKey(key) || Data.strings.ContainsKey(key);
-        }
-
-        public static void DeleteKey(string key)
-        {
-            Remove(key);
-        }
-
-        public static void DeleteAll()
-        {
-            s_Store = new Store();
-            s_Changed = true;
         }
 
         public static void Save()
@@ -176,12 +129,10 @@ namespace UnityEngine
     public static class SleepTimeout
     {
         public const int NeverSleep = -1;
-        public const int SystemSetting = -2;
     }
 
     public enum KeyCode
     {
-        None = 0,
         Escape = 27
     }
 
@@ -222,25 +173,16 @@ namespace UnityEngine
         }
 
         public static void Log(object message) { Write("", message); }
-        public static void Log(object message, Object context) { Write("", message); }
         public static void LogWarning(object message) { Write("Warning: ", message); }
-        public static void LogWarning(object message, Object context) { Write("Warning: ", message); }
         public static void LogError(object message) { Write("Error: ", message); }
-        public static void LogError(object message, Object context) { Write("Error: ", message); }
         public static void LogException(Exception exception) { Write("Exception: ", exception); }
-        public static void Break() { }
     }
 
-    public class AndroidJavaObject : IDisposable
+    public class AndroidJavaObject
     {
         public AndroidJavaObject(string className, params object[] args) { }
 
         public T GetStatic<T>(string fieldName) { return default(T); }
-        public void Call(string methodName, params object[] args) { }
-        public T Call<T>(string methodName, params object[] args) { return default(T); }
-        public void CallStatic(string methodName, params object[] args) { }
-        public T CallStatic<T>(string methodName, params object[] args) { return default(T); }
-        public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject
@@ -248,12 +190,7 @@ namespace UnityEngine
         public AndroidJavaClass(string className) : base(className) { }
     }
 
-    public class UnityException : Exception
-    {
-        public UnityException() { }
-        public UnityException(string message) : base(message) { }
-        public UnityException(string message, Exception innerException) : base(message, innerException) { }
-    }
+    public class UnityException : Exception { }
 
     public sealed class SerializeField : Attribute { }
 
@@ -263,25 +200,10 @@ namespace UnityEngine
     public sealed class RequireComponent : Attribute
     {
         internal readonly Type m_Type0;
-        internal readonly Type m_Type1;
-        internal readonly Type m_Type2;
 
         public RequireComponent(Type requiredComponent)
         {
             m_Type0 = requiredComponent;
-        }
-
-        public RequireComponent(Type requiredComponent, Type requiredComponent2)
-        {
-            m_Type0 = requiredComponent;
-            m_Type1 = requiredComponent2;
-        }
-
-        public RequireComponent(Type requiredComponent, Type requiredComponent2, Type requiredComponent3)
-        {
-            m_Type0 = requiredComponent;
-            m_Type1 = requiredComponent2;
-            m_Type2 = requiredComponent3;
         }
     }
 }

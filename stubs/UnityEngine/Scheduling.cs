@@ -8,32 +8,15 @@ namespace UnityEngine
 {
     public class YieldInstruction { }
 
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float m_Seconds;
-
-        public WaitForSeconds(float seconds)
-        {
-            m_Seconds = seconds;
-        }
-    }
-
-    public class AsyncOperation : YieldInstruction
-    {
-        public bool isDone { get { return true; } }
-        public float progress { get { return 1f; } }
-    }
+    public class AsyncOperation : YieldInstruction { }
 
     public sealed class Coroutine : YieldInstruction
     {
         internal MonoBehaviour m_Owner;
-        internal IEnumerator m_Root;
-        internal string m_MethodName;
         internal bool m_Done;
         internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         // what the coroutine waits for
         internal int m_YieldFrame;
-        internal double m_ResumeTime;
         internal object m_WaitFor;
 
         internal Coroutine() { }
@@ -44,7 +27,6 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
         public static float smoothDeltaTime { get { return deltaTime; } }
-        public static float time { get { return (float)s_Time; } }
         public static float realtimeSinceStartup { get; internal set; }
         public static int frameCount { get; internal set; }
         public static float timeScale { get; set; } = 1f;
@@ -236,7 +218,7 @@ namespace UnityEngine
                 object result = method.Invoke(target, args);
                 IEnumerator routine = result as IEnumerator;
                 if (routine != null)
-                    StartCoroutine(target, routine, null);
+                    StartCoroutine(target, routine);
             }
             catch (Exception e)
             {
@@ -329,7 +311,7 @@ namespace UnityEngine
 
         // ---- coroutines ----
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null)
                 throw new NullReferenceException("StartCoroutine: routine is null");
@@ -338,33 +320,11 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            Coroutine coroutine = new Coroutine { m_Owner = owner, m_Root = routine, m_MethodName = methodName };
+            Coroutine coroutine = new Coroutine { m_Owner = owner };
             coroutine.m_Stack.Push(routine);
             s_Coroutines.Add(coroutine);
             Advance(coroutine);
             return coroutine;
-        }
-
-        internal static IEnumerator CallForEnumerator(MonoBehaviour target, string methodName, object value)
-        {
-            MethodInfo method = FindMethod(target.GetType(), methodName, value == null ? 0 : 1);
-            if (method == null && value == null)
-                method = FindMethod(target.GetType(), methodName, 1);
-            if (method == null || !typeof(IEnumerator).IsAssignableFrom(method.ReturnType))
-            {
-                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
-                return null;
-            }
-            object[] args = method.GetParameters().Length == 0 ? null : new object[] { value };
-            try
-            {
-                return (IEnumerator)method.Invoke(target, args);
-            }
-            catch (Exception e)
-            {
-                Report(e);
-                return null;
-            }
         }
 
         internal static void StopCoroutines(MonoBehaviour owner, Predicate<Coroutine> match)
@@ -409,9 +369,6 @@ namespace UnityEngine
                 object current = top.Current;
                 c.m_YieldFrame = Time.frameCount;
                 c.m_WaitFor = current;
-                WaitForSeconds seconds = current as WaitForSeconds;
-                if (seconds != null)
-                    c.m_ResumeTime = Time.s_Time + seconds.m_Seconds;
                 IEnumerator nested = current as IEnumerator;
                 if (nested != null)
                 {
@@ -450,11 +407,7 @@ namespace UnityEngine
                 return www.isDone;
             if (wait is AsyncOperation)
                 return true;
-            if (Time.frameCount <= c.m_YieldFrame)
-                return false;
-            if (wait is WaitForSeconds)
-                return Time.Reached(c.m_ResumeTime);
-            return true;
+            return Time.frameCount > c.m_YieldFrame;
         }
 
         static void RunCoroutines()

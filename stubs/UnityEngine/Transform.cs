@@ -85,17 +85,6 @@ namespace UnityEngine
         public Vector3 up
         {
             get { return rotation * Vector3.up; }
-            set { rotation = Quaternion.FromToRotation(Vector3.up, value); }
-        }
-
-        public Vector3 forward
-        {
-            get { return rotation * Vector3.forward; }
-        }
-
-        public Vector3 TransformPoint(Vector3 position)
-        {
-            return this.position + rotation * Vector3.Scale(lossyScale, position);
         }
 
         public Vector3 InverseTransformPoint(Vector3 position)
@@ -115,11 +104,6 @@ namespace UnityEngine
         {
             get { return m_Parent; }
             set { SetParent(value, true); }
-        }
-
-        public void SetParent(Transform parent)
-        {
-            SetParent(parent, true);
         }
 
         public void SetParent(Transform parent, bool worldPositionStays)

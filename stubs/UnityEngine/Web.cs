@@ -2,16 +2,13 @@
 using System;
 using System.IO;
 using System.Net.Http;
-using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW : IDisposable
+    public class WWW
     {
         static readonly HttpClient s_Client = new HttpClient();
-        readonly CancellationTokenSource m_Cancel = new CancellationTokenSource();
         readonly Task m_Task;
         byte[] m_Bytes = new byte[0];
         string m_Error;
@@ -41,30 +38,21 @@ namespace UnityEngine
             }
         }
 
-        public string text
-        {
-            get
-            {
-                using (StreamReader reader = new StreamReader(new MemoryStream(bytes), Encoding.UTF8, true))
-                    return reader.ReadToEnd();
-            }
-        }
-
         async Task Download()
         {
             try
             {
-                using (HttpResponseMessage response = await s_Client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead, m_Cancel.Token))
+                using (HttpResponseMessage response = await s_Client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead))
                 {
                     if (!response.IsSuccessStatusCode)
                         m_Error = (int)response.StatusCode + " " + response.ReasonPhrase;
                     long? total = response.Content.Headers.ContentLength;
-                    using (Stream stream = await response.Content.ReadAsStreamAsync(m_Cancel.Token))
+                    using (Stream stream = await response.Content.ReadAsStreamAsync())
                     {
                         MemoryStream buffer = new MemoryStream();
                         byte[] chunk = new byte[81920];
                         int read;
-                        while ((read = await stream.ReadAsync(chunk, 0, chunk.Length, m_Cancel.Token)) > 0)
+                        while ((read = await stream.ReadAsync(chunk, 0, chunk.Length)) > 0)
                         {
                             buffer.Write(chunk, 0, read);
                             if (total > 0)
@@ -83,11 +71,6 @@ namespace UnityEngine
                 m_Progress = 1f;
                 m_Done = true;
             }
-        }
-
-        public void Dispose()
-        {
-            m_Cancel.Cancel();
         }
     }
 }

@@ -111,6 +111,12 @@ namespace Battle
         public float pDelay;                            //被控时间计数
         public bool pOutOfScreen;                       //是否已经离开屏幕
         public bool pStepUltimate;
+        public int pInvincible;                         //无敌计数
+        public float pAttackHit;                        //命中加成
+        public float pUpLife;                           //下一波同步的生命
+        public float pUpAnger;                          //下一波同步的怒气
+        public bool pPoisoned;                          //是否中毒
+        public bool ࢾ;
 
         /// <summary>
         /// 在动作表现之前
@@ -131,6 +137,7 @@ namespace Battle
         public float pBossRatio = 2f;
         public bool pCanBeInterrupted = true;
         public int pLineIndex = 1;
+        public bool pCanMagicCrit = true;               //能否魔法暴击
 
         //Get
         /// <summary>
@@ -250,21 +257,31 @@ namespace Battle
             set { transform.localPosition = value; }
         }
 
+        public Vector3 ࠤ
+        {
+            get { return pPosition; }
+        }
+
+        public float ࢠ
+        {
+            get { return pWidth; }
+        }
+
         public void ReadConfigure(CharactorData data)
         {
             pData = data;
 
-            pCharactorID = data.pCharactorID;
+            pCharactorID = data.base_charactor;
             pName = data.pName;
             pFile = data.pFile;
             pIsMelee = data.pIsMelee;
             pLevel = data.pLevel;
             pAttributeType = data.pAttributeType;
-            pCurrentHP = data.pCurrentHP;
-            pOriginMaxHP = data.pMaxHP;
+            pCurrentHP = data.hp;
+            pOriginMaxHP = data.maxHp;
             pMaxHP = pOriginMaxHP;
-            pEnergy = data.pEnergy;
-            pMaxEnergy = data.pMaxEnergy;
+            pEnergy = data.energy;
+            pMaxEnergy = data.maxEnergy;
 
             //属性初始化
             pPhysicsAttack = new DataAttribute(data.pPhysicsAttack, float.MaxValue);
@@ -361,7 +378,7 @@ namespace Battle
 
         public void AddStrength(float pValue)
         {
-            if (pAttributeType == AttributeType.STR)
+            if (pAttributeType == AttributeType.STRENGTH)
             {
                 pPhysicsAttack.AddIncrement(pValue * 1);
             }
@@ -431,7 +448,7 @@ namespace Battle
             pSkills = new List<BattleSkill>();
             for (int i = 0; i < skillsInit.Length; i++)
             {
-                BattleSkill skill = SkillFactory.CreateSkill(skillsInit[i].skillModelName);
+                BattleSkill skill = SkillFactory.CreateSkill(skillsInit[i].classId);
                 skill.pIndex = i;
                 skill.Init(this, skillsInit[i], skillLevels[i]);
                 pSkills.Add(skill);
@@ -442,7 +459,7 @@ namespace Battle
         {
             if (pCastSoundEffect != null && pCastSoundEffect != null)
             {
-                AudioManager.Instance.LoadAudioResource(pCastSoundEffect);
+                AudioManager.instance.LoadAudioResource(pCastSoundEffect);
             }
 
             List<string> effects = new List<string>();
@@ -471,11 +488,23 @@ namespace Battle
             }
         }
 
+        /// <summary>
+        /// LoadResource as a coroutine that ends once every resource reports loaded.
+        /// </summary>
+        public System.Collections.IEnumerator LoadResourceAsynch()
+        {
+            LoadResource();
+            while (!LoadComplete())
+            {
+                yield return null;
+            }
+        }
+
         public void UnloadResource()
         {
             if (pCastSoundEffect != null && pCastSoundEffect != null)
             {
-                AudioManager.Instance.UnloadAudioResource(pCastSoundEffect);
+                AudioManager.instance.UnloadAudioResource(pCastSoundEffect);
             }
 
             pFightAnimation.UnloadResource();
@@ -496,7 +525,7 @@ namespace Battle
                 pFightAnimation.Pause();
 
                 //置灰色
-                pFightAnimation.pColor = new Color(0.3f, 0.3f, 0.3f, 1f);
+                pFightAnimation.colorMix = new Color(0.3f, 0.3f, 0.3f, 1f);
                 for (int i = 0; i < pSkills.Count; i++)
                 {
                     pSkills[i].Pause();
@@ -538,7 +567,7 @@ namespace Battle
                 pFightAnimation.Continue();
 
                 //置白色
-                pFightAnimation.pColor = Color.white;
+                pFightAnimation.colorMix = Color.white;
 
                 for (int i = 0; i < pSkills.Count; i++)
                 {
@@ -1165,7 +1194,7 @@ namespace Battle
 
             if (pCastSoundEffect != null && pCastSoundEffect != string.Empty)
             {
-                AudioManager.Instance.Play(pCastSoundEffect);
+                AudioManager.instance.Play(pCastSoundEffect);
             }
 
             // These are invoked by method name, so renaming DelayInactive or BossMakerRemove
@@ -1356,7 +1385,7 @@ namespace Battle
             {
                 pManager.Pause(this);
                 PauseSelf();
-                pFightAnimation.pColor = Color.white;
+                pFightAnimation.colorMix = Color.white;
             }
 
             // Only live player casts are recorded. Replays and rivals are not.
@@ -1393,11 +1422,11 @@ namespace Battle
             //找到和我同阵营的队友
             if (pCamp == CampType.PLAYER)
             {
-                allys = pManager.pPlayer;
+                allys = pManager.myCharactors;
             }
             else
             {
-                allys = pManager.pRival;
+                allys = pManager.rivalCharactors;
             }
 
             // 1000 acts as "no ally ahead". Only living, movable allies in front (lower
@@ -1436,7 +1465,7 @@ namespace Battle
 
         public void DoHpChange(AttackPackage pPackage, bool showWord = true)
         {
-            switch (pPackage.pType)
+            switch (pPackage.type)
             {
                 case AttackType.PHYSICS:   //受到物理伤害
                 case AttackType.MAGIC:     //受到魔法伤害
@@ -1452,16 +1481,16 @@ namespace Battle
                 case AttackType.ADDITION:
                     // The treat-up bonus scales the heal. For example, 100 with pTreatUp 0.2
                     // restores 120. The floating number still shows the unscaled 100.
-                    SetHp(pCurrentHP + Mathf.RoundToInt(pPackage.pValue * (1 + pTreatUp)));
+                    SetHp(pCurrentHP + Mathf.RoundToInt(pPackage.value * (1 + pTreatUp)));
                     if (showWord)
                     {
                         WordsTip wt = pManager.SpawnWordTip();
-                        wt.SetNumber((int)pPackage.pValue, false, false, this);
+                        wt.SetNumber((int)pPackage.value, false, false, this);
                     }
                     break;
 
                 case AttackType.ANGER_CHANGE:
-                    AddAnger((int)pPackage.pValue, true);
+                    AddAnger((int)pPackage.value, true);
                     break;
             }
         }
@@ -1472,10 +1501,10 @@ namespace Battle
         {
 
             //伤害类型
-            AttackType pType = pPackage.pType;
+            AttackType pType = pPackage.type;
 
             //伤害值为0直接返回
-            if (pPackage.pValue == 0)
+            if (pPackage.value == 0)
             {
                 // A zero-value package returns before any handler fires.
                 return;
@@ -1488,7 +1517,7 @@ namespace Battle
 
             // Any pre-damage handler has already run, so a change it makes to the package value
             // takes effect here.
-            float demage = pPackage.pValue;
+            float demage = pPackage.value;
 
             int finalDemag = 0;
 
@@ -1499,7 +1528,7 @@ namespace Battle
                 case AttackType.PHYSICS:
                     if (!pIsPhysicsImmune)
                     {
-                        float crit = pPackage.pAttacker.pPhysicsCrit.pValue;
+                        float crit = pPackage.atker.pPhysicsCrit.pValue;
                         //暴击伤害判断
                         if (crit <= 0)
                         {
@@ -1515,7 +1544,7 @@ namespace Battle
                         }
 
                         //攻击方物理穿透后剩余的物理防御
-                        float pAfterDefensePhysics = Mathf.Max(pPhysicsDefense.pValue - pPackage.pAttacker.pArmorIgnore, 0);
+                        float pAfterDefensePhysics = Mathf.Max(pPhysicsDefense.pValue - pPackage.atker.pArmorIgnore, 0);
 
                         // Damage falls off as defense rises: value² / (defense·8 + value), then
                         // cut by the damage-reduction fraction. Example: value 100, defense 25
@@ -1542,14 +1571,14 @@ namespace Battle
                     {
                         // Here magic crit is compared directly against a 0..1 roll, unlike physics
                         // crit, which is scaled by defense. ReadConfigure caps pMagicCrit at 1.
-                        if (BattleRandom.Value <= pPackage.pAttacker.pMagicCrit.pValue)
+                        if (BattleRandom.Value <= pPackage.atker.pMagicCrit.pValue)
                         {
                             critical = true;
                         }
 
                         // Magic defense has a floor of 1 rather than 0, so zero or negative
                         // defense still uses defense 1 in the formula.
-                        float pAfterDefenseMagium = Mathf.Max(pMagicDefense.pValue - pPackage.pAttacker.pMagicArmorIgnore, 1);
+                        float pAfterDefenseMagium = Mathf.Max(pMagicDefense.pValue - pPackage.atker.pMagicArmorIgnore, 1);
 
                         finalDemag = Mathf.RoundToInt(demage * demage / (pAfterDefenseMagium * 8f + demage) * (1 - pLessMagicDamage));
                         if (critical)
@@ -1570,7 +1599,7 @@ namespace Battle
                 // Holy damage ignores immunity, defense and damage reduction. Only the crit
                 // doubling applies, and it happens before rounding.
                 case AttackType.HOLY:
-                    if (BattleRandom.Value <= pPackage.pAttacker.pMagicCrit.pValue)
+                    if (BattleRandom.Value <= pPackage.atker.pMagicCrit.pValue)
                     {
                         demage *= 2;
                         critical = true;
@@ -1581,11 +1610,11 @@ namespace Battle
                 // Healing routed straight into DoDamage skips the pTreatUp bonus that DoHpChange
                 // applies.
                 case AttackType.ADDITION:
-                    SetHp(pCurrentHP + Mathf.RoundToInt(pPackage.pValue));
+                    SetHp(pCurrentHP + Mathf.RoundToInt(pPackage.value));
                     if (showWordTips)
                     {
                         WordsTip wt = pManager.SpawnWordTip();
-                        wt.SetNumber((int)pPackage.pValue, false, false, this);
+                        wt.SetNumber((int)pPackage.value, false, false, this);
                     }
                     return;
 
@@ -1594,7 +1623,7 @@ namespace Battle
             }
 
             //按攻击方阵营调整伤害倍率
-            if (pPackage.pAttacker.pCamp == CampType.PLAYER)
+            if (pPackage.atker.pCamp == CampType.PLAYER)
             {
                 finalDemag = (int)(finalDemag * pManager.pPlayerDamageRate);
             }
@@ -1604,7 +1633,7 @@ namespace Battle
             }
 
             //受到敌方大量伤害时被扰乱
-            if (finalDemag > pMaxHP * DISTURB_POWER_PEC && pPackage.pAttacker.pCamp != pCamp)
+            if (finalDemag > pMaxHP * DISTURB_POWER_PEC && pPackage.atker.pCamp != pCamp)
             {
                 Disturb();
             }
@@ -1614,7 +1643,7 @@ namespace Battle
 
             // The package carries the final damage into the post-damage handlers. Those handlers
             // may change it, and the new value is read back below.
-            pPackage.pValue = finalDemag;
+            pPackage.value = finalDemag;
 
             float preHp = pCurrentHP;
 
@@ -1622,7 +1651,7 @@ namespace Battle
             {
                 onPostDamageHandler(pPackage);
                 //finalDemag被修改
-                finalDemag = (int)pPackage.pValue;
+                finalDemag = (int)pPackage.value;
             }
 
             //伤害数值都是0的情况过滤掉
@@ -1637,14 +1666,14 @@ namespace Battle
             // The package value is rewritten to the HP actually lost. It can be less than
             // finalDemag when the hit overkills, and this clamped value is what feeds
             // pBattleHurtTotal.
-            pPackage.pValue = preHp - pCurrentHP;
-            pLastAttacker = pPackage.pAttacker;
+            pPackage.value = preHp - pCurrentHP;
+            pLastAttacker = pPackage.atker;
 
 
             if (pType == AttackType.PHYSICS)
             {
                 //吸血逻辑，物理攻击才处理吸血
-                float vampirePercent = pPackage.pAttacker.pVampireRatio.pValue;
+                float vampirePercent = pPackage.atker.pVampireRatio.pValue;
 
                 // Life steal has diminishing returns and depends on the defender's level. Example:
                 // ratio 50, level 50, damage 200 gives 200·50 / 200 = 50 HP healed. A ratio of 0
@@ -1654,9 +1683,9 @@ namespace Battle
                 if (vampireValue > 0)
                 {
                     // This heal goes through SetHp, so it is clamped to the attacker's max HP.
-                    pPackage.pAttacker.SetHp(vampireValue + pPackage.pAttacker.pCurrentHP);
+                    pPackage.atker.SetHp(vampireValue + pPackage.atker.pCurrentHP);
                     WordsTip wt = pManager.SpawnWordTip();
-                    wt.SetNumber((int)vampireValue, false, false, pPackage.pAttacker);
+                    wt.SetNumber((int)vampireValue, false, false, pPackage.atker);
                 }
             }
 
@@ -1669,7 +1698,7 @@ namespace Battle
             }
 
             //统计战斗伤害数值
-            pPackage.pAttacker.pBattleHurtTotal += pPackage.pValue;
+            pPackage.atker.pBattleHurtTotal += pPackage.value;
 
             if (showWordTips)
             {
@@ -1929,7 +1958,7 @@ namespace Battle
                 {
                     // Each cell adds (base + per-forge × forge) × the current attribute. A null
                     // list gives 0.
-                    ret += (cell.sValue + cell.oValue * forge) * GetPropValue((Com.Cyvenex.H1.DictEnum.DictPropEnum)cell.AttrType);
+                    ret += (cell.transOffSetX + cell.transOffSetY * forge) * GetPropValue((Com.Cyvenex.H1.DictEnum.DictPropEnum)cell.cellPositionID);
                 }
             }
             return ret;

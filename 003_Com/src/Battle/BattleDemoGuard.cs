@@ -33,7 +33,7 @@ namespace Battle{
 		{
 			bman = BattleManager.GetInstance();
 			// Only the guard copy uses this component; anywhere else it removes itself.
-			if(bman.curCopyType != CopyType.GUARD){
+			if(bman.copyType != CopyType.GUARD){
 				Destroy(this);
 				return;
 			}
@@ -65,7 +65,7 @@ namespace Battle{
 			}
 
 			bman.Pause();
-			bman.battleUI.dialog.Show(tip, EndDemo);
+			bman.battleUI.battleDialog.Show(tip, EndDemo);
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Battle{
 		{
 			bman.Resume();
 
-			bman.battling = false;
+			bman.runing = false;
 			bman.ClearCharactors(CampType.BOTH);
 			ObjectPoolManager.ClearAll();
 			EventDelayManger.GetInstance().ClearAllEvent();
@@ -89,7 +89,7 @@ namespace Battle{
 			List<DictCopyLevelStory> tip = new List<DictCopyLevelStory>();
 			// Shows at most one line, the first entry in 2..5 whose actor is this hero.
 			for(int i = FirstStateStory; i < 6; i++){
-				if(guardStory[i].actorId.HasValue && guardStory[i].actorId.Value == heroId){
+				if(guardStory[i].HeroId == heroId){
 					tip.Add(guardStory[i]);
 					break;
 				}
@@ -98,7 +98,7 @@ namespace Battle{
 			// With no matching line the fight is not paused and clickTip stays set.
 			if(tip.Count > 0){
 				bman.Pause();
-				bman.battleUI.dialog.Show(tip, ShowClickGuard);
+				bman.battleUI.battleDialog.Show(tip, ShowClickGuard);
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace Battle{
 			// The first frame in BATTLING schedules the opening dialog twice, at delays of 2 and
 			// 45.
 			if(!haveGuardCast){
-				if(bman.battleState == BattleStateType.BATTLING){
+				if(bman.pState == BattleStateType.BATTLING){
 					haveGuardCast = true;
 
 					EventDelayManger.GetInstance().CreateEvent(ShowGuardFrontDialog, 2);
@@ -135,22 +135,22 @@ namespace Battle{
 					return;
 				}
 
-				for(int i = 0; i < bman.selfTeam.Count; i++){
-					BattleCharactor player = bman.selfTeam[i];
+				for(int i = 0; i < bman.myCharactors.Count; i++){
+					BattleCharactor player = bman.myCharactors[i];
 					
-					if(player.playingSkill && !player.skilling){
-						portraitObj = panel.portraitObjList[i];
+					if(player.pStepUltimate && !player.IsUltimateCasting()){
+						portraitObj = panel.btnList[i];
 						clickTip = true;
 
-						ShowClickDialog(player.heroId);
+						ShowClickDialog(player.pCharactorID);
 
 						return;
 					}
 				}
 
 				int skillDeadCount = 0;
-				foreach(BattleCharactor player in bman.selfTeam){
-					if(player.died){
+				foreach(BattleCharactor player in bman.myCharactors){
+					if(player.pForceEnd){
 						skillDeadCount++;
 					}
 				}

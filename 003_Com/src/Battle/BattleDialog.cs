@@ -56,12 +56,11 @@ namespace Battle
 			bool isMain = false;
 			if (StaticData.battleData.copyType == CopyType.GUARD)
 			{
-				// In the guard copy the actor id must be set; a null actorId throws here.
-				int id = _storyData.actorId.Value;
+				int id = _storyData.HeroId;
 
 				foreach (CharactorData heroInfo in StaticData.playerHeroList)
 				{
-					if (heroInfo.id == id)
+					if (heroInfo.base_charactor == id)
 					{
 						isMain = true;
 						break;
@@ -71,7 +70,7 @@ namespace Battle
 			else
 			{
 				// Outside the guard copy, actor 0 means the player side.
-				if (_storyData.actorId == 0)
+				if (_storyData.HeroId == 0)
 				{
 					isMain = true;
 				}
@@ -87,14 +86,14 @@ namespace Battle
 				this.rightHeadPic.gameObject.SetActive(false);
 				this.rightBack.gameObject.SetActive(false);
 				
-				if (_storyData.actorId.Value != 0)
+				if (_storyData.HeroId != 0)
 				{
 					foreach (CharactorData heroInfo in StaticData.playerHeroList)
 					{
-						if (heroInfo.id == _storyData.actorId.Value)
+						if (heroInfo.base_charactor == _storyData.HeroId)
 						{
 							this.leftHeadPic.mainTexture = TextureLoader.Instance.LoadBattleStory(heroInfo.icon);
-							this.nameLabel.text = heroInfo.hero_name;
+							this.nameLabel.text = heroInfo.pName;
 							break;
 						}
 					}
@@ -107,7 +106,7 @@ namespace Battle
 					{
 						CharactorData heroInfo = StaticData.playerHeroList[BattleRandom.OtherRange(0, StaticData.playerHeroList.Count)];
 						
-						this.nameLabel.text = heroInfo.hero_name;
+						this.nameLabel.text = heroInfo.pName;
 						this.leftHeadPic.mainTexture = TextureLoader.Instance.LoadBattleStory(heroInfo.icon);
 					}
 				}
@@ -127,17 +126,17 @@ namespace Battle
 				{
 					foreach (CharactorData heroInfo in StaticData.monsterHeroList)
 					{
-						if (heroInfo.id == _storyData.actorId.Value)
+						if (heroInfo.base_charactor == _storyData.HeroId)
 						{
 							this.rightHeadPic.mainTexture = TextureLoader.Instance.LoadBattleStory(heroInfo.icon);
-							this.namecLabel.text = heroInfo.hero_name;
+							this.namecLabel.text = heroInfo.pName;
 							break;
 						}
 					}
 				}
 			}
 			
-			this.storyLbl.text = _storyData.content;
+			this.storyLbl.text = _storyData.Content;
 		}
 		
 		public void Hide()
@@ -145,7 +144,7 @@ namespace Battle
 			if (this.storyData != null && this.storyData.Count > 0)
 			{
 				// Marks this story group as seen for this role, keyed by role id and group id.
-				PlayerPrefs.SetInt("P" + StaticData.my_role.id + "CLS" + this.storyData[0].copyLevelStoryGroup_Id, 1);
+				PlayerPrefs.SetInt("P" + StaticData.my_role.id + "CLS" + this.storyData[0].CLId, 1);
 				this.storyData.Clear();
 			}
 			

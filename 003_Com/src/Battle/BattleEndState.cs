@@ -20,7 +20,7 @@ namespace Battle
             EventDelayManger.GetInstance().ClearAllEvent();
             // The false argument is passed to hand control back from battle to the UI; all battle
             // objects are gone by this point.
-            ManagerController.mStaticManagerController.BattleToUI(false);
+            ManagerController.instance.BattleToUI(false);
         }
 
         override public void Leave()

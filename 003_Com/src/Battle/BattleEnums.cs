@@ -133,6 +133,15 @@ namespace Battle
 		BOTH,
 	}
 
+	/// <summary>
+	/// Skill slots of a character: slot 0 is the ultimate, slot 1 the default attack.
+	/// </summary>
+	public enum CharaSkillConstants
+	{
+		ATTACK = 1,
+		ACTIVE_SKILL_1 = 2,
+	}
+
 	public enum CharactorState
 	{
 		IDLE,
@@ -182,6 +191,12 @@ namespace Battle
 		XIAO_JI_TUI,
 	}
 
+	public enum PlayType
+	{
+		NORMAL,
+		VIDEO,
+	}
+
 	public enum ProjectCollideType
 	{
 		SOURCE_TO_TARGET,
@@ -197,6 +212,12 @@ namespace Battle
 		LINE,
 		BEND,
 		STRETCH,
+	}
+
+	public enum PvpType
+	{
+		NONE,
+		DemoGuard,
 	}
 
 	public enum RenderChangeType
@@ -284,5 +305,11 @@ namespace Battle
 		ENERMY,
 		FRIEND,
 		SELF,
+	}
+
+	public enum TutorialState
+	{
+		NONE,
+		NEW_TUTORIAL,
 	}
 }

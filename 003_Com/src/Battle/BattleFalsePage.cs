@@ -37,7 +37,7 @@ namespace Battle
 			this.upGradeLbl.spriteName = this.result[index1];
 			this.otherLbl.spriteName = this.result[index2];
 			
-			if (AudioManager.Instance.soundSwitch)
+			if (AudioManager.instance.audioEnable)
 			{
 				AudioSource.PlayClipAtPoint(BattleManager.GetInstance().soundSFX, Vector3.zero);
 			}
@@ -112,7 +112,7 @@ namespace Battle
 			{
 				// A battle still flagged as running here means time ran out, not that the team was
 				// defeated.
-				if (BattleManager.GetInstance().battling)
+				if (BattleManager.GetInstance().runing)
 				{
 					this.winSprite.gameObject.SetActive(false);
 					this.loseSprite.gameObject.SetActive(true);

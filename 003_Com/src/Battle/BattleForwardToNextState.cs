@@ -33,28 +33,28 @@ namespace Battle
             needClearEnemy = false;
             foreach (var item in battleManager.myCharactors)
             {
-                if ( !item.isDead )
+                if ( !item.pForceEnd )
                 {
                     // Heroes walk to the next spot and set isReady again on arrival; OrderedUpdate
                     // waits on that flag.
-                    item.isReady = false;
-                    item.state = CharactorState.MOVE_TO_NEXT;
+                    item.pOutOfScreen = false;
+                    item.pState = CharactorState.MOVE_TO_NEXT;
                     //同步下一波升级的生命
-                    if (item.upLife > 0)
+                    if (item.pUpLife > 0)
                     {
                         AttackPackage pkg = new AttackPackage();
-                        pkg.dataResult = null;
+                        pkg.skill = null;
                         pkg.target = item;
                         pkg.type = AttackType.ADDITION;
-                        pkg.value = item.upLife;
+                        pkg.value = item.pUpLife;
                         // Life gained for the next wave is applied as a heal package with no data
                         // result, using the same path as a normal heal.
                         item.DoHpChange(pkg, true);
                     }
                     //同步升级的怒气
-                    if(item.upAnger > 0)
+                    if(item.pUpAnger > 0)
                     {
-                        item.AddAnger(item.upAnger, true);
+                        item.AddAnger(item.pUpAnger, true);
                     }
                 }
             }
@@ -94,7 +94,7 @@ namespace Battle
             // Wait until every living hero has arrived; dead heroes are ignored.
             foreach (var item in battleManager.myCharactors)
             {
-                if (!item.isDead && !item.isReady)
+                if (!item.pForceEnd && !item.pOutOfScreen)
                 {
                     return;
                 }
@@ -104,9 +104,9 @@ namespace Battle
             {
                 // When the last load took longer than 2 s, show the loading screen and return, so
                 // it is up for one frame before the slow load starts.
-                if (!battleManager.backing.loadingObj.activeSelf && battleManager.loadTime > 2.0f)
+                if (!battleManager.battleUI.loadingObj.activeSelf && battleManager.loadTime > 2.0f)
                 {
-                     battleManager.backing.loadingObj.SetActive(true);
+                     battleManager.battleUI.loadingObj.SetActive(true);
                     return;
                 }
                 loadCompleted = true;
@@ -135,7 +135,7 @@ namespace Battle
 
         override public void Leave()
         {
-            battleManager.backing.loadingObj.SetActive(false);
+            battleManager.battleUI.loadingObj.SetActive(false);
             // The wave did not finish loading, so destroy its objects instead of adding them to
             // the field.
             if (!needClearEnemy)
@@ -158,7 +158,7 @@ namespace Battle
                 battleManager.rivalCharactors.AddRange(enemys);
                 if (battleManager.copyType == CopyType.LEVEL || battleManager.copyType == CopyType.ELITE || battleManager.copyType == CopyType.CAVERN || battleManager.copyType == CopyType.TRIAL)
                 {
-                    battleManager.backing.ShowWaveNumUI.SetActive(true);
+                    battleManager.battleUI.ShowWaveNumUI.SetActive(true);
                 }
                 GC.Collect();
                 enemys = null;
@@ -184,7 +184,7 @@ namespace Battle
             {
                 for (int j = 0; j < StaticData.battleEnemys.Count; j++)
                 {
-                    if(oldEnemy[i].baseId == StaticData.battleEnemys[j].baseId )
+                    if(oldEnemy[i].base_charactor == StaticData.battleEnemys[j].base_charactor )
                     {
                         sameIndex.Add(i);
                         break;
@@ -212,7 +212,7 @@ namespace Battle
         private void LoadEnemys()
         {
             // The wave number is hidden while loading; Leave shows it again for level-style modes.
-            battleManager.backing.ShowWaveNumUI.SetActive(false);
+            battleManager.battleUI.ShowWaveNumUI.SetActive(false);
             foreach (var item in enemys)
             {
                 item.LoadResource();

@@ -24,7 +24,7 @@ namespace Battle
 			}
 			this.battleManager.Pause();
 			
-			this.switchBtn.SetState(AudioManager.Instance.soundSwitch);
+			this.switchBtn.SetState(AudioManager.instance.audioEnable);
 		}
 		
 		public void HidSetting()
@@ -44,9 +44,9 @@ namespace Battle
 				this.btnName.text = LanguageTools.GetText(3004);
 			}
 
-			if (AudioManager.Instance.soundSwitch != switchOn)
+			if (AudioManager.instance.audioEnable != switchOn)
 			{
-				AudioManager.Instance.soundSwitch = switchOn;
+				AudioManager.instance.audioEnable = switchOn;
 			}
 		}
 		
@@ -57,7 +57,7 @@ namespace Battle
 			// This is always false at this point, so a PVP exit reports a loss.
 			this.battleManager.pvpSuccess = false;
 
-			if (this.battleManager.curCopyType == CopyType.PVP && !StaticData.battleData.isDemo)
+			if (this.battleManager.copyType == CopyType.PVP && !StaticData.battleData.isDemo)
 			{
 				CSArenaResult result = new CSArenaResult();
 				result.seed = StaticData.battleCode;
@@ -87,7 +87,7 @@ namespace Battle
 		/// </summary>
 		public void ForceQuitBattle()
 		{
-			this.battleManager.battling = false;
+			this.battleManager.runing = false;
 			this.battleManager.ClearCharactors(CampType.BOTH);
 			ObjectPoolManager.ClearAll();
 			EventDelayManger.GetInstance().ClearAllEvent();

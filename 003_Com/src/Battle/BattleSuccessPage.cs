@@ -104,7 +104,7 @@ namespace Battle
 		
 		private void Step3()
 		{
-			switch (this.battleManager.curCopyType)
+			switch (this.battleManager.copyType)
 			{
 			case CopyType.PVP:
 					
@@ -164,7 +164,7 @@ namespace Battle
 			this.btnBackGround.SetActive(true);
 
 			this.btnGroup.SetActive(false);
-			if(battleManager.curCopyType == CopyType.LEVEL){
+			if(battleManager.copyType == CopyType.LEVEL){
 				CopyData copy = StaticData.copyData[StaticData.battleData.levelId];
 				// The button group appears only on LEVEL copies not yet fully starred, or when
 				// maxStar is 0.

@@ -50,6 +50,8 @@ namespace Battle
         public SimplePlayerInfo playerInfo;
 
         public GameObject guardNumBack;
+        public GameObject ShowWaveNumUI;    //波数显示
+        public GameObject loadingObj;       //加载中
         int forwardType;
 
         /// <summary>
@@ -255,7 +257,7 @@ namespace Battle
         public void SetBackground(string back)
         {
             ClearBackground();
-            bg.material.mainTexture = TextureLoader.GetInstance().LoadBackground(back);
+            bg.material.mainTexture = TextureLoader.Instance.LoadBackground(back);
             curBg = back;
         }
 
@@ -330,7 +332,7 @@ namespace Battle
 
         public void ResetRoundNum()
         {
-            roundLabel.text = "" + BattleManager.GetInstance().battleNum + "" + "/" + StaticData.battleData.maxNum;
+            roundLabel.text = "" + BattleManager.GetInstance().nextNum + "" + "/" + StaticData.battleData.maxNum;
         }
 
         public Color color

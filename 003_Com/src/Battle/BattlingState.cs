@@ -21,7 +21,7 @@ namespace Battle
 
         override public void Enter()
         {
-            timer = battleManager.backing.timer;
+            timer = battleManager.battleUI.fightTimer;
             mEventDelayManger = battleManager.eventDelayManger;
             // The timer and delayed events restart for every wave, since this state is entered
             // once per wave.
@@ -30,7 +30,7 @@ namespace Battle
 
             foreach (var item in battleManager.myCharactors)
             {
-                if (!item.isDead)
+                if (!item.pForceEnd)
                 {
                     // Dead heroes stay dead across waves; rivals are all new, so every one is
                     // readied.
@@ -67,7 +67,7 @@ namespace Battle
             }	
             if (battleManager.copyType == CopyType.GUARD)
             {
-                demoGuard = battleManager.backing.heroPanel.gameObject.AddComponent<BattleDemoGuard>();
+                demoGuard = battleManager.battleUI.portraitPanel.gameObject.AddComponent<BattleDemoGuard>();
                 demoGuard.Init();
             }
         }
@@ -91,7 +91,7 @@ namespace Battle
         {
             if (battleManager.IsOver())
             {
-                BattleUIObj.GetInstance().timer.Pause();
+                BattleUIObj.GetInstance().fightTimer.Pause();
                 // More waves left and the player winning: walk on. Otherwise the fight ends and
                 // goes to the final blow.
                 if (battleManager.nextNum < StaticData.fightBatch.wave && battleManager.playerWining)
@@ -106,20 +106,20 @@ namespace Battle
                     {
                         foreach(var myCharactor in battleManager.myCharactors)
                         {
-                            if (myCharactor != null && !myCharactor.isDead)
+                            if (myCharactor != null && !myCharactor.pForceEnd)
                             {
-                                if (myCharactor.upLife > 0)
+                                if (myCharactor.pUpLife > 0)
                                 {
                                     AttackPackage pkg = new AttackPackage();
-                                    pkg.dataResult = null;
+                                    pkg.skill = null;
                                     pkg.target = myCharactor;
                                     pkg.type = AttackType.ADDITION;
-                                    pkg.value = myCharactor.upLife;
+                                    pkg.value = myCharactor.pUpLife;
                                     myCharactor.DoHpChange(pkg, true);
                                 }
-                                if (myCharactor.upAnger > 0)
+                                if (myCharactor.pUpAnger > 0)
                                 {
-                                    myCharactor.AddAnger(myCharactor.upAnger, true);
+                                    myCharactor.AddAnger(myCharactor.pUpAnger, true);
                                 }
                             }
                         }

@@ -6,6 +6,9 @@ using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication.Model;
 using NetWork.Layer;
 using UI;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
+using InstPlayer = Com.Cyvenex.H1.Communication.InstPlayer;
+using InstPlayerHero = Com.Cyvenex.H1.Communication.InstPlayerHero;
 
 
 namespace Battle
@@ -40,7 +43,7 @@ namespace Battle
                     item.GetComponent<DropKit>().BeginFly();
                 }
 
-                if( AudioManager.instance.shouldPlayEffect )
+                if( AudioManager.instance.audioEnable )
                 {
                     AudioSource.PlayClipAtPoint(battleManager.audioWin, Vector3.zero);
                 }
@@ -64,8 +67,8 @@ namespace Battle
             StaticData.myRolesQynOver.Clear();
             foreach (var item in battleManager.myCharactors)
             {
-                StaticData.myRolesQynOver.Add(item.roleInfo);
-                if (item.isDead)
+                StaticData.myRolesQynOver.Add(item.pCharactorData);
+                if (item.pForceEnd)
                 {
                     remainPlayer--;
                 }
@@ -73,7 +76,7 @@ namespace Battle
             StaticData.myDeadRolesQynOver.Clear();
             foreach (var item in battleManager.rivalCharactors)
             {
-                StaticData.myDeadRolesQynOver.Add(item.roleInfo);
+                StaticData.myDeadRolesQynOver.Add(item.pCharactorData);
             }
             if ( battleManager.playerWining )
             {
@@ -104,7 +107,7 @@ namespace Battle
                         msg.result = battleManager.playerWining ? 1 : 0;
                         // The last argument of true is passed with every send; the callback sets
                         // hadRcvOverMsg, and without a successful reply the stage never leaves.
-                        NetManager.Instance.SendHttp(10114, msg, SendPvpOver, true);
+                        NetManager.instance.SendHttp(10114, msg, SendPvpOver, true);
                     }
                     else
                     {
@@ -122,13 +125,13 @@ namespace Battle
                         foreach (var item in battleManager.myCharactors)
                         {
                             BattleHero hero = new BattleHero();
-                            hero.heroId = item.soureId;
+                            hero.heroId = item.pCharactorID;
                             // On a loss every hero is reported dead, whatever its real state.
-                            hero.isDead = item.isDead || !battleManager.playerWining ? 1 : 0;
+                            hero.isDead = item.pForceEnd || !battleManager.playerWining ? 1 : 0;
                             msg.battleHeros.Add(hero);
                         }
                         msg.heroSkillReleaseList.AddRange(battleManager.releases);
-                        NetManager.Instance.SendHttp(10030, msg, SendOver, true);
+                        NetManager.instance.SendHttp(10030, msg, SendOver, true);
                     }
                     break;
                 case CopyType.TREASURE:
@@ -145,8 +148,8 @@ namespace Battle
                         HeroInfo info = new HeroInfo();
                         // Remaining life and anger are percentages; the result depends on the
                         // numeric types of hp and maxHp, which are not shown here.
-                        info.spareHP = item.hp / item.maxHp * 100;
-                        info.sparePower = item.anger / item.maxAnger * 100;
+                        info.spareHP = item.pCurrentHP / item.pMaxHP * 100;
+                        info.sparePower = item.pEnergy / item.pMaxEnergy * 100;
                         // On a timeout the attacker's heroes are reported at zero; on a wipe-out
                         // the defenders are zeroed instead.
                         if (!battleManager.playerWining && battleManager.runing)
@@ -156,13 +159,13 @@ namespace Battle
                         }
 
                         info.instPlayerHeros = new InstPlayerHero();
-                        info.instPlayerHeros.HeroId = item.soureId;
+                        info.instPlayerHeros.HeroId = item.pCharactorID;
                         info.instPlayerHeros.PId = StaticData.player.PId;
                         treasureMsg.attacker.heroInfos.Add(info);
                         //统计
-                        if (StaticData.gumu.mattackHeros.ContainsKey(item.soureId))
+                        if (StaticData.gumu.mattackHeros.ContainsKey(item.pCharactorID))
                         {
-                            MineralAttackHero temp = StaticData.gumu.mattackHeros[item.soureId];
+                            MineralAttackHero temp = StaticData.gumu.mattackHeros[item.pCharactorID];
                             temp.refresh(info.spareHP, info.sparePower);
                         }
                         else
@@ -183,8 +186,8 @@ namespace Battle
                     {
                          BattleCharactor shouc = battleManager.rivalCharactors[i];
                          HeroInfo info = GumuPage.ogCurrentPlayerFightingObj.heroInfos[i];
-                         info.spareHP = shouc.hp / shouc.maxHp * 100;
-                         info.sparePower = shouc.anger / shouc.maxAnger * 100;
+                         info.spareHP = shouc.pCurrentHP / shouc.pMaxHP * 100;
+                         info.sparePower = shouc.pEnergy / shouc.pMaxEnergy * 100;
                          if (battleManager.playerWining && battleManager.runing)
                          {
                              info.spareHP = 0;
@@ -193,7 +196,7 @@ namespace Battle
                         treasureMsg.defender.heroInfos.Add(info);
                     }
                     treasureMsg.heroSkillReleaseList.AddRange(battleManager.releases);
-                    NetManager.Instance.SendHttp(10136, treasureMsg, SendTreasureOver, true);
+                    NetManager.instance.SendHttp(10136, treasureMsg, SendTreasureOver, true);
                     break;
                 case CopyType.CRUSADE:
                     CSSettleExpedition attckMsg = new CSSettleExpedition();
@@ -216,8 +219,8 @@ namespace Battle
                         float anger = 0;
                         if (battleManager.playerWining)
                         {
-                            hp = item.hp / item.maxHp * 100;
-                            anger = item.anger / item.maxAnger * 100;
+                            hp = item.pCurrentHP / item.pMaxHP * 100;
+                            anger = item.pEnergy / item.pMaxEnergy * 100;
                         }
                         else if (battleManager.runing)
                         {
@@ -226,11 +229,11 @@ namespace Battle
                         }
                         else
                         {
-                            hp = item.hp / item.maxHp * 100;
-                            anger = item.anger / item.maxAnger * 100;
+                            hp = item.pCurrentHP / item.pMaxHP * 100;
+                            anger = item.pEnergy / item.pMaxEnergy * 100;
                         }
                         info.instPlayerHeros = new InstPlayerHero();
-                        info.instPlayerHeros.HeroId = item.soureId;
+                        info.instPlayerHeros.HeroId = item.pCharactorID;
                         info.instPlayerHeros.PId = StaticData.player.PId;
                         info.spareHP = hp;
                         info.sparePower = anger;
@@ -240,9 +243,9 @@ namespace Battle
                     {
                         // The record is taken from the current expedition seat and then changed in
                         // place.
-                        HeroInfo info = StaticData.expedition.seats[StaticData.expedition.currentSeatNum].GetInstData(rival.soureId);
-                        info.spareHP = rival.hp / rival.maxHp * 100;
-                        info.sparePower = rival.anger / rival.maxAnger * 100;
+                        HeroInfo info = StaticData.expedition.seats[StaticData.expedition.currentSeatNum].GetInstData(rival.pCharactorID);
+                        info.spareHP = rival.pCurrentHP / rival.pMaxHP * 100;
+                        info.sparePower = rival.pEnergy / rival.pMaxEnergy * 100;
                         if(!battleManager.playerWining && battleManager.runing )
                         {
                             info.spareHP = 0;
@@ -254,7 +257,7 @@ namespace Battle
                     attckMsg.randomSeed = StaticData.expedition.randomSeedForServer;
 					attckMsg.heroSkillReleaseList.AddRange(battleManager.releases);
 
-                    NetManager.Instance.SendHttp(10120, attckMsg, SendCrusadeOver, true);
+                    NetManager.instance.SendHttp(10120, attckMsg, SendCrusadeOver, true);
                     break;
             }
         }
@@ -267,7 +270,7 @@ namespace Battle
         {
             if (isOk)
             {
-                SCEndAttackMineral temp = (SCEndAttackMineral)msg.data;
+                SCEndAttackMineral temp = (SCEndAttackMineral)msg.Pro;
                 StaticData.gumu.BatttleOverRefresh(temp.PMId);
                 hadRcvOverMsg = true;
                 DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, null);
@@ -282,8 +285,8 @@ namespace Battle
                 {
                     // A hero's saved life and anger are percentages of their maximums, carried
                     // into the next expedition fight.
-                    StaticData.expedition.roles[item.soureId].recoverHP = item.hp / item.maxHp * 100;
-                    StaticData.expedition.roles[item.soureId].recoverAnger = item.anger / item.maxAnger * 100;
+                    StaticData.expedition.roles[item.pCharactorID].recoverHP = item.pCurrentHP / item.pMaxHP * 100;
+                    StaticData.expedition.roles[item.pCharactorID].recoverAnger = item.pEnergy / item.pMaxEnergy * 100;
                 }
                 foreach (var item in battleManager.rivalCharactors)
                 {
@@ -309,7 +312,7 @@ namespace Battle
                 hadRcvOverMsg = true;
                 if (battleManager.playerWining)
                 {
-                    SCArenaResult temp = (SCArenaResult)msg.data;
+                    SCArenaResult temp = (SCArenaResult)msg.Pro;
                     StaticData.addRuby = temp.addRuby;
                     // A positive value means the rank improved, as in moving from 50 to 40 gives
                     // 10.
@@ -324,7 +327,7 @@ namespace Battle
         {
             if ( isOk )
             {
-                SCEndBattle res = ( SCEndBattle ) msg.data;
+                SCEndBattle res = ( SCEndBattle ) msg.Pro;
 
                 // playerExpStr is expected as "exp|level"; any other shape stores -1 for both
                 // values.

@@ -26,7 +26,7 @@ namespace Battle
 
 			playerLevel = StaticData.my_role.hero_level;
 			
-			oldLevel = hero.level;
+			oldLevel = hero.pLevel;
 			
 			levelLbl.text = oldLevel.ToString();
 

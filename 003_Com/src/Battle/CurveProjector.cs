@@ -21,25 +21,25 @@ namespace Battle
         public void SetCurve()
         {
             Keyframe[] ks = new Keyframe[3];
-            Vector3 start = m_StartPosition;
+            Vector3 start = startPoint;
             ks[0] = new Keyframe(0f, start.y);
 
             // The peak height grows 250 for every 1000 of horizontal distance. Example: 2000 apart
             // from y 0 gives a peak of 500.
-            float heigtheatCurveValue = Mathf.Abs(m_EndPosition.x - start.x) / lengthForChangeCurveSlope * lenghtForCurveOne + start.y;
+            float heigtheatCurveValue = Mathf.Abs(targetPoint.x - start.x) / lengthForChangeCurveSlope * lenghtForCurveOne + start.y;
 
             ks[1] = new Keyframe(0.5f, heigtheatCurveValue, 0, 0);
-            ks[2] = new Keyframe(1, m_EndPosition.y);
+            ks[2] = new Keyframe(1, targetPoint.y);
             curve = new AnimationCurve(ks);
             // Only the end keys are smoothed; the middle key keeps flat tangents so the peak stays
             // level.
             curve.SmoothTangents(0, 0);
             curve.SmoothTangents(2, 0);
 
-            if (m_EndPosition.x < m_StartPosition.x)
+            if (targetPoint.x < startPoint.x)
             {
                 // Flips the speed so x moves toward a target on the left.
-                m_MoveSpeed = -m_MoveSpeed;
+                velocity = -velocity;
             }
         }
 
@@ -51,7 +51,7 @@ namespace Battle
 
         public override void Move(float deltaTime)
         {
-            switch (m_CollideType)
+            switch (collideType)
             {
                 case ProjectCollideType.SOURCE_TO_TARGET:
                     CorrectCurve();
@@ -61,10 +61,10 @@ namespace Battle
                 case ProjectCollideType.DIRECTION_ONCE:
                     break;
                 case ProjectCollideType.EXTRA_MOVE:
-                    if (bBack)
+                    if (reachedTarget)
                     {
                         // On the way back it flies straight along its facing and skips the curve.
-                        transform.localPosition = m_HomeLocalPosition + transform.right * (m_MoveSpeed * deltaTime);
+                        transform.localPosition = lastPoint + transform.right * (velocity * deltaTime);
                         return;
                     }
                     else
@@ -83,21 +83,21 @@ namespace Battle
 
         private void MoveAlongCurve(float interval)
         {
-            float distance = m_HomeLocalPosition.x + m_MoveSpeed * interval;
+            float distance = lastPoint.x + velocity * interval;
             float percent = 0;
             // When start and end x are equal, percent stays 0 to avoid dividing by zero.
-            if (m_StartPosition.x != m_EndPosition.x)
+            if (startPoint.x != targetPoint.x)
             {
-                percent = (distance - m_StartPosition.x) / (m_EndPosition.x - m_StartPosition.x);
+                percent = (distance - startPoint.x) / (targetPoint.x - startPoint.x);
             }
 
             float newY = curve.Evaluate(percent);
             transform.localPosition = new Vector3(distance, newY, transform.localPosition.z);
-            if (m_HomeLocalPosition.x != distance)
+            if (lastPoint.x != distance)
             {
                 // Faces the path by the slope of the last step; flipping the y scale keeps the
                 // sprite upright when it points left.
-                float angle = Mathf.Atan((newY - m_HomeLocalPosition.y) / (distance - m_HomeLocalPosition.x)) * Mathf.Rad2Deg;
+                float angle = Mathf.Atan((newY - lastPoint.y) / (distance - lastPoint.x)) * Mathf.Rad2Deg;
                 transform.eulerAngles = new Vector3(0f, 0f, angle);
                 if (transform.right.x < 0)
                 {
@@ -116,10 +116,10 @@ namespace Battle
             if (CorrectTargetPosition())
             {
                 Keyframe[] ks = curve.keys;
-                float heigtheatCurveValue = Mathf.Abs(m_EndPosition.x - m_StartPosition.x) / lengthForChangeCurveSlope * lenghtForCurveOne + m_StartPosition.y;
+                float heigtheatCurveValue = Mathf.Abs(targetPoint.x - startPoint.x) / lengthForChangeCurveSlope * lenghtForCurveOne + startPoint.y;
                 ks[1] = new Keyframe(0.5f, heigtheatCurveValue, 0, 0);
 
-                ks[2] = new Keyframe(1, m_EndPosition.y);
+                ks[2] = new Keyframe(1, targetPoint.y);
                 curve.keys = ks;
                 curve.SmoothTangents(2, 0);
             }

@@ -55,19 +55,19 @@ public class DropKit : MonoBehaviour
 	{
 		flyGo.SetActive(false);
 
-		if(equip.equipType == UI.EquipmentType.SOUL_STONE)
+		if(equip.type == UI.EquipmentType.SOUL_STONE)
 		{
 			soulIcon.gameObject.SetActive(true);
-			soulIcon.spriteName = equip.archetypeId;
+			soulIcon.spriteName = equip.Icon;
 			icon.gameObject.SetActive(false);
 		}
 		else
 		{
 			soulIcon.gameObject.SetActive(false);
-			icon.spriteName = equip.archetypeId;
+			icon.spriteName = equip.Icon;
 			icon.gameObject.SetActive(true);
 		}
-		quaLight.spriteName = equip.iconBackName;
+		quaLight.spriteName = equip.qualityStr;
 
 		dropGo.SetActive(true);
 		dirGo.SetActive(false);

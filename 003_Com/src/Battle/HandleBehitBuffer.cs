@@ -21,7 +21,7 @@ namespace Battle
         public override void ReadConfigure(BufferData bufferData)
         {
             base.ReadConfigure(bufferData);
-            m_InfluenceList = new List<Influence>(bufferData.m_Influences);
+            influenceList = new List<Influence>(bufferData.m_Influences);
         }
 
         public override void LoadBuffer(BattleCharactor from, BattleCharactor to)
@@ -29,7 +29,7 @@ namespace Battle
             base.LoadBuffer(from, to);
             // Only the first influence picks the behaviour; LIGHTLESS_SHIELD also needs a second
             // influence at index 1, so its list must hold at least two entries.
-            switch (m_InfluenceList[0].influenceType)
+            switch (influenceList[0].influenceType)
             {
                 case BufferInfluenceType.PHYSICS_SHIELD:
                 case BufferInfluenceType.MAGIC_SHIELD:
@@ -39,8 +39,8 @@ namespace Battle
                     to.onPostDamageHandler += BehitHandler;
                     break;
                 case BufferInfluenceType.LIGHTLESS_SHIELD:
-                    Influence influence1 = m_InfluenceList[1];
-                    m_LightlessNovaValue = influence1.m_BaseValue + influence1.m_CoefficientValue * influence1.m_ValueType + from.GetTransValue(influence1.m_Transform, m_BufferLevel);
+                    Influence influence1 = influenceList[1];
+                    m_LightlessNovaValue = influence1.m_BaseValue + influence1.m_CoefficientValue * influence1.m_ValueType + from.GetTransValue(influence1.m_Transform, overlay);
                     to.onPostDamageHandler += BehitHandler;
                     break;
                 case BufferInfluenceType.BACK_LIGHT_SHIELD:
@@ -50,29 +50,29 @@ namespace Battle
                     to.onPreDamageHandler += BehitHandler;
                     break;
             }
-            Influence influence = m_InfluenceList[0];
+            Influence influence = influenceList[0];
             // The pool size is base + coefficient * m_ValueType + transform bonus. Example: base
             // 100, coefficient 20, type 2, bonus 30 gives a pool of 170.
-            influence.m_Value = influence.m_BaseValue + influence.m_CoefficientValue * influence.m_ValueType + from.GetTransValue(influence.m_Transform, m_BufferLevel);
+            influence.m_Value = influence.m_BaseValue + influence.m_CoefficientValue * influence.m_ValueType + from.GetTransValue(influence.m_Transform, overlay);
 
             m_RemainingValue = influence.m_Value;
         }
 
         public void BehitHandler(AttackPackage package)
         {
-            switch (m_InfluenceList[0].influenceType)
+            switch (influenceList[0].influenceType)
             {
                 case BufferInfluenceType.FUNERAL:
                     // FUNERAL only acts on a hit that would kill: the damage must exceed current
                     // HP.
-                    if (m_Owner.m_CurrentHp < package.m_AttackValue)
+                    if (targetChar.pCurrentHP < package.value)
                     {
                         // HP shortfall the pool must cover. Example: HP 50, hit 80 gives 30.
-                        float needValue = package.m_AttackValue - m_Owner.m_CurrentHp;
+                        float needValue = package.value - targetChar.pCurrentHP;
 
                         if (needValue <= m_RemainingValue)
                         {
-                            package.m_AttackValue -= m_RemainingValue;
+                            package.value -= m_RemainingValue;
                             m_RemainingValue = 0;
                             UnLoadBuffer();
                         }
@@ -81,66 +81,66 @@ namespace Battle
                             // The pool pays for the shortfall plus 1, and the hit is cut so the
                             // owner stays at 1 HP.
                             m_RemainingValue -= needValue + 1;
-                            package.m_AttackValue = m_Owner.m_CurrentHp - 1;
+                            package.value = targetChar.pCurrentHP - 1;
                         }
                     }
                     break;
                 case BufferInfluenceType.PHYSICS_SHIELD:
-                    if (package.m_AttackType == AttackType.PHYSICS)
+                    if (package.type == AttackType.PHYSICS)
                     {
                         // When the hit uses up the pool, the leftover damage passes through and
                         // the shield removes itself.
-                        if (m_RemainingValue <= package.m_AttackValue)
+                        if (m_RemainingValue <= package.value)
                         {
-                            package.m_AttackValue -= m_RemainingValue;
+                            package.value -= m_RemainingValue;
                             m_RemainingValue = 0;
                             UnLoadBuffer();
                         }
                         else
                         {
                             // Full absorb: a tip is shown and the hit is zeroed.
-                            WordsTip tip = m_Simulator.SpawnWordTip();
-                            tip.ShowPicWord("UI_wgms", m_Owner);
-                            m_RemainingValue -= package.m_AttackValue;
-                            package.m_AttackValue = 0;
+                            WordsTip tip = battleManager.SpawnWordTip();
+                            tip.ShowPicWord("UI_wgms", targetChar);
+                            m_RemainingValue -= package.value;
+                            package.value = 0;
                         }
                     }
                     break;
                 case BufferInfluenceType.MAGIC_SHIELD:
-                    if (package.m_AttackType == AttackType.MAGIC)
+                    if (package.type == AttackType.MAGIC)
                     {
-                        if (m_RemainingValue <= package.m_AttackValue)
+                        if (m_RemainingValue <= package.value)
                         {
-                            package.m_AttackValue -= m_RemainingValue;
+                            package.value -= m_RemainingValue;
                             m_RemainingValue = 0;
                             UnLoadBuffer();
                         }
                         else
                         {
-                            WordsTip tip = m_Simulator.SpawnWordTip();
-                            tip.ShowPicWord("UI_ngms", m_Owner);
-                            m_RemainingValue -= package.m_AttackValue;
-                            package.m_AttackValue = 0;
+                            WordsTip tip = battleManager.SpawnWordTip();
+                            tip.ShowPicWord("UI_ngms", targetChar);
+                            m_RemainingValue -= package.value;
+                            package.value = 0;
                         }
                     }
                     break;
                 // LIGHTLESS_SHIELD absorbs any attack type.
                 case BufferInfluenceType.LIGHTLESS_SHIELD:
-                    if (m_RemainingValue <= package.m_AttackValue)
+                    if (m_RemainingValue <= package.value)
                     {
-                        package.m_AttackValue -= m_RemainingValue;
+                        package.value -= m_RemainingValue;
                         m_RemainingValue = 0;
                         // On break, every character within 150 of the caster's x in the caster's
                         // enemy camp takes m_LightlessNovaValue as magic damage.
-                        List<BattleCharactor> friends = m_Simulator.GetCharactorByRange(m_From.mBattlePoint.x, 150, m_From.m_EnemyCamp);
+                        List<BattleCharactor> friends = battleManager.GetCharactorByRange(srcChar.pPosition.x, 150, srcChar.pEnemyCamp);
                         foreach (BattleCharactor friend in friends)
                         {
                             AttackPackage attackPackage = new AttackPackage();
-                            attackPackage.m_AttackFrom = m_From;
-                            attackPackage.m_AttackTo = friend;
-                            attackPackage.m_AttackType = AttackType.MAGIC;
-                            attackPackage.m_AttackValue = m_LightlessNovaValue;
-                            attackPackage.refBuffer = this;
+                            attackPackage.atker = srcChar;
+                            attackPackage.target = friend;
+                            attackPackage.type = AttackType.MAGIC;
+                            attackPackage.value = m_LightlessNovaValue;
+                            attackPackage.buffer = this;
                             friend.DoHpChange(attackPackage, true);
                         }
                         // Unload after the burst, so the handler stays subscribed while the burst
@@ -149,32 +149,32 @@ namespace Battle
                     }
                     else
                     {
-                        m_RemainingValue -= package.m_AttackValue;
-                        package.m_AttackValue = 0;
+                        m_RemainingValue -= package.value;
+                        package.value = 0;
                     }
                     break;
                 case BufferInfluenceType.BACK_LIGHT_SHIELD:
-                    if (m_RemainingValue <= package.m_AttackValue)
+                    if (m_RemainingValue <= package.value)
                     {
-                        package.m_AttackValue -= m_RemainingValue;
+                        package.value -= m_RemainingValue;
                         m_RemainingValue = 0;
                         UnLoadBuffer();
                     }
                     else
                     {
-                        // Keep the hit size before it is zeroed; the caster m_From takes that full
+                        // Keep the hit size before it is zeroed; the caster srcChar takes that full
                         // amount as ADDITION from the original attacker.
-                        float originValue = package.m_AttackValue;
-                        m_RemainingValue -= package.m_AttackValue;
-                        package.m_AttackValue = 0;
+                        float originValue = package.value;
+                        m_RemainingValue -= package.value;
+                        package.value = 0;
 
                         AttackPackage attackPackage = new AttackPackage();
-                        attackPackage.m_AttackFrom = package.m_AttackFrom;
-                        attackPackage.m_AttackTo = m_From;
-                        attackPackage.refBuffer = this;
-                        attackPackage.m_AttackType = AttackType.ADDITION;
-                        attackPackage.m_AttackValue = originValue;
-                        m_From.DoHpChange(attackPackage, true);
+                        attackPackage.atker = package.atker;
+                        attackPackage.target = srcChar;
+                        attackPackage.buffer = this;
+                        attackPackage.type = AttackType.ADDITION;
+                        attackPackage.value = originValue;
+                        srcChar.DoHpChange(attackPackage, true);
                     }
                     break;
             }
@@ -184,16 +184,16 @@ namespace Battle
         {
             // Unhook from the same event LoadBuffer subscribed to, or the handler keeps firing
             // after removal.
-            switch (m_InfluenceList[0].influenceType)
+            switch (influenceList[0].influenceType)
             {
                 case BufferInfluenceType.PHYSICS_SHIELD:
                 case BufferInfluenceType.MAGIC_SHIELD:
                 case BufferInfluenceType.LIGHTLESS_SHIELD:
                 case BufferInfluenceType.FUNERAL:
-                    m_Owner.onPostDamageHandler -= BehitHandler;
+                    targetChar.onPostDamageHandler -= BehitHandler;
                     break;
                 case BufferInfluenceType.BACK_LIGHT_SHIELD:
-                    m_Owner.onPreDamageHandler -= BehitHandler;
+                    targetChar.onPreDamageHandler -= BehitHandler;
                     break;
             }
             base.UnLoadBuffer();

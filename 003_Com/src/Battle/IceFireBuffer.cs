@@ -23,36 +23,36 @@ namespace Battle
         /// </summary>
         public override void Pause()
         {
-            if (bPause)
+            if (isPause)
             {
                 return;
             }
-            m_EventDelay.Pause(m_BufferEvent);
+            eventManager.Pause(closeEvent);
             foreach (EventDelayManger.EventDelay eventDelay in eventList)
             {
-                m_EventDelay.Pause(eventDelay);
+                eventManager.Pause(eventDelay);
             }
-            bPause = true;
+            isPause = true;
         }
 
         public override void Continue()
         {
-            if (!bPause)
+            if (!isPause)
             {
                 return;
             }
-            m_EventDelay.Continue(m_BufferEvent);
+            eventManager.Continue(closeEvent);
             foreach (EventDelayManger.EventDelay eventDelay in eventList)
             {
-                m_EventDelay.Continue(eventDelay);
+                eventManager.Continue(eventDelay);
             }
-            bPause = false;
+            isPause = false;
         }
 
         public override void BeginEffect()
         {
             base.BeginEffect();
-            foreach (Influence influence in m_InfluenceList)
+            foreach (Influence influence in influenceList)
             {
                 if (influence.influenceType == BufferInfluenceType.ICE_FIRE)
                 {
@@ -65,15 +65,15 @@ namespace Battle
 
             if (m_FireInfluence.isPercentage)
             {
-                m_Owner.m_MoveSpeedProperty.AddRate(m_FireInfluence.m_Value);
+                targetChar.pMoveSpeed.AddRate(m_FireInfluence.m_Value);
             }
             else
             {
-                m_Owner.m_MoveSpeedProperty.AddIncrement(m_FireInfluence.m_Value);
+                targetChar.pMoveSpeed.AddIncrement(m_FireInfluence.m_Value);
             }
             // Freeze fires 2 seconds after the effect begins, unless the delay is paused or
             // deleted first.
-            EventDelayManger.EventDelay evDelay = m_EventDelay.CreateEvent(IceExtra, 2f);
+            EventDelayManger.EventDelay evDelay = eventManager.CreateEvent(IceExtra, 2f);
             eventList.Add(evDelay);
 
         }
@@ -86,14 +86,14 @@ namespace Battle
             if (m_FireInfluence.isPercentage)
             {
                 // The speed change is undone here as the freeze starts.
-                m_Owner.m_MoveSpeedProperty.AddRate(-m_FireInfluence.m_Value);
+                targetChar.pMoveSpeed.AddRate(-m_FireInfluence.m_Value);
             }
             else
             {
-                m_Owner.m_MoveSpeedProperty.AddIncrement(-m_FireInfluence.m_Value);
+                targetChar.pMoveSpeed.AddIncrement(-m_FireInfluence.m_Value);
             }
-            m_Owner.Interrupt();
-            m_Owner.ChangeToOutofControl();
+            targetChar.Interrupt();
+            targetChar.ChangeToOutofControl();
         }
 
         public override void EndEffect()
@@ -102,17 +102,17 @@ namespace Battle
             // Exactly one undo runs: clear the stun if frozen, otherwise reverse the speed change.
             if (bIce)
             {
-                m_Owner.ClearStun();
+                targetChar.ClearStun();
             }
             else
             {
                 if (m_FireInfluence.isPercentage)
                 {
-                    m_Owner.m_MoveSpeedProperty.AddRate(-m_FireInfluence.m_Value);
+                    targetChar.pMoveSpeed.AddRate(-m_FireInfluence.m_Value);
                 }
                 else
                 {
-                    m_Owner.m_MoveSpeedProperty.AddIncrement(-m_FireInfluence.m_Value);
+                    targetChar.pMoveSpeed.AddIncrement(-m_FireInfluence.m_Value);
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Battle
             // Deletes any freeze that has not fired, so it can't hit a cleared owner.
             foreach (EventDelayManger.EventDelay eventDelay in eventList)
             {
-                m_EventDelay.Delete(eventDelay);
+                eventManager.Delete(eventDelay);
             }
             eventList.Clear();
         }

@@ -23,16 +23,16 @@ namespace Battle
 
         public void SetData(DictHeroSkillBuffFactor d)
         {
-            m_BaseValue = (float)d.BaseValue;
-            m_CoefficientValue = (float)d.CoefficientValue;
+            m_BaseValue = (float)d.DefaultBFNum;
+            m_CoefficientValue = (float)d.GrowUpNum;
             // The calculation type "p" means m_Value is added as a rate, not a flat increment.
-            isPercentage = d.CalcType == "p";
-            influenceType = (BufferInfluenceType)d.AffectType;
+            isPercentage = d.ValType == "p";
+            influenceType = (BufferInfluenceType)d.BFId;
         }
 
         public void AddTransCell(DictHeroSkillBuffFactorTransform tran)
         {
-            this.m_Transform.Add(new TransCell(tran.SkillTransformField, (float)tran.SkillTransformValue, 0));
+            this.m_Transform.Add(new TransCell(tran.TransformPropId, (float)tran.TransformPercent, 0));
         }
     }
 }

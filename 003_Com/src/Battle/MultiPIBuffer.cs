@@ -27,14 +27,14 @@ namespace Battle
 
         public override void BeginEffect()
         {
-            eventDelay = m_EventDelay.CreateEvent(InfluenceAll, interval);
+            eventDelay = eventManager.CreateEvent(InfluenceAll, interval);
             remainLastTime = wholeLastTime;
             bMultiStop = false;
         }
 
         protected void InfluenceAll()
         {
-            foreach (Influence influence in m_InfluenceList)
+            foreach (Influence influence in influenceList)
             {
                 InfluenceCharactor(influence);
             }
@@ -44,7 +44,7 @@ namespace Battle
             // bMultiStop stops a tick that is already running from re-arming after EndEffect.
             if (remainLastTime > 0 && !bMultiStop)
             {
-                eventDelay = m_EventDelay.CreateEvent(InfluenceAll, interval);
+                eventDelay = eventManager.CreateEvent(InfluenceAll, interval);
             }
         }
 
@@ -53,7 +53,7 @@ namespace Battle
             base.EndEffect();
             if (eventDelay != null)
             {
-                m_EventDelay.Delete(eventDelay);
+                eventManager.Delete(eventDelay);
             }
             bMultiStop = true;
         }
@@ -63,7 +63,7 @@ namespace Battle
             base.UnLoadBuffer();
             if (eventDelay != null)
             {
-                m_EventDelay.Delete(eventDelay);
+                eventManager.Delete(eventDelay);
             }
         }
     }

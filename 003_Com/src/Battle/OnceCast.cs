@@ -35,6 +35,10 @@ namespace Battle
         public EffectData noneEffect;
         // 技能的伤害类型
         public AttackType attackType;
+        // 伤害基础值
+        public float exportValue;
+        // 伤害每级成长
+        public float exportGrowUp;
         // 投射物
         public ProjectData effectProject;
         // 不同技能类型的作用时间选择
@@ -93,7 +97,7 @@ namespace Battle
                 exportTrans = new List<TransCell>();
             }
             // Each call appends, so duplicate rows give duplicate placements in table order.
-            exportTrans.Add(new TransCell(skillDict.targetPositionID, (float)skillDict.offSetX, (float)skillDict.offSetY));
+            exportTrans.Add(new TransCell(skillDict.TransformPropId, (float)skillDict.TransformPercent, (float)skillDict.GrowUpPercent));
         }
 
         public void SetExport(DictHeroSkillExport skillDict)
@@ -105,7 +109,9 @@ namespace Battle
             // Only the exact lowercase string "p" means a positive direction; any other value,
             // including null, gives false.
             motionBackPositive = skillDict.posType == "p";
-            attackType = (AttackType)skillDict.attTriggerType;
+            attackType = (AttackType)skillDict.SEId;
+            exportValue = skillDict.DefaultNum;
+            exportGrowUp = skillDict.GrowUpNum;
         }
 
         /// <summary>
@@ -115,17 +121,17 @@ namespace Battle
         public void SetOnceCastDict(DictHeroSkillRelease skillDict)
         {
             cellType = skillDict.cellType;
-            disCondition = (float)skillDict.triggerDistance;
-            passitiveMType = (PassitiveMotionType)skillDict.suffMotionType;
-            activeMType = (PassitiveMotionType)skillDict.faultMotionType;
-            delayTime = (float)skillDict.dealyTime;
+            disCondition = (float)skillDict.EffectDistance;
+            passitiveMType = (PassitiveMotionType)skillDict.TargetSOId;
+            activeMType = (PassitiveMotionType)skillDict.SelfSOId;
+            delayTime = (float)skillDict.ReleaseTime;
             textLanguage = skillDict.languageID;
             textLasting = skillDict.fontRetentionTime;
-            disSkillCheck = (float)skillDict.harmfulRange;
+            disSkillCheck = (float)skillDict.EffectRange;
             actionTime = (float)skillDict.actionTime;
-            // Value is read without a null check, so a row with no bufferFaceAge set throws here
+            // Value is read without a null check, so a row with no SBALId set throws here
             // instead of keeping the BODY default.
-            bufferPosition = (BufferPositionType)skillDict.bufferFaceAge.Value;
+            bufferPosition = (BufferPositionType)skillDict.SBALId.Value;
             actionGap = (float)skillDict.actionGap;
             castTierNum = skillDict.multiCasting;
         }

@@ -19,7 +19,7 @@ namespace Battle
 
 	    public void PlayMotion( PassitiveMotionType motionType,bool isNormalDir)
 	    {
-	        if(motionType == PassitiveMotionType.None)
+	        if(motionType == PassitiveMotionType.NONE)
 	            return;
 	        // While a motion is running, a new request is dropped rather than restarting the
 	        // motion.

@@ -29,7 +29,7 @@ namespace Battle
 
         bool isSkillEnable = false;
         /// <summary>
-        /// Compared against hpSlider.fromValue, so this only marks danger if the slider holds a 0
+        /// Compared against hpSlider.sliderV, so this only marks danger if the slider holds a 0
         /// to 1 fraction; 0.2 means at or below 20 percent.
         /// </summary>
         float dangerousRate = 0.2f;
@@ -37,9 +37,9 @@ namespace Battle
         public void Init(BattleCharactor p)
         {
             charData = p;
-            icon.Init(p.cData);
-            hpSlider.Init(p.hp, p.hpMax);
-            energySlider.Init(p.energy, p.energyMax);
+            icon.Init(p.pCharactorData);
+            hpSlider.Init(p.pCurrentHP, p.pMaxHP);
+            energySlider.Init(p.pEnergy, p.pMaxEnergy);
 
             canSkillEffect.gameObject.SetActive(false);
             skillButtonEffect.gameObject.SetActive(false);
@@ -62,7 +62,7 @@ namespace Battle
                 if (!isSkillEnable)
                 {
                     //播放音效
-                    if (AudioManager.GetInstance().isActive)
+                    if (AudioManager.instance.audioEnable)
                         AudioSource.PlayClipAtPoint(effect, Vector3.zero);
 
                     //播放效果
@@ -103,7 +103,7 @@ namespace Battle
         {
             // Setting clickSkill makes CheckSkillEnable turn the ready state off on the next
             // frame.
-            charData.clickSkill = true;
+            charData.pWhetherManualcontrol = true;
             skillButtonEffect.gameObject.SetActive(true);
             skillButtonEffect.movieClip.gotoAndPlay(0);
             // 26f / 30 is about 0.87 seconds, which matches 26 frames at 30 frames per second for
@@ -128,9 +128,9 @@ namespace Battle
         //血量滑动条
         private void ChangeSlideBar()
         {
-            energySlider.SetValue(charData.energy);
-            hpSlider.SetValue(charData.hp);
-            if (charData.isDie)
+            energySlider.SetValue(charData.pEnergy);
+            hpSlider.SetValue(charData.pCurrentHP);
+            if (charData.pForceEnd)
             {
                 DoDeathEffect();
             }
@@ -143,7 +143,7 @@ namespace Battle
         //检查技能能否发动
         private void CheckSkillEnable()
         {
-            if (charData.canSkill && !charData.clickSkill)
+            if (charData.pStepUltimate && !charData.pWhetherManualcontrol)
             {
                 OnClickedable(true);
             }
@@ -176,11 +176,11 @@ namespace Battle
         //检查危险状态
         private void CheckHpDangerous()
         {
-            if (hpSlider.fromValue <= dangerousRate)
+            if (hpSlider.sliderV <= dangerousRate)
             {
                 // A dead hero is at zero health but should show the death mark, not the danger
                 // mark.
-                if (charData.isDie)
+                if (charData.pForceEnd)
                 {
                     OnDangerous(false);
                 }

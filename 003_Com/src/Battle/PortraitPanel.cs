@@ -120,11 +120,11 @@ namespace Battle
 
             //将全部战斗单位的自动技能打开或者关闭
             BattleManager bmInst = BattleManager.GetInstance();
-            foreach (BattleCharactor player in bmInst.charList)
+            foreach (BattleCharactor player in bmInst.myCharactors)
             {
                 if (player != null)
                 {
-                    player.isAutoSkill = b;
+                    player.pAutoUltimate = b;
                 }
             }
 

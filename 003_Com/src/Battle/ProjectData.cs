@@ -13,21 +13,34 @@ namespace Battle
         public ProjectCurveType curveType;      //飞行曲线类型
         public ProjectCollideType CollideType;  //碰撞类型
         public float          endTimerDelay;    //结束的时候偏移
+        public float          collideRadius;    //碰撞半径
+        public int            collideNum;       //碰撞次数
 
         public ProjectData(DictHeroSkillProjectile projectileDict)
         {
-            // moveSpeed is taken from Flyspeed and flySpeed from Movespeed.
-            moveSpeed       = (float)projectileDict.Flyspeed;
-            flySpeed        = (float)projectileDict.Movespeed;
+            moveSpeed       = (float)projectileDict.Speed;
+            flySpeed        = (float)projectileDict.Speed;
             destroyId       = projectileDict.Destroyid;
             // Both ends sit at z = -20. Dictionary coordinates supply only x and y.
-            startPosition   = new Vector3((float)projectileDict.Startx, (float)projectileDict.Starty, -20);
-            endPosition     = new Vector3((float)projectileDict.Endx, (float)projectileDict.Endy, -20);
-            curveType       = (ProjectCurveType)projectileDict.Curvetype;
-            // The Cancollide value is cast straight to the enum, so its numbers must match the
+            startPosition   = new Vector3((float)projectileDict.ProjectileDefaultX, (float)projectileDict.ProjectileDefaultY, -20);
+            endPosition     = new Vector3((float)projectileDict.TargetX, (float)projectileDict.TargetY, -20);
+            curveType       = (ProjectCurveType)projectileDict.PTId;
+            // The PCId value is cast straight to the enum, so its numbers must match the
             // enum values.
-            CollideType     = (ProjectCollideType)projectileDict.Cancollide;
+            CollideType     = (ProjectCollideType)projectileDict.PCId;
             endTimerDelay   = (float)projectileDict.Endtimerdelay;
+            collideRadius   = projectileDict.CollideRadius;
+            collideNum      = projectileDict.CollideNum;
+        }
+
+        public float ࡥ
+        {
+            get { return flySpeed; }
+        }
+
+        public ProjectCollideType ࢮ
+        {
+            get { return CollideType; }
         }
     }
 }

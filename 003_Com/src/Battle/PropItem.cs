@@ -19,20 +19,20 @@ namespace Battle
         {
             equip = UIEquipment.GetEquipById(id);
 
-            if (equip.equipType == EquipmentType.SOUL_STONE)
+            if (equip.type == EquipmentType.SOUL_STONE)
             {
                 iconBack.gameObject.SetActive(true);
-                iconBack.spriteName = equip.quality;
+                iconBack.spriteName = equip.Icon;
                 icon.gameObject.SetActive(false);
             }
             else
             {
                 iconBack.gameObject.SetActive(false);
-                icon.spriteName = equip.quality;
+                icon.spriteName = equip.Icon;
                 icon.gameObject.SetActive(true);
             }
 
-            quality.spriteName = equip.borderName;
+            quality.spriteName = equip.qualityStr;
 
             numLabel.text = count.ToString();
         }

@@ -27,12 +27,12 @@ namespace Battle
         public override void ReadConfigure(BufferData bufferData)
         {
             base.ReadConfigure(bufferData);
-            m_InfluenceList = new List<Influence>(bufferData.m_Influences);
+            influenceList = new List<Influence>(bufferData.m_Influences);
         }
 
         public override void BeginEffect()
         {
-            foreach (Influence influence in m_InfluenceList)
+            foreach (Influence influence in influenceList)
             {
                 InfluenceCharactor(influence);
             }
@@ -40,20 +40,20 @@ namespace Battle
 
         public override void EndEffect()
         {
-            for (int i = 0; i < m_InfluenceList.Count; i++)
+            for (int i = 0; i < influenceList.Count; i++)
             {
-                RemoveInfluence(m_InfluenceList[i]);
+                RemoveInfluence(influenceList[i]);
             }
         }
 
         public override void LoadBuffer(BattleCharactor from, BattleCharactor to)
         {
-            foreach (Influence influence in m_InfluenceList)
+            foreach (Influence influence in influenceList)
             {
                 // Here the coefficient is scaled by buffer level, while HandleBehitBuffer scales
                 // it by m_ValueType. Values are set before base.LoadBuffer, which may begin the
                 // effect.
-                influence.m_Value = influence.m_BaseValue + influence.m_CoefficientValue * (float)m_BufferLevel + from.GetTransValue(influence.m_Transform, m_BufferLevel);
+                influence.m_Value = influence.m_BaseValue + influence.m_CoefficientValue * (float)overlay + from.GetTransValue(influence.m_Transform, overlay);
 
             }
             base.LoadBuffer(from, to);
@@ -67,62 +67,62 @@ namespace Battle
                 case BufferInfluenceType.MOVEMENT:
                     // Counters rather than flags, so buffs that overlap each undo only their own
                     // share.
-                    m_Owner.bCantMove++;
+                    targetChar.pStun++;
                     break;
                 case BufferInfluenceType.MAGIC_IMMUNE:
-                    m_Owner.bMagicImmune++;
+                    targetChar.pMagicImmunity++;
                     break;
                 case BufferInfluenceType.PHYSICS_IMMUNE:
-                    m_Owner.bPhysicsImmune++;
+                    targetChar.pPhysicsImmunity++;
                     break;
                 case BufferInfluenceType.LOST:
-                    m_Owner.ChangeToLost();
+                    targetChar.ChangeToLost();
                     break;
                 case BufferInfluenceType.CLOAKING:
                     break;
                 case BufferInfluenceType.SILENCE:
-                    m_Owner.ChangeToSilence();
+                    targetChar.ChangeToSilence();
                     break;
                 case BufferInfluenceType.ARMOR:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_ArmorProperty.AddRate(influence.m_Value);
+                        targetChar.pPhysicsDefense.AddRate(influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_ArmorProperty.AddIncrement(influence.m_Value);
+                        targetChar.pPhysicsDefense.AddIncrement(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.BLOOD:
                     AttackPackage pacakge = new AttackPackage();
                     // Positive values heal as ADDITION and negative ones deal HOLY damage; the
                     // size is always sent as an absolute value.
-                    pacakge.m_AttackValue = Mathf.Abs(influence.m_Value);
+                    pacakge.value = Mathf.Abs(influence.m_Value);
                     if (influence.m_Value > 0)
                     {
-                        pacakge.m_AttackType = AttackType.ADDITION;
+                        pacakge.type = AttackType.ADDITION;
                     }
                     else
                     {
-                        pacakge.m_AttackType = AttackType.HOLY;
+                        pacakge.type = AttackType.HOLY;
                     }
-                    pacakge.m_AttackFrom = m_From;
-                    pacakge.m_AttackTo = m_Owner;
-                    pacakge.refBuffer = this;
-                    m_Owner.DoHpChange(pacakge, false);
+                    pacakge.atker = srcChar;
+                    pacakge.target = targetChar;
+                    pacakge.buffer = this;
+                    targetChar.DoHpChange(pacakge, false);
                     break;
                 case BufferInfluenceType.MOVE_SPEED:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_MoveSpeedProperty.AddRate(influence.m_Value);
+                        targetChar.pMoveSpeed.AddRate(influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_MoveSpeedProperty.AddIncrement(influence.m_Value);
+                        targetChar.pMoveSpeed.AddIncrement(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_SPEED:
-                    m_Owner.m_AttackSpeed.m_BasicValue += influence.m_Value;
+                    targetChar.pDefaultSkill.pSpeed += influence.m_Value;
                     break;
                 case BufferInfluenceType.CHARACTOR_SCALE:
                     break;
@@ -130,31 +130,31 @@ namespace Battle
                     // Only the values 0 and 1 tint the sprite; removal always resets it to white.
                     if (influence.m_Value == 0)
                     {
-                        m_Owner.m_mainRender.color = new Color(77.0f / 255, 211.0f / 255, 234.0f / 255, 1);
+                        targetChar.pFightAnimation.colorMix = new Color(77.0f / 255, 211.0f / 255, 234.0f / 255, 1);
                     }
                     else if (influence.m_Value == 1)
                     {
-                        m_Owner.m_mainRender.color = new Color(93.0f / 255, 218.0f / 255, 109.0f / 255, 196.0f / 255);
+                        targetChar.pFightAnimation.colorMix = new Color(93.0f / 255, 218.0f / 255, 109.0f / 255, 196.0f / 255);
                     }
                     break;
                 case BufferInfluenceType.PHYSICS_POWER:
-                    m_Owner.m_PhysicsPower.AddIncrement(influence.m_Value);
+                    targetChar.pPhysicsAttack.AddIncrement(influence.m_Value);
                     break;
                 case BufferInfluenceType.MAGIC_POWER:
-                    m_Owner.m_MagicPower.AddIncrement(influence.m_Value);
+                    targetChar.pMagicAttack.AddIncrement(influence.m_Value);
                     break;
                 case BufferInfluenceType.STUN:
-                    m_Owner.Interrupt();
-                    m_Owner.ChangeToOutofControl();
+                    targetChar.Interrupt();
+                    targetChar.ChangeToOutofControl();
                     break;
                 case BufferInfluenceType.PHYSICS_CRIT:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_PhysicsCritical.AddRate(influence.m_Value);
+                        targetChar.pPhysicsCrit.AddRate(influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_PhysicsCritical.AddIncrement(influence.m_Value);
+                        targetChar.pPhysicsCrit.AddIncrement(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.MAGIC_CRIT:
@@ -162,15 +162,15 @@ namespace Battle
                     {
                         // Magic crit is scaled by PIERCE_SCALE, 1/800, not CRIT_SCALE. The same
                         // factor is used on removal, so adding and removing match.
-                        m_Owner.m_MagicCritical.AddRate(influence.m_Value * PIERCE_SCALE);
+                        targetChar.pMagicCrit.AddRate(influence.m_Value * PIERCE_SCALE);
                     }
                     else
                     {
-                        m_Owner.m_MagicCritical.AddIncrement(influence.m_Value * PIERCE_SCALE);
+                        targetChar.pMagicCrit.AddIncrement(influence.m_Value * PIERCE_SCALE);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_HIT_RATE:
-                    m_Owner.m_AttackHit += influence.m_Value;
+                    targetChar.pAttackHit += influence.m_Value;
                     break;
                 case BufferInfluenceType.MAGIC_HIT_RATE:
 
@@ -178,112 +178,112 @@ namespace Battle
                 case BufferInfluenceType.SKILL_SPEED:
                     // Every skill slot from ACTIVE_SKILL_1 on; ATTACK_AND_SKILL_SPEED starts from
                     // ATTACK.
-                    for (int i = (int)CharaSkillConstants.ACTIVE_SKILL_1; i < m_Owner.m_SkillSpeed.Count; i++)
+                    for (int i = (int)CharaSkillConstants.ACTIVE_SKILL_1; i < targetChar.pSkills.Count; i++)
                     {
-                        m_Owner.m_SkillSpeed[i].m_BasicValue += influence.m_Value;
+                        targetChar.pSkills[i].pSpeed += influence.m_Value;
                     }
                     break;
                 case BufferInfluenceType.ATTACK_AND_SKILL_SPEED:
-                    for (int i = (int)CharaSkillConstants.ATTACK; i < m_Owner.m_SkillSpeed.Count; i++)
+                    for (int i = (int)CharaSkillConstants.ATTACK; i < targetChar.pSkills.Count; i++)
                     {
-                        m_Owner.m_SkillSpeed[i].m_BasicValue += influence.m_Value;
+                        targetChar.pSkills[i].pSpeed += influence.m_Value;
                     }
                     break;
                 case BufferInfluenceType.MAGIC_DEFENCE:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_MagicDefence.AddRate(influence.m_Value);
+                        targetChar.pMagicDefense.AddRate(influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_MagicDefence.AddIncrement(influence.m_Value);
+                        targetChar.pMagicDefense.AddIncrement(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_RANGE:
-                    float value = m_Owner.m_AttackSpeed.attackRange + influence.m_Value;
-                    m_Owner.m_AttackSpeed.attackRange = value;
+                    float value = targetChar.pDefaultSkill.pShootRange + influence.m_Value;
+                    targetChar.pDefaultSkill.pShootRange = value;
                     // Both roll ranges are set to half the new attack range. Example: range 300
                     // plus 100 gives 200 each.
-                    m_Owner.m_AttackSpeed.characterRollRange.AttackRange = value / 2;
-                    m_Owner.m_AttackSpeed.characterRollRange.MagicRange = value / 2;
+                    targetChar.pDefaultSkill.characterRollRange.AttackRange = value / 2;
+                    targetChar.pDefaultSkill.characterRollRange.MagicRange = value / 2;
                     break;
                 case BufferInfluenceType.DODGE:
-                    float dodge = m_Owner.m_DodgeProbility;
+                    float dodge = targetChar.pDodge;
                     // Dodge stacks so the chances to miss multiply. Example: dodge 0.2 with value
                     // 40 times 0.005 = 0.2 gives 1 - 0.8 * 0.8 = 0.36. Removal divides by the same
                     // factor, which is undefined when the factor hits 1.
-                    m_Owner.m_DodgeProbility = 1 - (1 - dodge) * (1 - influence.m_Value * AGILITY_SCALE);
+                    targetChar.pDodge = 1 - (1 - dodge) * (1 - influence.m_Value * AGILITY_SCALE);
                     break;
                 case BufferInfluenceType.MISSING:
-                    m_Owner.ChangeToMissing();
+                    targetChar.ChangeToMissing();
                     break;
                 case BufferInfluenceType.FUNERAL:
 
                     break;
                 case BufferInfluenceType.ANGER:
-                    m_Owner.AddAnger(influence.m_Value);
+                    targetChar.AddAnger(influence.m_Value);
                     break;
                 case BufferInfluenceType.PHYSICS_DAMAGE_REDUCE:
-                    float phyValue = m_Owner.m_PhysicsDamageReduceProbility;
+                    float phyValue = targetChar.pLessPhysicsDamage;
                     // Stacks the same way as dodge. A value of 1 makes removal divide by zero.
-                    m_Owner.m_PhysicsDamageReduceProbility = 1 - (1 - phyValue) * (1 - influence.m_Value);
+                    targetChar.pLessPhysicsDamage = 1 - (1 - phyValue) * (1 - influence.m_Value);
                     break;
                 case BufferInfluenceType.AGILITY:
                     if (influence.isPercentage)
                     {
                         // Percentage stats scale from the base stat, so removal subtracts the same
                         // amount as long as the base stat has not changed.
-                        float value2 = m_Owner.m_BasicAgility * (influence.m_Value);
-                        m_Owner.AddAgility(value2);
+                        float value2 = targetChar.pOriginAgility * (influence.m_Value);
+                        targetChar.AddAgility(value2);
                     }
                     else
                     {
-                        m_Owner.AddAgility(influence.m_Value);
+                        targetChar.AddAgility(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.INTELLIGENCE:
                     if (influence.isPercentage)
                     {
-                        float value2 = m_Owner.m_BasicInt * (influence.m_Value);
-                        m_Owner.AddIntlligence(value2);
+                        float value2 = targetChar.pOriginIntelligence * (influence.m_Value);
+                        targetChar.AddIntlligence(value2);
                     }
                     else
                     {
-                        m_Owner.AddIntlligence(influence.m_Value);
+                        targetChar.AddIntlligence(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.STRENGTH:
                     if (influence.isPercentage)
                     {
-                        float value2 = m_Owner.m_BasicStr * (influence.m_Value);
-                        m_Owner.AddStrength(value2);
+                        float value2 = targetChar.pOriginStrength * (influence.m_Value);
+                        targetChar.AddStrength(value2);
                     }
                     else
                     {
-                        m_Owner.AddStrength(influence.m_Value);
+                        targetChar.AddStrength(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.BLOOD_MAGIC:
                     AttackPackage magicPackage = new AttackPackage();
-                    magicPackage.m_AttackValue = Mathf.Abs(influence.m_Value);
-                    magicPackage.m_AttackType = AttackType.MAGIC;
-                    magicPackage.m_AttackFrom = m_From;
-                    magicPackage.m_AttackTo = m_Owner;
-                    magicPackage.refBuffer = this;
-                    m_Owner.DoHpChange(magicPackage, false);
+                    magicPackage.value = Mathf.Abs(influence.m_Value);
+                    magicPackage.type = AttackType.MAGIC;
+                    magicPackage.atker = srcChar;
+                    magicPackage.target = targetChar;
+                    magicPackage.buffer = this;
+                    targetChar.DoHpChange(magicPackage, false);
                     break;
                 case BufferInfluenceType.BLOOD_PHYSICS:
                     AttackPackage phyPackage = new AttackPackage();
-                    phyPackage.m_AttackValue = Mathf.Abs(influence.m_Value);
-                    phyPackage.m_AttackType = AttackType.PHYSICS;
-                    phyPackage.m_AttackFrom = m_From;
-                    phyPackage.m_AttackTo = m_Owner;
-                    phyPackage.refBuffer = this;
-                    m_Owner.DoHpChange(phyPackage, false);
+                    phyPackage.value = Mathf.Abs(influence.m_Value);
+                    phyPackage.type = AttackType.PHYSICS;
+                    phyPackage.atker = srcChar;
+                    phyPackage.target = targetChar;
+                    phyPackage.buffer = this;
+                    targetChar.DoHpChange(phyPackage, false);
                     break;
                 case BufferInfluenceType.MAGIC_DAMAGE_REDUCE:
-                    float magicValue = m_Owner.m_MagicDamageReduceProbility;
-                    m_Owner.m_MagicDamageReduceProbility = 1 - (1 - magicValue) * (1 - influence.m_Value);
+                    float magicValue = targetChar.pLessMagicDamage;
+                    targetChar.pLessMagicDamage = 1 - (1 - magicValue) * (1 - influence.m_Value);
                     break;
                 case BufferInfluenceType.PHYSICS_SHIELD:
                 case BufferInfluenceType.MAGIC_SHIELD:
@@ -293,50 +293,50 @@ namespace Battle
                 case BufferInfluenceType.BLOOD_SUCK:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_BloodSuck.AddRate(influence.m_Value);
+                        targetChar.pVampireRatio.AddRate(influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_BloodSuck.AddIncrement(influence.m_Value);
+                        targetChar.pVampireRatio.AddIncrement(influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.YUN_NV:
                     // Damage hits one random enemy of the owner, never the caster itself. The
                     // handler is attached only for this one hit, so it records just that damage.
-                    BattleCharactor enemy = m_Simulator.GetRandom(m_Owner.m_EnemyCamp);
-                    if (enemy != null && enemy != m_From)
+                    BattleCharactor enemy = battleManager.GetRandom(targetChar.pEnemyCamp);
+                    if (enemy != null && enemy != srcChar)
                     {
                         AttackPackage package = new AttackPackage();
-                        package.m_AttackFrom = m_From;
-                        package.m_AttackTo = enemy;
-                        package.m_AttackType = AttackType.MAGIC;
-                        package.m_AttackValue = influence.m_Value;
-                        package.refBuffer = this;
+                        package.atker = srcChar;
+                        package.target = enemy;
+                        package.type = AttackType.MAGIC;
+                        package.value = influence.m_Value;
+                        package.buffer = this;
                         enemy.onPostDamageHandler += YunvHandler;
                         enemy.DoHpChange(package, true);
                         enemy.onPostDamageHandler -= YunvHandler;
                     }
                     break;
                 case BufferInfluenceType.PHYSICS_PIERCE:
-                    m_Owner.m_PhysicsPierceProbility += influence.m_Value;
+                    targetChar.pArmorIgnore += influence.m_Value;
                     break;
                 case BufferInfluenceType.MAGIC_PIERCE:
-                    m_Owner.m_MagicPierceProbility += influence.m_Value;
+                    targetChar.pMagicArmorIgnore += influence.m_Value;
                     break;
                 case BufferInfluenceType.NIHILITY:
-                    m_Owner.bPhysicsImmune++;
-                    float valueNi = m_Owner.m_MagicDamageReduceProbility;
+                    targetChar.pPhysicsImmunity++;
+                    float valueNi = targetChar.pLessMagicDamage;
                     // NIHILITY divides here and multiplies on removal, the reverse of
                     // MAGIC_DAMAGE_REDUCE, and it turns magic crit off.
-                    m_Owner.m_MagicDamageReduceProbility = 1 - (1 - valueNi) / (1 - influence.m_Value);
-                    m_Owner.bMagicCRIT = false;
+                    targetChar.pLessMagicDamage = 1 - (1 - valueNi) / (1 - influence.m_Value);
+                    targetChar.pCanMagicCrit = false;
                     break;
                 case BufferInfluenceType.ICE_FIRE:
                     break;
                 case BufferInfluenceType.MAX_BLOOD:
                     break;
                 case BufferInfluenceType.INVINCIBLE:
-                    m_Owner.bInvincible++;
+                    targetChar.pInvincible++;
                     break;
                 case BufferInfluenceType.DARK_CLOUD:
                     break;
@@ -350,7 +350,7 @@ namespace Battle
         /// </summary>
         public void YunvHandler(AttackPackage package)
         {
-            m_AccumulateDamage += package.m_AttackValue;
+            m_AccumulateDamage += package.value;
         }
 
         public virtual void RemoveInfluence(Influence influence)
@@ -359,30 +359,30 @@ namespace Battle
             switch (type)
             {
                 case BufferInfluenceType.MOVEMENT:
-                    m_Owner.bCantMove--;
+                    targetChar.pStun--;
                     break;
                 case BufferInfluenceType.MAGIC_IMMUNE:
-                    m_Owner.bMagicImmune--;
+                    targetChar.pMagicImmunity--;
                     break;
                 case BufferInfluenceType.PHYSICS_IMMUNE:
-                    m_Owner.bPhysicsImmune--;
+                    targetChar.pPhysicsImmunity--;
                     break;
                 case BufferInfluenceType.LOST:
-                    m_Owner.ClearLost();
+                    targetChar.ClearLost();
                     break;
                 case BufferInfluenceType.CLOAKING:
                     break;
                 case BufferInfluenceType.SILENCE:
-                    m_Owner.ClearSilence();
+                    targetChar.ClearSilence();
                     break;
                 case BufferInfluenceType.ARMOR:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_ArmorProperty.AddRate(-influence.m_Value);
+                        targetChar.pPhysicsDefense.AddRate(-influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_ArmorProperty.AddIncrement(-influence.m_Value);
+                        targetChar.pPhysicsDefense.AddIncrement(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.BLOOD:
@@ -390,91 +390,91 @@ namespace Battle
                 case BufferInfluenceType.MOVE_SPEED:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_MoveSpeedProperty.AddRate(-influence.m_Value);
+                        targetChar.pMoveSpeed.AddRate(-influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_MoveSpeedProperty.AddIncrement(-influence.m_Value);
+                        targetChar.pMoveSpeed.AddIncrement(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_SPEED:
-                    m_Owner.m_AttackSpeed.m_BasicValue -= influence.m_Value;
+                    targetChar.pDefaultSkill.pSpeed -= influence.m_Value;
                     break;
                 case BufferInfluenceType.CHARACTOR_SCALE:
 
                     break;
                 case BufferInfluenceType.RENDER:
-                    m_Owner.m_mainRender.color = new Color(1f, 1, 1, 1);
+                    targetChar.pFightAnimation.colorMix = new Color(1f, 1, 1, 1);
                     break;
                 case BufferInfluenceType.PHYSICS_POWER:
-                    m_Owner.m_PhysicsPower.AddIncrement(-influence.m_Value);
+                    targetChar.pPhysicsAttack.AddIncrement(-influence.m_Value);
                     break;
                 case BufferInfluenceType.MAGIC_POWER:
-                    m_Owner.m_MagicPower.AddIncrement(-influence.m_Value);
+                    targetChar.pMagicAttack.AddIncrement(-influence.m_Value);
                     break;
                 case BufferInfluenceType.STUN:
-                    m_Owner.ClearStun();
+                    targetChar.ClearStun();
                     break;
                 case BufferInfluenceType.PHYSICS_CRIT:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_PhysicsCritical.AddRate(-influence.m_Value);
+                        targetChar.pPhysicsCrit.AddRate(-influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_PhysicsCritical.AddIncrement(-influence.m_Value);
+                        targetChar.pPhysicsCrit.AddIncrement(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.MAGIC_CRIT:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_MagicCritical.AddRate(-influence.m_Value * PIERCE_SCALE);
+                        targetChar.pMagicCrit.AddRate(-influence.m_Value * PIERCE_SCALE);
                     }
                     else
                     {
-                        m_Owner.m_MagicCritical.AddIncrement(-influence.m_Value * PIERCE_SCALE);
+                        targetChar.pMagicCrit.AddIncrement(-influence.m_Value * PIERCE_SCALE);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_HIT_RATE:
-                    m_Owner.m_AttackHit -= influence.m_Value;
+                    targetChar.pAttackHit -= influence.m_Value;
                     break;
                 case BufferInfluenceType.MAGIC_HIT_RATE:
 
                     break;
                 case BufferInfluenceType.SKILL_SPEED:
-                    for (int i = (int)CharaSkillConstants.ACTIVE_SKILL_1; i < m_Owner.m_SkillSpeed.Count; i++)
+                    for (int i = (int)CharaSkillConstants.ACTIVE_SKILL_1; i < targetChar.pSkills.Count; i++)
                     {
-                        m_Owner.m_SkillSpeed[i].m_BasicValue -= influence.m_Value;
+                        targetChar.pSkills[i].pSpeed -= influence.m_Value;
                     }
                     break;
                 case BufferInfluenceType.ATTACK_AND_SKILL_SPEED:
-                    for (int i = (int)CharaSkillConstants.ATTACK; i < m_Owner.m_SkillSpeed.Count; i++)
+                    for (int i = (int)CharaSkillConstants.ATTACK; i < targetChar.pSkills.Count; i++)
                     {
-                        m_Owner.m_SkillSpeed[i].m_BasicValue -= influence.m_Value;
+                        targetChar.pSkills[i].pSpeed -= influence.m_Value;
                     }
                     break;
                 case BufferInfluenceType.MAGIC_DEFENCE:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_MagicDefence.AddRate(-influence.m_Value);
+                        targetChar.pMagicDefense.AddRate(-influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_MagicDefence.AddIncrement(-influence.m_Value);
+                        targetChar.pMagicDefense.AddIncrement(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.ATTACK_RANGE:
-                    float value = m_Owner.m_AttackSpeed.attackRange - influence.m_Value;
-                    m_Owner.m_AttackSpeed.attackRange = value;
-                    m_Owner.m_AttackSpeed.characterRollRange.AttackRange = value / 2;
-                    m_Owner.m_AttackSpeed.characterRollRange.MagicRange = value / 2;
+                    float value = targetChar.pDefaultSkill.pShootRange - influence.m_Value;
+                    targetChar.pDefaultSkill.pShootRange = value;
+                    targetChar.pDefaultSkill.characterRollRange.AttackRange = value / 2;
+                    targetChar.pDefaultSkill.characterRollRange.MagicRange = value / 2;
                     break;
                 case BufferInfluenceType.DODGE:
-                    float dodge = m_Owner.m_DodgeProbility;
-                    m_Owner.m_DodgeProbility = 1 - (1 - dodge) / (1 - (influence.m_Value * AGILITY_SCALE));
+                    float dodge = targetChar.pDodge;
+                    targetChar.pDodge = 1 - (1 - dodge) / (1 - (influence.m_Value * AGILITY_SCALE));
                     break;
                 case BufferInfluenceType.MISSING:
-                    m_Owner.ClearMissing();
+                    targetChar.ClearMissing();
                     break;
                 case BufferInfluenceType.FUNERAL:
 
@@ -482,40 +482,40 @@ namespace Battle
                 case BufferInfluenceType.ANGER:
                     break;
                 case BufferInfluenceType.PHYSICS_DAMAGE_REDUCE:
-                    float phyValue = m_Owner.m_PhysicsDamageReduceProbility;
-                    m_Owner.m_PhysicsDamageReduceProbility = 1 - (1 - phyValue) / (1 - influence.m_Value);
+                    float phyValue = targetChar.pLessPhysicsDamage;
+                    targetChar.pLessPhysicsDamage = 1 - (1 - phyValue) / (1 - influence.m_Value);
                     break;
                 case BufferInfluenceType.AGILITY:
                     if (influence.isPercentage)
                     {
-                        float value2 = m_Owner.m_BasicAgility * (influence.m_Value);
-                        m_Owner.AddAgility(-value2);
+                        float value2 = targetChar.pOriginAgility * (influence.m_Value);
+                        targetChar.AddAgility(-value2);
                     }
                     else
                     {
-                        m_Owner.AddAgility(-influence.m_Value);
+                        targetChar.AddAgility(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.INTELLIGENCE:
                     if (influence.isPercentage)
                     {
-                        float value2 = m_Owner.m_BasicInt * (influence.m_Value);
-                        m_Owner.AddIntlligence(-value2);
+                        float value2 = targetChar.pOriginIntelligence * (influence.m_Value);
+                        targetChar.AddIntlligence(-value2);
                     }
                     else
                     {
-                        m_Owner.AddIntlligence(-influence.m_Value);
+                        targetChar.AddIntlligence(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.STRENGTH:
                     if (influence.isPercentage)
                     {
-                        float value2 = m_Owner.m_BasicStr * (influence.m_Value);
-                        m_Owner.AddStrength(-value2);
+                        float value2 = targetChar.pOriginStrength * (influence.m_Value);
+                        targetChar.AddStrength(-value2);
                     }
                     else
                     {
-                        m_Owner.AddStrength(-influence.m_Value);
+                        targetChar.AddStrength(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.BLOOD_MAGIC:
@@ -524,8 +524,8 @@ namespace Battle
 
                     break;
                 case BufferInfluenceType.MAGIC_DAMAGE_REDUCE:
-                    float magicValue = m_Owner.m_MagicDamageReduceProbility;
-                    m_Owner.m_MagicDamageReduceProbility = 1 - (1 - magicValue) / (1 - influence.m_Value);
+                    float magicValue = targetChar.pLessMagicDamage;
+                    targetChar.pLessMagicDamage = 1 - (1 - magicValue) / (1 - influence.m_Value);
                     break;
                 case BufferInfluenceType.PHYSICS_SHIELD:
                 case BufferInfluenceType.MAGIC_SHIELD:
@@ -535,37 +535,37 @@ namespace Battle
                 case BufferInfluenceType.BLOOD_SUCK:
                     if (influence.isPercentage)
                     {
-                        m_Owner.m_BloodSuck.AddRate(-influence.m_Value);
+                        targetChar.pVampireRatio.AddRate(-influence.m_Value);
                     }
                     else
                     {
-                        m_Owner.m_BloodSuck.AddIncrement(-influence.m_Value);
+                        targetChar.pVampireRatio.AddIncrement(-influence.m_Value);
                     }
                     break;
                 case BufferInfluenceType.YUN_NV:
                     // A dead caster gets no heal, and the accumulated damage is not reset.
-                    if (!m_From.isDead)
+                    if (!srcChar.pForceEnd)
                     {
                         AttackPackage package = new AttackPackage();
-                        package.m_AttackFrom = m_From;
-                        package.m_AttackTo = m_From;
-                        package.m_AttackType = AttackType.ADDITION;
-                        package.m_AttackValue = m_AccumulateDamage;
-                        m_From.DoHpChange(package, true);
+                        package.atker = srcChar;
+                        package.target = srcChar;
+                        package.type = AttackType.ADDITION;
+                        package.value = m_AccumulateDamage;
+                        srcChar.DoHpChange(package, true);
                         m_AccumulateDamage = 0;
                     }
                     break;
                 case BufferInfluenceType.PHYSICS_PIERCE:
-                    m_Owner.m_PhysicsPierceProbility -= influence.m_Value;
+                    targetChar.pArmorIgnore -= influence.m_Value;
                     break;
                 case BufferInfluenceType.MAGIC_PIERCE:
-                    m_Owner.m_MagicPierceProbility -= influence.m_Value;
+                    targetChar.pMagicArmorIgnore -= influence.m_Value;
                     break;
                 case BufferInfluenceType.NIHILITY:
-                    m_Owner.bPhysicsImmune--;
-                    float valueNi = m_Owner.m_MagicDamageReduceProbility;
-                    m_Owner.m_MagicDamageReduceProbility = 1 - (1 - valueNi) * (1 - influence.m_Value);
-                    m_Owner.bMagicCRIT = true;
+                    targetChar.pPhysicsImmunity--;
+                    float valueNi = targetChar.pLessMagicDamage;
+                    targetChar.pLessMagicDamage = 1 - (1 - valueNi) * (1 - influence.m_Value);
+                    targetChar.pCanMagicCrit = true;
                     break;
                 case BufferInfluenceType.ICE_FIRE:
                     break;
@@ -573,7 +573,7 @@ namespace Battle
 
                     break;
                 case BufferInfluenceType.INVINCIBLE:
-                    m_Owner.bInvincible--;
+                    targetChar.pInvincible--;
                     break;
                 case BufferInfluenceType.DARK_CLOUD:
                     break;

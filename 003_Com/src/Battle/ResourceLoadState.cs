@@ -19,7 +19,7 @@ namespace Battle
             if ( battleManager.copyType == CopyType.LEVEL || battleManager.copyType == CopyType.ELITE || 
                 battleManager.copyType == CopyType.CAVERN || battleManager.copyType == CopyType.TRIAL)
             {
-                battleManager.backing.ShowWaveNumUI.SetActive(true);
+                battleManager.battleUI.ShowWaveNumUI.SetActive(true);
             }
             // Stored so that later waves show the loading screen when this took more than 2 s.
             battleManager.loadTime = Time.realtimeSinceStartup - time;
@@ -31,10 +31,10 @@ namespace Battle
             time = Time.realtimeSinceStartup;
             // The wave counter is 1-based and starts at the first wave here.
             battleManager.nextNum = 1;
-            battleManager.backing.ShowWaveNumUI.SetActive(false);
+            battleManager.battleUI.ShowWaveNumUI.SetActive(false);
             StaticData.battleEnemys = StaticData.fightBatch.fightBatch[0];                  //初始化战斗上场的敌人数据
             //更换背景
-            battleManager.backing.SetBackground(StaticData.fightBatch.background[0]);
+            battleManager.battleUI.SetBackground(StaticData.fightBatch.background[0]);
             
             foreach (var item in StaticData.battleCharactors)
             {
@@ -44,7 +44,7 @@ namespace Battle
                 temp_item.transform.parent = battleManager.charactorObjParent;
                 temp_item.transform.localScale = Vector3.one;
                 BattleCharactor bc = temp_item.GetComponent<BattleCharactor>();
-                bc.battleManager = battleManager;
+                bc.pManager = battleManager;
                 bc.InitCamp(CampType.PLAYER,battleManager);
                 bc.ReadConfigure(item);
                 battleManager.myCharactors.Add(bc);
@@ -56,13 +56,13 @@ namespace Battle
                 temp_item.transform.parent = battleManager.charactorObjParent;
                 temp_item.transform.localScale = Vector3.one;
                 BattleCharactor bc = temp_item.GetComponent<BattleCharactor>();
-                bc.battleManager = battleManager;
+                bc.pManager = battleManager;
                 bc.InitCamp(CampType.RIVAL, battleManager);
                 bc.ReadConfigure(item);
                 battleManager.rivalCharactors.Add(bc);
             }
 
-            battleManager.backing.heroPanel.Init(battleManager.myCharactors);
+            battleManager.battleUI.portraitPanel.Init(battleManager.myCharactors);
 
             //初始化buff队列
             ObjectPoolManager.New(battleManager.poolType);
@@ -73,7 +73,7 @@ namespace Battle
             {
                 if (StaticData.fightBatch.specialType == SpecialCopyType.PHYSICS_IMMUNE)
                 {
-                    BufferData data = BattleDataCache.bufferData[170];
+                    BufferData data = BattleDataCache.bufferDatas[170];
                     BattleBuffer buffer = BufferFactory.CreateBuffer(BufferClassId.PROPERTY_INFLUENCE);
                     // The immune buffer is set up on the first rival only as a template;
                     // BattlingState gives each rival a clone, so the first wave must have at least
@@ -83,7 +83,7 @@ namespace Battle
                 }
                 else if (StaticData.fightBatch.specialType == SpecialCopyType.MAGIC_IMMUNE)
                 {
-                    BufferData data = BattleDataCache.bufferData[159];
+                    BufferData data = BattleDataCache.bufferDatas[159];
                     BattleBuffer buffer = BufferFactory.CreateBuffer(BufferClassId.PROPERTY_INFLUENCE);
                     buffer.Init(battleManager.rivalCharactors[0], data, 1);
                     battleManager.realMainBuffer = buffer;
@@ -104,7 +104,7 @@ namespace Battle
             }
             else if (isResourceLoadOver)
             {
-                battleManager.backing.loadingObj.SetActive(false);
+                battleManager.battleUI.loadingObj.SetActive(false);
                 battleManager.SwitchState(BattleStateType.BATTLE_PREPARE);
             }
         }

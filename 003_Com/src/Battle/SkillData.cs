@@ -32,6 +32,9 @@ namespace Battle
         public string        remark1;  //备注
         public string        remark2;  //备注
         public int          heroId;
+        public int          priority;  //施放优先级
+        public string       animationName;  //施放动作
+        public bool         canSilence;  //能否被沉默
         
         /// <summary>
         /// Copies one dictionary row into this skill. onceCasts is replaced by a new empty list, so
@@ -39,25 +42,28 @@ namespace Battle
         /// </summary>
         public void SetDictData(DictHeroSkill dictHeroSkill)
         {
-            heroId        = dictHeroSkill.Heroid;
+            heroId        = dictHeroSkill.HeroId;
             calculateType = dictHeroSkill.Calculatetype;
             descId        = dictHeroSkill.Descid;
-            skillName     = dictHeroSkill.Skillname;
+            skillName     = dictHeroSkill.SkillName;
             damageFormula = dictHeroSkill.Damageformula;
             critCompensate = (float)dictHeroSkill.Critcompensate;
-            classId       = (SkillClassId)dictHeroSkill.Classid;
-            backswing     = (float)dictHeroSkill.Backswing;
+            classId       = (SkillClassId)dictHeroSkill.SCId;
+            backswing     = (float)dictHeroSkill.AfterCDTime;
             passiveDamageAdd = (float)dictHeroSkill.Passivedamageadd;
             onceCasts  = new List<OnceCast>();
-            castTime      = (float)dictHeroSkill.Casttime;
+            castTime      = (float)dictHeroSkill.ReleaseTime;
             // These overwrite the defaults of 100 and 5 whenever dictionary data is applied.
             manaNeed      = (float)dictHeroSkill.Mana;
             manaSpeed     = (float)dictHeroSkill.Manaspeed;
-            castInterval  = (float)dictHeroSkill.Castinterval;
-            actionTime    = (float)dictHeroSkill.Actiontime;
+            castInterval  = (float)dictHeroSkill.CDTime;
+            actionTime    = (float)dictHeroSkill.AnimationTime;
             skillType     = dictHeroSkill.Skill_type;
+            skillDistance = dictHeroSkill.SelectTargetRange;
+            priority      = dictHeroSkill.ReleaseWeight;
+            animationName = dictHeroSkill.HeroAnimation;
 
-            // A missing Waitend or Flag means false.
+            // A missing Waitend, CanBeSilence or Flag means false.
             if (dictHeroSkill.Waitend.HasValue)
             {
                 waitSkillEnd = dictHeroSkill.Waitend.Value;
@@ -65,6 +71,15 @@ namespace Battle
             else
             {
                 waitSkillEnd = false;
+            }
+
+            if (dictHeroSkill.CanBeSilence.HasValue)
+            {
+                canSilence = dictHeroSkill.CanBeSilence.Value;
+            }
+            else
+            {
+                canSilence = false;
             }
 
             if (dictHeroSkill.Flag.HasValue)
@@ -105,7 +120,7 @@ namespace Battle
             }
             else
             {
-                extraTrigger = (ExtraTrigger)triger.Triggertype;
+                extraTrigger = (ExtraTrigger)triger.STId;
             }
         }
     }
@@ -119,12 +134,12 @@ namespace Battle
 
         public SkillSelector(DictHeroSkillSelectTarget dictHeroSkillSelectTarget)
         {
-            targetType = (TargetType)dictHeroSkillSelectTarget.Targettype;
-            strategy   = (SelectTargetStrategy)dictHeroSkillSelectTarget.Strategy;
-            multiRate  = (float)dictHeroSkillSelectTarget.Rate;
+            targetType = (TargetType)dictHeroSkillSelectTarget.STId;
+            strategy   = (SelectTargetStrategy)dictHeroSkillSelectTarget.SSTId;
+            multiRate  = (float)dictHeroSkillSelectTarget.SelectNum;
             // Only the exact value "p" counts as a percentage. Any other value, or null, means a
             // flat rate.
-            isPercent  = dictHeroSkillSelectTarget.Ratetype == "p";
+            isPercent  = dictHeroSkillSelectTarget.ValType == "p";
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Battle
         {
             // This forces the ALL strategy whatever the configuration says. It writes into
             // onceSkill, so the setting stays on that cast object.
-            onceSkill.selectStrategy.targetTypeStrategy = SelectTargetStrategy.ALL;
+            onceSkill.selectStrategy.strategy = SelectTargetStrategy.ALL;
             SelectTarget(onceSkill);
             if (eventTarget.Count == 0)
             {
@@ -43,9 +43,9 @@ namespace Battle
                 Vector3 scale = attacker.transform.localScale;
                 scale.x = Mathf.Abs(scale.x);
                 obj.transform.localScale = scale;
-                SkillProjector skillProjector = AddProjectByType(obj, onceSkill.basicInfo.projectType);
+                SkillProjector skillProjector = AddProjectByType(obj, onceSkill.basicInfo.effectProject.curveType);
                 skillProjector.Init(attacker, eventTarget[i], onceSkill);
-                skillProjector.onColliderOneHandler = ProjectEffect;
+                skillProjector.onColliderOne = ProjectEffect;
                 skillProjector.onDisappear = OnDisappearProject;
                 obj.SetActive(true);
                 projectors.Add(skillProjector);

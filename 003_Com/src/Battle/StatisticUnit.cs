@@ -17,7 +17,7 @@ namespace Battle
 
         public void Init(CharactorData cData, float maxHarm)
         {
-            playerName.text = cData.name + "";
+            playerName.text = cData.pName + "";
             harmValue.text = "0";
 
             harmSlider.Init(0, maxHarm);
@@ -36,7 +36,7 @@ namespace Battle
             {
                 // The label follows the slider's animated value instead of the target, so the
                 // number counts up along with the bar.
-                harmValue.text = (int)harmSlider.currentValue + "";
+                harmValue.text = (int)harmSlider.current + "";
             }
         }
 

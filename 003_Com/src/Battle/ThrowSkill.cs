@@ -25,11 +25,11 @@ namespace Battle
             {
                 // Missing, dead or already poisoned targets are skipped. The rest play the RENG_QI
                 // reaction.
-                if (item == null || item.hasBeenPoison || item.isDead)
+                if (item == null || item.pPoisoned || item.pForceEnd)
                 {
                     continue;
                 }
-                item.anim.PlayMotion(PassitiveMotionType.RENG_QI, attacker.id);
+                item.pPassitive.PlayMotion(PassitiveMotionType.RENG_QI, attacker.pMoveForward);
             }
         }
 

@@ -48,15 +48,15 @@ namespace Battle
             switch(state)
             {
                 case UTState.NONE:
-                    // Looks up the button by the same index as bm.charList, so this assumes
+                    // Looks up the button by the same index as bm.myCharactors, so this assumes
                     // btnList was built in charList order.
-                    for(int i =  0; i < bm.charList.Count; i++)
+                    for(int i =  0; i < bm.myCharactors.Count; i++)
                     {
-                        if (bm.charList[i].canSkill)
+                        if (bm.myCharactors[i].pStepUltimate)
                         {
                             pbIndex = i;
                             pb = panel.btnList[i];
-                            bm.battleTutorial.guardTipLayer.ShowGuardTip(LanguageTools.GetText(3022), pb.transform, ClickPortrailBtn);
+                            bm.battleUI.guardTip.ShowGuardTip(LanguageTools.GetText(3022), pb.transform, ClickPortrailBtn);
                             state = UTState.SHOWING;
                             delay = 0;
                             break;
@@ -64,14 +64,14 @@ namespace Battle
                     }
                     break;
                 case UTState.SHOWING:
-                    if(!bm.charList[pbIndex].canSkill)
+                    if(!bm.myCharactors[pbIndex].pStepUltimate)
                     {
-                        bm.battleTutorial.guardTipLayer.Hide();
+                        bm.battleUI.guardTip.Hide();
                         delay = 0;
                         state = UTState.HIDING;
                     }
                     // The tip may also be closed some other way; that ends the showing state too.
-                    if(!bm.battleTutorial.guardTipLayer.gameObject.activeSelf)
+                    if(!bm.battleUI.guardTip.gameObject.activeSelf)
                     {
                         delay = 0;
                         state = UTState.HIDING;

@@ -26,13 +26,13 @@ namespace Battle
         public override void BeginEffect()
         {
             base.BeginEffect();
-            eventDelay = m_EventDelay.CreateEvent(InfluenceAll, interval);
+            eventDelay = eventManager.CreateEvent(InfluenceAll, interval);
 
         }
 
         protected void InfluenceAll()
         {
-            foreach (Influence influence in m_InfluenceList)
+            foreach (Influence influence in influenceList)
             {
                 InfluenceCharactor(influence);
             }
@@ -40,7 +40,7 @@ namespace Battle
             wholeLastTime -= 1;
             if (wholeLastTime > 0)
             {
-                eventDelay = m_EventDelay.CreateEvent(InfluenceAll, interval);
+                eventDelay = eventManager.CreateEvent(InfluenceAll, interval);
             }
         }
 
@@ -49,7 +49,7 @@ namespace Battle
             base.EndEffect();
             if (eventDelay != null)
             {
-                m_EventDelay.Delete(eventDelay);
+                eventManager.Delete(eventDelay);
             }
         }
     }

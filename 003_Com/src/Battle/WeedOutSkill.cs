@@ -27,7 +27,7 @@ namespace Battle
             }
             // Fires when the first target's hp fraction is at or below rate. For example, 25 of
             // 100 gives 0.25, which is at most 0.3.
-            if (eventTarget[0].hp / eventTarget[0].hpFull <= rate)
+            if (eventTarget[0].pCurrentHP / eventTarget[0].pMaxHP <= rate)
             {
                 return true;
             }
@@ -42,7 +42,7 @@ namespace Battle
             }
             // Below the threshold the cast switches to KAN_FEI with changeTime (10000). Otherwise
             // both are reset, so an earlier switch does not carry over.
-            if (effectList[0].hp / effectList[0].hpFull <= rate)
+            if (effectList[0].pCurrentHP / effectList[0].pMaxHP <= rate)
             {
                 skill.motionName = PassitiveMotionType.KAN_FEI;
                 skill.totalTime = changeTime;

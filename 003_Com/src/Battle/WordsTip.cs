@@ -31,9 +31,9 @@ namespace Battle
             showWords.gameObject.SetActive( true );
             showPicSprite.gameObject.SetActive( false );
             transform.localScale = Vector3.one;
-            Vector3 pos = _target.CurScreenPos;
+            Vector3 pos = _target.pPosition;
             // Text sits 40 above the character's height; numbers and pictures use 50.
-            pos.y += _target.heroHight + 40;
+            pos.y += _target.pHeight + 40;
             transform.localPosition = pos;
             showWords.text = text;
 
@@ -76,8 +76,8 @@ namespace Battle
             showWords.gameObject.SetActive( true );
             showPicSprite.gameObject.SetActive( false );
 
-            Vector3 pos = _target.CurScreenPos;
-            pos.y += _target.heroHight + 50;
+            Vector3 pos = _target.pPosition;
+            pos.y += _target.pHeight + 50;
             transform.localPosition = pos;
 
             // Scale is set on every call because a reused object may still hold 1.5 from an
@@ -103,8 +103,8 @@ namespace Battle
 
         public void ShowPicWord( string str, BattleCharactor _target )
         {
-            Vector3 pos = _target.CurScreenPos;
-            pos.y += _target.heroHight + 50;
+            Vector3 pos = _target.pPosition;
+            pos.y += _target.pHeight + 50;
             transform.localPosition = pos;
 
             showWords.gameObject.SetActive( false );

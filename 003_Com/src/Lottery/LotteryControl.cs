@@ -5,6 +5,7 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.DictEnum;
 using UI;
 using UnityEngine;
+using DictBoxType = Com.Cyvenex.H1.DbModel.DictBoxType;
 
 namespace Lottery
 {
@@ -188,15 +189,15 @@ namespace Lottery
         private void InitState()
         {
             LotteryStateEnter entering = new LotteryStateEnter(StateID.UI_LOTTERY_ENTER, this);
-            fsm.AddState(entering);
+            m_machine.AddState(entering);
             // The enter state is both registered and made the default, so the machine starts
             // there.
-            fsm.SetDefaultState(entering);
-            fsm.AddState(new LotteryStateWait(StateID.UI_LOTTERY_WAIT, this));
-            fsm.AddState(new LotteryStateMove(StateID.UI_LOTTERY_MOVE, this));
-            fsm.AddState(new LotteryStateDone(StateID.UI_LOTTERY_DONE, this));
-            fsm.AddState(new LotteryStateAnim(StateID.UI_LOTTERY_ANIM, this));
-            fsm.AddState(new LotteryStateExit(StateID.UI_LOTTERY_EXIT, this));
+            m_machine.SetDefaultState(entering);
+            m_machine.AddState(new LotteryStateWait(StateID.UI_LOTTERY_WAIT, this));
+            m_machine.AddState(new LotteryStateMove(StateID.UI_LOTTERY_MOVE, this));
+            m_machine.AddState(new LotteryStateDone(StateID.UI_LOTTERY_DONE, this));
+            m_machine.AddState(new LotteryStateAnim(StateID.UI_LOTTERY_ANIM, this));
+            m_machine.AddState(new LotteryStateExit(StateID.UI_LOTTERY_EXIT, this));
             IsGoUp = false;
             IsGoDown = false;
         }
@@ -271,9 +272,9 @@ namespace Lottery
         {
             // Move requests are acted on only in the wait state; otherwise the flags stay set for
             // the states to read.
-            if (fsm.GetCurrentStateID() == StateID.UI_LOTTERY_WAIT)
+            if (m_machine.GetCurrentStateID() == StateID.UI_LOTTERY_WAIT)
             {
-                LotteryStateWait state = (LotteryStateWait)fsm.GetCurrentState();
+                LotteryStateWait state = (LotteryStateWait)m_machine.GetCurrentState();
                 state.GotoMove();
             }
         }
@@ -317,9 +318,9 @@ namespace Lottery
             }
             // Draws start only from the wait state; a click in any other state is dropped after
             // the funds check.
-            if (fsm.GetCurrentStateID() == StateID.UI_LOTTERY_WAIT)
+            if (m_machine.GetCurrentStateID() == StateID.UI_LOTTERY_WAIT)
             {
-                LotteryStateWait state = (LotteryStateWait)fsm.GetCurrentState();
+                LotteryStateWait state = (LotteryStateWait)m_machine.GetCurrentState();
                 state.GotoDone();
             }
             return;
@@ -360,7 +361,7 @@ namespace Lottery
                     if (moneyBox.CDTimeOver() && moneyBox.FreeCount > 0)
                     {
                         moneyBox.FreeCount--;
-                        moneyBox.EndTime = ServerTimerTool.ServerDateTime.AddMilliseconds(moneyBox.CoolDownTime);
+                        moneyBox.EndTime = ServerTimerTool.ServerTime.AddMilliseconds(moneyBox.CoolDownTime);
                     }
                     else
                     {
@@ -380,7 +381,7 @@ namespace Lottery
                     // free and restarts it.
                     if (goldBox.CDTimeOver())
                     {
-                        goldBox.EndTime = ServerTimerTool.ServerDateTime.AddMilliseconds(goldBox.CoolDownTime);
+                        goldBox.EndTime = ServerTimerTool.ServerTime.AddMilliseconds(goldBox.CoolDownTime);
                     }
                     else
                     {
@@ -412,9 +413,9 @@ namespace Lottery
 
         public virtual void Update(float deltaTime)
         {
-            if (fsm != null)
+            if (m_machine != null)
             {
-                fsm.UpdateMachine(deltaTime);
+                m_machine.UpdateMachine(deltaTime);
                 // Labels and the bobbing buttons update only while the state machine exists and
                 // after BeginAllStateUpdate.
                 UpdateLabel(deltaTime);

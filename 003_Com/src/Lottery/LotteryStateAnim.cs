@@ -54,7 +54,7 @@ namespace Lottery
         {
             next = Next.NONE;
 
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             boxType = lotteryControl.GetBoxType;
 

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace Lottery
 {
@@ -58,7 +60,7 @@ namespace Lottery
         {
             next = Next.NONE;
 
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             boxId = lotteryControl.GetBoxBTId;
 
@@ -95,7 +97,7 @@ namespace Lottery
             CSGamble send = new CSGamble();
             send.BTId = boxId;
             send.times = objId;
-            NetManager.GetInstance.SendHttp(10078, send, AskLotteryDataDone, true);
+            NetManager.instance.SendHttp(10078, send, AskLotteryDataDone, true);
         }
 
         /// <summary>
@@ -106,7 +108,7 @@ namespace Lottery
         {
             if (type)
             {
-                SCGamble data = (SCGamble)pak.cas;
+                SCGamble data = (SCGamble)pak.Pro;
 
                 List<GambleResult> results = data.itemList;
 

@@ -43,7 +43,7 @@ namespace Lottery
         {
             next = Next.NONE;
 
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             AskLotteryData();
 
@@ -71,7 +71,7 @@ namespace Lottery
         private void AskLotteryData()
         {
             CSAskBoxList send = new CSAskBoxList();
-            NetManager.GetInstance.SendHttp(10076, send, AskLotteryDataDone, true);
+            NetManager.instance.SendHttp(10076, send, AskLotteryDataDone, true);
         }
         /// <summary>
         /// Receive Data
@@ -82,7 +82,7 @@ namespace Lottery
             // Panels are filled and state updates start only once the box list has arrived.
             if (type)
             {
-                SCAskBoxList sc = (SCAskBoxList)pak.cas;
+                SCAskBoxList sc = (SCAskBoxList)pak.Pro;
 
                 lotteryControl.InitBoxData(sc.boxes);
 

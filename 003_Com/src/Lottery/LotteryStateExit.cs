@@ -17,7 +17,7 @@ namespace Lottery
 
         public override void Enter()
         {
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             // Panels go back to the origin and bottom buttons are hidden so the next opening
             // starts from a clean layout.

@@ -55,7 +55,7 @@ namespace Lottery
         {
             next = Next.NONE;
 
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             time = 0;
 

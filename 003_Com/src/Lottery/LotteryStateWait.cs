@@ -46,20 +46,20 @@ namespace Lottery
         {
             next = Next.NONE;
 
-            lotteryControl = (LotteryControl)exe;
+            lotteryControl = (LotteryControl)m_control;
 
             // The guide is started after the base entry so it runs on an entered state.
             base.Enter();
 
             // The guide starts only at step 3, and only when ty is 1 or 3.
             if ((StaticData.language.TD.PD.ty == 1
-                 && GuideManager.GetInstance.GuideStep == 3)
+                 && GuideManager.Instance.GuideStep == 3)
                || (StaticData.language.TD.PD.ty == 3
-                   && GuideManager.GetInstance.GuideStep == 3))
+                   && GuideManager.Instance.GuideStep == 3))
             {
                 Debug.Log("Lottery Enter Guide");
 
-                GuideManager.GetInstance.ActionGuide();
+                GuideManager.Instance.ActionGuide();
             }
         }
 

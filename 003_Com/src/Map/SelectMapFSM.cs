@@ -365,7 +365,7 @@ namespace Map
         {
             this._next = Next.NONE;
 
-            smc = (SelectMapControl)this._control;
+            smc = (SelectMapControl)this.m_control;
 
             this._isOpen = false;
 
@@ -486,7 +486,7 @@ namespace Map
 
         public override void Enter()
         {
-            this.smc = (SelectMapControl)this._control;
+            this.smc = (SelectMapControl)this.m_control;
             this._next = Next.NONE;
 
             this._time = 0;
@@ -514,7 +514,7 @@ namespace Map
             }
 
             // IsOver is checked after the wait check, so exit wins when both apply.
-            if (((SelectMapControl)this._control).IsOver)
+            if (((SelectMapControl)this.m_control).IsOver)
             {
                 this._next = Next.EXIT;
             }

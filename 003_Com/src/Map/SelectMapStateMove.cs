@@ -60,12 +60,12 @@ namespace Map
 				return StateID.UI_MAP_SELECT_WAIT;
 			}
 
-			return stateID;
+			return m_stateID;
 		}
 
 		public override void Enter()
 		{
-			control = (SelectMapControl)exe;
+			control = (SelectMapControl)m_control;
 			next = Next.NONE;
 			timer = 0;
 

@@ -58,13 +58,13 @@ namespace Map
 				return StateID.UI_MAP_SELECT_MOVE;
 			}
 
-			return stateID;
+			return m_stateID;
 		}
 
 		public override void Enter()
 		{
 			next = Next.NONE;
-			control = (SelectMapControl)exe;
+			control = (SelectMapControl)m_control;
 
 			// Alpha is forced back to 1 because the panel may arrive here partly faded; without
 			// this a returning panel could stay invisible.
@@ -84,7 +84,7 @@ namespace Map
 		{
 			// Exit is polled each frame and wins over FADE or MOVE, because CheckTransitions tests
 			// EXIT first.
-			if (((SelectMapControl)exe).isExit)
+			if (((SelectMapControl)m_control).isExit)
 			{
 				next = Next.EXIT;
 			}

@@ -30,9 +30,9 @@ namespace Shop
             // Reset so the state stays put until the reply arrives.
             next = Next.NONE;
             // shopClass must be read before AskData sends it.
-            shopClass = (control as ShopLogic).m_ShopClass;
-            (control as ShopLogic).InitGrid();
-            (control as ShopLogic).HideShop();
+            shopClass = (m_control as ShopLogic).m_ShopClass;
+            (m_control as ShopLogic).InitGrid();
+            (m_control as ShopLogic).HideShop();
             AskData();
             base.Enter();
         }
@@ -60,7 +60,7 @@ namespace Shop
             else if (next == Next.FADE_OUT)
             { return StateID.UI_SHOP_FADE_OUT; }
             // Stays in this state until AskDataDone sets next.
-            return stateID;
+            return m_stateID;
         }
 
         void AskData()
@@ -77,7 +77,7 @@ namespace Shop
             // A failed request leads to EXIT.
             if (success)
             {
-                SCAskShopItemList gsord = (SCAskShopItemList)packet.cas;
+                SCAskShopItemList gsord = (SCAskShopItemList)packet.Pro;
                 // First load and unchanged stock fade straight in; changed stock goes to FADE_OUT
                 // first.
                 if (FirstAsk())
@@ -118,7 +118,7 @@ namespace Shop
                 return false;
             }
             //如果本地跨天了
-            if (ServerTimerTool.curentTime.DayOfYear != StaticData.dictShop[shopClass].m_ServerTime.DayOfYear)
+            if (ServerTimerTool.ServerTime.DayOfYear != StaticData.dictShop[shopClass].m_ServerTime.DayOfYear)
             {
                 // A different day of year counts as changed even when the refresh time matches.
                 return false;

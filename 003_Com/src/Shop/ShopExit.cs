@@ -12,7 +12,7 @@ namespace Shop
         /// 创建时调用
         public override void Enter()
         {
-            (control as ShopLogic).shopUI.Close();
+            (m_control as ShopLogic).shopUI.Close();
             base.Enter();
         }
 

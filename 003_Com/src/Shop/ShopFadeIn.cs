@@ -32,18 +32,18 @@ namespace Shop
             else if (next == Next.WAIT_USER)
 		    { return StateID.UI_SHOP_WAIT_USER; }
 
-            return stateID;
+            return m_stateID;
 	    }
 	    
         public override void Enter()
         {
     		next = Next.NONE;
             // The default 0.5 means alpha runs from 0 to 1 over half a second.
-            fade_In = (control as ShopLogic).shopUI.L_damping;
+            fade_In = (m_control as ShopLogic).shopUI.L_damping;
 		    passTime = 0.0f;
-            (control as ShopLogic).HideShop();
-		    (control as ShopLogic).SetTimeLable();
-		    (control as ShopLogic).InitGrid();
+            (m_control as ShopLogic).HideShop();
+		    (m_control as ShopLogic).SetTimeLable();
+		    (m_control as ShopLogic).InitGrid();
             // The grid is rebuilt here again, after the server reply has refreshed the cached
             // stock.
             base.Enter();
@@ -51,7 +51,7 @@ namespace Shop
 
         public override void Exit()
         {
-            (control as ShopLogic).ShowShop();
+            (m_control as ShopLogic).ShowShop();
             base.Exit();
 	    }
 
@@ -60,11 +60,11 @@ namespace Shop
             passTime += deltaTime;
 		    // At 0.25 s of a 0.5 s fade the curve is evaluated at 0.5.
 		    float alpha = curve.Evaluate(passTime/fade_In);
-		    (control as ShopLogic).SetPanelAlpha(alpha);
+		    (m_control as ShopLogic).SetPanelAlpha(alpha);
 		    if(passTime >= fade_In)
             { next = Next.WAIT_USER; }
             // Checked after the fade, so an exit in the same frame overrides WAIT_USER.
-            if ((control as ShopLogic).ExitShopSystemFSM)
+            if ((m_control as ShopLogic).ExitShopSystemFSM)
             { ExitShop(); }
 
             base.Update(deltaTime);

@@ -35,34 +35,34 @@ namespace Shop
         {
             //选择数据
             ShopAskData askState = new ShopAskData(StateID.UI_SHOP_ASKDATA, this);
-            fsm.AddState(askState);
+            m_machine.AddState(askState);
             // The first state asks the server for stock.
-            fsm.SetDefaultState(askState);
+            m_machine.SetDefaultState(askState);
 
             //进场
-            fsm.AddState(new ShopFadeIn(StateID.UI_SHOP_FADE_IN, this));
+            m_machine.AddState(new ShopFadeIn(StateID.UI_SHOP_FADE_IN, this));
 
             //离开
-            fsm.AddState(new ShopFadeOut(StateID.UI_SHOP_FADE_OUT, this));
+            m_machine.AddState(new ShopFadeOut(StateID.UI_SHOP_FADE_OUT, this));
 
             //交易
-            fsm.AddState(new ShopWaitUser(StateID.UI_SHOP_WAIT_USER, this));
+            m_machine.AddState(new ShopWaitUser(StateID.UI_SHOP_WAIT_USER, this));
 
             //刷新
-            fsm.AddState(new ShopRefresh(StateID.UI_SHOP_REFRESH, this));
+            m_machine.AddState(new ShopRefresh(StateID.UI_SHOP_REFRESH, this));
 
             //购买
-            fsm.AddState(new ShopTrading(StateID.UI_SHOP_TRADING, this));
+            m_machine.AddState(new ShopTrading(StateID.UI_SHOP_TRADING, this));
 
             //退出商店
-            fsm.AddState(new ShopExit(StateID.UI_SHOP_EXIT, this));
+            m_machine.AddState(new ShopExit(StateID.UI_SHOP_EXIT, this));
         }
 
         public virtual void Update(float t)
         {
-            if (fsm != null)
+            if (m_machine != null)
             {
-                fsm.UpdateMachine(t);
+                m_machine.UpdateMachine(t);
             }
             // Talk fading runs every frame, independent of the current state.
             UpdateTalk(t);
@@ -214,7 +214,7 @@ namespace Shop
         public void BtnRefresh()
         {
             // The refresh button does nothing outside the waiting state.
-            if (fsm.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
+            if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
             {
                 UI.ShopData sd = StaticData.dictShop[m_ShopClass];
                 // The fee is looked up for refresh number m_Reount + 1, the next one.
@@ -256,7 +256,7 @@ namespace Shop
 
                 else
                 {
-                    (fsm.GetCurrentState() as ShopWaitUser).Refresh();
+                    (m_machine.GetCurrentState() as ShopWaitUser).Refresh();
                 }
             }
             else BoxManager.CleanAllBox();
@@ -266,7 +266,7 @@ namespace Shop
         public void BtnClickItem(long m_Id)
         {
             // Item clicks do nothing outside the waiting state.
-            if (fsm.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
+            if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
             {
                 selectItem = StaticData.dictShop[m_ShopClass].GetShopItem(m_Id);
                 // An unknown id raises the exit flag, which the fade states read to leave the
@@ -288,7 +288,7 @@ namespace Shop
                     }
                     else
                     {
-                        (fsm.GetCurrentState() as ShopWaitUser).Trading();
+                        (m_machine.GetCurrentState() as ShopWaitUser).Trading();
                     }
                 }
             }
@@ -298,18 +298,18 @@ namespace Shop
         public void BtnTradeClose()
         {
             // Trade buttons act only in the trading state.
-            if (fsm.GetCurrentStateID() == StateID.UI_SHOP_TRADING)
+            if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_TRADING)
             {
-                (fsm.GetCurrentState() as ShopTrading).ExitTradeUI();
+                (m_machine.GetCurrentState() as ShopTrading).ExitTradeUI();
             }
         }
 
         /*按下交易界面的购买*/
         public void BtnTrading()
         {
-            if (fsm.GetCurrentStateID() == StateID.UI_SHOP_TRADING)
+            if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_TRADING)
             {
-                (fsm.GetCurrentState() as ShopTrading).Trading();
+                (m_machine.GetCurrentState() as ShopTrading).Trading();
             }
         }
     }

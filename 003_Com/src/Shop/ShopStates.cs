@@ -34,21 +34,21 @@ namespace Shop
             {
                 return StateID.UI_SHOP_FADE_IN;
             }
-            return base.ID;
+            return base.m_stateID;
         }
 
         public override void Enter()
         {
             this.next = Next.NONE;
-            this.waitTime = ((ShopLogic) this.exe).setting.FadeOutTime;
+            this.waitTime = ((ShopLogic) this.m_control).setting.FadeOutTime;
             this.timer = 0f;
-            ((ShopLogic) this.exe).ShowShop();
+            ((ShopLogic) this.m_control).ShowShop();
             base.Enter();
         }
 
         public override void Exit()
         {
-            ((ShopLogic) this.exe).HideShop();
+            ((ShopLogic) this.m_control).HideShop();
             base.Exit();
         }
 
@@ -59,14 +59,14 @@ namespace Shop
             // 0; e.g. with FadeOutTime 0.5 and timer 0.25 the panel alpha is 0.5. Progress past 1
             // is possible on the last frame, and the curve's end key holds alpha at 0.
             float alpha = this.cur.Evaluate(this.timer / this.waitTime);
-            ((ShopLogic) this.exe).SetPanelAlpha(alpha);
+            ((ShopLogic) this.m_control).SetPanelAlpha(alpha);
             if (this.timer >= this.waitTime)
             {
                 this.next = Next.FADE_IN;
             }
             // The exit check runs after the fade check, so if the shop is closing on the same
             // frame the fade completes, EXIT overwrites FADE_IN.
-            if (((ShopLogic) this.exe).isExit)
+            if (((ShopLogic) this.m_control).isExit)
             {
                 this.ExitShop();
             }
@@ -109,13 +109,13 @@ namespace Shop
             {
                 return StateID.UI_SHOP_WAIT_USER;
             }
-            return base.ID;
+            return base.m_stateID;
         }
 
         public override void Enter()
         {
             this.next = Next.NONE;
-            this.shopClassId = ((ShopLogic) this.exe).id;
+            this.shopClassId = ((ShopLogic) this.m_control).id;
             this.NetRefresh();
             base.Enter();
         }
@@ -130,26 +130,26 @@ namespace Shop
             CSRefreshShop obj2 = new CSRefreshShop {
                 shopClassId = this.shopClassId
             };
-            NetManager.Instance.SendHttp(0x273C, obj2, new HttpHandler(this.NetRefreshDone), true);
+            NetManager.instance.SendHttp(0x273C, obj2, new HttpHandler(this.NetRefreshDone), true);
         }
 
         private void NetRefreshDone(Packet pack, bool ishandler)
         {
             if (ishandler)
             {
-                SCRefreshShop data = (SCRefreshShop) pack.protocol;
+                SCRefreshShop data = (SCRefreshShop) pack.Pro;
                 // Local shop data is updated only after the server confirms, so a failed request
                 // leaves stock, refresh count and the player's assets unchanged.
                 StaticData.m_ShopList[this.shopClassId].Refresh(data);
                 StaticData.m_ShopList[this.shopClassId].refreshTimes++;
                 // The refresh price is charged on the client side from the stored cost settings,
                 // once per confirmed refresh.
-                StaticData.m_StaticAsset.CostAssets(((ShopLogic) this.exe).dataONEClick, ((ShopLogic) this.exe).refreshCost);
+                StaticData.m_StaticAsset.CostAssets(((ShopLogic) this.m_control).dataONEClick, ((ShopLogic) this.m_control).refreshCost);
                 // Shop types 1 and 2 keep their current top bar; every other special shop id gets
                 // its own top display.
                 if (StaticData.m_ShopList[this.shopClassId].specialShopId != 1 && StaticData.m_ShopList[this.shopClassId].specialShopId != 2)
                 {
-                    ((ShopLogic) this.exe).setting.ShowSpecialTop(StaticData.m_ShopList[this.shopClassId].specialShopId);
+                    ((ShopLogic) this.m_control).setting.ShowSpecialTop(StaticData.m_ShopList[this.shopClassId].specialShopId);
                 }
                 this.next = Next.FADEOUT;
             }
@@ -177,7 +177,7 @@ namespace Shop
 
         public ShopTrading(StateID sid, FSMControl owner) : base(sid, owner)
         {
-            this.logic = (ShopLogic) this.exe;
+            this.logic = (ShopLogic) this.m_control;
         }
 
         public override StateID CheckTransitions()
@@ -190,14 +190,14 @@ namespace Shop
             {
                 return StateID.UI_SHOP_WAIT_USER;
             }
-            return base.ID;
+            return base.m_stateID;
         }
 
         public override void Enter()
         {
             this.next = Next.NONE;
             this.isChange = false;
-            ((ShopLogic) this.exe).ShowTradeUI();
+            ((ShopLogic) this.m_control).ShowTradeUI();
             base.Enter();
         }
 
@@ -207,10 +207,10 @@ namespace Shop
             // failed request skips it.
             if (this.isChange)
             {
-                ((ShopLogic) this.exe).SetTalk(1);
+                ((ShopLogic) this.m_control).SetTalk(1);
             }
-            ((ShopLogic) this.exe).HideTradeUI();
-            ((ShopLogic) this.exe).RefreshUI();
+            ((ShopLogic) this.m_control).HideTradeUI();
+            ((ShopLogic) this.m_control).RefreshUI();
             base.Exit();
         }
 
@@ -222,10 +222,10 @@ namespace Shop
         public void Trading()
         {
             CSBuyItemInShop obj2 = new CSBuyItemInShop {
-                shopClassId = ((ShopLogic) this.exe).id,
-                SIId = ((ShopLogic) this.exe).data.objectId
+                shopClassId = ((ShopLogic) this.m_control).id,
+                SIId = ((ShopLogic) this.m_control).data.objectId
             };
-            NetManager.Instance.SendHttp(0x273E, obj2, new HttpHandler(this.TradingDone), true);
+            NetManager.instance.SendHttp(0x273E, obj2, new HttpHandler(this.TradingDone), true);
         }
 
         private void TradingDone(Packet pack, bool ishandler)
@@ -249,12 +249,12 @@ namespace Shop
                 // The total charge is unit value times quantity; e.g. value 50 and number 3 costs
                 // 150 of the currency chosen by costMode.
                 StaticData.m_StaticAsset.CostAssets(costMode, value * number);
-                StaticData.m_ShopList[((ShopLogic) this.exe).id].SellItem(objectId);
+                StaticData.m_ShopList[((ShopLogic) this.m_control).id].SellItem(objectId);
                 this.next = Next.WAIT_USER;
                 // Marks a completed purchase so that Exit plays the follow-up talk only after an
                 // actual sale.
                 this.isChange = true;
-                ((ShopLogic) this.exe).setting.RefreshTopValue();
+                ((ShopLogic) this.m_control).setting.RefreshTopValue();
             }
             else
             {
@@ -286,7 +286,7 @@ namespace Shop
 
         public ShopWaitUser(StateID sid, FSMControl owner) : base(sid, owner)
         {
-            this.logic = (ShopLogic) this.exe;
+            this.logic = (ShopLogic) this.m_control;
         }
 
         public override StateID CheckTransitions()
@@ -307,7 +307,7 @@ namespace Shop
             {
                 return StateID.UI_SHOP_TRADING;
             }
-            return base.ID;
+            return base.m_stateID;
         }
 
         public override void Enter()
@@ -315,8 +315,8 @@ namespace Shop
             this.next = Next.NONE;
             this.waitTime = 0f;
             this.timer = 0f;
-            this.data = StaticData.m_ShopList[((ShopLogic) this.exe).id];
-            this.timeLab = ((ShopLogic) this.exe).setting.refreshTimeLabel;
+            this.data = StaticData.m_ShopList[((ShopLogic) this.m_control).id];
+            this.timeLab = ((ShopLogic) this.m_control).setting.refreshTimeLabel;
             base.Enter();
         }
 
@@ -327,7 +327,7 @@ namespace Shop
 
         public override void Update(float delay)
         {
-            if (((ShopLogic) this.exe).isExit)
+            if (((ShopLogic) this.m_control).isExit)
             {
                 this.ExitShop();
             }
@@ -356,7 +356,7 @@ namespace Shop
             {
                 if (StaticData.isModuleOpen(DictModuleEnum.SHOP_LEVEL3))
                 {
-                    ((ShopLogic) this.exe).SetTimeLable();
+                    ((ShopLogic) this.m_control).SetTimeLable();
                 }
                 else
                 {
@@ -372,7 +372,7 @@ namespace Shop
             {
                 if (StaticData.isModuleOpen(DictModuleEnum.SHOP_LEVEL2))
                 {
-                    ((ShopLogic) this.exe).SetTimeLable();
+                    ((ShopLogic) this.m_control).SetTimeLable();
                 }
                 else
                 {
@@ -403,7 +403,7 @@ namespace Shop
                 // the second field; e.g. "0:12" is due from 12:00 onward. Since the hour stays
                 // past the threshold for the rest of the day, this stays true on every later check
                 // that day.
-                if (num == 0 && (ServerTimerTool.dateTime.Hour >= num2))
+                if (num == 0 && (ServerTimerTool.ServerTime.Hour >= num2))
                 {
                     return true;
                 }
@@ -416,14 +416,14 @@ namespace Shop
             // While endTime is still ahead the remaining time is written as hours, minutes and
             // seconds with two digits each; e.g. 1h 5m 9s gives "01", "05", "09". Whole days are
             // dropped from span.Hours.
-            if ((this.data.endTime != null) && (ServerTimerTool.dateTime <= this.data.endTime.Value))
+            if ((this.data.endTime != null) && (ServerTimerTool.ServerTime <= this.data.endTime.Value))
             {
-                TimeSpan span = (TimeSpan) (this.data.endTime.Value - ServerTimerTool.dateTime);
+                TimeSpan span = (TimeSpan) (this.data.endTime.Value - ServerTimerTool.ServerTime);
                 this.timeLab.text = string.Format(LanguageTools.GetText(0x83d), span.Hours.ToString("00"), span.Minutes.ToString("00"), span.Seconds.ToString("00"));
             }
             else if (this.data.endTime != null)
             {
-                ((ShopLogic) this.exe).setting.Close();
+                ((ShopLogic) this.m_control).setting.Close();
             }
         }
 

@@ -57,29 +57,29 @@ namespace SpeBattle
 				{
 						if (!RightNow) {
 								SpeBattleStateMain MainState = new SpeBattleStateMain (StateID.UI_SPE_BATTLE_MAIN, this);
-								m_FSMMachine.AddState (MainState);
-								m_FSMMachine.SetDefaultState (MainState);
+								m_machine.AddState (MainState);
+								m_machine.SetDefaultState (MainState);
 			
 								SpeBattleStateSubUI SubUIState = new SpeBattleStateSubUI (StateID.UI_SPE_BATTLE_SUBUI, this);
-								m_FSMMachine.AddState (SubUIState);
+								m_machine.AddState (SubUIState);
 						} else {
 								SetChapterData ();
 								SpeBattleStateSubUI SubUIState = new SpeBattleStateSubUI (StateID.UI_SPE_BATTLE_SUBUI, this);
-								m_FSMMachine.AddState (SubUIState);
-								m_FSMMachine.SetDefaultState (SubUIState);
+								m_machine.AddState (SubUIState);
+								m_machine.SetDefaultState (SubUIState);
 				
 								SpeBattleStateMain MainState = new SpeBattleStateMain (StateID.UI_SPE_BATTLE_MAIN, this);
-								m_FSMMachine.AddState (MainState);
+								m_machine.AddState (MainState);
 						}
 
 						SpeBattleStateExit ExitState = new SpeBattleStateExit (StateID.UI_SPE_BATTLE_EXIT, this);
-						m_FSMMachine.AddState (ExitState);
+						m_machine.AddState (ExitState);
 				}
 
 				public void Update (float deltaTime)
 				{
-						if (m_FSMMachine != null) {
-								m_FSMMachine.UpdateMachine (deltaTime);
+						if (m_machine != null) {
+								m_machine.UpdateMachine (deltaTime);
 						}
 				}
 
@@ -142,15 +142,15 @@ namespace SpeBattle
 				public void OpenSubUI (ChapterData Info)
 				{
 						chapterData = Info;
-						if (m_FSMMachine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_MAIN) {
-								((SpeBattleStateMain)m_FSMMachine.GetCurrentState ()).OpenSubUI ();
+						if (m_machine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_MAIN) {
+								((SpeBattleStateMain)m_machine.GetCurrentState ()).OpenSubUI ();
 						}
 				}
 
 				public void CloseSubUI ()
 				{
-						if (m_FSMMachine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_SUBUI) {
-								((SpeBattleStateSubUI)m_FSMMachine.GetCurrentState ()).CloseSubUI ();
+						if (m_machine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_SUBUI) {
+								((SpeBattleStateSubUI)m_machine.GetCurrentState ()).CloseSubUI ();
 						}
 				}
 
@@ -165,8 +165,8 @@ namespace SpeBattle
 				/// </summary>
 				public void CloseCurUI ()
 				{
-						if (m_FSMMachine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_MAIN ||
-								m_FSMMachine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_SUBUI) {
+						if (m_machine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_MAIN ||
+								m_machine.GetCurrentStateID () == StateID.UI_SPE_BATTLE_SUBUI) {
 								WriteActorEnd = true;
 						}
 				}

@@ -13,7 +13,7 @@ namespace SpeBattle
 				/// </summary>
 				public override void Enter ()
 				{
-						((SpeBattleControl)controller).closePageFunc ();
+						((SpeBattleControl)m_control).closePageFunc ();
 						base.Enter ();
 				}
 		}

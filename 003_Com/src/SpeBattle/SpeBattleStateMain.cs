@@ -25,7 +25,7 @@ namespace SpeBattle
 				public override void Enter ()
 				{
 						NextState = Next.NONE;
-						((SpeBattleControl)controller).closeBeforeUIFunc ();
+						((SpeBattleControl)m_control).closeBeforeUIFunc ();
 						base.Enter ();
 				}
 
@@ -36,7 +36,7 @@ namespace SpeBattle
 						} else if (NextState == Next.SUBUI) {
 								return StateID.UI_SPE_BATTLE_SUBUI;
 						}
-						return stateID;
+						return m_stateID;
 				}
 
 				/// <summary>
@@ -44,7 +44,7 @@ namespace SpeBattle
 				/// </summary>
 				public override void Update (float deltaTime)
 				{
-						if (((SpeBattleControl)controller).WriteActorEnd) {
+						if (((SpeBattleControl)m_control).WriteActorEnd) {
 								NextState = Next.EXIT;
 						}
 						base.Update (deltaTime);

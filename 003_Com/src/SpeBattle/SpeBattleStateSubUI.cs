@@ -24,8 +24,8 @@ namespace SpeBattle
 				public override void Enter ()
 				{
 						NextState = Next.NONE;
-						((SpeBattleControl)controller).openBeforeUIFunc ();
-						((SpeBattleControl)controller).Page.BeforeUI.InitUI (((SpeBattleControl)controller).chapterData);
+						((SpeBattleControl)m_control).openBeforeUIFunc ();
+						((SpeBattleControl)m_control).Page.BeforeUI.InitUI (((SpeBattleControl)m_control).chapterData);
 						base.Enter ();
 				}
 
@@ -36,7 +36,7 @@ namespace SpeBattle
 						} else if (NextState == Next.MAIN) {
 								return StateID.UI_SPE_BATTLE_MAIN;
 						}
-						return stateID;
+						return m_stateID;
 				}
 
 				/// <summary>
@@ -45,8 +45,8 @@ namespace SpeBattle
 				/// </summary>
 				public override void Update (float deltaTime)
 				{
-						((SpeBattleControl)controller).Page.BeforeUI.UIUpdate (deltaTime);
-						if (((SpeBattleControl)controller).WriteActorEnd) {
+						((SpeBattleControl)m_control).Page.BeforeUI.UIUpdate (deltaTime);
+						if (((SpeBattleControl)m_control).WriteActorEnd) {
 								NextState = Next.EXIT;
 						}
 						base.Update (deltaTime);
@@ -58,7 +58,7 @@ namespace SpeBattle
 				/// </summary>
 				public override void Exit ()
 				{
-						((SpeBattleControl)controller).closeBeforeUIFunc ();
+						((SpeBattleControl)m_control).closeBeforeUIFunc ();
 						base.Exit ();
 				}
 

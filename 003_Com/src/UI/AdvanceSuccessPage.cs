@@ -38,13 +38,13 @@ namespace UI
             
             // The three required keys are read without a check, so opening without one of them
             // throws here.
-            m_heroID = System.Convert.ToInt32(m_openParama["heroid"]);
+            m_heroID = System.Convert.ToInt32(m_Options["heroid"]);
             // -1 means no skill was unlocked and is the value AdvanceSuccessWindow.Init tests for.
             int newSkillIndex = -1;
-            if( m_openParama.ContainsKey("newskillindex") )
-                newSkillIndex = System.Convert.ToInt32(m_openParama["newskillindex"]);
-            float prevHp = System.Convert.ToSingle(m_openParama["prevhp"]);
-            int prevFightScore = System.Convert.ToInt32(m_openParama["prevfightscore"]);
+            if( m_Options.ContainsKey("newskillindex") )
+                newSkillIndex = System.Convert.ToInt32(m_Options["newskillindex"]);
+            float prevHp = System.Convert.ToSingle(m_Options["prevhp"]);
+            int prevFightScore = System.Convert.ToInt32(m_Options["prevfightscore"]);
 
             UIHero uiHero = UIHero.GetHeroById(m_heroID);          
             // prevHp and prevFightScore are the values from before the promotion; the window reads

@@ -28,7 +28,7 @@ namespace UI {
 		/// The success flag is not checked here. A failed reply is still cast and applied.
 		/// </summary>
 		private void ApplyCallBack(NetWork.Layer.Packet packet, bool success) {
-			Com.Cyvenex.H1.Communication.SCAskUnionApply result = (Com.Cyvenex.H1.Communication.SCAskUnionApply)packet.model;
+			Com.Cyvenex.H1.Communication.SCAskUnionApply result = (Com.Cyvenex.H1.Communication.SCAskUnionApply)packet.Pro;
 			StaticData.unionData.SetApplyList(result.info);
 			Refresh();
 		}
@@ -66,7 +66,7 @@ namespace UI {
 
 		public void OnItemDoneCallBack(NetWork.Layer.Packet packet, bool success) {
 			if(success) {
-				Com.Cyvenex.H1.Communication.SCConfirmApply result = (Com.Cyvenex.H1.Communication.SCConfirmApply)packet.model;
+				Com.Cyvenex.H1.Communication.SCConfirmApply result = (Com.Cyvenex.H1.Communication.SCConfirmApply)packet.Pro;
 				StaticData.unionData.SetUnionData(result.unionShow);
 				// The guild data is updated and the request removed before Refresh, so the row
 				// disappears.
@@ -74,8 +74,8 @@ namespace UI {
 				Refresh();
 
 				// The group page is refreshed only if it is the current page.
-				if(PageManager.GetInstance().currPage.GetComponent<GroupPage>() != null) {
-					PageManager.GetInstance().currPage.GetComponent<GroupPage>().Refresh();
+				if(PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null) {
+					PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>().Refresh();
 				}
 			}
 		}

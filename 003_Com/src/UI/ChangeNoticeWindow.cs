@@ -38,8 +38,8 @@ namespace UI {
 			// The window closes whether or not the change succeeded.
 			this.gameObject.SetActive(false);
 
-			if(PageManager.GetInstance().currPage.GetComponent<GroupPage>() != null) {
-				PageManager.GetInstance().currPage.GetComponent<GroupPage>().Refresh();
+			if(PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null) {
+				PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>().Refresh();
 			}
 		}
 

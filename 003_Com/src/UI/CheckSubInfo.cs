@@ -30,7 +30,7 @@ namespace UI {
 
 		private void FindUnionCallback(NetWork.Layer.Packet packet, bool success) {
 			if(success) {
-				Com.Cyvenex.H1.Communication.SCSearchUnion result = (Com.Cyvenex.H1.Communication.SCSearchUnion)packet.model;
+				Com.Cyvenex.H1.Communication.SCSearchUnion result = (Com.Cyvenex.H1.Communication.SCSearchUnion)packet.Pro;
 				// A null union means no guild matched, and a popup tells the user.
 				if(result.union == null) {
 					StaticData.unionData.searchResult = null;

@@ -67,7 +67,7 @@ namespace UI
         {
             if (success)
             {
-                SCCreateUnion sccreateUnion = (SCCreateUnion)packet.msg;
+                SCCreateUnion sccreateUnion = (SCCreateUnion)packet.Pro;
                 StaticData.currentUnionData.SetUnionData(sccreateUnion.unionShow);
                 // The cost is deducted locally only after the server confirms creation, so a
                 // failed request charges nothing.

@@ -131,7 +131,7 @@ namespace UI
         {
             if (isSuccess)
             {
-                SCGetDefendPower sc = pkt.msg as SCGetDefendPower;
+                SCGetDefendPower sc = pkt.Pro as SCGetDefendPower;
                 int num = sc.addNum;
 
                 // 加自己体力
@@ -166,7 +166,7 @@ namespace UI
         {
             if (isSuccess)
             {
-                SCViewDefendHistoryDetail msg = pkt.msg as SCViewDefendHistoryDetail;
+                SCViewDefendHistoryDetail msg = pkt.Pro as SCViewDefendHistoryDetail;
                 GameObject dataobj = Instantiate(Resources.Load("UI/Gumu/DefendData")) as GameObject;
                 dataobj.transform.parent = PageManager.GetInstance().transform;
                 dataobj.transform.localScale = Vector3.one;

@@ -6,6 +6,8 @@ using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using Mineral.FSM;
+using DictHero = Com.Cyvenex.H1.DbModel.DictHero;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace UI
 {

@@ -22,10 +22,10 @@ namespace UI
 		private void OnPress(bool isPress){
 			if (isPress) {
 				this.isPress = true;
-				DescManager.instance.CallItemDesc(this.gameObject.transform, new Vector3(0, -20, 0),UIEquipment.GetEquipById(this.num));
+				DescManager.Instance.CallItemDesc(this.gameObject.transform, new Vector3(0, -20, 0),UIEquipment.GetEquipById(this.num));
 			} else {
 				this.isPress = false;
-				DescManager.instance.HideDesc();
+				DescManager.Instance.HideDesc();
 			}
 		}
 		

@@ -6,6 +6,11 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.DictEnum;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication.Model;
+using DictHero = Com.Cyvenex.H1.DbModel.DictHero;
+using InstExpeditionCopyPlayer = Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer;
+using InstExpeditionMyHero = Com.Cyvenex.H1.DbModel.InstExpeditionMyHero;
+using InstExpeditionPlayer = Com.Cyvenex.H1.DbModel.InstExpeditionPlayer;
+using InstPlayerExtendsProp = Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp;
 
 namespace UI
 {
@@ -122,7 +127,7 @@ namespace UI
             this.vit = instCopyPlayer.Vit.Value;
             playerCopyId = instCopyPlayer.playerCopyId.Value;
             pass = instCopyPlayer.status.Value;
-            copyNum = instCopyPlayer.copyNum.Value;
+            copyNum = instCopyPlayer.CopyNum.Value;
             hasTreasure = instCopyPlayer.HasTreasure.Value;
             rewards = instCopyPlayer.FallGoods;
             enemyHeros.Clear();
@@ -410,7 +415,7 @@ namespace UI
         public static void AskExpeditionInfo()
         {
             CSAskExpeditionInfo req = new CSAskExpeditionInfo();
-            NetManager.Instance.SendHttp(10116, req, AskExpeditionInfoCallBack, true);
+            NetManager.instance.SendHttp(10116, req, AskExpeditionInfoCallBack, true);
         }
         
         /// <summary>
@@ -420,7 +425,7 @@ namespace UI
         {
             if (bSuccess)
             {
-                SCAskExpeditionInfo SCPack = (SCAskExpeditionInfo)packet.cas;
+                SCAskExpeditionInfo SCPack = (SCAskExpeditionInfo)packet.Pro;
                 InstPlayerExtendsProp prop = SCPack.prop.toInstPlayerExtendsProp();
                 InstExpeditionPlayer playerInfo = SCPack.playerInfo.toInstExpeditionPlayer();
                 List<InstExpeditionMyHero> heroInfo = SCPack.myHero.toInstExpeditionMyHeros();
@@ -440,7 +445,7 @@ namespace UI
         {
             CSInitExpeditionCopy req = new CSInitExpeditionCopy();
             req.copyNum = copyNum;
-            NetManager.Instance.SendHttp(10126, req, handler, true);
+            NetManager.instance.SendHttp(10126, req, handler, true);
         }
 
         /// <summary>
@@ -474,7 +479,7 @@ namespace UI
                 req.heroCheckInfos.Add(info);
             }
 
-            NetManager.Instance.SendHttp(10128, req, handler, true);
+            NetManager.instance.SendHttp(10128, req, handler, true);
         }
         
         /// <summary>
@@ -483,7 +488,7 @@ namespace UI
         public static void ResetExpedition(HttpHandler handler)
         {
             CSResetExpedition req = new CSResetExpedition();
-            NetManager.Instance.SendHttp(10118, req, handler, true);
+            NetManager.instance.SendHttp(10118, req, handler, true);
         }
         
         /// <summary>
@@ -502,7 +507,7 @@ namespace UI
         {
             CSExpeditionBox req = new CSExpeditionBox();
             req.copyNum = copyNum;
-            NetManager.Instance.SendHttp(10122, req, handler, true);
+            NetManager.instance.SendHttp(10122, req, handler, true);
         }
     }
 }

@@ -42,8 +42,8 @@ namespace UI {
 			_control = new GoldHandLogic.GoldHandControl( this );
 
 			// A missing key hides the top bar, the same as "0". Any value other than "0" shows it.
-			if(param.ContainsKey("istopbarshow")){
-                if(param["istopbarshow"] == "0"){
+			if(m_Options.ContainsKey("istopbarshow")){
+                if(m_Options["istopbarshow"] == "0"){
                 	PageManager.GetInstance().topBarPage.Hide();
                     this.topbarState = 0;
                 }
@@ -58,8 +58,8 @@ namespace UI {
         	}
         	
         	// The side bar follows the same rule: a missing key or "0" hides it.
-        	if(param.ContainsKey("issildershow")){
-                if(param["issildershow"] == "0"){
+        	if(m_Options.ContainsKey("issildershow")){
+                if(m_Options["issildershow"] == "0"){
                 	PageManager.GetInstance().sliderPage.Hide();
                     this.silderState = 0;
                 }
@@ -179,16 +179,16 @@ namespace GoldHandLogic {
 		private void InitState() {
 			GoldHandStateEnter enter = new GoldHandStateEnter( StateID.UI_GOLDHAND_ENTER, this );
 
-			machine.AddState( enter );
-			machine.SetDefaultState( enter );
-			machine.AddState( new GoldHandStateDone( StateID.UI_GOLDHAND_DONE, this ) );
-			machine.AddState( new GoldHandStateWait( StateID.UI_GOLDHAND_WAIT_USER, this ) );
-			machine.AddState( new GoldHandStateExit( StateID.UI_GOLDHAND_EXIT, this ) );
+			m_machine.AddState( enter );
+			m_machine.SetDefaultState( enter );
+			m_machine.AddState( new GoldHandStateDone( StateID.UI_GOLDHAND_DONE, this ) );
+			m_machine.AddState( new GoldHandStateWait( StateID.UI_GOLDHAND_WAIT_USER, this ) );
+			m_machine.AddState( new GoldHandStateExit( StateID.UI_GOLDHAND_EXIT, this ) );
 		}
 
 		public void Update( float sec ) {
-			if( machine != null ) {
-				machine.UpdateMachine( sec );
+			if( m_machine != null ) {
+				m_machine.UpdateMachine( sec );
 			}
 		}
 
@@ -270,13 +270,13 @@ namespace GoldHandLogic {
 		/// </summary>
 		public void BtnFunc() {
 			// 如果处于等待用户操作状态则处理
-			if( machine.GetCurrentStateID() == StateID.UI_GOLDHAND_WAIT_USER ) {
+			if( m_machine.GetCurrentStateID() == StateID.UI_GOLDHAND_WAIT_USER ) {
 
 				// The quota is checked before the price, so a player at the limit is pointed to
 				// VIP rather than to charging.
 				if( StaticData.playerInfo.goodFeelingData > StaticData.playerInfo.goodFeelingUseCount ) {
 					if( costNum <= StaticData.playerInfo.ruby ) {
-						((GoldHandStateWait) machine.GetCurrentState()).GoldHand();
+						((GoldHandStateWait) m_machine.GetCurrentState()).GoldHand();
 					} else {
 						BoxManager.CreateMessageBoxWithCofirmAndCancelButton( LanguageTools.GetText(2207) , LanguageTools.GetText(4282) ,LanguageTools.GetText(4001) , ToCharge ); //抱歉，你当前的元宝不够花费
 					}
@@ -350,8 +350,8 @@ namespace GoldHandLogic {
 			nextStatus = Next.NONE;
 			timeCount = 0;
 
-			((GoldHandControl) exe).SetGrouResultData();
-			((GoldHandControl) exe)._GoldHandScript.result.SetActive( true );
+			((GoldHandControl) m_control).SetGrouResultData();
+			((GoldHandControl) m_control)._GoldHandScript.result.SetActive( true );
 
 			base.Enter();
 		}
@@ -361,9 +361,9 @@ namespace GoldHandLogic {
 			timeCount += sec / duaration;
 			float factor = curve.Evaluate( timeCount );
 			
-			((GoldHandControl) exe)._GoldHandScript.result.transform.localPosition = startPoint * ( 1 - factor ) + endPoint * factor;
+			((GoldHandControl) m_control)._GoldHandScript.result.transform.localPosition = startPoint * ( 1 - factor ) + endPoint * factor;
 			
-			((GoldHandControl) exe)._GoldHandScript.SetResultAlpha( 1 - factor );
+			((GoldHandControl) m_control)._GoldHandScript.SetResultAlpha( 1 - factor );
 			
 			// Close is checked after the timeout so that it wins when both happen in the same
 			// frame.
@@ -371,13 +371,13 @@ namespace GoldHandLogic {
 				nextStatus = Next.WAIT;
 			}
 			
-			if( ((GoldHandControl) exe).isClose ) {
+			if( ((GoldHandControl) m_control).isClose ) {
 				nextStatus = Next.EXIT;
 			}
 		}
 		
 		public override void Exit() {
-			((GoldHandControl) exe)._GoldHandScript.result.SetActive( false );
+			((GoldHandControl) m_control)._GoldHandScript.result.SetActive( false );
 			
 			base.Exit();
 		}
@@ -411,7 +411,7 @@ namespace GoldHandLogic {
 		}
 		
 		public override void Enter() {
-			((GoldHandControl) exe)._GoldHandScript.Close();
+			((GoldHandControl) m_control)._GoldHandScript.Close();
 			
 			base.Enter();
 		}
@@ -438,8 +438,8 @@ namespace GoldHandLogic {
 		public override void Enter() {
 			nextStatus = Next.NONE;
 			
-			((GoldHandControl) exe).EnableFuncBtn();
-			((GoldHandControl) exe).ShowCount();
+			((GoldHandControl) m_control).EnableFuncBtn();
+			((GoldHandControl) m_control).ShowCount();
 			
 			base.Enter();
 		}
@@ -456,13 +456,13 @@ namespace GoldHandLogic {
 		}
 		
 		public override void Exit() {
-			((GoldHandControl) exe).DisableFuncBtn();
+			((GoldHandControl) m_control).DisableFuncBtn();
 			
 			base.Exit();
 		}
 		
 		public override void Update( float sec ) {
-			if( ((GoldHandControl) exe).isClose ) {
+			if( ((GoldHandControl) m_control).isClose ) {
 				nextStatus = Next.EXIT;
 			}
 
@@ -480,7 +480,7 @@ namespace GoldHandLogic {
         {
             if (success)
             {
-                ((GoldHandControl) exe).newResult = (Com.Cyvenex.H1.Communication.SCUseGoldFinger)packet.model;
+                ((GoldHandControl) m_control).newResult = (Com.Cyvenex.H1.Communication.SCUseGoldFinger)packet.Pro;
 			
                 nextStatus = Next.DONE;
 

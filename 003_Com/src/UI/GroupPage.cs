@@ -44,7 +44,7 @@ namespace UI
             // Sends guide progress to the server only when it changed during this visit.
             if (StaticData.roleState.GuideLine.IsDirty)
             {
-                GuideManager.guideManager.UpdateLevelIdToServer();
+                GuideManager.Instance.UpdateLevelIdToServer();
             }
         }
 

@@ -7,6 +7,8 @@ using NetWork.Layer;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
+using DictUnionApply = Com.Cyvenex.H1.DbModel.DictUnionApply;
+using InstUnion = Com.Cyvenex.H1.DbModel.InstUnion;
 
 namespace UI
 {
@@ -89,7 +91,7 @@ namespace UI
         {
             if (success)
             {
-                SCModifyUnion msg =(SCModifyUnion)packet.msg;
+                SCModifyUnion msg =(SCModifyUnion)packet.Pro;
                 // The local guild is replaced by the server's returned copy rather than by the
                 // values just entered.
                 InstUnion currentInstUnion = ProtoToModel.toInstUnion(msg.union);

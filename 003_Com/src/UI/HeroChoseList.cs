@@ -77,7 +77,7 @@ namespace UI {
 			int uiHroID = obj.GetComponent<HeroHeadIcon>()._heroData.pid;
 			// Assumes the current page carries an EnchantPage. Otherwise GetComponent returns null
 			// and this call throws.
-			PageManager.GetInstance().currPage.GetComponent<EnchantPage>().OnChoseHeroDone(uiHroID);
+			PageManager.GetInstance().currentPageObject.GetComponent<EnchantPage>().OnChoseHeroDone(uiHroID);
 		}
 
 		public void OnBGClick(GameObject go) {

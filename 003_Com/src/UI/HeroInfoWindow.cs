@@ -68,7 +68,7 @@ namespace UI
 
         protected override void DoOpen()
         {
-            nHeroID = Convert.ToInt32(option["heroId"]);
+            nHeroID = Convert.ToInt32(m_Options["heroId"]);
             spriteMainHero.GetComponent<MainHeroWindow>().Init(nHeroID);
             spriteHeroDetail.GetComponent<HeroDetailWindow>().Init(nHeroID);
             spriteHeroSkill.GetComponent<HeroSkillWindow>().Init(nHeroID);
@@ -77,7 +77,7 @@ namespace UI
             // A status value outside the enum falls to the default branch below and shows the main
             // panel alone, but nStatus keeps that unknown value, so RefreshCurrentPage later takes
             // its default branch and refreshes every panel.
-            HeroInfoWindowStatus nTemp = (HeroInfoWindowStatus)Convert.ToInt32(option ["status"]);
+            HeroInfoWindowStatus nTemp = (HeroInfoWindowStatus)Convert.ToInt32(m_Options ["status"]);
             nStatus = nTemp;
             switch (nStatus)
             {
@@ -119,8 +119,8 @@ namespace UI
         {
             // Values are stored as strings, and DoOpen parses them back with Convert.ToInt32, so
             // the status is saved as its integer value.
-            option["status"] = ((int)nStatus).ToString();
-            option["heroId"] = nHeroID.ToString();
+            m_Options["status"] = ((int)nStatus).ToString();
+            m_Options["heroId"] = nHeroID.ToString();
         }
 
         protected override void DoClose()

@@ -68,7 +68,7 @@ namespace UI
                // Copies this object's world rotation, whereas Refresh copies its local rotation.
                artObj.transform.localRotation = this.gameObject.transform.rotation;
 
-               artObj.GetComponent<UITexture>().mainTexture = TextureLoader.loader.LoadArt(info.heroImageName);
+               artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.heroImageName);
                artObj.GetComponent<UITexture>().MakePixelPerfect();
                artObj.GetComponent<UITexture>().uvRect = new Rect(0, 0, 1f, 1f);
               
@@ -158,7 +158,7 @@ namespace UI
 
                 artObj.transform.localRotation = this.gameObject.transform.localRotation;
 
-                artObj.GetComponent<UITexture>().mainTexture = TextureLoader.loader.LoadArt(info.heroImageName);
+                artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.heroImageName);
                 artObj.GetComponent<UITexture>().MakePixelPerfect();
 
                 // The art is sized to the frame sprite's on-screen size minus 5 pixels. For

@@ -139,7 +139,7 @@ namespace UI
             }
 
             // 新手引导扳战武将
-            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
+            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
             {
                 int num = -1;
 
@@ -178,18 +178,18 @@ namespace UI
 
                 if(target != null)
                 {
-                    GuideManager.instance.RefreshGuildCoverPanel();
+                    GuideManager.Instance.RefreshGuildCoverPanel();
                     // The guide offset is a fixed position relative to the target's transform.
-                    GuideManager.instance.ShowGuide(target.transform, LanguageTools.GetText(1225), new Vector3( -450, -320, 0f), false, true);
+                    GuideManager.Instance.ShowGuide(target.transform, LanguageTools.GetText(1225), new Vector3( -450, -320, 0f), false, true);
                 }
                 else
                 {
-                    GuideManager.instance.HideGuide();            // 隐藏引导框
+                    GuideManager.Instance.HideGuide();            // 隐藏引导框
                 }
             }
             else
             {
-                GuideManager.instance.HideGuide();            // 隐藏引导框
+                GuideManager.Instance.HideGuide();            // 隐藏引导框
             }
         }
 
@@ -200,7 +200,7 @@ namespace UI
  
             // The guide is shown only while guide step 5 is not skipped, this is the guide's hero,
             // and the player is at level 7 or higher; every other case hides it.
-            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
+            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
             {
                 int num = -1;
 
@@ -236,17 +236,17 @@ namespace UI
 
                 if(target != null)
                 {
-                    GuideManager.instance.RefreshGuildCoverPanel();
-                    GuideManager.instance.ShowGuide(target.transform, LanguageTools.GetText(1224), new Vector3( -450, -320, 0f), false, true);
+                    GuideManager.Instance.RefreshGuildCoverPanel();
+                    GuideManager.Instance.ShowGuide(target.transform, LanguageTools.GetText(1224), new Vector3( -450, -320, 0f), false, true);
                 }
                 else
                 {
-                    GuideManager.instance.HideGuide();            // 隐藏引导框
+                    GuideManager.Instance.HideGuide();            // 隐藏引导框
                 }
             }
             else
             {
-                GuideManager.instance.HideGuide();            // 隐藏引导框
+                GuideManager.Instance.HideGuide();            // 隐藏引导框
             }
         }
 

@@ -96,7 +96,7 @@ namespace UI {
 		
 		private void Init ()
 		{
-			mailInfo = StaticData.uiMails [System.Int32.Parse (param ["id"])];
+			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
 			
 			// Each Init shifts the text down by textSpacingY relative to its current position, so
 			// running Init twice on the same page accumulates the offset.

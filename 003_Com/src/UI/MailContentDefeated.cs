@@ -54,9 +54,9 @@ namespace UI {
 
 		private void Init ()
 		{
-			// param["id"] must parse as an int and exist in StaticData.uiMails, otherwise this
+			// m_Options["id"] must parse as an int and exist in StaticData.uiMails, otherwise this
 			// throws.
-			mailInfo = StaticData.uiMails [System.Int32.Parse (param ["id"])];
+			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
 
 			mailConent = ParseMailContent (mailInfo.content);
 			mailCount = mailConent.Length;

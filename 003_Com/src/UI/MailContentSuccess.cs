@@ -55,7 +55,7 @@ namespace UI {
 		
 		private void Init ()
 		{
-			mailInfo = StaticData.uiMails [System.Int32.Parse (param ["id"])];
+			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
 			// The offset is relative, so it is applied again each time the page opens.
 			_mcText.gameObject.transform.localPosition = _mcText.gameObject.transform.localPosition + new Vector3 (0, -Spacing);
 			

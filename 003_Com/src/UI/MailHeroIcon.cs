@@ -28,10 +28,10 @@ namespace UI {
 			if (isPress) {
 				isPressed = true;
 				// The description shows only while the press lasts; releasing hides it.
-				DescManager.instance.CallItemDesc (gameObject.transform, new Vector3 (0, -20, 0), UIEquipment.GetEquipById (equipID));
+				DescManager.Instance.CallItemDesc (gameObject.transform, new Vector3 (0, -20, 0), UIEquipment.GetEquipById (equipID));
 			} else {
 				isPressed = false;
-				DescManager.instance.HideDesc ();
+				DescManager.Instance.HideDesc ();
 			}
 		}
 	}

@@ -57,7 +57,7 @@ namespace UI
             }
 
             
-            DateTime currentTime = ServerTimerTool.serverCurrentTime;
+            DateTime currentTime = ServerTimerTool.ServerTime;
             DateTime lastOfflineTime = ServerTimerTool.Java2CSTime(uiUnionMember.LastOfflineTime);
             TimeSpan ts = currentTime - lastOfflineTime;
             string timeString = string.Empty;

@@ -100,7 +100,7 @@ namespace UI
         {
             if(success)
             {
-                Com.Cyvenex.H1.Communication.SCUnionManage scUnionManage = (Com.Cyvenex.H1.Communication.SCUnionManage)packet.msg;
+                Com.Cyvenex.H1.Communication.SCUnionManage scUnionManage = (Com.Cyvenex.H1.Communication.SCUnionManage)packet.Pro;
 
                 StaticData.currentUnionData.SetUnionData(scUnionManage.unionShow);
                 // After handing over leadership the player loses management rights, so the list is

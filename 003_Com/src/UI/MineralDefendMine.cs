@@ -7,6 +7,7 @@ using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.Blo;
 using System.Collections.Generic;
 using NetWork.Layer;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace UI
 {
@@ -72,7 +73,7 @@ namespace UI
             CSLeaveMineral csm = new CSLeaveMineral();
             csm.PMId = GumuPage.gui_DATA.m_nPMId;
             Debug.Log("PMId: " + csm.PMId);
-            NetManager.Instance.SendHttp(10140, csm, LeaveMineralDone, true);
+            NetManager.instance.SendHttp(10140, csm, LeaveMineralDone, true);
         }
 
         /// <summary>

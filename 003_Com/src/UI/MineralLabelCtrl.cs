@@ -98,13 +98,13 @@ namespace UI
         /// </summary>
         private void SetDefendTime()
         {
-            if (mine.protectTime < ServerTimerTool.serverNow)
+            if (mine.protectTime < ServerTimerTool.ServerTime)
             {
                 timeLabel.gameObject.SetActive(false);
             }
             else
             {
-                TimeSpan range = mine.protectTime - ServerTimerTool.serverNow;
+                TimeSpan range = mine.protectTime - ServerTimerTool.ServerTime;
                 string rangeString = string.Empty;
                 if (range.TotalSeconds >= 60)
                 {
@@ -183,13 +183,13 @@ namespace UI
         /// </summary>
         private void SetPlayerTime()
         {
-            if (mine.protectTime < ServerTimerTool.serverNow)
+            if (mine.protectTime < ServerTimerTool.ServerTime)
             {
                 timeLabel.gameObject.SetActive(false);
             }
             else
             {
-                TimeSpan range = mine.protectTime - ServerTimerTool.serverNow;
+                TimeSpan range = mine.protectTime - ServerTimerTool.ServerTime;
                 if (range.TotalMinutes >= 30)
                 {
                     string rangeString;

@@ -10,6 +10,7 @@ using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.Blo;
+using InstPlayerTask = Com.Cyvenex.H1.DbModel.InstPlayerTask;
 
 namespace UI
 {
@@ -40,18 +41,18 @@ namespace UI
 		}
 
 		public override void OnCoverPageRemove () {
-			// The tab type is read back from mOptStr, which SaveOptString filled before a covering
+			// The tab type is read back from m_Options, which SaveOptString filled before a covering
 			// page opened, so 0 means daily tasks and 1 means main-line tasks.
-			mCurrentType = Convert.ToInt32(mOptStr["type"]);
+			mCurrentType = Convert.ToInt32(m_Options["type"]);
 			Init();
 		}
 
 		/// <summary>
-		/// DoOpen takes the type from the same mOptStr key as OnCoverPageRemove, so a missing
+		/// DoOpen takes the type from the same m_Options key as OnCoverPageRemove, so a missing
 		/// "type" entry fails here too.
 		/// </summary>
 		protected override void DoOpen () {
-			mCurrentType = Convert.ToInt32(mOptStr["type"]);
+			mCurrentType = Convert.ToInt32(m_Options["type"]);
 			StartCoroutine(_RefrehsWindow());
 		}
 
@@ -79,7 +80,7 @@ namespace UI
 		}
 
 		protected override void SaveOptString () {
-			mOptStr["type"] = mCurrentType.ToString();
+			m_Options["type"] = mCurrentType.ToString();
 		}
 		#region 内部方法
 		/// <summary>
@@ -194,8 +195,8 @@ namespace UI
 					if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
 						// The tower sweep row shows only from server hour 5 up to, but not
 						// including, 14, and only while the task is not done.
-						if (ServerTimerTool.mServerTime.Hour >= 5) {
-							if (ServerTimerTool.mServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+						if (ServerTimerTool.ServerTime.Hour >= 5) {
+							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
@@ -203,8 +204,8 @@ namespace UI
 					else if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_POINT) {
 						// The point sweep row shows from hour 14 up to, but not including, 20.
 						// Outside both windows neither sweep row appears.
-						if (ServerTimerTool.mServerTime.Hour >= 14) {
-							if (ServerTimerTool.mServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+						if (ServerTimerTool.ServerTime.Hour >= 14) {
+							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
@@ -344,15 +345,15 @@ namespace UI
 					}
 					
 					if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
-						if (ServerTimerTool.mServerTime.Hour >= 5) {
-							if (ServerTimerTool.mServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+						if (ServerTimerTool.ServerTime.Hour >= 5) {
+							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
 					}
 					else if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_POINT) {
-						if (ServerTimerTool.mServerTime.Hour >= 14) {
-							if (ServerTimerTool.mServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+						if (ServerTimerTool.ServerTime.Hour >= 14) {
+							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
@@ -466,12 +467,12 @@ namespace UI
 			CSFinishTask cs = new CSFinishTask();
 			cs.TaskId = aiTaskId;
 
-			NetManager.Instance.SendHttp(10048, cs, OnFinishTaskCallBack, true);
+			NetManager.instance.SendHttp(10048, cs, OnFinishTaskCallBack, true);
 		}
 
 		private void OnFinishTaskCallBack (Packet inpak, bool success) {
 			if (success) {
-				SCFinishTask scf = (SCFinishTask)inpak.data;
+				SCFinishTask scf = (SCFinishTask)inpak.Pro;
 				List<InstPlayerTask> listInstPlayerTask = ProtoToModel.toInstPlayerTasks(scf.playerTask);
 
 				if (!StaticData.playerInfo.guideProgress.isShowed[3]) {

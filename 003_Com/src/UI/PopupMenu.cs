@@ -141,7 +141,7 @@ namespace UI
 		{
 			if (isClose) {
 				// No backdrop is shown on the page named "Town".
-				if (PageManager.GetInstance().currentPage.name == "Town"){
+				if (PageManager.GetInstance().currentPageObject.name == "Town"){
 					bg.SetActive(false);
 				}else{
 					bg.SetActive(true);				

@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using InstPlayerArenaTeam = Com.Cyvenex.H1.Communication.InstPlayerArenaTeam;
 
 namespace UI
 {
@@ -150,7 +151,7 @@ namespace UI
         {
             if (StaticData.DefaultInstance.openFlag.onArenaOpened)
             {
-                GuideManager.guideControl.UpdateLevelIdToServer();
+                GuideManager.Instance.UpdateLevelIdToServer();
             }
         }
 
@@ -295,7 +296,7 @@ namespace UI
         public void IntoPvp()
         {
             CSIntoArena info = new CSIntoArena();
-            NetManager.session.SendHttp(10094,
+            NetManager.instance.SendHttp(10094,
                 info, IntoPvpCallback, true);
         }
 
@@ -303,7 +304,7 @@ namespace UI
         {
             if (issucceed)
             {
-                SCIntoArena pvp = (SCIntoArena)packet.cas;
+                SCIntoArena pvp = (SCIntoArena)packet.Pro;
                 this.totalCount = pvp.totalAttackNum;
                 this.personalCount = pvp.haveAttackNum;
                 // The server sends spareTime in milliseconds; 90000 becomes 90 seconds.
@@ -334,7 +335,7 @@ namespace UI
         public void NextRival()
         {
             CSChangeArenaEnemy change = new CSChangeArenaEnemy();
-            NetManager.session.SendHttp(10096,
+            NetManager.instance.SendHttp(10096,
                 change, NextRivalCallback, true);
         }
 
@@ -342,7 +343,7 @@ namespace UI
         {
             if (issucceed)
             {
-                SCChangeArenaEnemy newplayerinfo = (SCChangeArenaEnemy)packet.cas;
+                SCChangeArenaEnemy newplayerinfo = (SCChangeArenaEnemy)packet.Pro;
                 playerInfos = newplayerinfo.playerInfos;
                 // Runs on the ResourceManager object so the coroutine continues even if this page
                 // is deactivated.
@@ -533,7 +534,7 @@ namespace UI
                     info.heroIds.Add(heroid);
                 }
             }
-            NetManager.session.SendHttp(10092,
+            NetManager.instance.SendHttp(10092,
                 info, SendDefenseHerosCallback, true);
         }
 

@@ -37,7 +37,7 @@ namespace UI
         public void OnBuyCount()
         {
             CSBuyArenaTimes info = new CSBuyArenaTimes();
-            NetManager.session.SendHttp(10106,
+            NetManager.instance.SendHttp(10106,
                 info, OnBuyCountCallback, true);
         }
 

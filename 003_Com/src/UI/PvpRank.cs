@@ -37,7 +37,7 @@ namespace UI
             // A failed request leaves the previous playerInfos and grids untouched.
             if (success)
             {
-                SCGetRankInfo response = (SCGetRankInfo)packet.cas;
+                SCGetRankInfo response = (SCGetRankInfo)packet.Pro;
                 playerInfos = response.playerInfos;
                 // The coroutine runs on the ResourceManager rather than this panel, so it can
                 // still run while this object is inactive.

@@ -57,7 +57,7 @@ namespace UI
         {
             if (success)
             {
-                SCGetArenaReport response = (SCGetArenaReport)packet.cas;
+                SCGetArenaReport response = (SCGetArenaReport)packet.Pro;
                 reportItems = response.arenaReportItems;
                 ResourceManager.GetInstance().StartCoroutine(_InitData());
             }

@@ -4,6 +4,7 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.DbModel;
 using UI;
 using Com.Cyvenex.H1.Communication.Model;
+using InstPlayerArenReport = Com.Cyvenex.H1.Communication.InstPlayerArenReport;
 
 namespace UI
 {
@@ -97,7 +98,7 @@ namespace UI
             daysAgoFormat = LanguageTools.GetText(1093);
 
             // Only the largest whole unit is shown: 1 day 5 hours shows as days only.
-            System.DateTime dateTime = ServerTimerTool.serverTime;
+            System.DateTime dateTime = ServerTimerTool.ServerTime;
             System.TimeSpan timeSpan = dateTime - attackTime;
             int days = timeSpan.Days;
             int hours = timeSpan.Hours;

@@ -5,6 +5,8 @@ using NetWork.Layer;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication.Model;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 
 namespace UI
 {
@@ -25,7 +27,7 @@ namespace UI
         {
             if (success)
             {
-                SCLookArenaAttackReport response = (SCLookArenaAttackReport)packet.cas;
+                SCLookArenaAttackReport response = (SCLookArenaAttackReport)packet.Pro;
                 PlayerFightingObj attacker = response.playerArenReports.AttackObject;
                 PlayerFightingObj defender = response.playerArenReports.AttackedObject;
                 Com.Cyvenex.H1.Communication.InstPlayerArenReport report = response.playerArenReports.playerArenReports;
@@ -41,7 +43,7 @@ namespace UI
                     List<InstHeroEquip> heroEquip = ProtoToModel.toInstHeroEquips(info.instHeroEquips);
                     List<InstHeroSkill> heroSkills = ProtoToModel.toInstHeroSkills(info.instHeroSkills);
 
-                    UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.heroId));
+                    UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.HeroId));
                     hero.SetHeroData(heroData);
                     foreach (var equip in heroEquip)
                     {
@@ -63,7 +65,7 @@ namespace UI
                     List<InstHeroEquip> heroEquip = ProtoToModel.toInstHeroEquips(heroInfo.instHeroEquips);
                     List<InstHeroSkill> heroSkills = ProtoToModel.toInstHeroSkills(heroInfo.instHeroSkills);
 
-                    UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.heroId));
+                    UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.HeroId));
                     hero.SetHeroData(heroData);
                     foreach (var equip in heroEquip)
                     {

@@ -118,7 +118,7 @@ namespace UI
         {
             if (success)
             {
-                SCGetPlayerInfo response = (SCGetPlayerInfo)packet.cas;
+                SCGetPlayerInfo response = (SCGetPlayerInfo)packet.Pro;
                 int size = response.instPlayerHeros.Count;
 
                 PlayerInfoItem info = response.playerInfo;

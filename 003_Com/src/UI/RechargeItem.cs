@@ -3,6 +3,7 @@ using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DictEnum;
+using DictRechargeType = Com.Cyvenex.H1.DbModel.DictRechargeType;
 
 namespace UI
 {

@@ -178,18 +178,18 @@ namespace UI
 							// localPosition is read in the arrow's space. The original parent is
 							// put back straight away.
 							Transform prarentTrans = current.transform.parent;
-							current.transform.parent = GuideManager.Intance.ArrowUI.transform;
+							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
 							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
 							break;
 						}
 					}
-					GuideManager.Intance.ShowGuide(itemPos, LanguageTools.GetText(1210), new Vector3(-450f, -167f, 0f), false, false);
+					GuideManager.Instance.ShowGuide(itemPos, LanguageTools.GetText(1210), new Vector3(-450f, -167f, 0f), false, false);
 				}
 				else
 				{
-					GuideManager.Intance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
+					GuideManager.Instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
 				}
 			}
 			else if (!StaticData.Instance.HBGuideTable.ListGuide[4] && StaticData.Instance.HBGuideTable.ListGuide[0])
@@ -204,7 +204,7 @@ namespace UI
 						if (!current2.GetComponent<SelectHeroItem>().HasTeam)
 						{
 							Transform prarentTrans = current2.transform.parent;
-							current2.transform.parent = GuideManager.Intance.ArrowUI.transform;
+							current2.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current2.transform.localPosition;
 							current2.transform.parent = prarentTrans;
 							heroId = current2.GetComponent<SelectHeroItem>().selectHero.heroId;
@@ -216,22 +216,22 @@ namespace UI
 					// hidden rather than shown at the zero position.
 					if (showArrow)
 					{
-						GuideManager.Intance.ShowGuide(itemPos, LanguageTools.GetText(1218), new Vector3(-450f, -167f, 0f), false, false);
-						GuideManager.Intance.IsSelectXXHero = true;
+						GuideManager.Instance.ShowGuide(itemPos, LanguageTools.GetText(1218), new Vector3(-450f, -167f, 0f), false, false);
+						GuideManager.Instance.IsSelectXXHero = true;
 					}
 					else
 					{
-						GuideManager.Intance.HideGuide();
+						GuideManager.Instance.HideGuide();
 					}
 				}
 				else
 				{
-					GuideManager.Intance.HideGuide();
+					GuideManager.Instance.HideGuide();
 				}
 			}
 			else
 			{
-				GuideManager.Intance.HideGuide();
+				GuideManager.Instance.HideGuide();
 			}
 		}
 
@@ -301,18 +301,18 @@ namespace UI
 						if (!current.GetComponent<SelectHeroItem>().HasTeam)
 						{
 							Transform prarentTrans = current.transform.parent;
-							current.transform.parent = GuideManager.Intance.ArrowUI.transform;
+							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
 							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
 							break;
 						}
 					}
-					GuideManager.Intance.ShowGuide(itemPos, LanguageTools.GetText(1210), new Vector3(-450f, -167f, 0f), false, false);
+					GuideManager.Instance.ShowGuide(itemPos, LanguageTools.GetText(1210), new Vector3(-450f, -167f, 0f), false, false);
 				}
 				else
 				{
-					GuideManager.Intance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
+					GuideManager.Instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
 				}
 			}
 			else if (!StaticData.Instance.HBGuideTable.ListGuide[4] && StaticData.Instance.HBGuideTable.ListGuide[0])
@@ -327,7 +327,7 @@ namespace UI
 						if (!current.GetComponent<SelectHeroItem>().HasTeam)
 						{
 							Transform prarentTrans = current.transform.parent;
-							current.transform.parent = GuideManager.Intance.ArrowUI.transform;
+							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
 							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
@@ -337,22 +337,22 @@ namespace UI
 					}
 					if (showArrow)
 					{
-						GuideManager.Intance.ShowGuide(itemPos, LanguageTools.GetText(1218), new Vector3(-450f, -167f, 0f), false, false);
-						GuideManager.Intance.IsSelectXXHero = true;
+						GuideManager.Instance.ShowGuide(itemPos, LanguageTools.GetText(1218), new Vector3(-450f, -167f, 0f), false, false);
+						GuideManager.Instance.IsSelectXXHero = true;
 					}
 					else
 					{
-						GuideManager.Intance.HideGuide();
+						GuideManager.Instance.HideGuide();
 					}
 				}
 				else
 				{
-					GuideManager.Intance.HideGuide();
+					GuideManager.Instance.HideGuide();
 				}
 			}
 			else
 			{
-				GuideManager.Intance.HideGuide();
+				GuideManager.Instance.HideGuide();
 			}
 		}
 

@@ -152,14 +152,14 @@ namespace UI
 
             // Every key must be present and numeric, or int.Parse throws and the page fails to
             // open. SaveOptString writes these same four keys back.
-            ClassIdView = int.Parse(HashParam["type"]);
-            CopyId = int.Parse(HashParam["id"]);
-            curShowMapId = int.Parse(HashParam["cid"]);
-            isShowSlider = int.Parse(HashParam["slider"]) == 1;
+            ClassIdView = int.Parse(m_Options["type"]);
+            CopyId = int.Parse(m_Options["id"]);
+            curShowMapId = int.Parse(m_Options["cid"]);
+            isShowSlider = int.Parse(m_Options["slider"]) == 1;
             if (isShowSlider)
-                panelBottom.panelUp.Show();
+                m_Manager.sliderPage.Show();
             else
-                panelBottom.panelUp.Hide();
+                m_Manager.sliderPage.Hide();
 
             Debug.LogWarning("OpenSelectMap! type=" + StaticData.IsNextMap + "&id=" + StaticData.NextChapterNew(ClassIdView, CopyId) + "&cid=" + StaticData.CopyIsLast(ClassIdView, StaticData.copyIntId));
             // With the default option (IsNextMap set by GetOptionDefault), a CopyId of -1 makes
@@ -264,10 +264,10 @@ namespace UI
 
         protected override void SaveOptString()
         {
-            HashParam["type"] = ClassIdView.ToString();
-            HashParam["id"] = CopyId.ToString();
-            HashParam["cid"] = curShowMapId.ToString();
-            HashParam["slider"] = (isShowSlider ? 1 : 0).ToString();
+            m_Options["type"] = ClassIdView.ToString();
+            m_Options["id"] = CopyId.ToString();
+            m_Options["cid"] = curShowMapId.ToString();
+            m_Options["slider"] = (isShowSlider ? 1 : 0).ToString();
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace UI
             string option = string.Empty;
             // The copy type passed here is always elite, whichever list is showing.
             option = BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.elite, chisId, copyId, isShowSlider);
-            panelBottom.OpenPage("BattleBefore", option);
+            m_Manager.OpenPage("BattleBefore", option);
         }
 
         #region 翻页操作

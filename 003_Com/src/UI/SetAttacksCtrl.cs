@@ -108,7 +108,7 @@ namespace UI
                 }
                 cs.heroCheckInfos.Add(info);
             }
-            NetManager.Instance.SendHttp(10134, cs, ToBattleDone, true);
+            NetManager.instance.SendHttp(10134, cs, ToBattleDone, true);
 
         }
 
@@ -133,12 +133,12 @@ namespace UI
                 StaticData.PrepairPlayerHeros(modHeros);
                 StaticData.user.UserPower--;
 
-                ManagerController.Instance.UIToBattle();
+                ManagerController.instance.UIToBattle();
 
                 //刷新状态
                 if (!GumuPage.selectMine.isTakeOver)
                 {
-                    GumuPage.selectMine.protectTime = ServerTimerTool.serverNow.AddMinutes(10);
+                    GumuPage.selectMine.protectTime = ServerTimerTool.ServerTime.AddMinutes(10);
                 }
             }
             else

@@ -126,7 +126,7 @@ namespace UI
             {
                 cs.heroIds.Add(id);
             }
-            NetManager.Instance.SendHttp(10138, cs, ChangeDefends, true);
+            NetManager.instance.SendHttp(10138, cs, ChangeDefends, true);
         }
 
         private void LeaveMineral(bool confirm)
@@ -135,7 +135,7 @@ namespace UI
             {
                 CSLeaveMineral cs = new CSLeaveMineral();
                 cs.PMId = GumuPage.selectMine.Id;
-                NetManager.Instance.SendHttp(10140, cs, LeaveMineralDone, true);
+                NetManager.instance.SendHttp(10140, cs, LeaveMineralDone, true);
             }
             else
             {

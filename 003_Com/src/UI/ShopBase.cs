@@ -57,7 +57,7 @@ namespace UI
         {
             // The "Class" parameter must be present and numeric, as GetOption builds it; otherwise
             // int.Parse throws.
-            CLASS = int.Parse(_params["Class"]);
+            CLASS = int.Parse(m_Options["Class"]);
             sl = new ShopLogic(CLASS, this);
 
             // Shops paying in neither YINBI nor YUANBAO hide the normal top bar and show their own
@@ -87,7 +87,7 @@ namespace UI
 
         private void ShowNormalTop()
         {
-            m_TopUIPage.TopUI.Show();
+            m_Manager.topBarPage.Show();
         }
 
         public void ShowSpecialTop(int currency)
@@ -215,7 +215,7 @@ namespace UI
             sl = null;
             base.DoClose();
             if (StaticData.m_UserInfo.guideData.isGuiding)
-                GuideManager.instance.UpdateLevelIdToServer();
+                GuideManager.Instance.UpdateLevelIdToServer();
         }
 
         void Update()

@@ -8,6 +8,9 @@ namespace UI
     using Com.Cyvenex.H1.Blo;
     using Com.Cyvenex.H1.DbModel;
     using Com.Cyvenex.H1.Communication.Model;
+    using DictSellerTalk = Com.Cyvenex.H1.DbModel.DictSellerTalk;
+    using DictShop = Com.Cyvenex.H1.DbModel.DictShop;
+    using InstShopItem = Com.Cyvenex.H1.DbModel.InstShopItem;
 
     public class ShopData
     {

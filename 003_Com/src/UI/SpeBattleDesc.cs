@@ -48,7 +48,7 @@ namespace UI
         {
             // The "BCId" key must be present and numeric, or int.Parse throws; GetOption builds
             // this string.
-            int id = int.Parse(options["BCId"]);
+            int id = int.Parse(m_Options["BCId"]);
             OpenDesc(id);
         }
         /// <summary>

@@ -500,7 +500,7 @@ namespace UI
             sweep.copyId = copyId;
             sweep.battleNum = sweepCount;
             // Request code 10032. SweepDone runs when the server replies.
-            NetManager.Instance.SendHttp(10032, sweep, SweepDone, true);
+            NetManager.instance.SendHttp(10032, sweep, SweepDone, true);
         }
         //回调方法
         private void SweepDone(Packet cs, bool result)
@@ -509,7 +509,7 @@ namespace UI
             // On failure nothing is deducted or shown, and the page stays empty.
             if (result)
             {
-                SCJumpBattle tmp = (SCJumpBattle)cs.cas;
+                SCJumpBattle tmp = (SCJumpBattle)cs.Pro;
 
                 // 扫荡物获得钱币总数
                 int money = 0;
@@ -593,10 +593,10 @@ namespace UI
             extraGoods.Clear();
 
             // 解析参数
-            if (options.ContainsKey("copyId") && options.ContainsKey("count"))
+            if (m_Options.ContainsKey("copyId") && m_Options.ContainsKey("count"))
             {
-                copyId = int.Parse(options["copyId"]);
-                sweepCount = int.Parse(options["count"]);
+                copyId = int.Parse(m_Options["copyId"]);
+                sweepCount = int.Parse(m_Options["count"]);
 
                 // 快速扫荡
                 Sweep();

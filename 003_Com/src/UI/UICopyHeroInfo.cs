@@ -4,6 +4,8 @@ using UnityEngine;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DictEnum;
+using DictCopyEnemy = Com.Cyvenex.H1.DbModel.DictCopyEnemy;
+using DictHero = Com.Cyvenex.H1.DbModel.DictHero;
 
 namespace UI
 {
@@ -25,7 +27,7 @@ namespace UI
 
         public SimpleHeroInfo(DictCopyEnemy enemyData)
         {
-            heroId = enemyData.heroId;
+            heroId = enemyData.HeroId;
             isBoss = enemyData.boss;
             quality = enemyData.quality;
             frameIndex = enemyData.frameIndex;

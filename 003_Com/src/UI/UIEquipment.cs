@@ -4,6 +4,8 @@ using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using NetWork.Layer;
 using UnityEngine;
+using DictGoods = Com.Cyvenex.H1.DbModel.DictGoods;
+using InstPlayerGoods = Com.Cyvenex.H1.DbModel.InstPlayerGoods;
 
 namespace UI
 {
@@ -87,7 +89,7 @@ namespace UI
             Attack = data.attackSpeed;
             count = 0;
             CountMax = data.overlayNum;
-            Gold = data.sellPrice;
+            Gold = data.SellPrice;
             Icon = data.picture;
             Name = data.name;
             ID = data.id;
@@ -280,7 +282,7 @@ namespace UI
         public static void SellGoodsInShop()
         {
             CSSellGoodsInShop request = new CSSellGoodsInShop();
-            NetManager.Instance.SendHttp(10034, request, new HttpHandler(SellGoodsHandle), true);
+            NetManager.instance.SendHttp(10034, request, new HttpHandler(SellGoodsHandle), true);
         }
 
         /// <summary>

@@ -7,6 +7,21 @@ using Com.Cyvenex.H1.DictEnum;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using NetWork.Layer;
+using DictCopyEnemy = Com.Cyvenex.H1.DbModel.DictCopyEnemy;
+using DictEquipLevelFightPower = Com.Cyvenex.H1.DbModel.DictEquipLevelFightPower;
+using DictGoods = Com.Cyvenex.H1.DbModel.DictGoods;
+using DictHero = Com.Cyvenex.H1.DbModel.DictHero;
+using DictHeroQuality = Com.Cyvenex.H1.DbModel.DictHeroQuality;
+using DictHeroQualityFightPower = Com.Cyvenex.H1.DbModel.DictHeroQualityFightPower;
+using DictHeroQualityProp = Com.Cyvenex.H1.DbModel.DictHeroQualityProp;
+using DictHeroSkill = Com.Cyvenex.H1.DbModel.DictHeroSkill;
+using DictHeroStar = Com.Cyvenex.H1.DbModel.DictHeroStar;
+using DictHeroStarLevelFightPower = Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower;
+using DictLevel = Com.Cyvenex.H1.DbModel.DictLevel;
+using DictStar = Com.Cyvenex.H1.DbModel.DictStar;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace UI
 {
@@ -2106,7 +2121,7 @@ namespace UI
 		{
 			if (success)
 			{
-				SCEquipsToHero sCEquipsToHero = (SCEquipsToHero)packet.cas;
+				SCEquipsToHero sCEquipsToHero = (SCEquipsToHero)packet.Pro;
 				List<InstHeroEquip> list = ProtoToModel.toInstHeroEquips(sCEquipsToHero.instHeroEquip);
 				using (List<InstHeroEquip>.Enumerator enumerator = list.GetEnumerator())
 				{

@@ -8,8 +8,6 @@ using DictGoodsProp = Com.Cyvenex.H1.DbModel.DictGoodsProp;
 using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
 using DictGoodsBlo = Com.Cyvenex.H1.Blo.DictGoodsBlo;
 using DictEquipEnchantData = Com.Cyvenex.H1.Blo.DictEquipEnchantData;
-using SchemeHelperTool = Com.Cyvenex.H1.Blo.SchemeHelperTool;
-using DictNatureData = Com.Cyvenex.H1.Blo.DictNatureData;
 
 namespace UI
 {
@@ -196,7 +194,7 @@ namespace UI
 		/// </summary>
 		public void SetData(InstHeroEquip equip)
 		{
-			this.hid = equip.ID;
+			this.hid = equip.Id;
 			this.heroId = equip.PId;
 			this.enchantLevel = equip.EnchantLevel;
 			this.enchantExp = equip.EnchantExp;

@@ -4,6 +4,10 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.DictEnum;
 using Battle;
 using System.Collections.Generic;
+using DictHeroSkill = Com.Cyvenex.H1.DbModel.DictHeroSkill;
+using DictHeroSkillBuff = Com.Cyvenex.H1.DbModel.DictHeroSkillBuff;
+using DictHeroSkillBuffFactor = Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor;
+using DictHeroSkillLevel = Com.Cyvenex.H1.DbModel.DictHeroSkillLevel;
 
 namespace UI
 {
@@ -89,7 +93,7 @@ namespace UI
         public UIHeroSkill(DictHeroSkill template)
         {
             skillId = template.id;
-            heroId = template.heroId;
+            heroId = template.HeroId;
             description = template.description;
             skillType = template.type;
             skillIcon = template.icon;

@@ -54,7 +54,7 @@ namespace UI
 			// int.Parse throws if the type string is not a number, and the mail is not built.
 			this.type = int.Parse(db.TriggerType);
 
-			System.DateTime sendTime = ServerTimerTool.Java2CSTime(db.SendTime);
+			System.DateTime sendTime = ServerTimerTool.Java2CSTime(db.SendTIme);
 			// The date has no zero padding, so the fifth of March in year 2000 shows as
 			// "2000.3.5", with no time of day.
 			this.time = sendTime.Year + "." + sendTime.Month + "." + sendTime.Day;
@@ -102,13 +102,13 @@ namespace UI
 		{
 			CSGetMail req = new CSGetMail();
             // The request parameter is not used; every call asks for the whole mailbox.
-            NetManager.Instance.SendHttp(10070, req, AskMailCallback, true);
+            NetManager.instance.SendHttp(10070, req, AskMailCallback, true);
 		}
 
 		public static void AskMailCallback(Packet pkt, bool state)
 		{
             // The state flag is not checked, so this runs on a failed request too.
-            SCGetMail msg = (SCGetMail)pkt.data;
+            SCGetMail msg = (SCGetMail)pkt.Pro;
             // Mail is loaded before attachments, because attachments are stored against mail
             // already in StaticData.
             StaticData.InitMail(msg.mailBoxs);

@@ -1,8 +1,5 @@
-using Builder = Com.Cyvenex.H1.DbModel.Builder;
-
 using DictSignInReward = Com.Cyvenex.H1.DbModel.DictSignInReward;
 
-using DictRewardBlo = Com.Cyvenex.H1.Blo.DictRewardBlo;
 using NetWork;
 
 using CSSignIn = Com.Cyvenex.H1.Communication.CSSignIn;

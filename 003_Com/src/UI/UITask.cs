@@ -93,9 +93,9 @@ namespace UI
             {
                 // Tasks 10, 11 and 219 become ready to submit only inside their hour windows,
                 // which are 12 to 14, 18 to 20 and 21 to midnight. A state of 2 is left alone.
-                if (ServerTimerTool.nowTime.Hour >= 12)
+                if (ServerTimerTool.ServerTime.Hour >= 12)
                 {
-                    if (ServerTimerTool.nowTime.Hour < 14 && this.State != 2)
+                    if (ServerTimerTool.ServerTime.Hour < 14 && this.State != 2)
                     {
                         this.State = 1;
                     }
@@ -103,9 +103,9 @@ namespace UI
             }
             else if (TaskId == 11)
             {
-                if (ServerTimerTool.nowTime.Hour >= 18)
+                if (ServerTimerTool.ServerTime.Hour >= 18)
                 {
-                    if (ServerTimerTool.nowTime.Hour < 20 && this.State != 2)
+                    if (ServerTimerTool.ServerTime.Hour < 20 && this.State != 2)
                     {
                         this.State = 1;
                     }
@@ -113,9 +113,9 @@ namespace UI
             }
             else if (TaskId == 219)
             {
-                if (ServerTimerTool.nowTime.Hour >= 21)
+                if (ServerTimerTool.ServerTime.Hour >= 21)
                 {
-                    if (ServerTimerTool.nowTime.Hour < 24 && this.State != 2)
+                    if (ServerTimerTool.ServerTime.Hour < 24 && this.State != 2)
                     {
                         this.State = 1;
                     }
@@ -163,7 +163,7 @@ namespace UI
             UITask.afterTaskListAsk = Req;
             CSAskTaskList cs = new CSAskTaskList();
             // The last argument is false, unlike the other requests shown here.
-            NetManager.Instance.SendHttp(10050, cs, AddTaskListCallBack, false);
+            NetManager.instance.SendHttp(10050, cs, AddTaskListCallBack, false);
 		}
 		
 		/// <summary>
@@ -173,7 +173,7 @@ namespace UI
 		{
             if (state)
             {
-                SCAskTaskList msg = (SCAskTaskList)pkt.data;
+                SCAskTaskList msg = (SCAskTaskList)pkt.Pro;
                 var resList = ProtoToModel.toInstPlayerTasks(msg.playerTask);
                 // Tag messages go out only after the lists are stored, so listeners read the new
                 // data.
@@ -201,9 +201,9 @@ namespace UI
                 }//公会vs
                 else if ((task.TaskId == 11))
                 {
-                    if (ServerTimerTool.nowTime.Hour >= 18)
+                    if (ServerTimerTool.ServerTime.Hour >= 18)
                     {
-                        if (ServerTimerTool.nowTime.Hour < 20 && task.State == 0)
+                        if (ServerTimerTool.ServerTime.Hour < 20 && task.State == 0)
                         {
                             task.State = 1;
                             isUpdateHall = true;
@@ -213,9 +213,9 @@ namespace UI
                 }
                 else if ((task.TaskId == 10))
                 {
-                    if (ServerTimerTool.nowTime.Hour >= 12)
+                    if (ServerTimerTool.ServerTime.Hour >= 12)
                     {
-                        if (ServerTimerTool.nowTime.Hour < 14 && task.State == 0)
+                        if (ServerTimerTool.ServerTime.Hour < 14 && task.State == 0)
                         {
                             task.State = 1;
                             isUpdateHall = true;
@@ -225,7 +225,7 @@ namespace UI
                 }
                 else if ((task.TaskId == 7))
                 {
-                    if (ServerTimerTool.nowTime.Hour >= 5)
+                    if (ServerTimerTool.ServerTime.Hour >= 5)
                     {
                         if (StaticData.player.count30Vitality > 0)
                         {

@@ -1,5 +1,3 @@
-using Selector = Com.Cyvenex.H1.Blo.Selector;
-
 namespace UI
 {
 	/// <summary>

@@ -32,7 +32,7 @@ namespace UI
         {
             // UnionApplyId is the request's own id. RemoveApply matches on it, while PlayerId
             // comes from the player model.
-            UnionApplyId = up.ID;
+            UnionApplyId = up.Id;
             PlayerId = p.PId;
             PlayerName = p.PlayerName;
             PlayerLevel = p.Level;
@@ -101,7 +101,7 @@ namespace UI
 
         public void SetData(InstUnion d)
         {
-            this.UnionId = d.ID;
+            this.UnionId = d.Id;
             this.UnionName = d.UnionName;
             this.Notice = d.BulletID;
             this.Icon = d.IconID.Value;

@@ -49,7 +49,7 @@ namespace UI
 		{
 			// Joining is only allowed once more than 1440 minutes (one day) have passed since
 			// leaving. Exactly 1440 minutes still counts as waiting.
-			TimeSpan timeSpan = ServerTimerTool.nowTime - StaticData.myUnionInfo.LeaveTime;
+			TimeSpan timeSpan = ServerTimerTool.ServerTime - StaticData.myUnionInfo.LeaveTime;
 			int mins = (int)timeSpan.TotalMinutes;
 			if ( mins > 1440 )
 			{
@@ -70,7 +70,7 @@ namespace UI
 		{
 			if( isSuccess)
 			{
-				SCApplyUnion msg = (SCApplyUnion)pkt.msg;
+				SCApplyUnion msg = (SCApplyUnion)pkt.Pro;
 				
 				// The reply carries either the joined-guild data or the still-unaffiliated data,
 				// depending on the flag. Either one replaces the cached guild state.
@@ -84,9 +84,9 @@ namespace UI
 				
 				// The guild page is refreshed only when it is the current page, since the player
 				// may have navigated away before the reply arrived.
-				if(PageManager.GetInstance().curPageCtrl.GetComponent<GroupPage>() != null)
+				if(PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null)
 				{
-					PageManager.GetInstance().curPageCtrl.GetComponent<GroupPage>().Refresh();
+					PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>().Refresh();
 				}
 			}
 		}

@@ -4,6 +4,7 @@ using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using NetWork.Layer;
+using DictUnionWorshipNeed = Com.Cyvenex.H1.DbModel.DictUnionWorshipNeed;
 
 namespace UI
 {
@@ -63,7 +64,7 @@ namespace UI
 			
 			foreach( var item in needIdInfo)
 			{
-				if( item.type == 0)
+				if( item.Type == 0)
 				{
 					// Cost types are compared as strings. Rows with any other text, such as
 					// numeric-looking variants, are skipped.
@@ -78,7 +79,7 @@ namespace UI
 					continue;
 				}
 				
-				if( item.type == 1)
+				if( item.Type == 1)
 				{
 					if( item.costType == "1")
 					{
@@ -97,7 +98,7 @@ namespace UI
 					continue;
 				}
 				
-				if( item.type == 2)
+				if( item.Type == 2)
 				{
 					if( item.costType == "1")
 					{
@@ -171,9 +172,9 @@ namespace UI
 				curWorShipType = -1;
 				gameObject.SetActive(false);
 				
-				if(PageManager.GetInstance().curPageCtrl.GetComponent<GroupPage>() != null)
+				if(PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null)
 				{
-					PageManager.GetInstance().curPageCtrl.GetComponent<GroupPage>().Refresh();
+					PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>().Refresh();
 				}
 			}
 		}

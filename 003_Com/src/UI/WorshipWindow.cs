@@ -44,7 +44,7 @@ namespace UI
 		{
 			if( isSuccess )
 			{
-				SCGetWorshipInfo msg = (SCGetWorshipInfo)pkt.msg;
+				SCGetWorshipInfo msg = (SCGetWorshipInfo)pkt.Pro;
 				
 				StaticData.myUnionInfo.SetWorShipTimeInfo(msg);
 				Refresh();

@@ -83,21 +83,21 @@ namespace Lottery.Anim
 		void InitState()
 		{
             LotteryAnimStateEnter enter = new LotteryAnimStateEnter(StateID.UI_LOTTERY_ANIM_ENTER,this);
-			ctrlMachine.AddState(enter);
-			ctrlMachine.SetDefaultState(enter);
-			ctrlMachine.AddState(new LotteryAnimStatePlay(StateID.UI_LOTTERY_ANIM_PLAY, this));
-			ctrlMachine.AddState(new LotteryAnimStateItemCreate(StateID.UI_LOTTERY_ANIM_ITEM_CREATE, this));
-			ctrlMachine.AddState(new LotteryAnimStateItemMove(StateID.UI_LOTTERY_ANIM_ITEM_MOVE, this));
-			ctrlMachine.AddState(new LotteryAnimStateWait(StateID.UI_LOTTERY_ANIM_WAIT, this));
-			ctrlMachine.AddState(new LotteryAnimStateExit(StateID.UI_LOTTERY_ANIM_EXIT, this));
-			ctrlMachine.AddState(new LotteryAnimStateAgain(StateID.UI_LOTTERY_ANIM_AGAIN, this));
+			m_machine.AddState(enter);
+			m_machine.SetDefaultState(enter);
+			m_machine.AddState(new LotteryAnimStatePlay(StateID.UI_LOTTERY_ANIM_PLAY, this));
+			m_machine.AddState(new LotteryAnimStateItemCreate(StateID.UI_LOTTERY_ANIM_ITEM_CREATE, this));
+			m_machine.AddState(new LotteryAnimStateItemMove(StateID.UI_LOTTERY_ANIM_ITEM_MOVE, this));
+			m_machine.AddState(new LotteryAnimStateWait(StateID.UI_LOTTERY_ANIM_WAIT, this));
+			m_machine.AddState(new LotteryAnimStateExit(StateID.UI_LOTTERY_ANIM_EXIT, this));
+			m_machine.AddState(new LotteryAnimStateAgain(StateID.UI_LOTTERY_ANIM_AGAIN, this));
 		}
 
 		public void Update(float delatTime)
 		{
-			if (ctrlMachine != null)
+			if (m_machine != null)
 			{
-				ctrlMachine.UpdateMachine(delatTime);
+				m_machine.UpdateMachine(delatTime);
 			}
 		}
 
@@ -146,9 +146,9 @@ namespace Lottery.Anim
 		public void BtnAgian()
 		{
 			// Button presses count only in the wait state; in any other state they are ignored.
-			if (ctrlMachine.GetCurrentStateID() == StateID.UI_LOTTERY_ANIM_WAIT)
+			if (m_machine.GetCurrentStateID() == StateID.UI_LOTTERY_ANIM_WAIT)
 			{
-				LotteryAnimStateWait wait = (LotteryAnimStateWait)ctrlMachine.GetCurrentState();
+				LotteryAnimStateWait wait = (LotteryAnimStateWait)m_machine.GetCurrentState();
 				wait.GotoAgain();
 			}
 		}
@@ -157,9 +157,9 @@ namespace Lottery.Anim
 		/// </summary>
 		public void BtnClose()
 		{
-			if (ctrlMachine.GetCurrentStateID() == StateID.UI_LOTTERY_ANIM_WAIT)
+			if (m_machine.GetCurrentStateID() == StateID.UI_LOTTERY_ANIM_WAIT)
 			{
-				LotteryAnimStateWait wait = (LotteryAnimStateWait)ctrlMachine.GetCurrentState();
+				LotteryAnimStateWait wait = (LotteryAnimStateWait)m_machine.GetCurrentState();
 				wait.GotoExit();
 			}
 		}

@@ -23,7 +23,7 @@ namespace Lottery.Anim
 
 		public override void Enter()
 		{
-			fsm = (LotteryAnimFSM)exe;
+			fsm = (LotteryAnimFSM)m_control;
 
 			animLoadComplete = false;
 			lastItemAnimComplete = false;
@@ -52,7 +52,7 @@ namespace Lottery.Anim
 			{
 				return StateID.UI_LOTTERY_ANIM_PLAY;
 			}
-			return stateId;
+			return m_stateID;
 		}
 
 		/// <summary>

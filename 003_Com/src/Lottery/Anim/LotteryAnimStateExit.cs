@@ -14,7 +14,7 @@ namespace Lottery.Anim
 
 		public override void Enter()
 		{
-			LotteryAnimFSM fsm = (LotteryAnimFSM)exe;
+			LotteryAnimFSM fsm = (LotteryAnimFSM)m_control;
 			fsm.Control.CloseResultUI();
 		}
 	}

@@ -21,7 +21,7 @@ namespace Lottery.Anim
 		//进入状态要执行的行为 
 		public override void Enter ()
 		{
-			animFSM = (LotteryAnimFSM)exe;
+			animFSM = (LotteryAnimFSM)m_control;
 
 			isPaused = false;
 			isCreated = false;
@@ -49,7 +49,7 @@ namespace Lottery.Anim
 			{
 				return StateID.UI_LOTTERY_ANIM_ITEM_MOVE;
 			}			
-			return this.stateID;
+			return this.m_stateID;
 		}
 		
 		public void CreateItem()

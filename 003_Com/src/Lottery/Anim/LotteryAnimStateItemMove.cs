@@ -52,7 +52,7 @@ namespace Lottery.Anim
 
 		public LotteryAnimStateItemMove (StateID ID,FSMControl Exe):base(ID,Exe)
 		{
-			animFSM = (LotteryAnimFSM)exe;
+			animFSM = (LotteryAnimFSM)m_control;
 		}
 		
 		//进入状态要执行的行为 
@@ -125,7 +125,7 @@ namespace Lottery.Anim
 				}
 			}
 			
-			return this.stateID;
+			return this.m_stateID;
 		}
 
 		/// <summary>

@@ -47,7 +47,7 @@ namespace Lottery.Anim
 
 		public LotteryAnimStatePlay (StateID ID,FSMControl Exe):base(ID,Exe)
 		{
-			animFSM = (LotteryAnimFSM)exe;
+			animFSM = (LotteryAnimFSM)m_control;
 			
 			// The layout is picked once at construction, so boxData must already be set when the
 			// FSM builds its states.
@@ -130,7 +130,7 @@ namespace Lottery.Anim
 				return StateID.UI_LOTTERY_ANIM_ITEM_CREATE;
 			}
 			
-			return this.stateID;
+			return this.m_stateID;
 		}
 
 		//检查高级招唤背景

@@ -13,7 +13,7 @@ namespace Lottery.Anim
         {
             // Reset so a choice from an earlier visit can't transition again right after re-entry.
             next = Next.NONE;
-            ex = (LotteryAnimFSM)exe;
+            ex = (LotteryAnimFSM)m_control;
             ex.ShowBottom();
             ex.EnableBtn();
         }
@@ -29,7 +29,7 @@ namespace Lottery.Anim
                 return StateID.UI_LOTTERY_ANIM_EXIT;
             }
             // Returning its own ID keeps this state active until GotoAgain or GotoExit sets next.
-            return mStateID;
+            return m_stateID;
         }
 
         public void GotoAgain()

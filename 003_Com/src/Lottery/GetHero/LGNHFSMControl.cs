@@ -50,20 +50,20 @@ namespace Lottery.GetHero
 		private void InitState()
 		{
 			LGNHStateEnter Enter = new LGNHStateEnter(StateID.UI_LOTTERY_GETHERO_ENTER,this);
-			this.fsm.AddState(Enter);
-			this.fsm.SetDefaultState(Enter);
+			this.m_machine.AddState(Enter);
+			this.m_machine.SetDefaultState(Enter);
 			
-			this.fsm.AddState(new LGNHStateHad(StateID.UI_LOTTERY_GETHERO_HAD,this));
-			this.fsm.AddState(new LGNHStateNot(StateID.UI_LOTTERY_GETHERO_NOT,this));
-			this.fsm.AddState(new LGNHStateAnim(StateID.UI_LOTTERY_GETHERO_ANIM,this));
-			this.fsm.AddState(new LGNHStateExit(StateID.UI_LOTTERY_GETHERO_EXIT,this));
+			this.m_machine.AddState(new LGNHStateHad(StateID.UI_LOTTERY_GETHERO_HAD,this));
+			this.m_machine.AddState(new LGNHStateNot(StateID.UI_LOTTERY_GETHERO_NOT,this));
+			this.m_machine.AddState(new LGNHStateAnim(StateID.UI_LOTTERY_GETHERO_ANIM,this));
+			this.m_machine.AddState(new LGNHStateExit(StateID.UI_LOTTERY_GETHERO_EXIT,this));
 		}
 		
 		public void Update(float Step)
 		{
-			if(fsm != null)
+			if(m_machine != null)
 			{
-				fsm.UpdateMachine(Step);
+				m_machine.UpdateMachine(Step);
 			}
 		}
 
@@ -96,9 +96,9 @@ namespace Lottery.GetHero
 		/// </summary>
 		public void AnimToExit()
 		{
-			if(fsm.GetCurrentStateID() == StateID.UI_LOTTERY_GETHERO_ANIM)
+			if(m_machine.GetCurrentStateID() == StateID.UI_LOTTERY_GETHERO_ANIM)
 			{
-				((LGNHStateAnim)fsm.GetCurrentState()).ClickToExit();
+				((LGNHStateAnim)m_machine.GetCurrentState()).ClickToExit();
 			}
 		}
 	}

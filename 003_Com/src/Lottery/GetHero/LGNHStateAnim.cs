@@ -16,7 +16,7 @@ namespace Lottery.GetHero
 		
 		public LGNHStateAnim (StateID ID,FSMControl Exe):base(ID,Exe)
 		{
-			control = (LGNHFSMControl)this.exe;
+			control = (LGNHFSMControl)this.m_control;
 			newHeroUI = control.NewHeroUI;
 		}
 		
@@ -43,7 +43,7 @@ namespace Lottery.GetHero
 				return StateID.UI_LOTTERY_GETHERO_EXIT;
 			}
 			
-			return this.stateID;
+			return this.m_stateID;
 		}
 		
 		/// <summary>

@@ -20,7 +20,7 @@ namespace Lottery.GetHero
         public LGNHStateEnter(StateID SERIAL, FSMControl exe)
             : base(SERIAL, exe)
         {
-            Exe = (LGNHFSMControl)this.exe;
+            Exe = (LGNHFSMControl)this.m_control;
 
         }
 

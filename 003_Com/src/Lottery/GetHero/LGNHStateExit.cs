@@ -15,7 +15,7 @@ namespace Lottery.GetHero
         public LGNHStateExit(StateID SERIAL, FSMControl exe)
             : base(SERIAL, exe)
         {
-            Exe = (LGNHFSMControl)this.exe;
+            Exe = (LGNHFSMControl)this.m_control;
             Ui = Exe.his;
         }
 

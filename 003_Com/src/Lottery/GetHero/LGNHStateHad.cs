@@ -28,7 +28,7 @@ namespace Lottery.GetHero
         public LGNHStateHad(StateID SERIAL, FSMControl exe)
             : base(SERIAL, exe)
         {
-            Exe = (LGNHFSMControl)this.exe;
+            Exe = (LGNHFSMControl)this.m_control;
             Ui = Exe.his;
         }
 

@@ -26,7 +26,7 @@ namespace Lottery.GetHero
         public LGNHStateNot(StateID SERIAL, FSMControl exe)
             : base(SERIAL, exe)
         {
-            Exe = (LGNHFSMControl)this.exe;
+            Exe = (LGNHFSMControl)this.m_control;
             Ui = Exe.his;
         }
 

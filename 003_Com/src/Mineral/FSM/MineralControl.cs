@@ -41,21 +41,21 @@ namespace Mineral.FSM
         private void InitState()
         {
             MineralEnter state = new MineralEnter(StateID.UI_MINERAL_ENTER, this);
-            m_kFSM.AddState(state);
-            m_kFSM.SetDefaultState(state);
-            m_kFSM.AddState(new MineralFind(StateID.UI_MINERAL_FIND, this));
-            m_kFSM.AddState(new MineralMove(StateID.UI_MINERAL_MOVE, this));
-            m_kFSM.AddState(new MineralShowHistory(StateID.UI_MINERAL_HISTORY, this));
-            m_kFSM.AddState(new MineralToBattle(StateID.UI_MINERAL_BATTLE, this));
-            m_kFSM.AddState(new MineralSetDefend(StateID.UI_MINERAL_DEFEND, this));
-            m_kFSM.AddState(new MineralWaitUser(StateID.UI_MINERAL_WAIT, this));
+            m_machine.AddState(state);
+            m_machine.SetDefaultState(state);
+            m_machine.AddState(new MineralFind(StateID.UI_MINERAL_FIND, this));
+            m_machine.AddState(new MineralMove(StateID.UI_MINERAL_MOVE, this));
+            m_machine.AddState(new MineralShowHistory(StateID.UI_MINERAL_HISTORY, this));
+            m_machine.AddState(new MineralToBattle(StateID.UI_MINERAL_BATTLE, this));
+            m_machine.AddState(new MineralSetDefend(StateID.UI_MINERAL_DEFEND, this));
+            m_machine.AddState(new MineralWaitUser(StateID.UI_MINERAL_WAIT, this));
         }
 
         public void Update(float dt)
         {
-            if (m_kFSM != null)
+            if (m_machine != null)
             {
-                m_kFSM.UpdateMachine(dt);
+                m_machine.UpdateMachine(dt);
             }
         }
 
@@ -225,23 +225,23 @@ namespace Mineral.FSM
         /// </summary>
         public void EnterToBattle()
         {
-            if (m_kFSM.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
+            if (m_machine.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
             {
-                (m_kFSM.GetCurrentState() as MineralWaitUser).GotoBattleBefore();
+                (m_machine.GetCurrentState() as MineralWaitUser).GotoBattleBefore();
             }
         }
 
         public void EnterToDefend()
         {
-            if (m_kFSM.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
+            if (m_machine.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
             {
-                (m_kFSM.GetCurrentState() as MineralWaitUser).GotoSetDefend();
+                (m_machine.GetCurrentState() as MineralWaitUser).GotoSetDefend();
             }
         }
 
         public bool CouldAction()
         {
-            if(m_kFSM.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
+            if(m_machine.GetCurrentStateID() == StateID.UI_MINERAL_WAIT)
             {
                 return true;
             }

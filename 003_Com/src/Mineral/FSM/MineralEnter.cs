@@ -22,7 +22,7 @@ namespace Mineral.FSM
         public MineralEnter(StateID id, FSMControl c)
             : base(id, c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
             m_guiP = m_kMM.gui_PAGE;    
         }
 
@@ -34,7 +34,7 @@ namespace Mineral.FSM
             {
                 return StateID.UI_MINERAL_WAIT;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()
@@ -77,14 +77,14 @@ namespace Mineral.FSM
         private void AskMineralData()
         {
             CSAskPlayerMineralList csa = new CSAskPlayerMineralList();
-            NetManager.Instance.SendHttp(10130, csa, AskMineralDataDone, true);
+            NetManager.instance.SendHttp(10130, csa, AskMineralDataDone, true);
         }
 
         private void AskMineralDataDone(Packet packet, bool result)
         {
             if (result)
             {
-                SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.cas;
+                SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.Pro;
                 if (StaticData.sgMD == null)
                 {
                     StaticData.sgMD = new GumuData(scp);

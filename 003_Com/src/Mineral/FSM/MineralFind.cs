@@ -25,7 +25,7 @@ namespace Mineral.FSM
 
         public MineralFind(StateID id, FSMControl c) : base(id, c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
             m_guiP = m_kMM.gui_PAGE;
         }
 
@@ -35,7 +35,7 @@ namespace Mineral.FSM
             {
                 return StateID.UI_MINERAL_WAIT;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()
@@ -102,14 +102,14 @@ namespace Mineral.FSM
         private void Search()
         {
             CSSearchMineral csm = new CSSearchMineral();
-            NetManager.Instance.SendHttp(10132, csm, SearchDone, true);
+            NetManager.instance.SendHttp(10132, csm, SearchDone, true);
         }
 
         private void SearchDone(Packet packet, bool result)
         {
             if (result)
             {
-                SCSearchMineral scp = (SCSearchMineral)packet.cas;
+                SCSearchMineral scp = (SCSearchMineral)packet.Pro;
                 for (int i = 0; i < StaticData.sgMD.lsMInfo.Count; i++)
                 {
                     if(StaticData.sgMD.lsMInfo[i].pmt == MineralInfo.MineralType.Search)
@@ -126,7 +126,7 @@ namespace Mineral.FSM
                 StaticData.sgMP.SubMoney(m_kMM.m_nSearchCost);
                 StaticData.sgMI++;
                 m_kMM.m_nSearchCost = DictSearchCostBlo.GetCostByCurCount(StaticData.sgMI + 1);
-                Debug.Log("State: " + m_iStateID + " Cost money");
+                Debug.Log("State: " + m_stateID + " Cost money");
                 mineralGetFinish = true;
             }
             else

@@ -24,7 +24,7 @@ namespace Mineral.FSM
         public MineralMove(StateID a_id, FSMControl a_c)
             : base(a_id, a_c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
         }
 
         public override StateID CheckTransitions()
@@ -39,7 +39,7 @@ namespace Mineral.FSM
             {
                 return StateID.UI_MINERAL_WAIT;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()

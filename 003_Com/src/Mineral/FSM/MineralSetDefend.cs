@@ -19,7 +19,7 @@ namespace Mineral.FSM
         public MineralSetDefend(StateID a_id, FSMControl a_c)
             : base(a_id, a_c)
         {
-            m_kMM = (MineralControl)m_kControl;      
+            m_kMM = (MineralControl)m_control;      
         }
 
         public override StateID CheckTransitions()
@@ -28,7 +28,7 @@ namespace Mineral.FSM
             {
                 return StateID.UI_MINERAL_WAIT;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()
@@ -67,14 +67,14 @@ namespace Mineral.FSM
         private void AskMineralData()
         {
             CSAskPlayerMineralList csa = new CSAskPlayerMineralList();
-            NetManager.Instance.SendHttp(10130, csa, AskMineralDataDone, true);
+            NetManager.instance.SendHttp(10130, csa, AskMineralDataDone, true);
         }
 
         private void AskMineralDataDone(Packet packet, bool result)
         {
             if (result)
             {
-                SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.cas;
+                SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.Pro;
                 if (StaticData.sgMD == null)
                 {
                     StaticData.sgMD = new GumuData(scp);

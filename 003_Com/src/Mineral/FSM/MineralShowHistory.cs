@@ -18,7 +18,7 @@ namespace Mineral.FSM
         public MineralShowHistory(StateID a_id, FSMControl a_c)
             : base(a_id, a_c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
             m_guiP = m_kMM.gui_PAGE;      
         }
 
@@ -28,7 +28,7 @@ namespace Mineral.FSM
             {
                 return StateID.UI_MINERAL_WAIT;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()
@@ -47,7 +47,7 @@ namespace Mineral.FSM
         private void AskDefendHistory()
         {
             CSViewDefendHistory csa = new CSViewDefendHistory();
-            NetManager.Instance.SendHttp(10144, csa, AskDefendHistoryDone, true);
+            NetManager.instance.SendHttp(10144, csa, AskDefendHistoryDone, true);
         }
 
         private void AskDefendHistoryDone(Packet packet, bool result)
@@ -55,13 +55,13 @@ namespace Mineral.FSM
             // On failure no page is created and nothing sets IsClose, so the state stays here.
             if (result)
             {
-                SCViewDefendHistory scp = (SCViewDefendHistory)packet.cas;
+                SCViewDefendHistory scp = (SCViewDefendHistory)packet.Pro;
                 History = Object.Instantiate(Resources.Load("UI/Gumu/DefendHistory")) as GameObject;
                 History.transform.parent = m_guiP.transform;
                 History.transform.localScale = Vector3.one;
                 History.transform.localPosition = Vector3.zero;
                 History.GetComponent<DefendHistory>().Init(scp, this);
-                Debug.Log("State: " + m_iStateID + " Create History Page: " + scp.historyList.Count);
+                Debug.Log("State: " + m_stateID + " Create History Page: " + scp.historyList.Count);
             }
         }
 

@@ -25,7 +25,7 @@ namespace Mineral.FSM
         public MineralToBattle(StateID a_id, FSMControl a_c)
             : base(a_id, a_c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
         }
 
         public override StateID CheckTransitions()
@@ -45,7 +45,7 @@ namespace Mineral.FSM
                 }
             }
 
-            return m_iStateID;
+            return m_stateID;
         }
 
         public override void Enter()

@@ -42,7 +42,7 @@ namespace Mineral.FSM
         public MineralWaitUser(StateID a_id, FSMControl a_c)
             : base(a_id, a_c)
         {
-            m_kMM = (MineralControl)m_kControl;
+            m_kMM = (MineralControl)m_control;
             m_guiP = m_kMM.gui_PAGE;
         }
 
@@ -84,7 +84,7 @@ namespace Mineral.FSM
                 m_kMM.m_nND = m_kMM.m_nMIndex + 1;
                 return StateID.UI_MINERAL_MOVE;
             }
-            return m_iStateID;
+            return m_stateID;
         }
 
         private void ResetSwitch()

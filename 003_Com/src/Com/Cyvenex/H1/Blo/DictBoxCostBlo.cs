@@ -17,7 +17,7 @@ namespace Com.Cyvenex.H1.Blo
 
         #region 专有方法
         /// <summary>
-        /// Only the first matching row is used, and its Num is truncated to int.
+        /// Only the first matching row is used, and its ValNum is truncated to int.
         /// </summary>
         public static int GetCostByBoxTypeId(int BTIdId)
         {
@@ -25,7 +25,7 @@ namespace Com.Cyvenex.H1.Blo
             IList<DictBoxCost> dictBoxCostList = DictBoxCostDao.GetList(whereSql, string.Empty);
             if (dictBoxCostList.Count > 0)
             {
-                return (int)dictBoxCostList[0].Num;
+                return (int)dictBoxCostList[0].ValNum;
             }
             else
             {

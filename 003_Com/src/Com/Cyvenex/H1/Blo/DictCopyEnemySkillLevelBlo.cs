@@ -26,9 +26,9 @@ namespace Com.Cyvenex.H1.Blo
             if (models != null && models.Count > 0)
             {
                 // A missing row or a null level both give 0.
-                if (models[0].CELSLevel.HasValue)
+                if (models[0].SkillLev.HasValue)
                 {
-                    return models[0].CELSLevel.Value;
+                    return models[0].SkillLev.Value;
                 }
             }
             return 0;

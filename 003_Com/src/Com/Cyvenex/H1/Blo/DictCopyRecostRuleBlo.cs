@@ -28,7 +28,7 @@ namespace Com.Cyvenex.H1.Blo
             IList<DictCopyReCostRule> RecostRuleList = DictCopyReCostRuleDao.GetList(whereSql, string.Empty);
             if (RecostRuleList.Count > 0)
             {
-                return RecostRuleList[0].Num;
+                return RecostRuleList[0].ReCostNum;
             }
             else
             {

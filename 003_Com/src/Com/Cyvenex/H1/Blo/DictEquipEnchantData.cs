@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Blo
             // The same query runs twice when a row exists: once to check and once to read.
             if (DictEquipQualityLevelDao.GetList(whereSql, string.Empty).Count > 0)
             {
-                return DictEquipQualityLevelDao.GetList(whereSql, string.Empty)[0].EquipQLExp;
+                return DictEquipQualityLevelDao.GetList(whereSql, string.Empty)[0].ExpNum;
             }
             else
             {
@@ -67,7 +67,7 @@ namespace Com.Cyvenex.H1.Blo
             if (qualitylevelList.Count > 0)
             {
                 // An unknown quality and level pair gives an empty string.
-                return qualitylevelList[0].EquipQLName;
+                return qualitylevelList[0].EnchantingName;
             }
             else
             { 

@@ -106,10 +106,10 @@ namespace Com.Cyvenex.H1.Blo
         /// <returns></returns>
         public static int GetFightPowerBySkillId(int SkillId, int Skilllevel)
         {
-            // The power is SPBase plus FPAdd times the level; with base 100, increment 20 and
+            // The power is DefaultFightExp plus GrowUpFightExp times the level; with base 100, increment 20 and
             // level 3, it is 100 + 20×3 = 160.
             DictHeroSkill hs = DictHeroSkillDao.GetModel(SkillId);
-            return hs.SPBase + hs.FPAdd * Skilllevel;
+            return hs.DefaultFightExp + hs.GrowUpFightExp * Skilllevel;
         }
         #endregion
     }

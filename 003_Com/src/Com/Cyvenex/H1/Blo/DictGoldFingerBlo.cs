@@ -17,7 +17,7 @@ namespace Com.Cyvenex.H1.Blo
 
         #region 专有方法
         /// <summary>
-        /// Num.Value throws when Num is null; when no row exists for UseNum, the result is 0.
+        /// CostRuby.Value throws when CostRuby is null; when no row exists for UseNum, the result is 0.
         /// </summary>
         public static int GetCostNumByUseNum(int UseNum)
         {
@@ -26,7 +26,7 @@ namespace Com.Cyvenex.H1.Blo
 
             if (DictGoldFingerList.Count > 0)
             {
-                return DictGoldFingerList[0].Num.Value;
+                return DictGoldFingerList[0].CostRuby.Value;
             }
             else
             {
@@ -35,7 +35,7 @@ namespace Com.Cyvenex.H1.Blo
         }
 
         /// <summary>
-        /// Odd.Value throws when Odd is null; when no row exists, the result is 0.
+        /// Odds.Value throws when Odds is null; when no row exists, the result is 0.
         /// </summary>
         public static double GetCostOddByUseNum(int UseNum)
         {
@@ -44,7 +44,7 @@ namespace Com.Cyvenex.H1.Blo
 
             if (DictGoldFingerList.Count > 0)
             {
-                return DictGoldFingerList[0].Odd.Value;
+                return DictGoldFingerList[0].Odds.Value;
             }
             else
             {

@@ -10,12 +10,12 @@ namespace Com.Cyvenex.H1.Blo
 		}
 		
 		/// <summary>
-		/// Reads the GQA field of the row returned for this goods ID; the lookup result is
+		/// Reads the GQLevel field of the row returned for this goods ID; the lookup result is
 		/// dereferenced directly, so it must not come back null.
 		/// </summary>
 		public static int GetQualityByGoodsID(int goodsID)
 		{
-			return DictGoodsQualityDao.GetModel(goodsID).GQA;
+			return DictGoodsQualityDao.GetModel(goodsID).GQLevel;
 		}
 		
 	}

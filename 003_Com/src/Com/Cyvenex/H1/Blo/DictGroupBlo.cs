@@ -23,7 +23,7 @@ namespace Com.Cyvenex.H1.Blo
 			{
 				if(item.URId==URId)
 				{
-					return item.URName;
+					return item.RoleName;
 				}
 			}
                    
@@ -44,9 +44,9 @@ namespace Com.Cyvenex.H1.Blo
 			List<int> lstIds=new List<int>();
 			foreach(var item in list)
 			{
-				// UId is compared only after a null check; a matching row's URId is read through
+				// UMId is compared only after a null check; a matching row's URId is read through
 				// Value, so a null URId on such a row throws.
-				if(item.UId!=null && item.UId==UId)
+				if(item.UMId!=null && item.UMId==UId)
 				{
 					lstIds.Add(item.URId.Value);
 				}

@@ -66,9 +66,9 @@ namespace Com.Cyvenex.H1.Blo
 
 			if(list.Count>0)
 			{
-				// Only the first matching row is used; its HeroType must be non-null because Value
+				// Only the first matching row is used; its TypeClassId must be non-null because Value
 				// is read directly.
-				return list[0].HeroType.Value;
+				return list[0].TypeClassId.Value;
 			}
 			// Falls back to 1 when no hero carries this resource name.
 			return 1;

@@ -29,8 +29,8 @@ namespace Com.Cyvenex.H1.Blo
 
 		public static int GetDictHeroQualityById(int HQId)
 		{
-			// Returns the T_ID of the quality row, not the HQId passed in; the row must exist.
-			return DictHeroQualityDao.GetModel(HQId).T_ID;
+			// Returns the HQLevel of the quality row, not the HQId passed in; the row must exist.
+			return DictHeroQualityDao.GetModel(HQId).HQLevel;
 		}
 		
 		/// <summary>

@@ -34,7 +34,7 @@ namespace Com.Cyvenex.H1.Blo
             // The query runs twice, once for the count and again for the value.
             if (DictHeroStarDao.GetList(str, string.Empty).Count > 0)
             {
-                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].STRGrowth;
+                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].GrowUpSTR;
             }
             return 0;
         }
@@ -46,7 +46,7 @@ namespace Com.Cyvenex.H1.Blo
             string str = "HeroId=" + heroId.ToString() + " and StarId=" + starId.ToString();
             if (DictHeroStarDao.GetList(str, string.Empty).Count > 0)
             {
-                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].AGIGrowth;
+                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].GrowUpAGI;
             }
             return 0;
         }
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Blo
             string str = "HeroId=" + heroId.ToString() + " and StarId=" + starId.ToString();
             if (DictHeroStarDao.GetList(str, string.Empty).Count > 0)
             {
-                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].INTGrowth;
+                return (float)DictHeroStarDao.GetList(str, string.Empty)[0].GrowUpINT;
             }
             return 0;
         }

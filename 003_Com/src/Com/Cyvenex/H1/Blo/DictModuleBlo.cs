@@ -28,12 +28,12 @@ namespace Com.Cyvenex.H1.Blo
             string str = string.Empty;
             List<DictModule> modules = DictModuleDao.GetList(string.Empty, string.Empty) as List<DictModule>;
             foreach (DictModule one in modules) {
-                // Rows with no LimitValue are never listed.
-                if (one.LimitValue != null && one.LimitValue > curLevel) {
-                    if (one.LimitValue != null && one.LimitValue <= newLevel) {
+                // Rows with no OpenPLId are never listed.
+                if (one.OpenPLId != null && one.OpenPLId > curLevel) {
+                    if (one.OpenPLId != null && one.OpenPLId <= newLevel) {
                         // Each name is followed by a space, so a non-empty result ends with one;
                         // it is empty when nothing unlocks.
-                        str = str + one.ModuleName;
+                        str = str + one.Name;
                         str += " ";
                     }
                 }

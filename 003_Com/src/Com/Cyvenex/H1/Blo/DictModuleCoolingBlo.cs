@@ -23,7 +23,7 @@ namespace Com.Cyvenex.H1.Blo
                 Debug.Log(" 数据没有 !!");
                 return 50;
             }
-            return (int)DictModuleCoolingDao.GetModel(moduleCoolingId).Cooling;
+            return (int)DictModuleCoolingDao.GetModel(moduleCoolingId).Time;
         }
 
     }

@@ -39,7 +39,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictPlayerLevel> levels = DictPlayerLevelDao.GetList(condition, string.Empty) as List<DictPlayerLevel>;
             if (levels.Count>0)
             {
-                return (int)levels[0].GoldNum;
+                return (int)levels[0].GoldFingerNum;
             }
             return 0;
         }

@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Blo
             foreach (DictSearchCost one in shops)
             {
                 if (count == one.STimes && one.STimes != null) {
-                    cost = (int)one.SMoney;
+                    cost = (int)one.CostNum;
                 }
             }
             if (cost != -1) {
@@ -31,7 +31,7 @@ namespace Com.Cyvenex.H1.Blo
             }
             // With tiers 1, 2 and 3 and a count of 5, the cost of tier 3 is returned. The table
             // must hold at least one row.
-            cost = (int)shops[shops.Count - 1].SMoney;
+            cost = (int)shops[shops.Count - 1].CostNum;
             shops = null;
             return cost;
 

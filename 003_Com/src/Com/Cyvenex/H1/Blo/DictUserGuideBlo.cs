@@ -44,7 +44,7 @@ namespace Com.Cyvenex.H1.Blo
                 }
                 // Every limit row must carry a UGId that refers to an existing guide.
                 DictUserGuide guide = DictUserGuideDao.GetModel(guideLevel.UGId.Value) as DictUserGuide;
-                if (guide.GuideType != "2")
+                if (guide.Type != "2")
                 {
                     continue;
                 }
@@ -65,11 +65,11 @@ namespace Com.Cyvenex.H1.Blo
             List<DictUserGuideLimit> unLocks = DictUserGuideLimitDao.GetList(string.Empty, string.Empty) as List<DictUserGuideLimit>;
             foreach (DictUserGuideLimit unLockModule in unLocks)
             {
-                // Only rows with LimitType 0 and Content 26 are considered.
-                if (unLockModule.LimitType == 0 && unLockModule.Content == 26)
+                // Only rows with ClassId 0 and PropId 26 are considered.
+                if (unLockModule.ClassId == 0 && unLockModule.PropId == 26)
                 {
-                    // Qualifying rows must have a LimitValue, since it is cast to int directly.
-                    int limitValue = (int)unLockModule.LimitValue;
+                    // Qualifying rows must have a ValNum, since it is cast to int directly.
+                    int limitValue = (int)unLockModule.ValNum;
                     if (limitValue > curLevel && limitValue <= newLevel)
                     {
                         modules.Add(unLockModule.UGId.Value);

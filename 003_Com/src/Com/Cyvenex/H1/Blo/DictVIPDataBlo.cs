@@ -28,9 +28,9 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                // Value is nullable, so a matching row whose Value is empty throws instead of
+                // ValNum is nullable, so a matching row whose ValNum is empty throws instead of
                 // falling back to 0.
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
             // A VIP level with no row for this permission gets 0.
             return 0;
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
             return 0;
         }
@@ -62,9 +62,8 @@ namespace Com.Cyvenex.H1.Blo
 
             if (dictData.Count > 0)
             {
-                // This returns the row's OpenLvl, not its VLId, so the table's own open level
-                // decides the answer.
-                return dictData[0].OpenLvl.Value;
+                // The lowest VLId that has the entry is the level the function opens at.
+                return dictData[0].VLId;
             }
             // When no tier has the entry, the result is 0.
             return 0;
@@ -81,7 +80,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
             return 0;
         }
@@ -96,7 +95,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
             return 0;
         }
@@ -113,7 +112,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
 
             return 0;
@@ -124,8 +123,8 @@ namespace Com.Cyvenex.H1.Blo
         {
             DictVIPLevel dictViplevel = DictVIPLevelDao.GetModel(vipLevelId);
             // If no row exists for the id, GetModel's result is used without a null check, so
-            // Level is read from it directly.
-            return dictViplevel.Level;
+            // LevNum is read from it directly.
+            return dictViplevel.LevNum;
         }
 
         /// <summary>
@@ -134,12 +133,12 @@ namespace Com.Cyvenex.H1.Blo
         /// <param name="vipLevelId">VIP等级</param>
         public static int GetVIPLevelUpMaxById(int vipLevelId)
         {
-            // The threshold comes from the next tier's row: for id 3, row 4's ValueMax is
+            // The threshold comes from the next tier's row: for id 3, row 4's LevUpExp is
             // returned.
             DictVIPLevel vipLevel = DictVIPLevelDao.GetModel(vipLevelId + 1);
             if (vipLevel != null)
             {
-                return vipLevel.ValueMax;
+                return vipLevel.LevUpExp;
             }
             else
             {
@@ -170,7 +169,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].OpenLvl.Value;
+                return dictData[0].VLId;
             }
             return 0;
         }
@@ -198,7 +197,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, string.Empty) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].Value.Value;
+                return dictData[0].ValNum.Value;
             }
             return 0;
         }
@@ -215,7 +214,7 @@ namespace Com.Cyvenex.H1.Blo
                 DictVIPAuthDao.GetList(whereClause, string.Empty) as List<DictVIPAuth>;
             if (ret.Count > 0)
             {
-                return ret[0].Value.Value;
+                return ret[0].ValNum.Value;
             }
             // The fallback is 1 rather than 0, so a level without a row still gets one run.
             return 1;
@@ -233,7 +232,7 @@ namespace Com.Cyvenex.H1.Blo
                 DictVIPAuthDao.GetList(whereClause, string.Empty) as List<DictVIPAuth>;
             if (ret.Count > 0)
             {
-                return ret[0].Value.Value;
+                return ret[0].ValNum.Value;
             }
             // When no row matches, the default limit is 2.
             return 2;
@@ -253,7 +252,7 @@ namespace Com.Cyvenex.H1.Blo
                 DictVIPAuthDao.GetList(whereClause, string.Empty) as List<DictVIPAuth>;
             if (ret.Count > 0)
             {
-                return ret[0].Value.Value;
+                return ret[0].ValNum.Value;
             }
             // With no row, the default is 1.
             return 1;
@@ -267,13 +266,13 @@ namespace Com.Cyvenex.H1.Blo
             int classId = 0;
             int propId = 95;
             // This uses ClassId 0 rather than 18 for an open-level lookup, and the lowest VLId
-            // row's OpenLvl is the answer.
+            // row's VLId is the answer.
             string strWhere = "ClassId=" + classId.ToString() + " and PropId=" + propId.ToString();
             string orderBy = "VLId";
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].OpenLvl.Value;
+                return dictData[0].VLId;
             }
             return 0;
         }
@@ -289,7 +288,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].OpenLvl.Value;
+                return dictData[0].VLId;
             }
             return 0;
         }

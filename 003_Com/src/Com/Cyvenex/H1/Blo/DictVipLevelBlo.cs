@@ -35,7 +35,7 @@ namespace Com.Cyvenex.H1.Blo
             // 0.
             if (model != null)
             {
-                return model.Level;
+                return model.LevNum;
             }
             return 0;
         }

@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Dao {
 		private static DbModel.DictSkillRange GenerateModel(SQLiteQuery query) {
 			DbModel.DictSkillRange model = new DbModel.DictSkillRange();
 
-			model.id = query.GetInteger("SRId");
-			model.name = query.GetString("SRName");
-			model.staticName = query.GetString("StaticName");
+			model.SRId = query.GetInteger("SRId");
+			model.SRName = query.GetString("SRName");
+			model.StaticName = query.GetString("StaticName");
 
 			return model;
 		}

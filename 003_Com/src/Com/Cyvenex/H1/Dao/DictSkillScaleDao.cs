@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Dao {
 		private static DbModel.DictSkillScale GenerateModel(SQLiteQuery query) {
 			DbModel.DictSkillScale model = new DbModel.DictSkillScale();
 
-			model.id = query.GetInteger("SSId");
-			model.name = query.GetString("SSName");
-			model.staticName = query.GetString("StaticName");
+			model.SSId = query.GetInteger("SSId");
+			model.SSName = query.GetString("SSName");
+			model.StaticName = query.GetString("StaticName");
 
 			return model;
 		}

@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Dao {
 		private static DbModel.DictSkillTarget GenerateModel(SQLiteQuery query) {
 			DbModel.DictSkillTarget model = new DbModel.DictSkillTarget();
 
-			model.id = query.GetInteger("STId");
-			model.name = query.GetString("STName");
-			model.staticName = query.GetString("StaticName");
+			model.STId = query.GetInteger("STId");
+			model.STName = query.GetString("STName");
+			model.StaticName = query.GetString("StaticName");
 
 			return model;
 		}

@@ -18,11 +18,11 @@ namespace Com.Cyvenex.H1.Dao {
 		private static DbModel.DictStar GenerateModel(SQLiteQuery query) {
 			DbModel.DictStar model = new DbModel.DictStar();
 
-			model.starId = query.GetInteger("StarId");
-			model.starLevel = query.GetInteger("StarLevel");
-			model.starExp = query.GetInteger("StarExp");
-			model.costGold = query.GetInteger("CostGold");
-			model.returnSPNum = query.GetInteger("ReturnSPNum");
+			model.StarId = query.GetInteger("StarId");
+			model.StarLevel = query.GetInteger("StarLevel");
+			model.StarExp = query.GetInteger("StarExp");
+			model.CostGold = query.GetInteger("CostGold");
+			model.ReturnSPNum = query.GetInteger("ReturnSPNum");
 
 			return model;
 		}

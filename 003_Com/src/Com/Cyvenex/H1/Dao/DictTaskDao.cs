@@ -19,14 +19,14 @@ namespace Com.Cyvenex.H1.Dao {
 			// IsVIPTask is read as a string, not an integer, so callers compare it as text.
 			DbModel.DictTask model = new DbModel.DictTask();
 
-			model.taskId = query.GetInteger("TaskId");
+			model.TaskId = query.GetInteger("TaskId");
 			model.TTId = query.GetInteger("TTId");
-			model.taskName = query.GetString("TaskName");
-			model.isVIPTask = query.GetString("IsVIPTask");
-			model.orderNum = query.GetInteger("OrderNum");
-			model.preTaskId = query.GetInteger("PreTaskId");
-			model.limitPlayerlevel = query.GetInteger("LimitPlayerlevel");
-			model.taskDesc = query.GetString("TaskDesc");
+			model.TaskName = query.GetString("TaskName");
+			model.IsVIPTask = query.GetString("IsVIPTask");
+			model.OrderNum = query.GetInteger("OrderNum");
+			model.PreTaskId = query.GetInteger("PreTaskId");
+			model.LimitPlayerlevel = query.GetInteger("LimitPlayerlevel");
+			model.TaskDesc = query.GetString("TaskDesc");
 
 			return model;
 		}

@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Dao {
 			DbModel.DictTaskReward model = new DbModel.DictTaskReward();
 
 			model.TRId = query.GetInteger("TRId");
-			model.taskId = query.GetInteger("TaskId");
+			model.TaskId = query.GetInteger("TaskId");
 			model.TTarId = query.GetInteger("TTarId");
 			model.ClassId = query.GetInteger("ClassId");
 			model.ObjId = query.GetInteger("ObjId");

@@ -14,7 +14,7 @@ namespace Com.Cyvenex.H1.Dao
 		/// </summary>
 		static DictTaskTarget GenerateModel(SQLiteQuery query)
 		{
-			 return   new DictTaskTarget(){TaskTargetId = query.GetInteger("TTarId"), TaskId = query.GetInteger("TaskId"), ClassID = query.GetInteger("ClassId"), ObjId = query.GetInteger("ObjId"), PropId = query.GetInteger("PropId"), NumValue = query.GetInteger("ValNum"), ValType = query.GetString("ValType")};
+			 return   new DictTaskTarget(){TTarId = query.GetInteger("TTarId"), TaskId = query.GetInteger("TaskId"), ClassId = query.GetInteger("ClassId"), ObjId = query.GetInteger("ObjId"), PropId = query.GetInteger("PropId"), ValNum = query.GetInteger("ValNum"), ValType = query.GetString("ValType")};
 		}
 		public static DictTaskTarget GetModel(int id)
 		{

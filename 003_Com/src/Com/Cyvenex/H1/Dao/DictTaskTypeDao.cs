@@ -10,7 +10,7 @@ namespace Com.Cyvenex.H1.Dao
 		static readonly string CACHE_KEY = "DictTaskType";
 		static DictTaskType GenerateModel(SQLiteQuery query)
 		{
-			 return   new DictTaskType(){TaskTypeId = query.GetInteger("TTId"), TaskTypeName = query.GetString("TTName"), StaticName = query.GetString("StaticName")};
+			 return   new DictTaskType(){TTId = query.GetInteger("TTId"), TTName = query.GetString("TTName"), StaticName = query.GetString("StaticName")};
 		}
 		public static DictTaskType GetModel(int id)
 		{

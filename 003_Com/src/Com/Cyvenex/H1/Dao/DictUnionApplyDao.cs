@@ -10,7 +10,7 @@ namespace Com.Cyvenex.H1.Dao
 		static readonly string CACHE_KEY = "DictUnionApply";
 		static DictUnionApply GenerateModel(SQLiteQuery query)
 		{
-			 return   new DictUnionApply(){UnionApplyId = query.GetInteger("UAId"), ApplyName = query.GetString("ApplyName"), StaticName = query.GetString("StaticName")};
+			 return   new DictUnionApply(){UAId = query.GetInteger("UAId"), ApplyName = query.GetString("ApplyName"), StaticName = query.GetString("StaticName")};
 		}
 		public static DictUnionApply GetModel(int id)
 		{

@@ -114,5 +114,77 @@ namespace Com.Cyvenex.H1.DbModel
             get { return remark; }
             set { remark = value; }
         }
+
+        private int arId;
+
+        public int ARId
+        {
+            get { return arId; }
+            set { arId = value; }
+        }
+
+        private Nullable<int> type;
+
+        public Nullable<int> Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private Nullable<int> rank;
+
+        public Nullable<int> Rank
+        {
+            get { return rank; }
+            set { rank = value; }
+        }
+
+        private Nullable<int> rankMax;
+
+        public Nullable<int> RankMax
+        {
+            get { return rankMax; }
+            set { rankMax = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private double valNum;
+
+        public double ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
     }
 }

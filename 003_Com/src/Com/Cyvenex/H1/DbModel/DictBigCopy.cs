@@ -90,5 +90,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return description; }
             set { description = value; }
         }
+
+        private int bcId;
+
+        public int BCId
+        {
+            get { return bcId; }
+            set { bcId = value; }
+        }
+
+        private int copyClassId;
+
+        public int CopyClassId
+        {
+            get { return copyClassId; }
+            set { copyClassId = value; }
+        }
+
+        private Nullable<int> copyPropId;
+
+        public Nullable<int> CopyPropId
+        {
+            get { return copyPropId; }
+            set { copyPropId = value; }
+        }
+
+        private string bigCopyName;
+
+        public string BigCopyName
+        {
+            get { return bigCopyName; }
+            set { bigCopyName = value; }
+        }
+
+        private int battleLimit;
+
+        public int BattleLimit
+        {
+            get { return battleLimit; }
+            set { battleLimit = value; }
+        }
+
+        private int orderId;
+
+        public int OrderId
+        {
+            get { return orderId; }
+            set { orderId = value; }
+        }
+
+        private string background;
+
+        public string Background
+        {
+            get { return background; }
+            set { background = value; }
+        }
     }
 }

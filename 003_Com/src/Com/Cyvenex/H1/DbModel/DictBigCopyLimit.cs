@@ -73,5 +73,53 @@ namespace Com.Cyvenex.H1.DbModel
             get { return ratio; }
             set { ratio = value; }
         }
+
+        private int bclId;
+
+        public int BCLId
+        {
+            get { return bclId; }
+            set { bclId = value; }
+        }
+
+        private int bcId;
+
+        public int BCId
+        {
+            get { return bcId; }
+            set { bcId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
     }
 }

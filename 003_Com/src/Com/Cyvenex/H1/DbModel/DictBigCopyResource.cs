@@ -26,5 +26,21 @@ namespace Com.Cyvenex.H1.DbModel
             get { return resourcePath; }
             set { resourcePath = value; }
         }
+
+        private int bcId;
+
+        public int BCId
+        {
+            get { return bcId; }
+            set { bcId = value; }
+        }
+
+        private string background;
+
+        public string Background
+        {
+            get { return background; }
+            set { background = value; }
+        }
     }
 }

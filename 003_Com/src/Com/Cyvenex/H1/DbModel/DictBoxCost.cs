@@ -98,5 +98,69 @@ namespace Com.Cyvenex.H1.DbModel
             get { return remark; }
             set { remark = value; }
         }
+
+        private int bcId;
+
+        public int BCId
+        {
+            get { return bcId; }
+            set { bcId = value; }
+        }
+
+        private Nullable<int> btId;
+
+        public Nullable<int> BTId
+        {
+            get { return btId; }
+            set { btId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private Nullable<double> valMaxNum;
+
+        public Nullable<double> ValMaxNum
+        {
+            get { return valMaxNum; }
+            set { valMaxNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
     }
 }

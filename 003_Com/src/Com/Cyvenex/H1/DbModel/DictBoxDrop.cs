@@ -160,5 +160,109 @@ namespace Com.Cyvenex.H1.DbModel
             get { return dropLimit; }
             set { dropLimit = value; }
         }
+
+        private int bdId;
+
+        public int BDId
+        {
+            get { return bdId; }
+            set { bdId = value; }
+        }
+
+        private int btId;
+
+        public int BTId
+        {
+            get { return btId; }
+            set { btId = value; }
+        }
+
+        private int bgtId;
+
+        public int BGTId
+        {
+            get { return bgtId; }
+            set { bgtId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private Nullable<double> valMaxNum;
+
+        public Nullable<double> ValMaxNum
+        {
+            get { return valMaxNum; }
+            set { valMaxNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
+
+        private Nullable<int> minChargeOdds;
+
+        public Nullable<int> MinChargeOdds
+        {
+            get { return minChargeOdds; }
+            set { minChargeOdds = value; }
+        }
+
+        private Nullable<int> maxChargeOdds;
+
+        public Nullable<int> MaxChargeOdds
+        {
+            get { return maxChargeOdds; }
+            set { maxChargeOdds = value; }
+        }
+
+        private Nullable<int> minTenOdds;
+
+        public Nullable<int> MinTenOdds
+        {
+            get { return minTenOdds; }
+            set { minTenOdds = value; }
+        }
+
+        private Nullable<int> maxTenOdds;
+
+        public Nullable<int> MaxTenOdds
+        {
+            get { return maxTenOdds; }
+            set { maxTenOdds = value; }
+        }
     }
 }

@@ -87,5 +87,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return dropLimit; }
             set { dropLimit = value; }
         }
+
+        private int bgtId;
+
+        public int BGTId
+        {
+            get { return bgtId; }
+            set { bgtId = value; }
+        }
+
+        private Nullable<int> btId;
+
+        public Nullable<int> BTId
+        {
+            get { return btId; }
+            set { btId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private Nullable<int> minMolecule;
+
+        public Nullable<int> MinMolecule
+        {
+            get { return minMolecule; }
+            set { minMolecule = value; }
+        }
+
+        private Nullable<int> maxMolecule;
+
+        public Nullable<int> MaxMolecule
+        {
+            get { return maxMolecule; }
+            set { maxMolecule = value; }
+        }
+
+        private Nullable<int> denominator;
+
+        public Nullable<int> Denominator
+        {
+            get { return denominator; }
+            set { denominator = value; }
+        }
     }
 }

@@ -173,5 +173,117 @@ namespace Com.Cyvenex.H1.DbModel
             get { return dropLimit; }
             set { dropLimit = value; }
         }
+
+        private int boId;
+
+        public int BOId
+        {
+            get { return boId; }
+            set { boId = value; }
+        }
+
+        private int btId;
+
+        public int BTId
+        {
+            get { return btId; }
+            set { btId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private int maxValNum;
+
+        public int MaxValNum
+        {
+            get { return maxValNum; }
+            set { maxValNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
+
+        private int year;
+
+        public int Year
+        {
+            get { return year; }
+            set { year = value; }
+        }
+
+        private int month;
+
+        public int Month
+        {
+            get { return month; }
+            set { month = value; }
+        }
+
+        private int day;
+
+        public int Day
+        {
+            get { return day; }
+            set { day = value; }
+        }
+
+        private int week;
+
+        public int Week
+        {
+            get { return week; }
+            set { week = value; }
+        }
+
+        private int minMolecule;
+
+        public int MinMolecule
+        {
+            get { return minMolecule; }
+            set { minMolecule = value; }
+        }
+
+        private int maxMolecule;
+
+        public int MaxMolecule
+        {
+            get { return maxMolecule; }
+            set { maxMolecule = value; }
+        }
     }
 }

@@ -164,5 +164,109 @@ namespace Com.Cyvenex.H1.DbModel
             get { return status; }
             set { status = value; }
         }
+
+        private int btId;
+
+        public int BTId
+        {
+            get { return btId; }
+            set { btId = value; }
+        }
+
+        private int boxClassId;
+
+        public int BoxClassId
+        {
+            get { return boxClassId; }
+            set { boxClassId = value; }
+        }
+
+        private string boxName;
+
+        public string BoxName
+        {
+            get { return boxName; }
+            set { boxName = value; }
+        }
+
+        private int coolingTime;
+
+        public int CoolingTime
+        {
+            get { return coolingTime; }
+            set { coolingTime = value; }
+        }
+
+        private int freeTimes;
+
+        public int FreeTimes
+        {
+            get { return freeTimes; }
+            set { freeTimes = value; }
+        }
+
+        private int buyDiscount;
+
+        public int BuyDiscount
+        {
+            get { return buyDiscount; }
+            set { buyDiscount = value; }
+        }
+
+        private string tenDesc;
+
+        public string TenDesc
+        {
+            get { return tenDesc; }
+            set { tenDesc = value; }
+        }
+
+        private int showVLId;
+
+        public int ShowVLId
+        {
+            get { return showVLId; }
+            set { showVLId = value; }
+        }
+
+        private int openVLId;
+
+        public int OpenVLId
+        {
+            get { return openVLId; }
+            set { openVLId = value; }
+        }
+
+        private int denominator;
+
+        public int Denominator
+        {
+            get { return denominator; }
+            set { denominator = value; }
+        }
+
+        private int tenDenominator;
+
+        public int TenDenominator
+        {
+            get { return tenDenominator; }
+            set { tenDenominator = value; }
+        }
+
+        private int dayOddsDenominator;
+
+        public int DayOddsDenominator
+        {
+            get { return dayOddsDenominator; }
+            set { dayOddsDenominator = value; }
+        }
+
+        private int weekOddsDenominator;
+
+        public int WeekOddsDenominator
+        {
+            get { return weekOddsDenominator; }
+            set { weekOddsDenominator = value; }
+        }
     }
 }

@@ -37,5 +37,29 @@ namespace Com.Cyvenex.H1.DbModel
             get { return location; }
             set { location = value; }
         }
+
+        private int balId;
+
+        public int BALId
+        {
+            get { return balId; }
+            set { balId = value; }
+        }
+
+        private string balName;
+
+        public string BALName
+        {
+            get { return balName; }
+            set { balName = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
     }
 }

@@ -37,5 +37,29 @@ namespace Com.Cyvenex.H1.DbModel
             get { return description; }
             set { description = value; }
         }
+
+        private int bcId;
+
+        public int BCId
+        {
+            get { return bcId; }
+            set { bcId = value; }
+        }
+
+        private string bcName;
+
+        public string BCName
+        {
+            get { return bcName; }
+            set { bcName = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
     }
 }

@@ -81,5 +81,37 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int rhId;
+
+        public int RHId
+        {
+            get { return rhId; }
+            set { rhId = value; }
+        }
+
+        private int battlePos;
+
+        public int BattlePos
+        {
+            get { return battlePos; }
+            set { battlePos = value; }
+        }
+
+        private int star;
+
+        public int Star
+        {
+            get { return star; }
+            set { star = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
     }
 }

@@ -81,5 +81,37 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int rpId;
+
+        public int RPId
+        {
+            get { return rpId; }
+            set { rpId = value; }
+        }
+
+        private int minRank;
+
+        public int MinRank
+        {
+            get { return minRank; }
+            set { minRank = value; }
+        }
+
+        private int maxRank;
+
+        public int MaxRank
+        {
+            get { return maxRank; }
+            set { maxRank = value; }
+        }
+
+        private int levNum;
+
+        public int LevNum
+        {
+            get { return levNum; }
+            set { levNum = value; }
+        }
     }
 }

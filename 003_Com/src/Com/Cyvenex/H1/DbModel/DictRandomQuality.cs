@@ -95,5 +95,45 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int rqId;
+
+        public int RQId
+        {
+            get { return rqId; }
+            set { rqId = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
+
+        private int minLev;
+
+        public int MinLev
+        {
+            get { return minLev; }
+            set { minLev = value; }
+        }
+
+        private int maxLev;
+
+        public int MaxLev
+        {
+            get { return maxLev; }
+            set { maxLev = value; }
+        }
+
+        private int hqId;
+
+        public int HQId
+        {
+            get { return hqId; }
+            set { hqId = value; }
+        }
     }
 }

@@ -111,5 +111,61 @@ namespace Com.Cyvenex.H1.DbModel
             set { _extraValue = value; }
         }
         #endregion
+
+        private int rsId;
+
+        public int RSId
+        {
+            get { return rsId; }
+            set { rsId = value; }
+        }
+
+        private int levNum;
+
+        public int LevNum
+        {
+            get { return levNum; }
+            set { levNum = value; }
+        }
+
+        private int star1Num;
+
+        public int Star1Num
+        {
+            get { return star1Num; }
+            set { star1Num = value; }
+        }
+
+        private int star2Num;
+
+        public int Star2Num
+        {
+            get { return star2Num; }
+            set { star2Num = value; }
+        }
+
+        private int star3Num;
+
+        public int Star3Num
+        {
+            get { return star3Num; }
+            set { star3Num = value; }
+        }
+
+        private int star4Num;
+
+        public int Star4Num
+        {
+            get { return star4Num; }
+            set { star4Num = value; }
+        }
+
+        private int star5Num;
+
+        public int Star5Num
+        {
+            get { return star5Num; }
+            set { star5Num = value; }
+        }
     }
 }

@@ -38,5 +38,29 @@ namespace Com.Cyvenex.H1.DbModel
         /// </summary>
         public DictRechargePlatformGoods() { }
         #endregion
+
+        private int rpgId;
+
+        public int RPGId
+        {
+            get { return rpgId; }
+            set { rpgId = value; }
+        }
+
+        private int rtId;
+
+        public int RTId
+        {
+            get { return rtId; }
+            set { rtId = value; }
+        }
+
+        private string sdkGoodsId;
+
+        public string SDKGoodsId
+        {
+            get { return sdkGoodsId; }
+            set { sdkGoodsId = value; }
+        }
     }
 }

@@ -138,5 +138,69 @@ namespace Com.Cyvenex.H1.DbModel
             set { _platformGoodsId = value; }
         }
 	    #endregion
+
+        private int rtId;
+
+        public int RTId
+        {
+            get { return rtId; }
+            set { rtId = value; }
+        }
+
+        private string name;
+
+        public string Name
+        {
+            get { return name; }
+            set { name = value; }
+        }
+
+        private int rubyNum;
+
+        public int RubyNum
+        {
+            get { return rubyNum; }
+            set { rubyNum = value; }
+        }
+
+        private float costMoney;
+
+        public float CostMoney
+        {
+            get { return costMoney; }
+            set { costMoney = value; }
+        }
+
+        private string giveRuby;
+
+        public string GiveRuby
+        {
+            get { return giveRuby; }
+            set { giveRuby = value; }
+        }
+
+        private string rtType;
+
+        public string RTType
+        {
+            get { return rtType; }
+            set { rtType = value; }
+        }
+
+        private int channelId;
+
+        public int ChannelId
+        {
+            get { return channelId; }
+            set { channelId = value; }
+        }
+
+        private int platformId;
+
+        public int PlatformId
+        {
+            get { return platformId; }
+            set { platformId = value; }
+        }
     }
 }

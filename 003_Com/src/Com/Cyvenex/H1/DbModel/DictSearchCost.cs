@@ -95,5 +95,45 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int scId;
+
+        public int SCId
+        {
+            get { return scId; }
+            set { scId = value; }
+        }
+
+        private Nullable<int> sTimes;
+
+        public Nullable<int> STimes
+        {
+            get { return sTimes; }
+            set { sTimes = value; }
+        }
+
+        private int costClassId;
+
+        public int CostClassId
+        {
+            get { return costClassId; }
+            set { costClassId = value; }
+        }
+
+        private int costPropId;
+
+        public int CostPropId
+        {
+            get { return costPropId; }
+            set { costPropId = value; }
+        }
+
+        private int costNum;
+
+        public int CostNum
+        {
+            get { return costNum; }
+            set { costNum = value; }
+        }
     }
 }

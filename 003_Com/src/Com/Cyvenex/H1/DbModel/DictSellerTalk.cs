@@ -79,5 +79,29 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int stId;
+
+        public int STId
+        {
+            get { return stId; }
+            set { stId = value; }
+        }
+
+        private int ssId;
+
+        public int SSId
+        {
+            get { return ssId; }
+            set { ssId = value; }
+        }
+
+        private string content;
+
+        public string Content
+        {
+            get { return content; }
+            set { content = value; }
+        }
     }
 }

@@ -148,5 +148,77 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int sid;
+
+        public int Sid
+        {
+            get { return sid; }
+            set { sid = value; }
+        }
+
+        private int shopClassId;
+
+        public int ShopClassId
+        {
+            get { return shopClassId; }
+            set { shopClassId = value; }
+        }
+
+        private int reCostType;
+
+        public int ReCostType
+        {
+            get { return reCostType; }
+            set { reCostType = value; }
+        }
+
+        private int itemNum;
+
+        public int ItemNum
+        {
+            get { return itemNum; }
+            set { itemNum = value; }
+        }
+
+        private int aliveType;
+
+        public int AliveType
+        {
+            get { return aliveType; }
+            set { aliveType = value; }
+        }
+
+        private long aliveNum;
+
+        public long AliveNum
+        {
+            get { return aliveNum; }
+            set { aliveNum = value; }
+        }
+
+        private int sellerId;
+
+        public int SellerId
+        {
+            get { return sellerId; }
+            set { sellerId = value; }
+        }
+
+        private int openRate;
+
+        public int OpenRate
+        {
+            get { return openRate; }
+            set { openRate = value; }
+        }
+
+        private int initInfluenceRate;
+
+        public int InitInfluenceRate
+        {
+            get { return initInfluenceRate; }
+            set { initInfluenceRate = value; }
+        }
     }
 }

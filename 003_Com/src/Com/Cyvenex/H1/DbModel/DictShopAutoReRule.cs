@@ -64,5 +64,29 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int dsarId;
+
+        public int DSARId
+        {
+            get { return dsarId; }
+            set { dsarId = value; }
+        }
+
+        private int sid;
+
+        public int Sid
+        {
+            get { return sid; }
+            set { sid = value; }
+        }
+
+        private long reTime;
+
+        public long ReTime
+        {
+            get { return reTime; }
+            set { reTime = value; }
+        }
     }
 }

@@ -79,5 +79,37 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int srrId;
+
+        public int SRRId
+        {
+            get { return srrId; }
+            set { srrId = value; }
+        }
+
+        private int sid;
+
+        public int Sid
+        {
+            get { return sid; }
+            set { sid = value; }
+        }
+
+        private int goodsTypeId;
+
+        public int GoodsTypeId
+        {
+            get { return goodsTypeId; }
+            set { goodsTypeId = value; }
+        }
+
+        private bool isMust;
+
+        public bool IsMust
+        {
+            get { return isMust; }
+            set { isMust = value; }
+        }
     }
 }

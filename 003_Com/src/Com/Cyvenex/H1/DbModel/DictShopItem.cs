@@ -132,5 +132,61 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int siId;
+
+        public int SIId
+        {
+            get { return siId; }
+            set { siId = value; }
+        }
+
+        private int sid;
+
+        public int Sid
+        {
+            get { return sid; }
+            set { sid = value; }
+        }
+
+        private int goodsTypeId;
+
+        public int GoodsTypeId
+        {
+            get { return goodsTypeId; }
+            set { goodsTypeId = value; }
+        }
+
+        private int weight;
+
+        public int Weight
+        {
+            get { return weight; }
+            set { weight = value; }
+        }
+
+        private int price;
+
+        public int Price
+        {
+            get { return price; }
+            set { price = value; }
+        }
+
+        private int pLevLimit;
+
+        public int PLevLimit
+        {
+            get { return pLevLimit; }
+            set { pLevLimit = value; }
+        }
+
+        private int costType;
+
+        public int CostType
+        {
+            get { return costType; }
+            set { costType = value; }
+        }
     }
 }

@@ -79,5 +79,37 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int sinId;
+
+        public int SINId
+        {
+            get { return sinId; }
+            set { sinId = value; }
+        }
+
+        private int siId;
+
+        public int SIId
+        {
+            get { return siId; }
+            set { siId = value; }
+        }
+
+        private int itemNum;
+
+        public int ItemNum
+        {
+            get { return itemNum; }
+            set { itemNum = value; }
+        }
+
+        private int numWeight;
+
+        public int NumWeight
+        {
+            get { return numWeight; }
+            set { numWeight = value; }
+        }
     }
 }

@@ -79,5 +79,37 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int srrId;
+
+        public int SRRId
+        {
+            get { return srrId; }
+            set { srrId = value; }
+        }
+
+        private int sId;
+
+        public int SId
+        {
+            get { return sId; }
+            set { sId = value; }
+        }
+
+        private int reCount;
+
+        public int ReCount
+        {
+            get { return reCount; }
+            set { reCount = value; }
+        }
+
+        private int reCoustNum;
+
+        public int ReCoustNum
+        {
+            get { return reCoustNum; }
+            set { reCoustNum = value; }
+        }
     }
 }

@@ -50,5 +50,21 @@ namespace Com.Cyvenex.H1.DbModel
         }
 
         #endregion
+
+        private int ssId;
+
+        public int SSId
+        {
+            get { return ssId; }
+            set { ssId = value; }
+        }
+
+        private string sellerName;
+
+        public string SellerName
+        {
+            get { return sellerName; }
+            set { sellerName = value; }
+        }
     }
 }

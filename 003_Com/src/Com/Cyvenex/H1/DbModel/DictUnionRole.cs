@@ -54,5 +54,29 @@ namespace Com.Cyvenex.H1.DbModel
                 this._description = value;
             }
         }
+
+        private int urId;
+
+        public int URId
+        {
+            get { return urId; }
+            set { urId = value; }
+        }
+
+        private string roleName;
+
+        public string RoleName
+        {
+            get { return roleName; }
+            set { roleName = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
     }
 }

@@ -59,5 +59,29 @@ namespace Com.Cyvenex.H1.DbModel
                 this._managerEnd = value;
             }
         }
+
+        private int urmId;
+
+        public int URMId
+        {
+            get { return urmId; }
+            set { urmId = value; }
+        }
+
+        private int? urId;
+
+        public int? URId
+        {
+            get { return urId; }
+            set { urId = value; }
+        }
+
+        private int? umId;
+
+        public int? UMId
+        {
+            get { return umId; }
+            set { umId = value; }
+        }
     }
 }

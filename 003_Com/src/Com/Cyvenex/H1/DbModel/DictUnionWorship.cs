@@ -54,5 +54,29 @@ namespace Com.Cyvenex.H1.DbModel
                 this._description = value;
             }
         }
+
+        private int uwId;
+
+        public int UWId
+        {
+            get { return uwId; }
+            set { uwId = value; }
+        }
+
+        private string worshipName;
+
+        public string WorshipName
+        {
+            get { return worshipName; }
+            set { worshipName = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
     }
 }

@@ -119,5 +119,61 @@ namespace Com.Cyvenex.H1.DbModel
                 this._addRate = value;
             }
         }
+
+        private int uwnId;
+
+        public int UWNId
+        {
+            get { return uwnId; }
+            set { uwnId = value; }
+        }
+
+        private int uwId;
+
+        public int UWId
+        {
+            get { return uwId; }
+            set { uwId = value; }
+        }
+
+        private string type;
+
+        public string Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
     }
 }

@@ -71,5 +71,29 @@ namespace Com.Cyvenex.H1.DbModel
                 this._buildingPosition = value;
             }
         }
+
+        private int ugId;
+
+        public int UGId
+        {
+            get { return ugId; }
+            set { ugId = value; }
+        }
+
+        private string type;
+
+        public string Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private int orderNum;
+
+        public int OrderNum
+        {
+            get { return orderNum; }
+            set { orderNum = value; }
+        }
     }
 }

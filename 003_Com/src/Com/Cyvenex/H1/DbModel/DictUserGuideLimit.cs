@@ -103,5 +103,53 @@ namespace Com.Cyvenex.H1.DbModel
                 this._addRate = value;
             }
         }
+
+        private int uglId;
+
+        public int UGLId
+        {
+            get { return uglId; }
+            set { uglId = value; }
+        }
+
+        private int? ugId;
+
+        public int? UGId
+        {
+            get { return ugId; }
+            set { ugId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private float valNum;
+
+        public float ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
     }
 }

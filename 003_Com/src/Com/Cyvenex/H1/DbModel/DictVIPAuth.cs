@@ -123,5 +123,61 @@ namespace Com.Cyvenex.H1.DbModel
                 this._introduce = value;
             }
         }
+
+        private int vaId;
+
+        public int VAId
+        {
+            get { return vaId; }
+            set { vaId = value; }
+        }
+
+        private int vlId;
+
+        public int VLId
+        {
+            get { return vlId; }
+            set { vlId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private Nullable<int> valNum;
+
+        public Nullable<int> ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
     }
 }

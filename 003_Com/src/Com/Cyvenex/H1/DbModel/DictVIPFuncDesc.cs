@@ -70,5 +70,37 @@ namespace Com.Cyvenex.H1.DbModel
                 this._order = value;
             }
         }
+
+        private int vfdId;
+
+        public int VFDId
+        {
+            get { return vfdId; }
+            set { vfdId = value; }
+        }
+
+        private int vlId;
+
+        public int VLId
+        {
+            get { return vlId; }
+            set { vlId = value; }
+        }
+
+        private string funcDesc;
+
+        public string FuncDesc
+        {
+            get { return funcDesc; }
+            set { funcDesc = value; }
+        }
+
+        private int viewNum;
+
+        public int ViewNum
+        {
+            get { return viewNum; }
+            set { viewNum = value; }
+        }
     }
 }

@@ -70,5 +70,37 @@ namespace Com.Cyvenex.H1.DbModel
                 this._introduce = value;
             }
         }
+
+        private int vlId;
+
+        public int VLId
+        {
+            get { return vlId; }
+            set { vlId = value; }
+        }
+
+        private int levNum;
+
+        public int LevNum
+        {
+            get { return levNum; }
+            set { levNum = value; }
+        }
+
+        private int levUpExp;
+
+        public int LevUpExp
+        {
+            get { return levUpExp; }
+            set { levUpExp = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
     }
 }

@@ -117,5 +117,53 @@ namespace Com.Cyvenex.H1.DbModel
                 this._endTime = value;
             }
         }
+
+        private long acId;
+
+        public long ACId
+        {
+            get { return acId; }
+            set { acId = value; }
+        }
+
+        private long actId;
+
+        public long ACTId
+        {
+            get { return actId; }
+            set { actId = value; }
+        }
+
+        private bool isUsed;
+
+        public bool IsUsed
+        {
+            get { return isUsed; }
+            set { isUsed = value; }
+        }
+
+        private long usedPId;
+
+        public long UsedPId
+        {
+            get { return usedPId; }
+            set { usedPId = value; }
+        }
+
+        private long usedTime;
+
+        public long UsedTime
+        {
+            get { return usedTime; }
+            set { usedTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -135,5 +135,69 @@ namespace Com.Cyvenex.H1.DbModel
                 this._command = value;
             }
         }
+
+        private long acrId;
+
+        public long ACRId
+        {
+            get { return acrId; }
+            set { acrId = value; }
+        }
+
+        private long actId;
+
+        public long ACTId
+        {
+            get { return actId; }
+            set { actId = value; }
+        }
+
+        private int classId;
+
+        public int ClassId
+        {
+            get { return classId; }
+            set { classId = value; }
+        }
+
+        private int objId;
+
+        public int ObjId
+        {
+            get { return objId; }
+            set { objId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private int valNum;
+
+        public int ValNum
+        {
+            get { return valNum; }
+            set { valNum = value; }
+        }
+
+        private string valType;
+
+        public string ValType
+        {
+            get { return valType; }
+            set { valType = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

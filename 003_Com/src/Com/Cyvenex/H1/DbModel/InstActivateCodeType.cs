@@ -115,5 +115,53 @@ namespace Com.Cyvenex.H1.DbModel
                 this._description = value;
             }
         }
+
+        private long actId;
+
+        public long ACTId
+        {
+            get { return actId; }
+            set { actId = value; }
+        }
+
+        private int platformId;
+
+        public int PlatformId
+        {
+            get { return platformId; }
+            set { platformId = value; }
+        }
+
+        private string codeName;
+
+        public string CodeName
+        {
+            get { return codeName; }
+            set { codeName = value; }
+        }
+
+        private int codeNum;
+
+        public int CodeNum
+        {
+            get { return codeNum; }
+            set { codeNum = value; }
+        }
+
+        private long startTime;
+
+        public long StartTime
+        {
+            get { return startTime; }
+            set { startTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

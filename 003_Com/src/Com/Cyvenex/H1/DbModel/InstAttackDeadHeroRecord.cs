@@ -119,5 +119,53 @@ namespace Com.Cyvenex.H1.DbModel
                 this._guid = value;
             }
         }
+
+        private long adrId;
+
+        public long ADRId
+        {
+            get { return adrId; }
+            set { adrId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private long plId;
+
+        public long PLId
+        {
+            get { return plId; }
+            set { plId = value; }
+        }
+
+        private float currentHp;
+
+        public float CurrentHp
+        {
+            get { return currentHp; }
+            set { currentHp = value; }
+        }
+
+        private float currentMp;
+
+        public float CurrentMp
+        {
+            get { return currentMp; }
+            set { currentMp = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -131,5 +131,69 @@ namespace Com.Cyvenex.H1.DbModel
                 this._guid = value;
             }
         }
+
+        private long ddhId;
+
+        public long DDHId
+        {
+            get { return ddhId; }
+            set { ddhId = value; }
+        }
+
+        private long dhId;
+
+        public long DHId
+        {
+            get { return dhId; }
+            set { dhId = value; }
+        }
+
+        private int fightState;
+
+        public int FightState
+        {
+            get { return fightState; }
+            set { fightState = value; }
+        }
+
+        private long attackTime;
+
+        public long AttackTime
+        {
+            get { return attackTime; }
+            set { attackTime = value; }
+        }
+
+        private long frId;
+
+        public long FRId
+        {
+            get { return frId; }
+            set { frId = value; }
+        }
+
+        private long pmId;
+
+        public long PMId
+        {
+            get { return pmId; }
+            set { pmId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

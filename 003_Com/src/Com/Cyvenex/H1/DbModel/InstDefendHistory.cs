@@ -132,6 +132,77 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.note1; }
             set { this.note1 = value; }
         }
-	
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long plId;
+
+        public long PLId
+        {
+            get { return plId; }
+            set { plId = value; }
+        }
+
+        private long attackerId;
+
+        public long AttackerId
+        {
+            get { return attackerId; }
+            set { attackerId = value; }
+        }
+
+        private long pmId;
+
+        public long PMId
+        {
+            get { return pmId; }
+            set { pmId = value; }
+        }
+
+        private int mId;
+
+        public int MId
+        {
+            get { return mId; }
+            set { mId = value; }
+        }
+
+        private long lastAttackTime;
+
+        public long LastAttackTime
+        {
+            get { return lastAttackTime; }
+            set { lastAttackTime = value; }
+        }
+
+        private int state;
+
+        public int State
+        {
+            get { return state; }
+            set { state = value; }
+        }
+
+        private int fightState;
+
+        public int FightState
+        {
+            get { return fightState; }
+            set { fightState = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -76,6 +76,45 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.itemRewards; }
             set { this.itemRewards = value; }
         }
-	
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long dhId;
+
+        public long DHId
+        {
+            get { return dhId; }
+            set { dhId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int rewardState;
+
+        public int RewardState
+        {
+            get { return rewardState; }
+            set { rewardState = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -174,6 +174,101 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.note1; }
             set { this.note1 = value; }
         }
-	
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int copyNum;
+
+        public int CopyNum
+        {
+            get { return copyNum; }
+            set { copyNum = value; }
+        }
+
+        private long copyPlayerId;
+
+        public long CopyPlayerId
+        {
+            get { return copyPlayerId; }
+            set { copyPlayerId = value; }
+        }
+
+        private int copyPlayerLev;
+
+        public int CopyPlayerLev
+        {
+            get { return copyPlayerLev; }
+            set { copyPlayerLev = value; }
+        }
+
+        private string copyPlayerName;
+
+        public string CopyPlayerName
+        {
+            get { return copyPlayerName; }
+            set { copyPlayerName = value; }
+        }
+
+        private int copyPlayerIcon;
+
+        public int CopyPlayerIcon
+        {
+            get { return copyPlayerIcon; }
+            set { copyPlayerIcon = value; }
+        }
+
+        private string unionName;
+
+        public string UnionName
+        {
+            get { return unionName; }
+            set { unionName = value; }
+        }
+
+        private byte[] heroInfo;
+
+        public byte[] HeroInfo
+        {
+            get { return heroInfo; }
+            set { heroInfo = value; }
+        }
+
+        private long initTime;
+
+        public long InitTime
+        {
+            get { return initTime; }
+            set { initTime = value; }
+        }
+
+        private bool boxOpen;
+
+        public bool BoxOpen
+        {
+            get { return boxOpen; }
+            set { boxOpen = value; }
+        }
+
+        private bool copyFinish;
+
+        public bool CopyFinish
+        {
+            get { return copyFinish; }
+            set { copyFinish = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -109,6 +109,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.note1; }
             set { this.note1 = value; }
         }
-	
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private string type;
+
+        public string Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private long employPId;
+
+        public long EmployPId
+        {
+            get { return employPId; }
+            set { employPId = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
+
+        private float curHP;
+
+        public float CurHP
+        {
+            get { return curHP; }
+            set { curHP = value; }
+        }
+
+        private float curPower;
+
+        public float CurPower
+        {
+            get { return curPower; }
+            set { curPower = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

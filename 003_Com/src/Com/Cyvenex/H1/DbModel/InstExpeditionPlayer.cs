@@ -59,6 +59,29 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.nickName; }
             set { this.nickName = value; }
         }
-	
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int curNum;
+
+        public int CurNum
+        {
+            get { return curNum; }
+            set { curNum = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

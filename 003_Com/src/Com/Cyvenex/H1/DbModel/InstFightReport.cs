@@ -74,6 +74,45 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.dataMd5; }
             set { this.dataMd5 = value; }
         }
-	
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private byte[] attackObject;
+
+        public byte[] AttackObject
+        {
+            get { return attackObject; }
+            set { attackObject = value; }
+        }
+
+        private byte[] attackedObject;
+
+        public byte[] AttackedObject
+        {
+            get { return attackedObject; }
+            set { attackedObject = value; }
+        }
+
+        private long fightTime;
+
+        public long FightTime
+        {
+            get { return fightTime; }
+            set { fightTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -74,6 +74,37 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.configJson; }
             set { this.configJson = value; }
         }
-	
+
+        private string name;
+
+        public string Name
+        {
+            get { return name; }
+            set { name = value; }
+        }
+
+        private string nameValue;
+
+        public string NameValue
+        {
+            get { return nameValue; }
+            set { nameValue = value; }
+        }
+
+        private string staticName;
+
+        public string StaticName
+        {
+            get { return staticName; }
+            set { staticName = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -109,6 +109,69 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.note1; }
             set { this.note1 = value; }
         }
-	
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int goodsId;
+
+        public int GoodsId
+        {
+            get { return goodsId; }
+            set { goodsId = value; }
+        }
+
+        private int currentLevel;
+
+        public int CurrentLevel
+        {
+            get { return currentLevel; }
+            set { currentLevel = value; }
+        }
+
+        private int currentExp;
+
+        public int CurrentExp
+        {
+            get { return currentExp; }
+            set { currentExp = value; }
+        }
+
+        private int equipLocation;
+
+        public int EquipLocation
+        {
+            get { return equipLocation; }
+            set { equipLocation = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

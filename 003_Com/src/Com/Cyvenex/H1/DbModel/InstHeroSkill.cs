@@ -86,6 +86,37 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.note1; }
             set { this.note1 = value; }
         }
-	
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int hsId;
+
+        public int HSId
+        {
+            get { return hsId; }
+            set { hsId = value; }
+        }
+
+        private int hsLevel;
+
+        public int HSLevel
+        {
+            get { return hsLevel; }
+            set { hsLevel = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

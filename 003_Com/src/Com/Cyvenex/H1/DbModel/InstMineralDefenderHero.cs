@@ -64,6 +64,29 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.heroUrl; }
             set { this.heroUrl = value; }
         }
-	
+
+        private long mdpId;
+
+        public long MDPId
+        {
+            get { return mdpId; }
+            set { mdpId = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -103,6 +103,53 @@ namespace Com.Cyvenex.H1.DbModel
             get { return this.nickName; }
             set { this.nickName = value; }
         }
-	
+
+        private long pmId;
+
+        public long PMId
+        {
+            get { return pmId; }
+            set { pmId = value; }
+        }
+
+        private int mNum;
+
+        public int MNum
+        {
+            get { return mNum; }
+            set { mNum = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int alreadyProduct;
+
+        public int AlreadyProduct
+        {
+            get { return alreadyProduct; }
+            set { alreadyProduct = value; }
+        }
+
+        private long defendTime;
+
+        public long DefendTime
+        {
+            get { return defendTime; }
+            set { defendTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

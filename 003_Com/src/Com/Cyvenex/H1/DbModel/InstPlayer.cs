@@ -310,5 +310,165 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private string nickName;
+
+		public string NickName
+		{
+			get { return nickName; }
+			set { nickName = value; }
+		}
+
+		private string iconHeroId;
+
+		public string IconHeroId
+		{
+			get { return iconHeroId; }
+			set { iconHeroId = value; }
+		}
+
+		private string platformKey;
+
+		public string PlatformKey
+		{
+			get { return platformKey; }
+			set { platformKey = value; }
+		}
+
+		private string platformUserId;
+
+		public string PlatformUserId
+		{
+			get { return platformUserId; }
+			set { platformUserId = value; }
+		}
+
+		private long accountId;
+
+		public long AccountId
+		{
+			get { return accountId; }
+			set { accountId = value; }
+		}
+
+		private string playerKey;
+
+		public string PlayerKey
+		{
+			get { return playerKey; }
+			set { playerKey = value; }
+		}
+
+		private bool bindState;
+
+		public bool BindState
+		{
+			get { return bindState; }
+			set { bindState = value; }
+		}
+
+		private string deviceKey;
+
+		public string DeviceKey
+		{
+			get { return deviceKey; }
+			set { deviceKey = value; }
+		}
+
+		private long registerTime;
+
+		public long RegisterTime
+		{
+			get { return registerTime; }
+			set { registerTime = value; }
+		}
+
+		private int plId;
+
+		public int PLId
+		{
+			get { return plId; }
+			set { plId = value; }
+		}
+
+		private int pCurrentExp;
+
+		public int PCurrentExp
+		{
+			get { return pCurrentExp; }
+			set { pCurrentExp = value; }
+		}
+
+		private int currentPower;
+
+		public int CurrentPower
+		{
+			get { return currentPower; }
+			set { currentPower = value; }
+		}
+
+		private int skillPointNum;
+
+		public int SkillPointNum
+		{
+			get { return skillPointNum; }
+			set { skillPointNum = value; }
+		}
+
+		private long cycSkillPointTime;
+
+		public long CycSkillPointTime
+		{
+			get { return cycSkillPointTime; }
+			set { cycSkillPointTime = value; }
+		}
+
+		private int vlId;
+
+		public int VLId
+		{
+			get { return vlId; }
+			set { vlId = value; }
+		}
+
+		private int hpId;
+
+		public int HPId
+		{
+			get { return hpId; }
+			set { hpId = value; }
+		}
+
+		private int maxArenRankNum;
+
+		public int MaxArenRankNum
+		{
+			get { return maxArenRankNum; }
+			set { maxArenRankNum = value; }
+		}
+
+		private int platformId;
+
+		public int PlatformId
+		{
+			get { return platformId; }
+			set { platformId = value; }
+		}
+
+		private int pcId;
+
+		public int PCId
+		{
+			get { return pcId; }
+			set { pcId = value; }
+		}
+
+		private long lastRequstTime;
+
+		public long LastRequstTime
+		{
+			get { return lastRequstTime; }
+			set { lastRequstTime = value; }
+		}
 	}
 }

@@ -193,5 +193,101 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long attackPId;
+
+		public long AttackPId
+		{
+			get { return attackPId; }
+			set { attackPId = value; }
+		}
+
+		private long attackedPId;
+
+		public long AttackedPId
+		{
+			get { return attackedPId; }
+			set { attackedPId = value; }
+		}
+
+		private long frId;
+
+		public long FRId
+		{
+			get { return frId; }
+			set { frId = value; }
+		}
+
+		private long attackTime;
+
+		public long AttackTime
+		{
+			get { return attackTime; }
+			set { attackTime = value; }
+		}
+
+		private int attackBeforeRank;
+
+		public int AttackBeforeRank
+		{
+			get { return attackBeforeRank; }
+			set { attackBeforeRank = value; }
+		}
+
+		private int attackAfterRank;
+
+		public int AttackAfterRank
+		{
+			get { return attackAfterRank; }
+			set { attackAfterRank = value; }
+		}
+
+		private int attackedBeforeRank;
+
+		public int AttackedBeforeRank
+		{
+			get { return attackedBeforeRank; }
+			set { attackedBeforeRank = value; }
+		}
+
+		private int attackedAfterRank;
+
+		public int AttackedAfterRank
+		{
+			get { return attackedAfterRank; }
+			set { attackedAfterRank = value; }
+		}
+
+		private string attackState;
+
+		public string AttackState
+		{
+			get { return attackState; }
+			set { attackState = value; }
+		}
+
+		private string lookState;
+
+		public string LookState
+		{
+			get { return lookState; }
+			set { lookState = value; }
+		}
+
+		private string attackedLookState;
+
+		public string AttackedLookState
+		{
+			get { return attackedLookState; }
+			set { attackedLookState = value; }
+		}
+
+		private long randomSeed;
+
+		public long RandomSeed
+		{
+			get { return randomSeed; }
+			set { randomSeed = value; }
+		}
 	} 
 } 

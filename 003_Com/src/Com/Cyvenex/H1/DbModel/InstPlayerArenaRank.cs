@@ -86,5 +86,37 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int rankNum;
+
+		public int RankNum
+		{
+			get { return rankNum; }
+			set { rankNum = value; }
+		}
+
+		private bool fightState;
+
+		public bool FightState
+		{
+			get { return fightState; }
+			set { fightState = value; }
+		}
+
+		private long fightTime;
+
+		public long FightTime
+		{
+			get { return fightTime; }
+			set { fightTime = value; }
+		}
 	} 
 } 

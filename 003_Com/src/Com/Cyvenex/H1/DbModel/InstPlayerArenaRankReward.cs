@@ -85,5 +85,37 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int rankNum;
+
+		public int RankNum
+		{
+			get { return rankNum; }
+			set { rankNum = value; }
+		}
+
+		private long rankTime;
+
+		public long RankTime
+		{
+			get { return rankTime; }
+			set { rankTime = value; }
+		}
+
+		private long sendTime;
+
+		public long SendTime
+		{
+			get { return sendTime; }
+			set { sendTime = value; }
+		}
 	} 
 } 

@@ -59,5 +59,21 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int heroId;
+
+		public int HeroId
+		{
+			get { return heroId; }
+			set { heroId = value; }
+		}
 	} 
 } 

@@ -83,5 +83,37 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int bcId;
+
+		public int BCId
+		{
+			get { return bcId; }
+			set { bcId = value; }
+		}
+
+		private int playTimes;
+
+		public int PlayTimes
+		{
+			get { return playTimes; }
+			set { playTimes = value; }
+		}
+
+		private int resetTimes;
+
+		public int ResetTimes
+		{
+			get { return resetTimes; }
+			set { resetTimes = value; }
+		}
 	} 
 } 

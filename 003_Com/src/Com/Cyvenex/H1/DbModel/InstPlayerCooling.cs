@@ -84,5 +84,21 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int mcId;
+
+		public int MCId
+		{
+			get { return mcId; }
+			set { mcId = value; }
+		}
 	} 
 } 

@@ -141,5 +141,61 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int cId;
+
+		public int CId
+		{
+			get { return cId; }
+			set { cId = value; }
+		}
+
+		private int playerTimes;
+
+		public int PlayerTimes
+		{
+			get { return playerTimes; }
+			set { playerTimes = value; }
+		}
+
+		private int resetTimes;
+
+		public int ResetTimes
+		{
+			get { return resetTimes; }
+			set { resetTimes = value; }
+		}
+
+		private long randomSeed;
+
+		public long RandomSeed
+		{
+			get { return randomSeed; }
+			set { randomSeed = value; }
+		}
+
+		private long battleRandomSeed;
+
+		public long BattleRandomSeed
+		{
+			get { return battleRandomSeed; }
+			set { battleRandomSeed = value; }
+		}
+
+		private long displayRandomSeed;
+
+		public long DisplayRandomSeed
+		{
+			get { return displayRandomSeed; }
+			set { displayRandomSeed = value; }
+		}
 	} 
 } 

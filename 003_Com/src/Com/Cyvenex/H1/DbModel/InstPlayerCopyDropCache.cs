@@ -74,5 +74,29 @@ namespace Com.Cyvenex.H1.DbModel
 				this.version = value;
 			}
 		}
+
+		private long pId;
+
+		public long PId
+		{
+			get { return pId; }
+			set { pId = value; }
+		}
+
+		private int cId;
+
+		public int CId
+		{
+			get { return cId; }
+			set { cId = value; }
+		}
+
+		private string dropList;
+
+		public string DropList
+		{
+			get { return dropList; }
+			set { dropList = value; }
+		}
 	} 
 } 

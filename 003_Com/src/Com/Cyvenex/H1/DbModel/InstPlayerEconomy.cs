@@ -105,5 +105,77 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int ruby;
+
+        public int Ruby
+        {
+            get { return ruby; }
+            set { ruby = value; }
+        }
+
+        private int rechargeRuby;
+
+        public int RechargeRuby
+        {
+            get { return rechargeRuby; }
+            set { rechargeRuby = value; }
+        }
+
+        private int gold;
+
+        public int Gold
+        {
+            get { return gold; }
+            set { gold = value; }
+        }
+
+        private int pvpPoint;
+
+        public int PVPPoint
+        {
+            get { return pvpPoint; }
+            set { pvpPoint = value; }
+        }
+
+        private int yzMoney;
+
+        public int YZMoney
+        {
+            get { return yzMoney; }
+            set { yzMoney = value; }
+        }
+
+        private int guildMoney;
+
+        public int GuildMoney
+        {
+            get { return guildMoney; }
+            set { guildMoney = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

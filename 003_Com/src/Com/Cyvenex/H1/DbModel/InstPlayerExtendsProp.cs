@@ -82,5 +82,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int propId;
+
+        public int PropId
+        {
+            get { return propId; }
+            set { propId = value; }
+        }
+
+        private int times;
+
+        public int Times
+        {
+            get { return times; }
+            set { times = value; }
+        }
+
+        private long time;
+
+        public long Time
+        {
+            get { return time; }
+            set { time = value; }
+        }
+
+        private string state;
+
+        public string State
+        {
+            get { return state; }
+            set { state = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -80,5 +80,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _dispatchType; }
             set { _dispatchType = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int goodsId;
+
+        public int GoodsId
+        {
+            get { return goodsId; }
+            set { goodsId = value; }
+        }
+
+        private int stackNum;
+
+        public int StackNum
+        {
+            get { return stackNum; }
+            set { stackNum = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
+
+        private long lastGetTime;
+
+        public long LastGetTime
+        {
+            get { return lastGetTime; }
+            set { lastGetTime = value; }
+        }
+
+        private int gtId;
+
+        public int GTId
+        {
+            get { return gtId; }
+            set { gtId = value; }
+        }
     }
 }

@@ -102,5 +102,77 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int heroId;
+
+        public int HeroId
+        {
+            get { return heroId; }
+            set { heroId = value; }
+        }
+
+        private int startId;
+
+        public int StartId
+        {
+            get { return startId; }
+            set { startId = value; }
+        }
+
+        private int hqId;
+
+        public int HQId
+        {
+            get { return hqId; }
+            set { hqId = value; }
+        }
+
+        private int levelId;
+
+        public int LevelId
+        {
+            get { return levelId; }
+            set { levelId = value; }
+        }
+
+        private int currentExp;
+
+        public int CurrentExp
+        {
+            get { return currentExp; }
+            set { currentExp = value; }
+        }
+
+        private int fightPower;
+
+        public int FightPower
+        {
+            get { return fightPower; }
+            set { fightPower = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

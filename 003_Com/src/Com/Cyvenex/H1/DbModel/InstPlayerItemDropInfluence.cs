@@ -60,5 +60,45 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int goodsId;
+
+        public int GoodsId
+        {
+            get { return goodsId; }
+            set { goodsId = value; }
+        }
+
+        private int influenceNum;
+
+        public int InfluenceNum
+        {
+            get { return influenceNum; }
+            set { influenceNum = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -83,5 +83,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private long pmId;
+
+        public long PMId
+        {
+            get { return pmId; }
+            set { pmId = value; }
+        }
+
+        private int mId;
+
+        public int MId
+        {
+            get { return mId; }
+            set { mId = value; }
+        }
+
+        private long attackTime;
+
+        public long AttackTime
+        {
+            get { return attackTime; }
+            set { attackTime = value; }
+        }
+
+        private long findTime;
+
+        public long FindTime
+        {
+            get { return findTime; }
+            set { findTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

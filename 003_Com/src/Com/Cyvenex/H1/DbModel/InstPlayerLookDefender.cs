@@ -83,5 +83,61 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long id;
+
+        public long Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+
+        private long plId;
+
+        public long PLId
+        {
+            get { return plId; }
+            set { plId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private int mNum;
+
+        public int MNum
+        {
+            get { return mNum; }
+            set { mNum = value; }
+        }
+
+        private byte[] attackedInfo;
+
+        public byte[] AttackedInfo
+        {
+            get { return attackedInfo; }
+            set { attackedInfo = value; }
+        }
+
+        private int cId;
+
+        public int CId
+        {
+            get { return cId; }
+            set { cId = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

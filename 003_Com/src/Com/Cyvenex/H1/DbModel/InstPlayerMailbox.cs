@@ -167,5 +167,117 @@ namespace Com.Cyvenex.H1.DbModel
             get { return _attach; }
             set { _attach = value; }
         }
+
+        private long pmId;
+
+        public long PMId
+        {
+            get { return pmId; }
+            set { pmId = value; }
+        }
+
+        private long pId;
+
+        public long PId
+        {
+            get { return pId; }
+            set { pId = value; }
+        }
+
+        private string mailType;
+
+        public string MailType
+        {
+            get { return mailType; }
+            set { mailType = value; }
+        }
+
+        private bool isSystem;
+
+        public bool IsSystem
+        {
+            get { return isSystem; }
+            set { isSystem = value; }
+        }
+
+        private long sendPid;
+
+        public long SendPid
+        {
+            get { return sendPid; }
+            set { sendPid = value; }
+        }
+
+        private string sendName;
+
+        public string SendName
+        {
+            get { return sendName; }
+            set { sendName = value; }
+        }
+
+        private int mtId;
+
+        public int MTId
+        {
+            get { return mtId; }
+            set { mtId = value; }
+        }
+
+        private string mailContent;
+
+        public string MailContent
+        {
+            get { return mailContent; }
+            set { mailContent = value; }
+        }
+
+        private long sendTIme;
+
+        public long SendTIme
+        {
+            get { return sendTIme; }
+            set { sendTIme = value; }
+        }
+
+        private long endTime;
+
+        public long EndTime
+        {
+            get { return endTime; }
+            set { endTime = value; }
+        }
+
+        private string getState;
+
+        public string GetState
+        {
+            get { return getState; }
+            set { getState = value; }
+        }
+
+        private string readState;
+
+        public string ReadState
+        {
+            get { return readState; }
+            set { readState = value; }
+        }
+
+        private string delState;
+
+        public string DelState
+        {
+            get { return delState; }
+            set { delState = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

@@ -89,5 +89,77 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private long pId;
+
+    public long PId
+    {
+        get { return pId; }
+        set { pId = value; }
+    }
+
+    private int ttId;
+
+    public int TTId
+    {
+        get { return ttId; }
+        set { ttId = value; }
+    }
+
+    private int curValNum;
+
+    public int CurValNum
+    {
+        get { return curValNum; }
+        set { curValNum = value; }
+    }
+
+    private string taskState;
+
+    public string TaskState
+    {
+        get { return taskState; }
+        set { taskState = value; }
+    }
+
+    private int classId;
+
+    public int ClassId
+    {
+        get { return classId; }
+        set { classId = value; }
+    }
+
+    private int objId;
+
+    public int ObjId
+    {
+        get { return objId; }
+        set { objId = value; }
+    }
+
+    private int propId;
+
+    public int PropId
+    {
+        get { return propId; }
+        set { propId = value; }
+    }
+
+    private int valNum;
+
+    public int ValNum
+    {
+        get { return valNum; }
+        set { valNum = value; }
+    }
+
+    private string valType;
+
+    public string ValType
+    {
+        get { return valType; }
+        set { valType = value; }
+    }
 }
 }

@@ -56,5 +56,45 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private long pId;
+
+    public long PId
+    {
+        get { return pId; }
+        set { pId = value; }
+    }
+
+    private int actionId;
+
+    public int ActionId
+    {
+        get { return actionId; }
+        set { actionId = value; }
+    }
+
+    private bool actionFlag;
+
+    public bool ActionFlag
+    {
+        get { return actionFlag; }
+        set { actionFlag = value; }
+    }
+
+    private int levelId;
+
+    public int LevelId
+    {
+        get { return levelId; }
+        set { levelId = value; }
+    }
+
+    private bool levelFlag;
+
+    public bool LevelFlag
+    {
+        get { return levelFlag; }
+        set { levelFlag = value; }
+    }
 }
 }

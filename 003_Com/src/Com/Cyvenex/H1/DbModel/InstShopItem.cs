@@ -56,5 +56,45 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private long pId;
+
+    public long PId
+    {
+        get { return pId; }
+        set { pId = value; }
+    }
+
+    private int sId;
+
+    public int SId
+    {
+        get { return sId; }
+        set { sId = value; }
+    }
+
+    private int goodsId;
+
+    public int GoodsId
+    {
+        get { return goodsId; }
+        set { goodsId = value; }
+    }
+
+    private int goodsNum;
+
+    public int GoodsNum
+    {
+        get { return goodsNum; }
+        set { goodsNum = value; }
+    }
+
+    private int isSelled;
+
+    public int IsSelled
+    {
+        get { return isSelled; }
+        set { isSelled = value; }
+    }
 }
 }

@@ -69,5 +69,61 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private string unionName;
+
+    public string UnionName
+    {
+        get { return unionName; }
+        set { unionName = value; }
+    }
+
+    private string unionNotice;
+
+    public string UnionNotice
+    {
+        get { return unionNotice; }
+        set { unionNotice = value; }
+    }
+
+    private int unionIcon;
+
+    public int UnionIcon
+    {
+        get { return unionIcon; }
+        set { unionIcon = value; }
+    }
+
+    private int uaId;
+
+    public int UAId
+    {
+        get { return uaId; }
+        set { uaId = value; }
+    }
+
+    private int limitLev;
+
+    public int LimitLev
+    {
+        get { return limitLev; }
+        set { limitLev = value; }
+    }
+
+    private long createTime;
+
+    public long CreateTime
+    {
+        get { return createTime; }
+        set { createTime = value; }
+    }
+
+    private int curUnionNum;
+
+    public int CurUnionNum
+    {
+        get { return curUnionNum; }
+        set { curUnionNum = value; }
+    }
 }
 }

@@ -48,5 +48,29 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private long pId;
+
+    public long PId
+    {
+        get { return pId; }
+        set { pId = value; }
+    }
+
+    private int uId;
+
+    public int UId
+    {
+        get { return uId; }
+        set { uId = value; }
+    }
+
+    private bool applyFlag;
+
+    public bool ApplyFlag
+    {
+        get { return applyFlag; }
+        set { applyFlag = value; }
+    }
 }
 }

@@ -54,5 +54,37 @@ public string Version
 get { return version; }
 set { version = value; }
 }
+
+    private long pId;
+
+    public long PId
+    {
+        get { return pId; }
+        set { pId = value; }
+    }
+
+    private int uId;
+
+    public int UId
+    {
+        get { return uId; }
+        set { uId = value; }
+    }
+
+    private int urId;
+
+    public int URId
+    {
+        get { return urId; }
+        set { urId = value; }
+    }
+
+    private long leaveTime;
+
+    public long LeaveTime
+    {
+        get { return leaveTime; }
+        set { leaveTime = value; }
+    }
 }
 }

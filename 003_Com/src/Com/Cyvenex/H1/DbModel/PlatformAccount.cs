@@ -188,5 +188,69 @@ namespace Com.Cyvenex.H1.DbModel
                 this.remark = value;
             }
         }
+
+        private string userName;
+
+        public string UserName
+        {
+            get { return userName; }
+            set { userName = value; }
+        }
+
+        private string platformKey;
+
+        public string PlatformKey
+        {
+            get { return platformKey; }
+            set { platformKey = value; }
+        }
+
+        private string platformUserId;
+
+        public string PlatformUserId
+        {
+            get { return platformUserId; }
+            set { platformUserId = value; }
+        }
+
+        private int csId;
+
+        public int CSId
+        {
+            get { return csId; }
+            set { csId = value; }
+        }
+
+        private int platformId;
+
+        public int PlatformId
+        {
+            get { return platformId; }
+            set { platformId = value; }
+        }
+
+        private string mail;
+
+        public string Mail
+        {
+            get { return mail; }
+            set { mail = value; }
+        }
+
+        private long registerTime;
+
+        public long RegisterTime
+        {
+            get { return registerTime; }
+            set { registerTime = value; }
+        }
+
+        private string version;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
     }
 }

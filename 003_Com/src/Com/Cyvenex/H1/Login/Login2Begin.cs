@@ -6,6 +6,7 @@ namespace Com.Cyvenex.H1.Login
 	using NetWork.Layer;
 	using System;
 	using UnityEngine;
+	using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
 
 	/// <summary>
 	/// State that sends the begin-game request and waits for its reply before moving to
@@ -52,7 +53,7 @@ namespace Com.Cyvenex.H1.Login
 		public override void Exit()
 		{
 			PlayerPrefs.Save();
-			(this.owner as LoginLogic).mUIMgr.HideMainUI();
+			(this.m_control as LoginLogic).mainUI.HideMainUI();
 			StaticData.LoadCamp();
 			base.Exit();
 		}
@@ -69,8 +70,8 @@ namespace Com.Cyvenex.H1.Login
 					LoginManager.SaveAccountKey(LoginManager.data.mAccountKey);
 					LoginManager.SetLoginType(LoginManager.data.mLoginType);
 				}
-				LoginManager.SaveLastLoginServerID(LoginManager.data.SelectServerInfo.id);
-				NetManager.instance.zone_id = LoginManager.data.SelectServerInfo.id;
+				LoginManager.SaveLastLoginServerID(LoginManager.Instance.m_selectZone.ZoneId);
+				NetManager.instance.zone_id = LoginManager.Instance.m_selectZone.ZoneId;
 			}
 			catch (Exception ex)
 			{
@@ -86,8 +87,8 @@ namespace Com.Cyvenex.H1.Login
 			csbeginGame.accountKey = LoginManager.data.mAccountKey;
 			csbeginGame.platformId = SDKTools.platform;
 			csbeginGame.platformLoginStr = SDKTools.loginJsonStr;
-			csbeginGame.zoneId = LoginManager.data.SelectServerInfo.id;
-			csbeginGame.versionNum = (this.owner as LoginLogic).localVersion;
+			csbeginGame.zoneId = LoginManager.Instance.m_selectZone.ZoneId;
+			csbeginGame.versionNum = (this.m_control as LoginLogic).localVersion;
 			// Platforms 42, 2 and 1 report channel 2, all others channel 1; InitHost uses the same
 			// platform set to pick the host.
 			if (SDKTools.platform == 42 || SDKTools.platform == 2 || SDKTools.platform == 1)
@@ -107,9 +108,9 @@ namespace Com.Cyvenex.H1.Login
 			this.okGetZoneInfo = true;
 			if (isDone)
 			{
-				SCBeginGame scbeginGame = (SCBeginGame)packet.cas;
+				SCBeginGame scbeginGame = (SCBeginGame)packet.Pro;
 				this.SetNetPostData(scbeginGame);
-				(this.owner as LoginLogic).mBeginGameInfo = scbeginGame;
+				(this.m_control as LoginLogic).m_SCBeginGame = scbeginGame;
 				this.netGetZoneOk = true;
 				SDKTools.setZone(scbeginGame.setZoneInfo);
 				Debug.Log("--------------    AskBeginGameEnd    --------------");
@@ -127,11 +128,17 @@ namespace Com.Cyvenex.H1.Login
 
 		private void SetNetPostData(SCBeginGame data)
 		{
-			// Player id, login key and crypt key from the reply are stored on NetManager.
+			// Player id, login key and crypt key from the reply are stored on NetManager, and with
+			// them the header fields of the requests that follow: player number, server time,
+			// device key and version.
 			InstPlayer instPlayer = ProtoToModel.toInstPlayer(data.playerBaseInfo);
-			NetManager.instance.player_id = instPlayer.id;
+			NetManager.instance.player_id = instPlayer.Id;
 			NetManager.instance.loginKey = data.playerKey;
 			NetManager.instance.cryptKey = data.playerLoginKey;
+			NetManager.instance.pNumber = (int)instPlayer.Id;
+			NetManager.instance.curTime = data.serverTime;
+			NetManager.instance.uID = LoginManager.DeviceKey();
+			NetManager.instance.h1Ver = (this.m_control as LoginLogic).localVersion;
 		}
 	}
 }

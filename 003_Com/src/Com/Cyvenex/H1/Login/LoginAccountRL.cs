@@ -31,14 +31,14 @@ namespace Com.Cyvenex.H1.Login
 		public override void Enter()
 		{
 			this.nowState = LoginLogic.AccountType.ACCOUNT_TYPE_NONE;
-			(this.owner as LoginLogic).mUIMgr.ShowLoginUI();
+			(this.m_control as LoginLogic).mainUI.ShowLoginUI();
 			this.typeChanged = false;
 			base.Enter();
 		}
 
 		public override void Exit()
 		{
-			(this.owner as LoginLogic).mUIMgr.HideLoginUI();
+			(this.m_control as LoginLogic).mainUI.HideLoginUI();
 			base.Exit();
 		}
 

@@ -31,9 +31,9 @@ namespace Com.Cyvenex.H1.Login
         public override void Enter()
         {
             mWaitTimeTick = 0.0f;
-            mLoginLogic.mUIMgr.ShowSliderUI();
-            mLoginLogic.mUIMgr.SetSliderState(2827);
-            mLoginLogic.mUIMgr.SetSliderValue(0);
+            mLoginLogic.mainUI.ShowSliderUI();
+            mLoginLogic.mainUI.SetSliderState(2827);
+            mLoginLogic.mainUI.SetSliderValue(0);
             base.Enter();
         }
 
@@ -42,37 +42,37 @@ namespace Com.Cyvenex.H1.Login
             switch (mInitState)
             {
                 case INIT_STATE.NONE:
-                    mLoginLogic.mUIMgr.SetSliderValue(0.0f);
-                    iInitDataCount = StaticData.unZipDataCount;
+                    mLoginLogic.mainUI.SetSliderValue(0.0f);
+                    iInitDataCount = StaticData.allLoading;
                     mInitState = INIT_STATE.INIT_DATA;
-                    // The coroutine counts unZipDataCount down; it is read here before starting so
+                    // The coroutine counts allLoading down; it is read here before starting so
                     // progress has a total.
-                    mLoginLogic.mUIMgr.StartCoroutine(StaticData.AsycInitBaseData(mLoginLogic.mBeginGameInfo));
+                    mLoginLogic.mainUI.StartCoroutine(StaticData.AsycInitBaseData(mLoginLogic.m_SCBeginGame));
                     break;
                 case INIT_STATE.INIT_DATA:
-                    if (StaticData.unZipDataCount > 0)
+                    if (StaticData.allLoading > 0)
                     {
                         // Data fills 0 to 0.6, e.g. 5 of 10 remaining gives 0.3.
-                        float curSliderValue = 0.6f - (float)StaticData.unZipDataCount / (float)iInitDataCount * 0.6f;
-                        mLoginLogic.mUIMgr.SetSliderValue(curSliderValue);
+                        float curSliderValue = 0.6f - (float)StaticData.allLoading / (float)iInitDataCount * 0.6f;
+                        mLoginLogic.mainUI.SetSliderValue(curSliderValue);
                     }
                     else
                     {
-                        mLoginLogic.mUIMgr.SetSliderValue(0.6f);
+                        mLoginLogic.mainUI.SetSliderValue(0.6f);
                         mInitState = INIT_STATE.INIT_PREFAB;
-                        // The preload message is expected to raise preLoadPFCount, so the counter
+                        // The preload message is expected to raise PreLoadTotal, so the counter
                         // is zeroed first and the total read just after.
-                        StaticData.preLoadPFCount = 0;
+                        StaticData.PreLoadTotal = 0;
                         DataMessageTool.AddMessage(DataMessage.PRELOAD, null);
-                        iPreFabTotalCount = StaticData.preLoadPFCount;
+                        iPreFabTotalCount = StaticData.PreLoadTotal;
                     }
                     break;
                 case INIT_STATE.INIT_PREFAB:
-                    if (StaticData.preLoadPFCount > 0)
+                    if (StaticData.PreLoadTotal > 0)
                     {
                         // Prefabs fill 0.6 to 1, e.g. 2 of 8 remaining gives 0.9.
-                        float curSliderValue = 1 - (float)StaticData.preLoadPFCount / (float)iPreFabTotalCount * 0.4f;
-                        mLoginLogic.mUIMgr.SetSliderValue(curSliderValue);
+                        float curSliderValue = 1 - (float)StaticData.PreLoadTotal / (float)iPreFabTotalCount * 0.4f;
+                        mLoginLogic.mainUI.SetSliderValue(curSliderValue);
                     }
                     else
                     {

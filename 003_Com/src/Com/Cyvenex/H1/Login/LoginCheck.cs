@@ -3,6 +3,7 @@ using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using NetWork.Layer;
 using UnityEngine;
+using PlatformAccount = Com.Cyvenex.H1.DbModel.PlatformAccount;
 
 namespace Com.Cyvenex.H1.Login
 {
@@ -89,9 +90,9 @@ namespace Com.Cyvenex.H1.Login
         {
             if (isDone)
             {
-                SCLogin scLogin = (SCLogin)packet.cas;
+                SCLogin scLogin = (SCLogin)packet.Pro;
                 PlatformAccount platformAccount = ProtoToModel.toPlatformAccount(scLogin.accountInfo);
-                this.SetSuccessData(platformAccount.id, scLogin.accountKey);
+                this.SetSuccessData(platformAccount.Id, scLogin.accountKey);
             }
             else
             {
@@ -103,9 +104,9 @@ namespace Com.Cyvenex.H1.Login
         {
             if (isDone)
             {
-                SCRegister scregister = (SCRegister)packet.cas;
+                SCRegister scregister = (SCRegister)packet.Pro;
                 PlatformAccount platformAccount = ProtoToModel.toPlatformAccount(scregister.accountInfo);
-                this.SetSuccessData(platformAccount.id, scregister.accountKey);
+                this.SetSuccessData(platformAccount.Id, scregister.accountKey);
             }
             else
             {

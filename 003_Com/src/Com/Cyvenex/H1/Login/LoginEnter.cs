@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Login
         {
             // The transition also waits for the UI manager, so a slow UI keeps the state here past
             // one second.
-            if (this.mWaitTimeTick < 1f || this.mLoginLogic.mUIMgr == null)
+            if (this.mWaitTimeTick < 1f || this.mLoginLogic.mainUI == null)
             {
                 return StateID.NULL;
             }
@@ -28,12 +28,12 @@ namespace Com.Cyvenex.H1.Login
 
         public override void Enter()
         {
-            this.mLoginLogic = (this.owner as LoginLogic);
+            this.mLoginLogic = (this.m_control as LoginLogic);
             this.mWaitTimeTick = 0f;
             this.InitHost();
             this.InitNet();
             this.InitUI();
-            this.mLoginLogic.mUIMgr.eventSystem.gameObject.SetActive(false);
+            this.mLoginLogic.mainUI.eventSystem.gameObject.SetActive(false);
             base.Enter();
         }
 
@@ -94,12 +94,12 @@ namespace Com.Cyvenex.H1.Login
 
         private void InitUI()
         {
-            this.mLoginLogic.mUIMgr.ShowSliderUI();
-            this.mLoginLogic.mUIMgr.SetSliderState(2820);
-            this.mLoginLogic.mUIMgr.HideLoginTypeUI();
-            this.mLoginLogic.mUIMgr.HideLoginUI();
-            this.mLoginLogic.mUIMgr.HideMainUI();
-            this.mLoginLogic.mUIMgr.HideServerListUI();
+            this.mLoginLogic.mainUI.ShowSliderUI();
+            this.mLoginLogic.mainUI.SetSliderState(2820);
+            this.mLoginLogic.mainUI.HideLoginTypeUI();
+            this.mLoginLogic.mainUI.HideLoginUI();
+            this.mLoginLogic.mainUI.HideMainUI();
+            this.mLoginLogic.mainUI.HideServerListUI();
         }
     }
 }

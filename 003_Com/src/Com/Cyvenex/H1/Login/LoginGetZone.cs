@@ -29,35 +29,35 @@ namespace Com.Cyvenex.H1.Login
 			}
 			if(SelectedServerType == LoginLogic.ServerType.SERVER_TYPE_BEGIN_GAME && LoginManager.Instance.ZoneListLoaded)
 			{
-				// True when PlatformId is 0 or the SDK is logged in, so a platform build starts
+				// True when platform is 0 or the SDK is logged in, so a platform build starts
 				// only after SDK login.
-				if(SDKTools.PlatformId != 0 && SDKTools.IsLoggedIn 
-					|| SDKTools.PlatformId == 0)
+				if(SDKTools.platform != 0 && SDKTools.IsLoggedIn 
+					|| SDKTools.platform == 0)
 				{
 					return StateID.LOGIN_TO_BEGIN;
 				}
 			}
-			return base.ID;
+			return base.m_stateID;
 		}
 	
 		public override void Enter()
 		{
-			loginMain = ((LoginLogic)Control).Main;
+			loginMain = ((LoginLogic)m_control).mainUI;
 			logoutRequested = false;
 			SelectedServerType = LoginLogic.ServerType.SERVER_TYPE_NONE;
-			if(SDKTools.PlatformId != 0)
+			if(SDKTools.platform != 0)
 			{
-				((LoginLogic)Control).Main.AccountInput.SetActive(false);
+				((LoginLogic)m_control).mainUI.AccountInput.SetActive(false);
 			}
 			else
 			{
-				((LoginLogic)Control).Main.AccountInput.SetActive(true);
+				((LoginLogic)m_control).mainUI.AccountInput.SetActive(true);
 			}
 		
 			loginMain.ShowMainUI();
 			// Platform builds not yet logged in skip the request here; Update sends it once login
 			// succeeds.
-			if(SDKTools.PlatformId == 0 || SDKTools.IsLoggedIn)
+			if(SDKTools.platform == 0 || SDKTools.IsLoggedIn)
 			{
 				GZAskSeverList();
 			}
@@ -66,7 +66,7 @@ namespace Com.Cyvenex.H1.Login
 	
 		public override void Update (float deltaTime)
 		{
-			if(SDKTools.PlatformId != 0)
+			if(SDKTools.platform != 0)
 			{
 				if(!SDKTools.IsLoggedIn && !SDKTools.LoginCalled && SDKTools.IsInitialized)
 				{
@@ -89,16 +89,16 @@ namespace Com.Cyvenex.H1.Login
 		private void GZAskSeverList()
 		{
 			Debug.Log("Ask Server List");
-			if(!LoginManager.Instance.ZoneListLoaded || LoginManager.Instance.ZoneData == null)
+			if(!LoginManager.Instance.ZoneListLoaded || LoginManager.Instance.m_selectZone == null)
 			{
 				CSAskZoneList data = new CSAskZoneList();
-				data.platformId = SDKTools.PlatformId;
+				data.platformId = SDKTools.platform;
 			
-				NetManager.Instance.SendHttp(10002, data, GZAskServerListDone , true);
+				NetManager.instance.SendHttp(10002, data, GZAskServerListDone , true);
 			}
 			else
 			{
-				loginMain.FreshMainUI(LoginManager.Instance.ZoneData);
+				loginMain.FreshMainUI(LoginManager.Instance.m_selectZone);
 			}
 		}
 	
@@ -106,9 +106,9 @@ namespace Com.Cyvenex.H1.Login
 		{
 			if(status)
 			{
-				SCAskZoneList data = (SCAskZoneList)packet.Body;
+				SCAskZoneList data = (SCAskZoneList)packet.Pro;
 				LoginManager.Instance.InitConfigZoneList(data);
-				loginMain.FreshMainUI(LoginManager.Instance.ZoneData);
+				loginMain.FreshMainUI(LoginManager.Instance.m_selectZone);
 				// Set last, after the UI refresh; the transitions wait on this flag.
 				LoginManager.Instance.ZoneListLoaded = true;
 			}
@@ -117,7 +117,7 @@ namespace Com.Cyvenex.H1.Login
 				// On failure the box retries the same request, with no limit on attempts.
 				BoxManager.CreateOneDelMsgBox(LanguageTools.GetText(2805), GZAskSeverList);
 			}
-			Debug.Log("Get Server List: " + LoginManager.Instance.ServerList.Count);
+			Debug.Log("Get Server List: " + LoginManager.Instance.m_onlineZoneList.Count);
 		}
 	
 		public void LogoutToBegin()

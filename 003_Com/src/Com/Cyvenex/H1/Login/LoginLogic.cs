@@ -9,6 +9,7 @@ namespace Com.Cyvenex.H1.Login
         private LoginMain m_main;
         private string m_strAddress;
         public string m_state;
+        public string localVersion;
         public SCBeginGame m_SCBeginGame;
 
         public LoginLogic(LoginMain mb, string address)
@@ -58,11 +59,11 @@ namespace Com.Cyvenex.H1.Login
             // An empty address, as LoginMain always passes, falls back to StaticData.checkUrl.
             if (string.IsNullOrEmpty(this.m_strAddress))
             {
-                NetManager.GetInstance().InitHttp(StaticData.checkUrl);
+                NetManager.instance.InitHttp(StaticData.checkUrl);
             }
             else
             {
-                NetManager.GetInstance().InitHttp(this.m_strAddress);
+                NetManager.instance.InitHttp(this.m_strAddress);
             }
         }
 
@@ -78,7 +79,7 @@ namespace Com.Cyvenex.H1.Login
             // relies on LOGIN_SELECT_TYPE being registered as a LoginSelectType.
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_SELECT_TYPE)
             {
-                ((LoginSelectType)this.m_machine.GetCurrentState()).m_selectType = LoginManager.LoginType.LOGIN_TYPE_QUICK;
+                ((LoginSelectType)this.m_machine.GetCurrentState()).nowState = LoginManager.LoginType.LOGIN_TYPE_QUICK;
             }
         }
 
@@ -86,7 +87,7 @@ namespace Com.Cyvenex.H1.Login
         {
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_SELECT_TYPE)
             {
-                ((LoginSelectType)this.m_machine.GetCurrentState()).m_selectType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
+                ((LoginSelectType)this.m_machine.GetCurrentState()).nowState = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
             }
         }
 
@@ -104,21 +105,21 @@ namespace Com.Cyvenex.H1.Login
         /// </summary>
         public void ACSetAccount_Login(string accountName, string accountPass)
         {
-            LoginManager.GetInstance().m_AccountName = accountName;
-            LoginManager.GetInstance().m_AccountPass = accountPass;
+            LoginManager.data.mInputAccount = accountName;
+            LoginManager.data.mInputPassword = accountPass;
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginAccountRL)this.m_machine.GetCurrentState()).m_accountState = AccountType.ACCOUNT_TYPE_LOGIN;
+                ((LoginAccountRL)this.m_machine.GetCurrentState()).nowState = AccountType.ACCOUNT_TYPE_LOGIN;
             }
         }
 
         public void ACSetAccount_Register(string accountName, string accountPass)
         {
-            LoginManager.GetInstance().m_AccountName = accountName;
-            LoginManager.GetInstance().m_AccountPass = accountPass;
+            LoginManager.data.mInputAccount = accountName;
+            LoginManager.data.mInputPassword = accountPass;
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginAccountRL)this.m_machine.GetCurrentState()).m_accountState = AccountType.ACCOUNT_TYPE_REGISTER;
+                ((LoginAccountRL)this.m_machine.GetCurrentState()).nowState = AccountType.ACCOUNT_TYPE_REGISTER;
             }
         }
 
@@ -129,7 +130,7 @@ namespace Com.Cyvenex.H1.Login
             // before ACSetAccount_*, so the mode is set before the account state can move on.
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginCheck)this.m_machine.GetState(StateID.LOGIN_CHECK)).m_state = CheckLoginType.LOGIN_NOW_ACCOUNT;
+                ((LoginCheck)this.m_machine.GetState(StateID.LOGIN_CHECK)).mNowLoginState = CheckLoginType.LOGIN_NOW_ACCOUNT;
             }
         }
 
@@ -137,7 +138,7 @@ namespace Com.Cyvenex.H1.Login
         {
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginCheck)this.m_machine.GetState(StateID.LOGIN_CHECK)).m_state = CheckLoginType.LOGIN_NOW_REGISTER;
+                ((LoginCheck)this.m_machine.GetState(StateID.LOGIN_CHECK)).mNowLoginState = CheckLoginType.LOGIN_NOW_REGISTER;
             }
         }
 
@@ -145,15 +146,15 @@ namespace Com.Cyvenex.H1.Login
         {
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_GET_ZONE)
             {
-                ((LoginGetZone)this.m_machine.GetCurrentState()).m_selectType = ServerType.SERVER_TYPE_CHANGE_SERVER;
+                ((LoginGetZone)this.m_machine.GetCurrentState()).SelectedServerType = ServerType.SERVER_TYPE_CHANGE_SERVER;
             }
         }
 
         public void GZBtnBeginGame()
         {
-            // With an SDK configured (sdkCode not 0) and no SDK login yet, starting the game asks
+            // With an SDK platform (platform not 0) and no SDK login yet, starting the game asks
             // the SDK to log in instead, and the begin-game flag is not set.
-            if (SDKTools.sdkCode != 0 && (!SDKTools.isSDKLogin))
+            if (SDKTools.platform != 0 && (!SDKTools.IsLoggedIn))
             {
                 SDKTools.Call ("login");
                 return;
@@ -162,7 +163,7 @@ namespace Com.Cyvenex.H1.Login
 
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_GET_ZONE)
             {
-                ((LoginGetZone)this.m_machine.GetCurrentState()).m_selectType = ServerType.SERVER_TYPE_BEGIN_GAME;
+                ((LoginGetZone)this.m_machine.GetCurrentState()).SelectedServerType = ServerType.SERVER_TYPE_BEGIN_GAME;
             }
         }
 
@@ -178,18 +179,18 @@ namespace Com.Cyvenex.H1.Login
         {
             // If no online zone matches, the previous m_selectZone is kept, but the server UI is
             // still told a server was chosen.
-            foreach (Com.Cyvenex.H1.DbModel.ConfigZone zone in LoginManager.GetInstance().m_onlineZoneList)
+            foreach (Com.Cyvenex.H1.DbModel.ConfigZone zone in LoginManager.Instance.m_onlineZoneList)
             {
-                if (zone.ZoneID == iZone)
+                if (zone.ZoneId == iZone)
                 {
-                    LoginManager.GetInstance().m_selectZone = zone;
-                    Debug.Log("ZNSelectServer: " + zone.ZoneID + " path: " + zone.DBPath);
+                    LoginManager.Instance.m_selectZone = zone;
+                    Debug.Log("ZNSelectServer: " + zone.ZoneId + " path: " + zone.DBPath);
                     break;
                 }
             }
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ZONE_UI)
             {
-                ((LoginZoneUI)this.m_machine.GetCurrentState()).m_bSelectServer = true;
+                ((LoginZoneUI)this.m_machine.GetCurrentState()).bChooseYes = true;
             }
         }
 
@@ -201,7 +202,7 @@ namespace Com.Cyvenex.H1.Login
         {
             if (this.m_machine.GetCurrentStateID() == StateID.LOGIN_ZONE_UI)
             {
-                ((LoginZoneUI)this.m_machine.GetCurrentState()).m_bSelectServer = true;
+                ((LoginZoneUI)this.m_machine.GetCurrentState()).bChooseYes = true;
             }
         }
 
@@ -217,13 +218,13 @@ namespace Com.Cyvenex.H1.Login
             // isDistributive of 0 goes straight to battle; any other value opens the UI.
             if (StaticData.configManager.HCT_GeneralConfigDB_Data.ResFile.isDistributive == 0)
             {
-                ManagerController.Instance().LoginToBattle();
+                ManagerController.instance.LoginToBattle();
             }
             else
             {
-                ManagerController.Instance().LoginToUI();
+                ManagerController.instance.LoginToUI();
             }
-            TickKit.bTouchToLimit = true;
+            TickKit.isSwitchOn = true;
         }
 
         public LoginMain mainUI

@@ -2,6 +2,7 @@ namespace Com.Cyvenex.H1.Login
 {
     using Com.Cyvenex.H1;
     using Com.Cyvenex.H1.DbModel;
+    using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
     using Com.Cyvenex.H1.Communication;
@@ -33,6 +34,8 @@ namespace Com.Cyvenex.H1.Login
         public UILabel UIServerAddress;
         public UILabel UIServerName;
         public GameObject m_MianUI;
+        public GameObject AccountInput;
+        public GameObject eventSystem;
 		
 		void Start ()
 		{
@@ -156,6 +159,33 @@ namespace Com.Cyvenex.H1.Login
             }
         }
 
+        /// <summary>
+        /// Fills the server list with one item per zone from "UI/Login/ServerListItem", named by
+        /// zone id (SelectServer reads the name). The old items go first; Destroy takes effect at
+        /// the end of the frame, so the new ones are added a frame later.
+        /// </summary>
+        private IEnumerator IEShowServerListUI(List<Com.Cyvenex.H1.DbModel.ConfigZone> zoneList)
+        {
+            this.m_ServerListUI.SetActive(true);
+            Transform grid = this.m_ServerListGrid.transform;
+            for (int i = grid.childCount - 1; i >= 0; i--)
+            {
+                Destroy(grid.GetChild(i).gameObject);
+            }
+            yield return null;
+            GameObject itemRes = Resources.Load("UI/Login/ServerListItem") as GameObject;
+            foreach (Com.Cyvenex.H1.DbModel.ConfigZone zone in zoneList)
+            {
+                GameObject item = Instantiate(itemRes) as GameObject;
+                item.name = zone.ZoneId.ToString();
+                item.transform.parent = grid;
+                item.transform.localScale = Vector3.one;
+                item.transform.localPosition = Vector3.zero;
+                item.GetComponent<ServerListItemUI>().InitItem(zone);
+            }
+            this.m_ServerListGrid.Reposition();
+        }
+
         public void SelectServer(GameObject item)
         {
             Debug.Log("Click Gameobject: " + item.name);
@@ -184,9 +214,8 @@ namespace Com.Cyvenex.H1.Login
             // A null zone clears all three labels.
             if (zone != null)
             {
-                // Text 2900 is a format string that takes the zone number; ZoneNum must have a
-                // value or .Value throws.
-                this.UIServerName.text = string.Format(LanguageTools.GetText(2900), zone.ZoneNum.Value);
+                // Text 2900 is a format string that takes the zone number.
+                this.UIServerName.text = string.Format(LanguageTools.GetText(2900), zone.ZoneId);
                 this.UIServerAddress.text = zone.ZoneName;
                 this.UIServerState.text = LanguageTools.GetText(2901);
             }
@@ -217,7 +246,7 @@ namespace Com.Cyvenex.H1.Login
         {
             // Account data is cleared before the machine is asked to go back, so the next login
             // starts without stored credentials.
-            LoginManager.GetInstance().Reset();
+            LoginManager.Instance.Reset();
             LoginManager.CleanLoginAccount();
             this.m_logic.GZLogOut();
         }

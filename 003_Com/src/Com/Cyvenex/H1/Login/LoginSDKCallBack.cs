@@ -213,8 +213,8 @@ namespace Com.Cyvenex.H1.Login
 
 		private void Start()
 		{
-			SDKTools.jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-			SDKTools.jo = SDKTools.jc.GetStatic<AndroidJavaObject>("currentActivity");
+			SDKTools.UnityPlayerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+			SDKTools.CurrentActivity = SDKTools.UnityPlayerClass.GetStatic<AndroidJavaObject>("currentActivity");
 		}
 
 		private void AndroidUpdate()

@@ -16,11 +16,11 @@ namespace Com.Cyvenex.H1.Login
 	
 		public override StateID CheckTransitions()
 		{
-			if(SDKTools.PlatformId != 0 && SDKTools.IsInitialized)
+			if(SDKTools.platform != 0 && SDKTools.IsInitialized)
 			{
 				return StateID.LOGIN_GET_ZONE;
 			}
-			return base.ID;
+			return base.m_stateID;
 		}
 	
 		public override void Exit ()
@@ -31,7 +31,7 @@ namespace Com.Cyvenex.H1.Login
 	
 		private void InitSdk()
 		{
-			if(SDKTools.PlatformId != 0)
+			if(SDKTools.platform != 0)
 			{
 				// Cleared so the zone state waits for a fresh SDK login.
 				SDKTools.IsLoggedIn = false;

@@ -29,13 +29,13 @@ namespace Com.Cyvenex.H1.Login
         public override void Enter()
         {
             this.nowState = LoginManager.LoginType.LOGIN_TYPE_NO;
-            (this.owner as LoginLogic).mUIMgr.ShowLoginTypeUI();
+            (this.m_control as LoginLogic).mainUI.ShowLoginTypeUI();
             base.Enter();
         }
 
         public override void Exit()
         {
-            (this.owner as LoginLogic).mUIMgr.HideLoginTypeUI();
+            (this.m_control as LoginLogic).mainUI.HideLoginTypeUI();
             base.Exit();
         }
     }

@@ -14,11 +14,11 @@ namespace Com.Cyvenex.H1.Login
         private UnzipControl mUZControl;
         public LoginUnZip(StateID id, FSMControl control) : base(id, control)
         {
-            mLoginLogic = (owner as LoginLogic);
+            mLoginLogic = (m_control as LoginLogic);
         }
         public override StateID CheckTransitions()
         {
-            if (mUZControl.bCanNext)
+            if (mUZControl.hasCreate)
             {
                 // Any platform other than 0 skips the local login screens and goes straight to
                 // zone selection.
@@ -52,9 +52,9 @@ namespace Com.Cyvenex.H1.Login
 
         public override void Exit()
         {
-            mLoginLogic.mUIMgr.HideSliderUI();
+            mLoginLogic.mainUI.HideSliderUI();
             // The version found while unzipping is kept on LoginLogic for the begin-game request.
-            mLoginLogic.localVersion = mUZControl.nowVersion;
+            mLoginLogic.localVersion = mUZControl.curVersion;
             Debug.Log("local version is: " + mLoginLogic.localVersion);
             mUZControl = null;
             base.Exit();

@@ -25,13 +25,13 @@ namespace Com.Cyvenex.H1.Login
         public override void Enter()
         {
             bChooseYes = false;
-            (owner as LoginLogic).mUIMgr.ShowServerListUI(LoginManager.data.mLastLoginServerID);
+            (m_control as LoginLogic).mainUI.ShowServerListUI(LoginManager.Instance.m_onlineZoneList);
             base.Enter();
         }
 
         public override void Exit()
         {
-            (owner as LoginLogic).mUIMgr.HideServerListUI();
+            (m_control as LoginLogic).mainUI.HideServerListUI();
             base.Exit();
         }
     }

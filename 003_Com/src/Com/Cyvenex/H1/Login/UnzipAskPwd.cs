@@ -20,7 +20,7 @@ namespace Com.Cyvenex.H1.Login
 
         public UnzipAskPwd(StateID id, FSMControl control) : base(id, control)
         {
-            mUZControl = (owner as UnzipControl);
+            mUZControl = (m_control as UnzipControl);
         }
 
         public override void Enter()
@@ -51,10 +51,10 @@ namespace Com.Cyvenex.H1.Login
         private void AskVersionPwd()
         {
             CSSqliteUnzipPwd cSSqliteUnzipPwd = new CSSqliteUnzipPwd();
-            cSSqliteUnzipPwd.version = mUZControl.nowVersion + "|" + SDKTools.platform;
-            // The password and MD5 are cleared, so the database is not encrypted or checked.
-            mUZControl.sqliteUnzipPwd = string.Empty;
-            mUZControl.sqlGzMd5 = string.Empty;
+            cSSqliteUnzipPwd.version = mUZControl.curVersion + "|" + SDKTools.platform;
+            // The password and the update flags are cleared, so the database is not encrypted.
+            mUZControl.pwd = string.Empty;
+            mUZControl.needUpAPP = string.Empty;
             isReqOk = true;
             GetLocalDBFile();
         }
@@ -63,7 +63,7 @@ namespace Com.Cyvenex.H1.Login
         {
             TextAsset dbInRes = Resources.Load<TextAsset>("DB/H1");
             // The bundled copy overwrites any existing file at the target path.
-            File.WriteAllBytes(mUZControl.unSqliteFilePath, dbInRes.bytes);
+            File.WriteAllBytes(mUZControl.zipSqlitePath, dbInRes.bytes);
             Resources.UnloadAsset(dbInRes);
             loadOk = true;
         }

@@ -17,19 +17,19 @@ namespace Com.Cyvenex.H1.Login
 
         public UnzipAskVer(StateID id, FSMControl control) : base(id, control)
         {
-            this.mUZControl = (this.owner as UnzipControl);
+            this.mUZControl = (this.m_control as UnzipControl);
         }
         public override void Enter()
         {
             // The list is created once and cleared on later entries so URLs from an earlier
             // attempt do not stay.
-            if (this.mUZControl.resDownloadUrl == null)
+            if (this.mUZControl.list == null)
             {
-                this.mUZControl.resDownloadUrl = new List<ConfigGameResourceUpdate>();
+                this.mUZControl.list = new List<ConfigGameResourceUpdate>();
             }
             else
             {
-                this.mUZControl.resDownloadUrl.Clear();
+                this.mUZControl.list.Clear();
             }
             this.isReqOk = false;
             this.mUZControl.SetPercent(0.15f);
@@ -53,7 +53,7 @@ namespace Com.Cyvenex.H1.Login
         private void AskVersion()
         {
             CSGameVersion cSGameVersion = new CSGameVersion();
-            cSGameVersion.version = this.mUZControl.nowVersion + "|" + SDKTools.platform;
+            cSGameVersion.version = this.mUZControl.curVersion + "|" + SDKTools.platform;
             Debug.Log("Send Version is : " + cSGameVersion.version);
             NetManager.instance.SendHttp(10162, cSGameVersion, new HttpHandler(this.AskVersionDataDone), true);
         }
@@ -61,18 +61,18 @@ namespace Com.Cyvenex.H1.Login
         {
             if (isDone)
             {
-                SCGameVersion scgameVersion = (SCGameVersion)packet.cas;
-                this.mUZControl.serverVersion = scgameVersion.currentVer;
+                SCGameVersion scgameVersion = (SCGameVersion)packet.Pro;
+                this.mUZControl.newVersion = scgameVersion.currentVer;
                 Debug.Log("m_sServerVersion: " + scgameVersion.currentVer);
-                this.mUZControl.sqlGzMd5 = scgameVersion.downloadData;
+                this.mUZControl.needUpAPP = scgameVersion.downloadData;
                 Debug.Log("sDownloadData: " + scgameVersion.downloadData);
-                this.mUZControl.dbGzDownLoadUrl = scgameVersion.sqliteUrl;
-                this.mUZControl.sqliteUnzipPwd = string.Empty;
-                this.mUZControl.resDownLoadUrl = scgameVersion.appUrl;
+                this.mUZControl.unzipBaseUrl = scgameVersion.sqliteUrl;
+                this.mUZControl.pwd = string.Empty;
+                this.mUZControl.updateAppUrl = scgameVersion.appUrl;
                 // Resource URLs are added in the order the server returns them.
                 foreach (ConfigGameResourceUpdate item in scgameVersion.resDownloadUrl)
                 {
-                    this.mUZControl.resDownloadUrl.Add(item);
+                    this.mUZControl.list.Add(item);
                 }
                 this.isReqOk = true;
                 return;

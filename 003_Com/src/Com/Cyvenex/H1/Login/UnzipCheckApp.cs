@@ -15,7 +15,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipCheckApp(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			control = (UnzipControl)exe;
+			control = (UnzipControl)m_control;
 		}
 		public override void Enter()
 		{
@@ -34,7 +34,7 @@ namespace Com.Cyvenex.H1.Login
 
 		public override StateID CheckTransitions()
 		{
-			Debug.Log(stateId);
+			Debug.Log(m_stateID);
 			// Data download comes before the password step, and the password step before
 			// resources; all of them lead to the end state.
 			if(serverOpen)
@@ -53,7 +53,7 @@ namespace Com.Cyvenex.H1.Login
 				}
 				return StateID.LOGIN_UNZIP_END;
 			}
-			return stateId;
+			return m_stateID;
 		}
 
 		private void CheckApp()

@@ -43,7 +43,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipControl(LoginLogic inlogic)
 		{
 			logic = inlogic;
-			mono = logic.logiUI;
+			mono = logic.mainUI;
 			hasCreate = false;
 			InitState();
 		}
@@ -110,23 +110,23 @@ namespace Com.Cyvenex.H1.Login
 			// The enter state must be the default, since it loads curVersion before any other
 			// state reads it.
 			UnzipEnter enter = new UnzipEnter(StateID.LOGIN_UNZIP_ENTER, this);
-			ctrlMachine.AddState(enter);
-			ctrlMachine.SetDefaultState(enter);
-			ctrlMachine.AddState(new UnzipAskVer(StateID.LOGIN_UNZIP_ASK_VERSION, this));
-			ctrlMachine.AddState(new UnzipCheckApp(StateID.LOGIN_UNZIP_CHECK_APP, this));
-			ctrlMachine.AddState(new UnzipAskPwd(StateID.LOGIN_UNZIP_ASK_PWD, this));
-			ctrlMachine.AddState(new UnzipDownSql(StateID.LOGIN_UNZIP_DOWN_SQLITE, this));
-			ctrlMachine.AddState(new UnzipDownRes(StateID.LOGIN_UNZIP_DOWN_RES, this));
-			ctrlMachine.AddState(new UnzipGetSql(StateID.LOGIN_UNZIP_GET_SQLITE, this));
-			ctrlMachine.AddState(new UnzipGetRes(StateID.LOGIN_UNZIP_GET_RES, this));
-			ctrlMachine.AddState(new UnzipEnd(StateID.LOGIN_UNZIP_END, this));
+			m_machine.AddState(enter);
+			m_machine.SetDefaultState(enter);
+			m_machine.AddState(new UnzipAskVer(StateID.LOGIN_UNZIP_ASK_VERSION, this));
+			m_machine.AddState(new UnzipCheckApp(StateID.LOGIN_UNZIP_CHECK_APP, this));
+			m_machine.AddState(new UnzipAskPwd(StateID.LOGIN_UNZIP_ASK_PWD, this));
+			m_machine.AddState(new UnzipDownSql(StateID.LOGIN_UNZIP_DOWN_SQLITE, this));
+			m_machine.AddState(new UnzipDownRes(StateID.LOGIN_UNZIP_DOWN_RES, this));
+			m_machine.AddState(new UnzipGetSql(StateID.LOGIN_UNZIP_GET_SQLITE, this));
+			m_machine.AddState(new UnzipGetRes(StateID.LOGIN_UNZIP_GET_RES, this));
+			m_machine.AddState(new UnzipEnd(StateID.LOGIN_UNZIP_END, this));
 	   }
 
 		public void Update(float delatTime)
 		{
-			if (ctrlMachine != null)
+			if (m_machine != null)
 			{
-				ctrlMachine.UpdateMachine(delatTime);
+				m_machine.UpdateMachine(delatTime);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace Com.Cyvenex.H1.Login
 
 		public void SetState(int key)
 		{
-			logic.logiUI.SetSliderState(key);
+			logic.mainUI.SetSliderState(key);
 		}
 	}
 }

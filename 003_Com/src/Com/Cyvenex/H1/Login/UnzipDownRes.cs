@@ -12,7 +12,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipDownRes(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			control = (UnzipControl)exe;
+			control = (UnzipControl)m_control;
 		}
 		public override void Enter()
 		{

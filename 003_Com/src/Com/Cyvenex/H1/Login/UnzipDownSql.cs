@@ -15,7 +15,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipDownSql(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			control = (UnzipControl)exe;
+			control = (UnzipControl)m_control;
 		}
 
 		public override void Enter()
@@ -32,7 +32,7 @@ namespace Com.Cyvenex.H1.Login
 			{
 				return StateID.LOGIN_UNZIP_GET_SQLITE;
 			}
-			return stateId;
+			return m_stateID;
 		}
 		public override void Exit()
 		{

@@ -9,7 +9,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipEnd(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			control = (UnzipControl)exe;
+			control = (UnzipControl)m_control;
 		}
 		public override void Enter()
 		{
@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Login
 			SetVersionFile();
 			control.SetPwd();
 			control.hasCreate = true;
-			control.logic.logiUI.SetVersion(control.curVersion);
+			control.logic.mainUI.SetVersion(control.curVersion);
 			DebugModeServerPath();
             base.Enter();
 		}
@@ -42,7 +42,7 @@ namespace Com.Cyvenex.H1.Login
 			{
 				// In debug mode updateAppUrl is used as the HTTP server address and not as an
 				// update page.
-				NetManager.Instance.ReconnectHttp(control.updateAppUrl);
+				NetManager.instance.ReconnectHttp(control.updateAppUrl);
 			}
 		}
 	}

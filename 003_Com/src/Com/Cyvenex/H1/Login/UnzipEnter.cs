@@ -12,7 +12,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipEnter(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			unzipControl = (UnzipControl)exe;
+			unzipControl = (UnzipControl)m_control;
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Com.Cyvenex.H1.Login
 			// missing version file.
 			if (!File.Exists(unzipControl.versionPath))
 			{
-				unzipControl.curVersion = StaticData.sVersion;
+				unzipControl.curVersion = StaticData.globalVersion;
 			}
 			else
 			{
@@ -50,15 +50,15 @@ namespace Com.Cyvenex.H1.Login
 				string str = reader.ReadLine();
 				reader.Close();
 				Debug.Log("sFileVersion: " + str);
-				if (str == StaticData.sVersion)
+				if (str == StaticData.globalVersion)
 				{
-					Debug.Log("StaticData.version: " + StaticData.sVersion);
-					unzipControl.curVersion = StaticData.sVersion;
+					Debug.Log("StaticData.version: " + StaticData.globalVersion);
+					unzipControl.curVersion = StaticData.globalVersion;
 				}
 				else if (string.IsNullOrEmpty(str))
 				{
-					unzipControl.curVersion = StaticData.sVersion;
-					Debug.Log("StaticData.version: " + StaticData.sVersion);
+					unzipControl.curVersion = StaticData.globalVersion;
+					Debug.Log("StaticData.version: " + StaticData.globalVersion);
 					DeleteSqliteAboutFile();
 				}
 				else
@@ -68,7 +68,7 @@ namespace Com.Cyvenex.H1.Login
 					string[] strArr = str.Split(new char[] { '.' }, System.StringSplitOptions.RemoveEmptyEntries);
 					if (strArr.Length < 5)
 					{
-						unzipControl.curVersion = StaticData.sVersion;
+						unzipControl.curVersion = StaticData.globalVersion;
 						DeleteSqliteAboutFile();
 						return;
 					}
@@ -81,11 +81,11 @@ namespace Com.Cyvenex.H1.Login
 					int length = int.Parse(strArr[3]);
 					int debugmode = int.Parse(strArr[4]);
 
-					int curmonth = StaticData.sDateArr[0];
-					int curday = StaticData.sDateArr[1];
-					int index0 = StaticData.sDateArr[2];
-					int length0 = StaticData.sDateArr[3];
-					int debugmode0 = StaticData.sDateArr[4];
+					int curmonth = StaticData.version[0];
+					int curday = StaticData.version[1];
+					int index0 = StaticData.version[2];
+					int length0 = StaticData.version[3];
+					int debugmode0 = StaticData.version[4];
 
 					Debug.Log("wrong state: " + month + ":" + day + ":" + curmonth + ":" + curday);
 					// Compares the fields in order. If the bundled version is newer, the local
@@ -95,7 +95,7 @@ namespace Com.Cyvenex.H1.Login
 					    || (curmonth == month && curday == day && index0 == index && length0 > length
 					    || (curmonth == month && curday == day && index0 == index && length0 == length && debugmode0 > debugmode)))
 					{
-						unzipControl.curVersion = StaticData.sVersion;
+						unzipControl.curVersion = StaticData.globalVersion;
 						DeleteSqliteAboutFile();
 					}
 					else

@@ -10,7 +10,7 @@ public class UnzipGetRes : FSMState {
 	public UnzipGetRes(StateID id,FSMControl machine)
 		: base(id, machine)
 	{
-		control = (UnzipControl)exe;
+		control = (UnzipControl)m_control;
 	}
 }
 }

@@ -16,7 +16,7 @@ namespace Com.Cyvenex.H1.Login
 		public UnzipGetSql(StateID stateId, FSMControl statemgr)
 			: base(stateId, statemgr)
 		{
-			unzipControl = (UnzipControl)exe;
+			unzipControl = (UnzipControl)m_control;
 		}
 
 		public override void Enter()
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Login
 				// asks for the password again.
 				return StateID.LOGIN_UNZIP_CHECK_APP;
 			}
-			return stateId;
+			return m_stateID;
 		}
 
 		public override void Exit()

@@ -86,7 +86,7 @@ namespace Com.Cyvenex.H1.Communication.Model
         {
             return new Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer()
             {
-                Id = InstExpeditionCopyPlayer.ECId,
+                ID = InstExpeditionCopyPlayer.ECId,
                 PId = InstExpeditionCopyPlayer.PId,
                 CopyNum = InstExpeditionCopyPlayer.CopyNum,
                 CopyPlayerId = InstExpeditionCopyPlayer.CopyPlayerId,
@@ -810,6 +810,202 @@ namespace Com.Cyvenex.H1.Communication.Model
                 AttackedInfo = InstPlayerLookDefender.AttackedInfo,
                 CId = InstPlayerLookDefender.CId,
                 Version = InstPlayerLookDefender.Version
+            };
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory toInstPlayerMailAccessory(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory InstPlayerMailAccessory)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory()
+            {
+                PMAId = InstPlayerMailAccessory.PMAId,
+                PMId = InstPlayerMailAccessory.PMId,
+                ClassId = InstPlayerMailAccessory.ClassId,
+                ObjId = InstPlayerMailAccessory.ObjId,
+                PropId = InstPlayerMailAccessory.PropId,
+                ValNum = InstPlayerMailAccessory.ValNum,
+                ValType = InstPlayerMailAccessory.ValType,
+                IsShow = InstPlayerMailAccessory.IsShow,
+                Version = InstPlayerMailAccessory.Version
+            };
+        }
+
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> toInstPlayerMailAccessorys(List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> list)
+        {
+            List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> newList = new List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory>();
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMailAccessory model in list)
+            {
+                newList.Add(toInstPlayerMailAccessory(model));
+            }
+            return newList;
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstPlayerMailbox toInstPlayerMailbox(Com.Cyvenex.H1.Communication.InstPlayerMailbox InstPlayerMailbox)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstPlayerMailbox()
+            {
+                PMId = InstPlayerMailbox.PMId,
+                PId = InstPlayerMailbox.PId,
+                MailType = InstPlayerMailbox.MailType,
+                IsSystem = InstPlayerMailbox.IsSystem,
+                SendPid = InstPlayerMailbox.SendPid,
+                SendName = InstPlayerMailbox.SendName,
+                MTId = InstPlayerMailbox.MTId,
+                mailTitle = InstPlayerMailbox.MailTitle,
+                MailContent = InstPlayerMailbox.MailContent,
+                SendTIme = InstPlayerMailbox.SendTIme,
+                EndTime = InstPlayerMailbox.EndTime,
+                GetState = InstPlayerMailbox.GetState,
+                ReadState = InstPlayerMailbox.ReadState,
+                DelState = InstPlayerMailbox.DelState,
+                Version = InstPlayerMailbox.Version
+            };
+        }
+
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> toInstPlayerMailboxs(List<Com.Cyvenex.H1.Communication.InstPlayerMailbox> list)
+        {
+            List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> newList = new List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox>();
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMailbox model in list)
+            {
+                newList.Add(toInstPlayerMailbox(model));
+            }
+            return newList;
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstPlayerTask toInstPlayerTask(Com.Cyvenex.H1.Communication.InstPlayerTask InstPlayerTask)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstPlayerTask()
+            {
+                Id = InstPlayerTask.PTId,
+                PId = InstPlayerTask.PId,
+                TTId = InstPlayerTask.TTId,
+                TaskId = InstPlayerTask.TaskId,
+                CurValNum = InstPlayerTask.CurValNum,
+                TaskState = InstPlayerTask.TaskState,
+                ClassId = InstPlayerTask.ClassId,
+                ObjId = InstPlayerTask.ObjId,
+                PropId = InstPlayerTask.PropId,
+                ValNum = InstPlayerTask.ValNum,
+                ValType = InstPlayerTask.ValType,
+                Version = InstPlayerTask.Version
+            };
+        }
+
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerTask> toInstPlayerTasks(List<Com.Cyvenex.H1.Communication.InstPlayerTask> list)
+        {
+            List<Com.Cyvenex.H1.DbModel.InstPlayerTask> newList = new List<Com.Cyvenex.H1.DbModel.InstPlayerTask>();
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerTask model in list)
+            {
+                newList.Add(toInstPlayerTask(model));
+            }
+            return newList;
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstPlayerUserGuide toInstPlayerUserGuide(Com.Cyvenex.H1.Communication.InstPlayerUserGuide InstPlayerUserGuide)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstPlayerUserGuide()
+            {
+                Id = InstPlayerUserGuide.PUGId,
+                PId = InstPlayerUserGuide.PId,
+                ActionId = InstPlayerUserGuide.ActionId,
+                ActionFlag = InstPlayerUserGuide.ActionFlag,
+                LevelId = InstPlayerUserGuide.LevelId,
+                LevelFlag = InstPlayerUserGuide.LevelFlag,
+                Version = InstPlayerUserGuide.Version
+            };
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstShopItem toInstShopItem(Com.Cyvenex.H1.Communication.InstShopItem InstShopItem)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstShopItem()
+            {
+                Id = InstShopItem.SIId,
+                PId = InstShopItem.PId,
+                SId = InstShopItem.SId,
+                GoodsId = InstShopItem.GoodsId,
+                GoodsNum = InstShopItem.GoodsNum,
+                IsSelled = InstShopItem.IsSelled,
+                Version = InstShopItem.Version
+            };
+        }
+
+        public static List<Com.Cyvenex.H1.DbModel.InstShopItem> toInstShopItems(List<Com.Cyvenex.H1.Communication.InstShopItem> list)
+        {
+            List<Com.Cyvenex.H1.DbModel.InstShopItem> newList = new List<Com.Cyvenex.H1.DbModel.InstShopItem>();
+            foreach (Com.Cyvenex.H1.Communication.InstShopItem model in list)
+            {
+                newList.Add(toInstShopItem(model));
+            }
+            return newList;
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstUnion toInstUnion(Com.Cyvenex.H1.Communication.InstUnion InstUnion)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstUnion()
+            {
+                Id = InstUnion.UId,
+                UnionName = InstUnion.UnionName,
+                UnionNotice = InstUnion.UnionNotice,
+                UnionIcon = InstUnion.UnionIcon,
+                UAId = InstUnion.UAId,
+                LimitLev = InstUnion.LimitLev,
+                CreateTime = InstUnion.CreateTime,
+                CurUnionNum = InstUnion.CurUnionNum,
+                Version = InstUnion.Version
+            };
+        }
+
+        public static List<Com.Cyvenex.H1.DbModel.InstUnion> toInstUnions(List<Com.Cyvenex.H1.Communication.InstUnion> list)
+        {
+            List<Com.Cyvenex.H1.DbModel.InstUnion> newList = new List<Com.Cyvenex.H1.DbModel.InstUnion>();
+            foreach (Com.Cyvenex.H1.Communication.InstUnion model in list)
+            {
+                newList.Add(toInstUnion(model));
+            }
+            return newList;
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstUnionApply toInstUnionApply(Com.Cyvenex.H1.Communication.InstUnionApply InstUnionApply)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstUnionApply()
+            {
+                Id = InstUnionApply.UAId,
+                PId = InstUnionApply.PId,
+                UId = InstUnionApply.UId,
+                ApplyTime = InstUnionApply.ApplyTime,
+                ApplyFlag = InstUnionApply.ApplyFlag,
+                Version = InstUnionApply.Version
+            };
+        }
+
+        public static Com.Cyvenex.H1.DbModel.InstUnionPlayer toInstUnionPlayer(Com.Cyvenex.H1.Communication.InstUnionPlayer InstUnionPlayer)
+        {
+            return new Com.Cyvenex.H1.DbModel.InstUnionPlayer()
+            {
+                Id = InstUnionPlayer.UPId,
+                PId = InstUnionPlayer.PId,
+                UId = InstUnionPlayer.UId,
+                URId = InstUnionPlayer.URId,
+                JoinTime = InstUnionPlayer.JoinTime,
+                LeaveTime = InstUnionPlayer.LeaveTime,
+                Version = InstUnionPlayer.Version
+            };
+        }
+
+        public static Com.Cyvenex.H1.DbModel.PlatformAccount toPlatformAccount(Com.Cyvenex.H1.Communication.PlatformAccount PlatformAccount)
+        {
+            return new Com.Cyvenex.H1.DbModel.PlatformAccount()
+            {
+                Id = PlatformAccount.AccountId,
+                UserName = PlatformAccount.UserName,
+                Password = PlatformAccount.Password,
+                PlatformKey = PlatformAccount.PlatformKey,
+                PlatformUserId = PlatformAccount.PlatformUserId,
+                CSId = PlatformAccount.CSId,
+                PlatformId = PlatformAccount.PlatformId,
+                Mail = PlatformAccount.Mail,
+                RegisterTime = PlatformAccount.RegisterTime,
+                LastLoginTime = PlatformAccount.LastLoginTime,
+                Version = PlatformAccount.Version
             };
         }
     }

@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using Microsoft.Data.Sqlite;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace H1.Tests
+{
+	// A fresh engine scene, data folder and static-data file for one test.
+	public static class TestWorld
+	{
+		public static string Reset()
+		{
+			Engine.Reset();
+			try
+			{
+				SqliteGate.GetDao().CloseDb();
+			}
+			catch (NullReferenceException)
+			{
+			}
+			CacheManager.Clear();
+			string dir = Path.Combine(Path.GetTempPath(), "h1tests", Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			Application.persistentDataPath = dir;
+			return dir;
+		}
+
+		// Creates <persistentDataPath>/H1 from the schema that ships with the client, then runs the given rows.
+		public static void StaticData(string rowsSql)
+		{
+			string schema = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Resources", "DB", "schema.sql"));
+			using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(Application.persistentDataPath, "H1") + ";Pooling=False"))
+			{
+				connection.Open();
+				SqliteCommand command = connection.CreateCommand();
+				command.CommandText = schema + rowsSql;
+				command.ExecuteNonQuery();
+			}
+		}
+	}
+}

@@ -24,7 +24,7 @@ public class BagItemCell : CellBase {
     /// order matches bag order.
     /// </summary>
     public void Init(UI.UIEquipment targetGoodsData, UI.BagList.GoodsType typeGoods) {
-        id = targetGoodsData.itemID;//itemID like this:1001
+        id = targetGoodsData.ID;//itemID like this:1001
         // The count is stored before the cap below, so Count reports the real amount even when the
         // label shows 999.
         count = targetGoodsData.count;
@@ -46,44 +46,44 @@ public class BagItemCell : CellBase {
         string iconName = ICON_NAME_PREFIX_WEAPON; // 默认为装备物品框
         bool setEmbeded = false;
 
-        // Fragment tiles use the scroll frame plus the rarity index, e.g. rare 3 gives
+        // Fragment tiles use the scroll frame plus the quality index, e.g. quality 3 gives
         // "UI_suipian_kuang_3".
         if (targetGoodsData.type == UI.EquipmentType.ROULEAU_FRAGMEN || targetGoodsData.type == UI.EquipmentType.EQUIP_FRAGMEN) {
-            System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.DictGoods> goodsList = Com.Cyvenex.H1.Blo.DictGoodsBlo.GetGoodsByClipID(targetGoodsData.itemID);
+            System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.DictGoods> goodsList = Com.Cyvenex.H1.Blo.DictGoodsBlo.GetGoodsByClipID(targetGoodsData.ID);
             // The tile is marked as embeddable only when the fragment maps to at least one goods
             // entry and the held count reaches the required count.
             if (goodsList.Count != 0) {
-                int needCount = Com.Cyvenex.H1.Blo.DictGoodsBlo.GetGoodsNeedClipCount(targetGoodsData.itemID);
+                int needCount = Com.Cyvenex.H1.Blo.DictGoodsBlo.GetGoodsNeedClipCount(targetGoodsData.ID);
                 if (needCount <= targetGoodsData.count) {
                     setEmbeded = true;
                 }
             }
             iconName = ICON_NAME_PREFIX_ROULEAU; // 若为碎片则采用卷轴物品框
-            base.Init(iconName + (int)targetGoodsData.rare, targetGoodsData.itemName, countStr, false, setEmbeded);
+            base.Init(iconName + (int)targetGoodsData.quality, targetGoodsData.Name, countStr, false, setEmbeded);
         } else if (targetGoodsData.type == UI.EquipmentType.SOUL_STONE) {//魂魄石
             iconName = ICON_SOUL_STONE;
-            base.Init(iconName, targetGoodsData.itemName, countStr, false, false);
+            base.Init(iconName, targetGoodsData.Name, countStr, false, false);
             // Soul stones draw the item sprite on top of the frame. The depth of 201 keeps it
             // above the frame set by base.Init.
             iconSprite.gameObject.SetActive(true);
-            iconSprite.spriteName = targetGoodsData.itemName;
+            iconSprite.spriteName = targetGoodsData.Name;
             iconSprite.depth = 201;
         } else {
-            base.Init(iconName + (int)targetGoodsData.rare, targetGoodsData.itemName, countStr, false, false);
+            base.Init(iconName + (int)targetGoodsData.quality, targetGoodsData.Name, countStr, false, false);
         }
         // Subtracting from the large base turns a higher item weight into a smaller number, which
         // sorts earlier. For example, weight 5 gives 9999999999995.
-        string iSortWeight = (sortWeight - targetGoodsData.sortWeight).ToString();
+        string iSortWeight = (sortWeight - targetGoodsData.Order).ToString();
         // Among clips, a "0" prefix (fusable) orders before a "1" prefix under string comparison,
         // so fusable fragments come first.
         if (typeGoods == UI.BagList.GoodsType.CLIP) {//碎片一定要是可以融合的才能往前
             if (setEmbeded) {
-                this.gameObject.name = "0" + iSortWeight + "[" + targetGoodsData.itemName + "]";
+                this.gameObject.name = "0" + iSortWeight + "[" + targetGoodsData.Name + "]";
             } else {
-                this.gameObject.name = "1" + iSortWeight + "[" + targetGoodsData.itemName + "]";
+                this.gameObject.name = "1" + iSortWeight + "[" + targetGoodsData.Name + "]";
             }
         } else {
-            this.gameObject.name = iSortWeight + "[" + targetGoodsData.itemName + "]";
+            this.gameObject.name = iSortWeight + "[" + targetGoodsData.Name + "]";
         }
         materialData = targetGoodsData;
     }

@@ -13,4 +13,6 @@ public enum DataMessage
 	PVP_END,     //PVP结束
 	TAG_CHANGE,   //训练所英雄位置改变
 	VIP_LEVLE_CHANGE,//VIP等级改变
+	DATA_UI_TITLE,
+	DATA_UI_MENU,
 }

@@ -29,13 +29,13 @@ using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
             this._ExtraItemDict.Clear();
             foreach (var item in dropList)
             {
-                if (this._ExtraItemDict.ContainsKey(item.dropGoodsID))
+                if (this._ExtraItemDict.ContainsKey(item.GoodsId))
                 {
-                    this._ExtraItemDict[item.dropGoodsID]++;
+                    this._ExtraItemDict[item.GoodsId]++;
                 }
                 else
                 {
-                    this._ExtraItemDict[item.dropGoodsID] = 1;
+                    this._ExtraItemDict[item.GoodsId] = 1;
                 }
             }
         }
@@ -51,7 +51,7 @@ using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
             var list = new List<DictCopyDrop>();
             foreach (var item in this._DropList)
             {
-                if (item.heroId == heroId)
+                if (item.CEId == heroId)
                 {
                     list.Add(item);
                 }

@@ -18,6 +18,11 @@ public class GuideManager : MonoBehaviour
 
     public static GuideManager Instance { get; private set; }
 
+    public static GuideManager ࡻ
+    {
+        get { return Instance; }
+    }
+
     public GameObject coverPanel;
     public GameObject ArrowUI;
     public GameObject WordObj;

@@ -20,7 +20,7 @@ public class HeroSortGrid : SortGrid {
 	{
 		CellBase a = left.GetComponent<CellBase>();
 		CellBase b = right.GetComponent<CellBase>();		
-		// Ascending by CellBase.Position; every child must have a CellBase.
-		return a.Position.CompareTo(b.Position);
+		// Ascending by CellBase.Index; every child must have a CellBase.
+		return a.Index.CompareTo(b.Index);
 	}
 }

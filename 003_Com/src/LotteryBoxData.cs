@@ -26,6 +26,9 @@ public class LotteryBoxData
     public int        unlockNeedLevel;      //解锁抽奖箱子需要的等级
     public int        unlockMustVip;        //解锁抽奖箱子需要VIP的等级
     public int        costType;             //货币花费类型
+    public int        MoneyCostTenth;       //十连抽花费
+    public int        CoolDownTime;         //免费冷却时间（毫秒）
+    public int        maxGambleTimes;       //抽奖种类数
 
     /// <summary>
     /// Fixed fields come from the dictionary row here. cdTime stays at its default until Update
@@ -33,20 +36,20 @@ public class LotteryBoxData
     /// </summary>
     public LotteryBoxData(DictBoxType dictBoxType)
     {
-        boxTypeId = dictBoxType.Id;
-        sortId    = dictBoxType.Sortid.Value;
+        boxTypeId = dictBoxType.BTId;
         boxName   = dictBoxType.BoxName;
-        freeType  = dictBoxType.Fretype.Value;
-        material_num = dictBoxType.Materialnum.Value;
-        unLockDesc_noLockFrom = dictBoxType.Unlockdescfrom;
-        boxGold   = dictBoxType.Onceloop.Value;
-        // unlockNeedLevel is read from the Unlockvip column and unlockMustVip from Needvip, both
+        boxGold   = dictBoxType.FreeTimes;
+        maxGambleTimes = dictBoxType.BoxClassId;
+        CoolDownTime = dictBoxType.CoolingTime;
+        // unlockNeedLevel is read from the OpenVLId column and unlockMustVip from ShowVLId, both
         // mapped through the same VIP-level lookup.
-        unlockNeedLevel = DictVipLevelBlo.GetVepLevelById(dictBoxType.Unlockvip.Value);
-        unlockMustVip = DictVipLevelBlo.GetVepLevelById(dictBoxType.Needvip.Value);
+        unlockNeedLevel = DictVipLevelBlo.GetVepLevelById(dictBoxType.OpenVLId);
+        unlockMustVip = DictVipLevelBlo.GetVepLevelById(dictBoxType.ShowVLId);
 
         costN     = DictBoxCostBlo.GetCostByBoxTypeId(boxTypeId);
         this.costType = DictBoxCostBlo.GetCostTypeByBoxTypeId(boxTypeId);
+        // BuyDiscount is the percentage paid for ten draws.
+        MoneyCostTenth = costN * 10 * dictBoxType.BuyDiscount / 100;
     }
 
     public void Update(PlayerBox item)

@@ -20,6 +20,17 @@ using System.Runtime.CompilerServices;
 
         public string prefabPath;
 
+        public int playerHeroID;
+
+        public int star;
+
+        public int power;
+
+        /// <summary>
+        /// True while the hero stands in a defending team.
+        /// </summary>
+        public bool isEnemy;
+
         public MineralDefensHero()
         {
         }

@@ -17,16 +17,16 @@ public class MultiEvent : OnceEvent
 
     public override void DoTask()
     {
-        onEvent();
-        // Stops after total calls. For example, total 3 runs onEvent three times and then marks
+        myMethod();
+        // Stops after total calls. For example, total 3 runs myMethod three times and then marks
         // the event invalid. count restarts in StartEvent.
         if ((++count) >= total)
         {
-            valid = false;
+            isOngoing = false;
         }
         else
         {
-            delayTime -= interval;
+            nowpass -= trigger;
         }
     }
 }

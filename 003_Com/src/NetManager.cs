@@ -48,6 +48,14 @@ public class NetManager
 		}
 	}
 
+	public static NetManager ࢥ
+	{
+		get
+		{
+			return instance;
+		}
+	}
+
 	//http连接，url:请求URl地址
 	public void InitHttp(string url)
 	{

@@ -26,8 +26,9 @@ public class NewFunOpenWindow : MonoBehaviour
 
 	public void Init (int id)
 	{
-		string level = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetDictUserGuideByUGId(id).levelLimit;
-		// The description formats text 4272 with the unlock level from the guide dictionary.
+		Com.Cyvenex.H1.DbModel.DictUserGuide guide = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetDictUserGuideByUGId(id);
+		string level = ((int)Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetUserGuideLimit(System.Convert.ToInt32(guide.Type), guide.OrderNum).ValNum).ToString();
+		// The description formats text 4272 with the unlock level from the guide's limit row.
 		Init(mPicNameArr[id], string.Format(LanguageTools.GetText(4272), level));
 	}
 

@@ -1,4 +1,3 @@
-public delegate void DoTaskMethod();
 
 //一次性触发的事件
 public class OnceEvent : TimeEvent

@@ -12,8 +12,8 @@ public class SimplePlayerInfo : MonoBehaviour
 
     public void ShowPlayerInfo(SimplePlayerInfoData info)
     {
-        head.spriteName = info.headLabelName;
+        head.spriteName = info.curHeroName;
         nameLabel.text = info.playerName;
-        vip.text = info.vip.ToString();
+        vip.text = info.level.ToString();
     }
 }

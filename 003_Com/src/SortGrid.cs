@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Orders cells by CellBase.sortWeight, lowest first. Every child needs a CellBase.
+/// Orders cells by CellBase.Index, lowest first. Every child needs a CellBase.
 /// </summary>
 public class SortGrid : UIGrid {
 
@@ -14,6 +14,6 @@ public class SortGrid : UIGrid {
     {
         CellBase aa = a.GetComponent<CellBase>();
         CellBase bb = b.GetComponent<CellBase>();
-        return aa.sortWeight.CompareTo(bb.sortWeight);
+        return aa.Index.CompareTo(bb.Index);
     }
 }

@@ -31,6 +31,7 @@ public static class StaticData
     public static OrderDictionary<int, ChapterData> allTeachCopys;
     public static OrderDictionary<int, ChapterData> allBasicCopys;
     public static OrderDictionary<int, CopyData> allCopys;
+    public static OrderDictionary<int, ChapterData> allMapDateInfoDic;
 
     public static int addCount;
     public static int showTenCrusadeFunLevel;
@@ -87,6 +88,112 @@ public static class StaticData
     public static ExpeditionInfo currExpeditionInfo;
 
     public static string achievements = string.Empty;
+
+    public static UserData ࢤ
+    {
+        get { return userData; }
+    }
+
+    public static OrderDictionary<int, UIHero> ࢴ
+    {
+        get { return allHeros; }
+        set { allHeros = value; }
+    }
+
+    public static ExpeditionInfo ࢯ
+    {
+        get { return currExpeditionInfo; }
+    }
+
+    public static List<CharactorData> bts
+    {
+        get { return playerBattleHeros; }
+    }
+
+    public static LevelData btr
+    {
+        get { return currLevelData; }
+    }
+
+    public static bool bsx
+    {
+        get { return isOkToSaoDang; }
+    }
+
+    public static OrderDictionary<int, UIEquipment> bth
+    {
+        get { return allEquipments; }
+    }
+
+    /// <summary>
+    /// Equipment slots waiting to be sent with the next UIHero.TotalEquipsToHero.
+    /// </summary>
+    public static List<int> ࡶ = new List<int>();
+
+    /// <summary>
+    /// -1 when no value is pending; else the player's experience and level after a battle, as the
+    /// server reports them, which UserData.AddExp takes over.
+    /// </summary>
+    public static int ServerExp = -1;
+    public static int ServerLevel = -1;
+
+    public static bool IsBattleFailed;
+
+    public static int MineralMaxCount;
+
+    public static int mExp;
+    public static int mTotalExp;
+
+    public static bool isHeroTagVisible;
+    public static bool isDailyTaskTagVisible;
+    public static bool isNormalTaskTagVisible;
+
+    public static int PreLoadTotal;
+
+    public static bool IsNextMap;
+
+    public static int sweepRubyCost;
+
+    public static List<int> nHeroIDList = new List<int>();
+
+    public static List<int> globleSelectedMineHeros = new List<int>();
+
+    #region Arena
+    public static int ArenaRank;
+    public static int arenaCanBuyCount;
+    public static int EnterPlayArenaWinCount;
+    public static bool IsOffService;
+    public static List<int> defenseHeroIds = new List<int>();
+
+    /// <summary>
+    /// The rank a won arena fight brought, the places gained and the ruby reward, kept until the
+    /// rank-up window has shown them.
+    /// </summary>
+    public static int arenaRank;
+    public static int rankUpValue;
+    public static int rankUpReward;
+    #endregion
+
+    #region Battle
+    /// <summary>
+    /// Enemies of the wave being fought.
+    /// </summary>
+    public static List<CharactorData> battleEnemys = new List<CharactorData>();
+    public static List<CharactorData> myRolesQynOver = new List<CharactorData>();
+    public static List<CharactorData> myDeadRolesQynOver = new List<CharactorData>();
+    public static List<float> selfDmg = new List<float>();
+    public static List<float> enemyDmg = new List<float>();
+    public static bool isAuto;
+    public static bool pAutoUltimate;
+    public static int openAutoBattleLv;
+    public static long seed;
+    public static long randomSeed;
+
+    /// <summary>
+    /// The seed the server gave for this battle, sent back with its result.
+    /// </summary>
+    public static string battleSeed;
+    #endregion
 
     public static string Domain2Ip(string domain)
     {
@@ -257,6 +364,7 @@ public static class StaticData
         allTeachCopys = new OrderDictionary<int, ChapterData>();
         allBasicCopys = new OrderDictionary<int, ChapterData>();//日常
         allCopys = new OrderDictionary<int, CopyData>();
+        allMapDateInfoDic = new OrderDictionary<int, ChapterData>();
 
         List<DictBigCopy> allBigCopys = DictBigCopyBlo.GetAllBigCopys();
 
@@ -273,21 +381,21 @@ public static class StaticData
             var limit = allBigCopyLimit[i];
             // Only limits of type 0 for daily copies set a chapter's maxTimes; a limit for a
             // chapter not yet loaded is skipped.
-            if (limit.LimitType == 0 && limit.copyType == EverydayCopyType && allBasicCopys.ContainsKey(limit.BigCopyId))
+            if (limit.PropId == 0 && limit.ClassId == EverydayCopyType && allBasicCopys.ContainsKey(limit.BCId))
             {
-                allBasicCopys[limit.BigCopyId].maxTimes = limit.maxTimes;
+                allBasicCopys[limit.BCId].maxTimes = (int)limit.ValNum;
             }
         }
 
         List<DictCopy> allCopysDict = DictCopyBlo.GetAllCopys();
         foreach (DictCopy c in allCopysDict)
         {
-            if (allBasicCopys.ContainsKey(c.bigCopyId))
+            if (allBasicCopys.ContainsKey(c.BCId))
             {
                 CopyData copy = new CopyData(c);
-                copy.chapter = allBasicCopys[c.bigCopyId];
+                copy.chapter = allBasicCopys[c.BCId];
                 // Add throws on a duplicate copyId, in the chapter and in allCopys alike.
-                allBasicCopys[c.bigCopyId].copys.Add(copy.copyId, copy);
+                allBasicCopys[c.BCId].copys.Add(copy.copyId, copy);
                 allCopys.Add(copy.copyId, copy);
             }
         }
@@ -296,18 +404,18 @@ public static class StaticData
         for (int i = 0; i < allCopyLimits.Count; i++)
         {
             var limit = allCopyLimits[i];
-            if (allCopys.ContainsKey(limit.copyId))
+            if (allCopys.ContainsKey(limit.CId))
             {
-                allCopys[limit.copyId].limits.Add(limit);
+                allCopys[limit.CId].limits.Add(limit);
             }
         }
 
         // Player progress for copies missing from the dictionary is dropped without notice.
         foreach (InstPlayerCopy ia in instPlayerCopys)
         {
-            if (allCopys.ContainsKey(ia.CopyId))
+            if (allCopys.ContainsKey(ia.CId))
             {
-                allCopys[ia.CopyId].Update(ia);
+                allCopys[ia.CId].Update(ia);
             }
         }
 
@@ -461,7 +569,7 @@ public static class StaticData
         // below. Example: powerCost 12 gives (int)(12*5/6f) = 10 deducted.
         if (currLevelData.copyType == CopyType.TREASURE)
         {
-            userData.power -= (int)(currLevelData.powerCost * 5 / 6f);
+            userData.CurrentPower -= (int)(currLevelData.powerCost * 5 / 6f);
             return;
         }
 
@@ -499,13 +607,13 @@ public static class StaticData
         {
             // A sweep charges the full cost once per sweep, so addCount must still hold the sweep
             // count here; it is reset only after this deduction.
-            userData.power -= allCopys[currLevelData.copyId].powerCost * addCount;
+            userData.CurrentPower -= allCopys[currLevelData.copyId].powerCost * addCount;
         }
         else
         {
             // A single fight charges 5/6 of the copy's power cost, truncated toward zero. Example:
             // powerCost 6 deducts 5, powerCost 1 deducts 0.
-            userData.power -= (int)(allCopys[currLevelData.copyId].powerCost * 5 / 6f);
+            userData.CurrentPower -= (int)(allCopys[currLevelData.copyId].powerCost * 5 / 6f);
         }
         addCount = 0;
     }
@@ -522,7 +630,7 @@ public static class StaticData
         // Price list separated by '|', keyed by zero-based index. Example: "10|20|50" gives {0:10,
         // 1:20, 2:50}. Empty parts are skipped, so the indices shift; a non-numeric part throws.
         dicBuyPower = new Dictionary<int, int>();
-        string[] priceArray = bufferConfig.value.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+        string[] priceArray = bufferConfig.NameValue.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < priceArray.Length; i++)
         {
             dicBuyPower.Add(i, int.Parse(priceArray[i]));
@@ -537,7 +645,7 @@ public static class StaticData
     {
         // Same format as the power price list: "5|10" gives {0:5, 1:10}.
         dicPvpFightCount = new Dictionary<int, int>();
-        string[] strs = value.value.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+        string[] strs = value.NameValue.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < strs.Length; i++)
         {
             dicPvpFightCount.Add(i, int.Parse(strs[i]));
@@ -554,11 +662,11 @@ public static class StaticData
         {
             InstPlayerExtendsProp prop = propList[i];
             // propId and propValue are nullable; .Value throws if the server leaves them out.
-            DictPropEnum propId = (DictPropEnum)prop.PropId.Value;
+            DictPropEnum propId = (DictPropEnum)prop.PropId;
             switch (propId)
             {
                 case DictPropEnum.BuyMoney:
-                    userData.buyMoneyTimes = prop.propValue.Value;
+                    userData.buyMoneyTimes = prop.Times;
                     break;
 
                 case DictPropEnum.Temple:
@@ -573,8 +681,8 @@ public static class StaticData
                         if (c.propId == (int)propId)
                         {
                             c.hasExtendProp = true;
-                            c.times = prop.propValue.Value;
-                            c.lastTime = prop.propTime.Value;
+                            c.times = prop.Times;
+                            c.lastTime = prop.Time;
                             break;
                         }
 
@@ -582,60 +690,60 @@ public static class StaticData
                     break;
 
                 case DictPropEnum.BuyPower:
-                    userData.buyPowerTimes = prop.propValue.Value;
+                    userData.buyPowerTimes = prop.Times;
                     break;
                 case DictPropEnum.RefreshPower:
-                    userData.SetLastPowerTime(prop.propTime.Value);
+                    userData.SetLastPowerTime(prop.Time);
                     break;
                 case DictPropEnum.BuySkillPointNum:
-                    userData.SetBuySkillNum(prop.propValue.Value);
+                    userData.SetBuySkillNum(prop.Times);
                     break;
 
                 case DictPropEnum.BuyArenaTimes:
-                    userData.buyArenaTimes = prop.propValue.Value;
+                    userData.buyArenaTimes = prop.Times;
                     break;
 
                 case DictPropEnum.ShopRe:
                     // Shop ids are looked up directly, so InitShopdatas must run before this
                     // method and these shops must exist in the shop table.
-                    allShops[10].refreshCount = prop.propValue.Value;
+                    allShops[10].refreshedCount = prop.Times;
                     break;
 
                 case DictPropEnum.YZShopRe:
-                    allShops[16].refreshCount = prop.propValue.Value;
+                    allShops[16].refreshedCount = prop.Times;
                     break;
                 case DictPropEnum.PVPShopRe:
-                    allShops[17].refreshCount = prop.propValue.Value;
+                    allShops[17].refreshedCount = prop.Times;
                     break;
                 case DictPropEnum.GoblinShopRe:
-                    allShops[14].refreshCount = prop.propValue.Value;
+                    allShops[14].refreshedCount = prop.Times;
                     break;
                 case DictPropEnum.BlackMarketRe:
-                    allShops[15].refreshCount = prop.propValue.Value;
+                    allShops[15].refreshedCount = prop.Times;
                     break;
                 case DictPropEnum.SearchMineral:
-                    searchMineralCount = prop.propValue.Value;
+                    searchMineralCount = prop.Times;
                     break;
                 case DictPropEnum.YK:
                     // strValue "1" means the card is active; any other value sets monthCardDays to
                     // -1.
-                    if (prop.strValue == "1")
+                    if (prop.State == "1")
                     {
-                        userData.monthCardDays = prop.propValue.Value;
+                        userData.monthCardDays = prop.Times;
                         // Task 7 is created here if the task list lacks it. InitPlayerTasks also
                         // adds it, so at login it already exists and is not added twice.
                         UITask ykTask = UITask.GetPlayerTaskByTaskId(7);
                         if (ykTask == null)
                         {
                             ykTask = new UITask();
-                            ykTask.taskId = 7;
-                            ykTask.title = DictTaskDataBlo.GetTaskTitleById(ykTask.taskId);
-                            ykTask.desc = DictTaskDataBlo.GetTaskDescById(ykTask.taskId);
+                            ykTask.TaskId = 7;
+                            ykTask.Title = DictTaskDataBlo.GetTaskTitleById(ykTask.TaskId);
+                            ykTask.Desc = DictTaskDataBlo.GetTaskDescById(ykTask.TaskId);
                             ykTask.targetType = LevelTaskTargetType;
-                            ykTask.levelLimit = DictTaskDataBlo.GetTaskLevelLimit(ykTask.taskId);
-                            ykTask.rewards = DictTaskDataBlo.GetTaskRewardsById(ykTask.taskId);
-                            ykTask.targets = DictTaskDataBlo.GetTaskTargetsById(ykTask.taskId);
-                            ykTask.isDaily = true;
+                            ykTask.TaskLevel = DictTaskDataBlo.GetTaskLevelLimit(ykTask.TaskId);
+                            ykTask.RewardList = DictTaskDataBlo.GetTaskRewardsById(ykTask.TaskId);
+                            ykTask.TargetList = DictTaskDataBlo.GetTaskTargetsById(ykTask.TaskId);
+                            ykTask.IsDaily = true;
 
                             dicDailyTasks.Add(7, ykTask);
                         }
@@ -657,7 +765,7 @@ public static class StaticData
     {
         foreach (var bufferConfig in list)
         {
-            var key = bufferConfig.key;
+            var key = bufferConfig.Name;
             if (key == null) continue;
 
             if (gameConfigSwitch == null)
@@ -674,10 +782,10 @@ public static class StaticData
                     InitBuyPowerDic(bufferConfig);
                     break;
                 case 1:
-                    userData.SetBuySkillCost(bufferConfig.value);
+                    userData.SetBuySkillCost(bufferConfig.NameValue);
                     break;
                 case 2:
-                    userData.SetBuySkillPointPerNum(bufferConfig.value);
+                    userData.SetBuySkillPointPerNum(bufferConfig.NameValue);
                     break;
                 case 3:
                     InitBuyPvpCountDic(bufferConfig);
@@ -695,7 +803,7 @@ public static class StaticData
         foreach (DictShop ds in allShopsDict)
         {
             ShopData data = new ShopData(ds);
-            allShops.Add(ds.shopId, data);
+            allShops.Add(ds.Sid, data);
         }
     }
 
@@ -734,7 +842,7 @@ public static class StaticData
         foreach (DictHero h in allHerosDict)
         {
             UIHero hero = new UIHero(h);
-            allHeros.Add(hero.heroId, hero);
+            allHeros.Add(hero.HeroId, hero);
         }
     }
 
@@ -749,7 +857,7 @@ public static class StaticData
         foreach (DictGoods e in allEquipsDict)
         {
             UIEquipment equip = new UIEquipment(e);
-            allEquipments.Add(equip.equipId, equip);
+            allEquipments.Add(equip.ID, equip);
         }
 
         List<DictGoodsDesc> allDescs = DictGoodsBlo.GetAllGoodsDescs();
@@ -758,12 +866,12 @@ public static class StaticData
             DictGoodsDesc dgd = allDescs[i];
             if (allEquipments.ContainsKey(dgd.GoodsId.Value))
             {
-                allEquipments[dgd.GoodsId.Value].descs.Add(dgd.desc);
+                allEquipments[dgd.GoodsId.Value].descs.Add(dgd.GoodsDesc);
                 // The first description row for a goods id becomes its main description; later
                 // rows are only appended to descs.
-                if (string.IsNullOrEmpty(allEquipments[dgd.GoodsId.Value].description))
+                if (string.IsNullOrEmpty(allEquipments[dgd.GoodsId.Value].Description))
                 {
-                    allEquipments[dgd.GoodsId.Value].description = dgd.desc;
+                    allEquipments[dgd.GoodsId.Value].Description = dgd.GoodsDesc;
                 }
             }
         }
@@ -774,8 +882,8 @@ public static class StaticData
             DictGoodsCompoundRule dgcr = dgcrs[i];
             if (allEquipments.ContainsKey(dgcr.GoodsId))
             {
-                allEquipments[dgcr.GoodsId].compoundGoodsIds.Add(dgcr.NeedGoodsId);
-                allEquipments[dgcr.GoodsId].compoundGoodsNums.Add(dgcr.NeedNum);
+                allEquipments[dgcr.GoodsId].CompoundId.Add(dgcr.NeedGoodsId);
+                allEquipments[dgcr.GoodsId].CompoundCount.Add(dgcr.NeedNum);
             }
         }
 
@@ -795,9 +903,9 @@ public static class StaticData
         {
             DictCopyDrop cdrop = cdrops[i];
             // Duplicate drop rows for the same goods and copy are stored once.
-            if (allEquipments.ContainsKey(cdrop.GoodsId) && !allEquipments[cdrop.GoodsId].dropCopyIds.Contains(cdrop.copyId))
+            if (allEquipments.ContainsKey(cdrop.GoodsId) && !allEquipments[cdrop.GoodsId].dropCopyIds.Contains(cdrop.Cid))
             {
-                allEquipments[cdrop.GoodsId].dropCopyIds.Add(cdrop.copyId);
+                allEquipments[cdrop.GoodsId].dropCopyIds.Add(cdrop.Cid);
             }
         } 
 
@@ -815,13 +923,13 @@ public static class StaticData
             // Throws for a goods id missing from allEquipments. A negative value lowers the count;
             // the result is clamped to 0..maxCount, so any overflow beyond maxCount is lost.
             allEquipments[equip.Key].count += equip.Value;
-            allEquipments[equip.Key].count = Mathf.Clamp(allEquipments[equip.Key].count, 0, allEquipments[equip.Key].maxCount);
-            allEquipments[equip.Key].updateTime = Utils.Time.GetTime();
+            allEquipments[equip.Key].count = Mathf.Clamp(allEquipments[equip.Key].count, 0, allEquipments[equip.Key].CountMax);
+            allEquipments[equip.Key].GenerateTime = Utils.Time.GetTime();
 
             if (allEquipments[equip.Key].type == EquipmentType.EQUIP_FRAGMEN
                 || allEquipments[equip.Key].type == EquipmentType.ROULEAU_FRAGMEN
                 || allEquipments[equip.Key].type == EquipmentType.EQUIPMENT
-                || allEquipments[equip.Key].type == EquipmentType.EQUIPMENT_FRAG)
+                || allEquipments[equip.Key].type == EquipmentType.EQUIP_FRAGMEN)
             {
                 bh = true;
             }
@@ -863,7 +971,7 @@ public static class StaticData
         {
             UIMail mail = new UIMail(instMail);
             // Add throws on a duplicate mail id.
-            allMail.Add((int)instMail.mailId, mail);
+            allMail.Add((int)instMail.PMId, mail);
         }
 
         DataMessageTool.AddHandler(DataMessage.ASK_MAIL, UIMail.AskMail);
@@ -875,9 +983,9 @@ public static class StaticData
         {
             UIAnnex ua = new UIAnnex(annex);
             // Attachments whose mail is unknown are dropped.
-            if (allMail.ContainsKey((int)annex.mailId.Value))
+            if (allMail.ContainsKey((int)annex.PMId))
             {
-                allMail[(int)annex.mailId.Value].annexes.Add(ua);
+                allMail[(int)annex.PMId].annexList.Add(ua);
             }
         }
     }
@@ -905,7 +1013,7 @@ public static class StaticData
             // ContainsKey first.
             if(allMail[(int)annex.PMId] != null)
             {
-                allMail[(int)annex.PMId].annexes.Add(ua);
+                allMail[(int)annex.PMId].annexList.Add(ua);
             }
         }
     }
@@ -974,7 +1082,7 @@ public static class StaticData
         allSigns = new OrderDictionary<int, UISign>();
         foreach (DictSignInReward uis in signing)
         {
-            allSigns.Add(uis.day.Value, new UISign(uis));
+            allSigns.Add(uis.DayNum, new UISign(uis));
         }
 
         // Today's sign-in state is requested from the server; signedCount and signOnType stay at
@@ -1008,12 +1116,12 @@ public static class StaticData
         playerBattleHeros.Clear();
         for (int i = 0; i < herosbaseinfo.Count; i++)
         {
-            herosbaseinfo[i].hero.RefreshHeroAttribute();
-            CharactorData hero = new CharactorData(herosbaseinfo[i].hero);
+            herosbaseinfo[i].dictHero.RefreshHeroAttribute();
+            CharactorData hero = new CharactorData(herosbaseinfo[i].dictHero);
             // hpRate and energyRate are percentages. Example: maxHp 2000 at hpRate 35 gives hp
             // 700, truncated.
-            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].hpRate / 100f);
-            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].energyRate / 100f);
+            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].bloodLNum / 100f);
+            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].LForce / 100f);
             playerBattleHeros.Add(hero);
         }
     }
@@ -1031,8 +1139,8 @@ public static class StaticData
             UIHero heroinfo = UIHero.GetHeroById(herosbaseinfo[i].heroId);
             heroinfo.RefreshHeroAttribute();
             CharactorData hero = new CharactorData(heroinfo);
-            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].hpRate * 0.01f);
-            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].energyRate * 0.01f);
+            hero.hp = (int)(hero.maxHp * herosbaseinfo[i].hp * 0.01f);
+            hero.energy = (int)(hero.maxEnergy * herosbaseinfo[i].mp * 0.01f);
             playerBattleHeros.Add(hero);
         }
     }
@@ -1174,25 +1282,25 @@ public static class StaticData
         allLoading = 2; yield return null;
 
         unionData = new UnionData();
-        unionData.worshipMaxTimes = DictVIPDataBlo.GetWorShipMaxTimes(userData.vipLevel);
-        unionData.rubyWorshipVipLevel = DictVIPDataBlo.GetRubyWorShipFunOpenVIPLevel();
+        unionData.WorshipMaxCount = DictVIPDataBlo.GetWorShipMaxTimes(userData.VipLevel);
+        unionData.WorshipVipLimit = DictVIPDataBlo.GetRubyWorShipFunOpenVIPLevel();
         // A unionId of 0 or less means the player has no guild.
         if (data.union.unionId > 0)
         {
-            unionData.hasUnion = true;
-            unionData.myUnionInfo.unionId = data.union.unionId;
-            unionData.myUnionInfo.unionName = data.union.unionName;
+            unionData.InMyUnion = true;
+            unionData.MyUnion.UnionId = data.union.unionId;
+            unionData.MyUnion.UnionName = data.union.unionName;
         }
         else
         {
-            unionData.hasUnion = false;
+            unionData.InMyUnion = false;
         }
         List<InstPlayerExtendsProp> propList = ProtoToModel.toInstPlayerExtendsProps(data.playerExtendsProps);
         ExtendPropHandle(propList);
         allLoading = 1; yield return null;
 
         InstPlayerUserGuide guide = ProtoToModel.toInstPlayerUserGuide(data.guide);
-        userData.userGuide = new UIUserGuide(guide.GuideId.Value, guide.stepId.Value, guide.subStepId.Value, guide.state.Value);
+        userData.UserGuide = new UIUserGuide(guide.ActionId, guide.ActionFlag, guide.LevelId, guide.LevelFlag);
 
         DataMessageTool.AddHandler(DataMessage.TAG_CHANGE, PopupMenu.OnTagChangeHandler);
         DataMessageTool.AddHandler(DataMessage.VIP_LEVLE_CHANGE, UserData.OnVIPLevelChange);
@@ -1236,7 +1344,7 @@ public static class StaticData
         foreach (DictModule limited in list)
         {
             // The indexer is used, so a repeated moduleId keeps the last row.
-            modulesLimited[limited.moduleId] = limited;
+            modulesLimited[limited.MId] = limited;
         }
     }
 
@@ -1250,11 +1358,11 @@ public static class StaticData
         {
             return false;
         }
-        int? showLevel = modulesLimited[(int)module].showLevel;
-        if (showLevel.HasValue && userData.level >= showLevel.Value)
+        int? showLevel = modulesLimited[(int)module].ShowPLId;
+        if (showLevel.HasValue && userData.Level >= showLevel.Value)
         {
-            int? showVipLevel = modulesLimited[(int)module].showVipLevel;
-            if (showVipLevel.HasValue && userData.vipLevel >= showVipLevel.Value)
+            int? showVipLevel = modulesLimited[(int)module].ShowVLId;
+            if (showVipLevel.HasValue && userData.VipLevel >= showVipLevel.Value)
             {
                 return true;
             }
@@ -1268,11 +1376,11 @@ public static class StaticData
     /// </summary>
     public static bool isModuleOpen(DictModuleEnum moddd)
     {
-        int? openLevel = modulesLimited[(int)moddd].openLevel;
-        if (openLevel.HasValue && userData.level >= openLevel.Value)
+        int? openLevel = modulesLimited[(int)moddd].OpenPLId;
+        if (openLevel.HasValue && userData.Level >= openLevel.Value)
         {
-            int? openVipLevel = modulesLimited[(int)moddd].openVipLevel;
-            if (openVipLevel.HasValue && userData.vipLevel >= openVipLevel.Value)
+            int? openVipLevel = modulesLimited[(int)moddd].OpenVLId;
+            if (openVipLevel.HasValue && userData.VipLevel >= openVipLevel.Value)
             {
                 return true;
             }
@@ -1288,13 +1396,13 @@ public static class StaticData
         foreach (InstPlayerTask task in playerTasks)
         {
             UITask uitask = new UITask(task);
-            if (uitask.isDaily)
+            if (uitask.IsDaily)
             {
-                dicDailyTasks.Add(uitask.taskId, uitask);
+                dicDailyTasks.Add(uitask.TaskId, uitask);
             }
             else
             {
-                dicNormalTasks.Add(uitask.taskId, uitask);
+                dicNormalTasks.Add(uitask.TaskId, uitask);
             }
         }
 
@@ -1302,20 +1410,20 @@ public static class StaticData
         if (!dicDailyTasks.ContainsKey(7))
         {
             UITask ykTask = new UITask();
-            ykTask.taskId = 7;
-            ykTask.title = DictTaskDataBlo.GetTaskTitleById(ykTask.taskId);
-            ykTask.desc = DictTaskDataBlo.GetTaskDescById(ykTask.taskId);
+            ykTask.TaskId = 7;
+            ykTask.Title = DictTaskDataBlo.GetTaskTitleById(ykTask.TaskId);
+            ykTask.Desc = DictTaskDataBlo.GetTaskDescById(ykTask.TaskId);
             ykTask.targetType = LevelTaskTargetType;
-            ykTask.levelLimit = DictTaskDataBlo.GetTaskLevelLimit(ykTask.taskId);
-            ykTask.rewards = DictTaskDataBlo.GetTaskRewardsById(ykTask.taskId);
-            ykTask.targets = DictTaskDataBlo.GetTaskTargetsById(ykTask.taskId);
-            ykTask.isDaily = true;
+            ykTask.TaskLevel = DictTaskDataBlo.GetTaskLevelLimit(ykTask.TaskId);
+            ykTask.RewardList = DictTaskDataBlo.GetTaskRewardsById(ykTask.TaskId);
+            ykTask.TargetList = DictTaskDataBlo.GetTaskTargetsById(ykTask.TaskId);
+            ykTask.IsDaily = true;
 
             dicDailyTasks.Add(7, ykTask);
         }
 
 
-        Debug.Log("Receive Task Info. DailyTask Count:" + dicDailyTasks.Count + " NormalTask Count:" + dicNormalTasks.Count);
+        Debug.Log("Receive Task Info. DailyTask Count:" + dicDailyTasks.Size + " NormalTask Count:" + dicNormalTasks.Size);
     }
 
     /// <summary>
@@ -1356,14 +1464,14 @@ public static class StaticData
         for (int i = 0; i < heroSkillsDict.Count; i++)
         {
             if (i > 0) skillIds += ",";
-            skillIds += "" + heroSkillsDict[i].skillId;
+            skillIds += "" + heroSkillsDict[i].HSId;
         }
         List<DictHeroSkillLevel> allSkillLevel = DictHeroSkillLevelBlo.GetAll(skillIds);
 
         foreach (DictHero h in allHerosDict)
         {
             UIHero hero = new UIHero(h, stars, Qualitys);
-            allHeros.Add(hero.heroId, hero);
+            allHeros.Add(hero.HeroId, hero);
         }
         IList<DictLevel> heroLevels = DictHeroLevelDataBlo.GetAllHeroLevel();
 
@@ -1378,58 +1486,61 @@ public static class StaticData
                 {
                     if (cul.LevelId == playerHero.LevelId)
                     {
-                        lsLevelUp = cul.level;
+                        lsLevelUp = cul.LevelNum;
                         break;
                     }
                 }
                 // Level, quality and star default to 0 when the instance's id has no dictionary
                 // row.
-                hero.level = lsLevelUp;
+                hero.Level = lsLevelUp;
 
                 int levelQuality = 0;
                 foreach (DictHeroQuality dhq in Qualitys)
                 {
-                    if (dhq.qualityId == playerHero.qualityId)
+                    if (dhq.HQId == playerHero.HQId)
                     {
-                        levelQuality = dhq.quality;
+                        levelQuality = dhq.HQLevel;
                         break;
                     }
                 }
-                hero.quality = levelQuality;
+                hero.Quality = levelQuality;
 
                 int lsStar = 0;
                 foreach (DictStar s in stars)
                 {
-                    if (s.StarId == playerHero.starId)
+                    if (s.StarId == playerHero.StartId)
                     {
-                        lsStar = s.star;
+                        lsStar = s.StarLevel;
                         break;
                     }
                 }
-                hero.star = lsStar;
-                hero.exp = playerHero.exp;
-                hero.owned = true;
+                hero.Star = lsStar;
+                hero.Exp = playerHero.CurrentExp;
+                hero.IsOwned = true;
+                hero.hqid = playerHero.HQId;
+                hero.levelId = playerHero.LevelId;
+                hero.starId = playerHero.StartId;
 
-                hero.lockState = playerHero.lockState;
+                hero.lockState = playerHero.LockState;
 
                 // Experience needed comes from the row for the next star, star+1; at the top star
                 // there is no row and it stays 0.
                 int lsMAXStar = 0;
                 foreach (DictStar s in stars)
                 {
-                    if (s.star == hero.star + 1)
+                    if (s.StarLevel == hero.Star + 1)
                     {
-                        lsMAXStar = s.needStarExp;
+                        lsMAXStar = s.StarExp;
                         break;
                     }
                 }
-                hero.nextStarExp = lsMAXStar;
+                hero.evolveShardCost = lsMAXStar;
                 int lsCurrStarExp = 0;
                 foreach (DictStar s in stars)
                 {
-                    if (s.star == hero.star)
+                    if (s.StarLevel == hero.Star)
                     {
-                        lsCurrStarExp = s.currStarExp;
+                        lsCurrStarExp = s.StarExp;
                         break;
                     }
                 }
@@ -1437,9 +1548,9 @@ public static class StaticData
                 int lsMaxLVCanUp = 0;
                 foreach (DictLevel p in heroLevels)
                 {
-                    if (p.level == hero.level)
+                    if (p.LevelNum == hero.Level)
                     {
-                        lsMaxLVCanUp = p.maxLevel;
+                        lsMaxLVCanUp = p.NeedPlayerLevel;
                         break;
                     }
                 }
@@ -1447,13 +1558,13 @@ public static class StaticData
                 foreach (DictHeroQualityEquip dhqe in allHeroQualityEquip)
                 {
 
-                    if (dhqe.HeroId == playerHero.HeroId && dhqe.qualityId == playerHero.qualityId)
+                    if (dhqe.HeroId == playerHero.HeroId && dhqe.HQId == playerHero.HQId)
                     {
                         UIEquipment e = UIEquipment.GetEquipById(dhqe.GoodsId);
                         // Slots are filled for the hero's current quality, and the equipped data
                         // below is written into them, so a slot with no quality row would throw
                         // there.
-                        hero.equipments[dhqe.slot] = new UIHeroEquipment(e, playerHero.HeroId, dhqe.slot);
+                        hero.equipments[dhqe.EquipLocation] = new UIHeroEquipment(e, playerHero.HeroId, dhqe.EquipLocation);
                     }
                 }
 
@@ -1461,7 +1572,7 @@ public static class StaticData
                 {
                     if (dhs.HeroId == playerHero.HeroId)
                     {
-                        hero.skills[dhs.skillIndex] = new UIHeroSkill(dhs);
+                        hero.skills[dhs.SkillSeq] = new UIHeroSkill(dhs);
                     }
                 }
             }
@@ -1472,51 +1583,51 @@ public static class StaticData
             if (allHeros.ContainsKey(equip.HeroId))
             {
                 UIHero hero = allHeros[equip.HeroId];
-                hero.equipments[equip.slot].instId = equip.instId;
-                hero.equipments[equip.slot].heroId = equip.HeroId;
-                hero.equipments[equip.slot].playerId = equip.playerId;
-                hero.equipments[equip.slot].strengthLevel = equip.strengthLevel;
-                hero.equipments[equip.slot].slot = equip.slot;
+                hero.equipments[equip.EquipLocation].hid = equip.Id;
+                hero.equipments[equip.EquipLocation].heroId = equip.HeroId;
+                hero.equipments[equip.EquipLocation].playerId = equip.PId;
+                hero.equipments[equip.EquipLocation].enchantLevel = equip.CurrentLevel;
+                hero.equipments[equip.EquipLocation].equipType = equip.EquipLocation;
 
                 int lsStrthenLevel = 0;
                 foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
                 {
-                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.GoodsId).quality)
+                    if (dweq.GQId == (int)UIEquipment.GetEquipById(equip.GoodsId).quality)
                     {
                         lsStrthenLevel++;
                     }
                 }
                 // The maximum strengthen level is the number of level rows for this quality minus
                 // one. Example: 11 rows give a maximum of 10.
-                hero.equipments[equip.slot].maxStrengthLevel = lsStrthenLevel != 0 ? lsStrthenLevel - 1 : 0;
+                hero.equipments[equip.EquipLocation].enchantMaxLevel = lsStrthenLevel != 0 ? lsStrthenLevel - 1 : 0;
 
                 int lsMAXStrthenLevel = 0;
                 foreach (DictEquipQualityLevel dweq in allEquipQualityLevel)
                 {
-                    if (dweq.quality == (int)UIEquipment.GetEquipById(equip.GoodsId).quality && dweq.level == equip.strengthLevel)
+                    if (dweq.GQId == (int)UIEquipment.GetEquipById(equip.GoodsId).quality && dweq.LevelNum == equip.CurrentLevel)
                     {
-                        lsMAXStrthenLevel = dweq.needExp;
+                        lsMAXStrthenLevel = dweq.ExpNum;
                         break;
                     }
                 }
-                hero.equipments[equip.slot].levelNeedExp = lsMAXStrthenLevel;
+                hero.equipments[equip.EquipLocation].enchantMaxExp = lsMAXStrthenLevel;
 
                 foreach (DictGoodsProp prop in gdProps)
                 {
                     if (prop.GoodsId == equip.GoodsId)
                     {
-                        hero.equipments[equip.slot].baseProps[prop.PropId] = (float)prop.propValue;
-                        hero.equipments[equip.slot].growProps[prop.PropId] = (float)prop.growValue;
+                        hero.equipments[equip.EquipLocation].basePropInfo[prop.PropId] = (float)prop.ValNum;
+                        hero.equipments[equip.EquipLocation].equipProp[prop.PropId] = (float)prop.LevelProp;
 
-                        if (hero.equipments[equip.slot].strengthLevel > 0)
+                        if (hero.equipments[equip.EquipLocation].enchantLevel > 0)
                         {
                             // The strengthen bonus is the base value times the level. Example:
                             // base 5 at level 3 gives 15.
-                            hero.equipments[equip.slot].strengthProps[prop.PropId] = (float)prop.propValue * hero.equipments[equip.slot].strengthLevel;
+                            hero.equipments[equip.EquipLocation].propDetail[prop.PropId] = (float)prop.ValNum * hero.equipments[equip.EquipLocation].enchantLevel;
                         }
                     }
                 }
-                hero.equipments[equip.slot].state = EquipmentState.HAD_DRESS;
+                hero.equipments[equip.EquipLocation].equipmentState = EquipmentState.HAD_DRESS;
             }
         }
 
@@ -1524,10 +1635,10 @@ public static class StaticData
         foreach (DictHeroSkill iks in heroSkillsDict)
         {
             // Skill type 12 marks skills whose buffs are loaded for before-battle factors.
-            if (iks.skillType == 12)
+            if (iks.SCId == 12)
             {
                 if (!string.IsNullOrEmpty(buffSkillIds)) buffSkillIds += ",";
-                buffSkillIds += iks.skillId;
+                buffSkillIds += iks.HSId;
             }
         }
         IList<DictHeroSkillBuff> dhsb = DictHeroSkillBuffBlo.GetAll(buffSkillIds);
@@ -1535,57 +1646,57 @@ public static class StaticData
         foreach (DictHeroSkillBuff tt in dhsb)
         {
             if (!string.IsNullOrEmpty(tmpss)) tmpss += ",";
-            tmpss += tt.buffId;
+            tmpss += tt.HSBId;
         }
         List<DictHeroSkillBuffFactor> dhsbfList = DictHeroSkillBuffFactorBlo.GetAll(tmpss);
 
         foreach (InstHeroSkill iks in heroSkills)
         {
-            if (allHeros.ContainsKey(iks.HeroId.Value))
+            if (allHeros.ContainsKey((int)iks.HeroId.Value))
             {
-                UIHero lsHero = allHeros[iks.HeroId.Value];
+                UIHero lsHero = allHeros[(int)iks.HeroId.Value];
                 foreach (UIHeroSkill lss in lsHero.skills)
                 {
-                    if (lss.skillId == iks.SkillId)
+                    if (lss.skillId == iks.HSId)
                     {
-                        lss.learned = true;
-                        lss.level = iks.level.Value;
-                        lss.instSkillId = iks.instSkillId;
+                        lss.isLearned = true;
+                        lss.currentLevel = iks.HSLevel;
+                        lss.internalId = iks.Id;
                         foreach (DictHeroSkillLevel dsl in allSkillLevel)
                         {
-                            if (lss.skillId == dsl.skillId && lss.level == dsl.Level)
+                            if (lss.skillId == dsl.HSId && lss.currentLevel == dsl.Level)
                             {
-                                lss.effectValue = dsl.effectValue;
-                                lss.costValue = dsl.costValue;
-                                lss.growValue = dsl.growValue;
+                                lss.effectValue = dsl.EffectValue;
+                                lss.gold = dsl.CostGold;
+                                lss.growValue = dsl.GrowValue;
                                 break;
                             }
                         }
 
-                        if (lss.classId == SkillClassId.BEFORE_BATTLE_SKILL)
+                        if (lss.skillClassId == SkillClassId.BEFORE_BATTLE_SKILL)
                         {
                             foreach (DictHeroSkillBuff buff in dhsb)
                             {
-                                if (buff.skillId == lss.skillId)
+                                if (buff.HSId == lss.skillId)
                                 {
                                     foreach (DictHeroSkillBuffFactor factor in dhsbfList)
                                     {
-                                        if (factor.buffId == buff.buffId)
+                                        if (factor.HSBId == buff.HSBId)
                                         {
-                                            int propId = (int)UIHeroSkill.GetPropIdFromBFId((DictBuffFactorEnum)factor.factorId);
+                                            int propId = (int)UIHeroSkill.GetPropIdFromBFId((DictBuffFactorEnum)factor.BFId);
                                             // Factor value is base + level × grow. Example: base
                                             // 0.1, grow 0.02, level 5 gives 0.2. Factors whose
                                             // property id is 0 are skipped.
-                                            float factorValue = (float)(factor.baseValue + lss.level * factor.growValue);
+                                            float factorValue = (float)(factor.DefaultBFNum + lss.currentLevel * factor.GrowUpNum);
                                             if (propId != 0)
                                             {
-                                                if (lss.factors.ContainsKey(propId))
+                                                if (lss.skillBuffValues.ContainsKey(propId))
                                                 {
-                                                    lss.factors[propId] = factorValue;
+                                                    lss.skillBuffValues[propId] = factorValue;
                                                 }
                                                 else
                                                 {
-                                                    lss.factors.Add(propId, factorValue);
+                                                    lss.skillBuffValues.Add(propId, factorValue);
                                                 }
                                             }
                                         }
@@ -1610,7 +1721,7 @@ public static class StaticData
         // place.
         foreach (UIHero hero in UIHero.GetAllHeroData())
         {
-            if (hero.owned)
+            if (hero.IsOwned)
             {
                 hero.RefreshHeroAttribute(qlityProps, starProps, starPowers, qualityPowers, equipLevelPowers, heroSkillsDict);
                 hero.RefreshEqupmentsState();

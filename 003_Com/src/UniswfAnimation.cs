@@ -96,7 +96,7 @@ public class UniswfAnimation : FightingAnimation {
         return mc.isPlaying;
     }
 
-    public override Color heroColor
+    public override Color colorMix
     {
         set
         {

@@ -47,6 +47,8 @@ public class UserData
 	public int Exp;
 	/**玩家当前等级经验上限*/
 	public int LevelExpMax;
+	/**玩家当前等级英雄等级上限*/
+	public int HeroLevelMax;
 	/**玩家当前体力*/
 	private int power;
 	/**玩家体力上限*/
@@ -111,6 +113,16 @@ public class UserData
 	public long ServerTime;
 	/**升级时奖励的体力*/
 	public int LevelUpPower;
+	/**今日已购买金币次数*/
+	public int buyMoneyTimes;
+	/**今日已购买体力次数*/
+	public int buyPowerTimes;
+	/**今日已购买竞技场挑战次数*/
+	public int buyArenaTimes;
+	/**月卡剩余天数,没有月卡为-1*/
+	public int monthCardDays = -1;
+	/**今日已点金次数*/
+	public int GoldFingerUseCount;
 
 	public int SingLeMessageId = -1;
 	#endregion 
@@ -155,7 +167,7 @@ public class UserData
         set
         {
             // Sets the countdown and the cached field together so both start from the same count.
-            SkillCountdown.Current = value;
+            SkillCountdown.currentEnergy = value;
             skillPoint = value;
         }
     }
@@ -192,6 +204,37 @@ public class UserData
 			}
 		}
 	}
+
+    /// <summary>
+    /// 下次购买技能点的价格
+    /// </summary>
+    public int NextSkillPointCost
+    {
+        get
+        {
+            // Past the end of the cost table the last price repeats, as in BuySkillUpgradeChance.
+            if (SkillBuyCosts.Length > SkillBoughtCount)
+            {
+                return SkillBuyCosts[SkillBoughtCount];
+            }
+            return SkillBuyCosts[SkillBuyCosts.Length - 1];
+        }
+    }
+
+    public int ࢾ
+    {
+        get { return Gold; }
+    }
+
+    public int bzm
+    {
+        get { return HeroLevelMax; }
+    }
+
+    public UI.UIUserGuide ࠓ
+    {
+        get { return UserGuide; }
+    }
 	#endregion	
 
 	#region
@@ -201,15 +244,15 @@ public class UserData
         NickName = player.NickName;
         // HeadPhotoId, VipId, SkillPoint and LastSkillTime are read with .Value, which throws when
         // the message leaves them empty.
-        HeadPhotoId = player.HeadPhotoId.Value;
-        HeadPhotoResource = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.HeadPhotoId.Value);
-        UserName = player.UserName;
+        HeadPhotoId = player.HPId;
+        HeadPhotoResource = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.HPId);
+        UserName = player.Name;
         PromotionCode = player.PromotionCode;
-        IsBindPromotionCode = (player.IsBindPromotionCode == true) ? true : false;
-        power = player.Power;
+        IsBindPromotionCode = (player.BindState == true) ? true : false;
+        power = player.CurrentPower;
         // The top VIP level is one less than the entry count, so 16 entries make 15 the top level.
         VipMaxLevel = DictVipLevelBlo.GetAllVip().Count - 1;
-        VipLevel = DictVIPDataBlo.GetVIPLevelById(player.VipId.Value);
+        VipLevel = DictVIPDataBlo.GetVIPLevelById(player.VLId);
         if (VipLevel >= VipMaxLevel)
         {
             VipLevelUpMax = -1;
@@ -219,36 +262,36 @@ public class UserData
             VipLevelUpMax = DictVIPDataBlo.GetVIPLevelUpMaxById(VipLevel);
         }
 
-        skillPoint = player.SkillPoint.Value;
+        skillPoint = player.SkillPointNum;
         SkillPointMax = DictVIPDataBlo.GetUpgradeSkillMaxNumByVIPLevel(VipLevel);
         SkillBuyChance = DictVIPDataBlo.GetUpgradeSkillBuyChanceByVIPLevel(VipLevel);
         BuySkillOpenLevel = DictVIPDataBlo.GetBuySkillPointFunctionOpenLevel();
         // skillPoint and SkillPointMax must already be set here because the new countdown is built
         // from them.
-        SetLastSkillTime(player.LastSkillTime.Value);
+        SetLastSkillTime(player.CycSkillPointTime);
 
-        Level = player.Level;
-        Exp = player.Exp;
+        Level = player.PLId;
+        Exp = player.PCurrentExp;
         MaxLevel = DictPlayerLevelBlo.GetPlayerMaxLevel();
         // This fills PowerMax, LevelExpMax and the level-up reward. SetLastPowerTime reads
         // PowerMax and power, so call it after SetData.
         RefreshLevelData(Level);
 		GoldFingerCount = DictVIPDataBlo.GetGoldFingleMaxCountByVIPLevel(VipLevel);
-        ServerTime = (long)player.ServerTime;
+        ServerTime = player.LastRequstTime;
     }
 
 	public void SetData(InstPlayerEconomy economy)
 	{
 		// Gold and Ruby keep their previous values when the message leaves them null.
 		if(null != economy.Gold){
-			Gold = economy.Gold.Value;
+			Gold = economy.Gold;
 		}
 		
 		if(null != economy.Ruby){
-			Ruby = economy.Ruby.Value;
+			Ruby = economy.Ruby;
 		}
-        PvpCoinCount = economy.PvpCoin.Value;
-		PvpMoney = economy.PvpMoney;
+        PvpCoinCount = economy.PVPPoint;
+		PvpMoney = economy.PVPPoint;
         PuzzleRecord = economy.PuzzleRecord;
         ActivityDungeonLevel = economy.ActivityLevel;
 		YZMoney = economy.YZMoney;
@@ -299,13 +342,13 @@ public class UserData
         int cost = 0;
         // The price depends on how many purchases were already made, and past the end of the table
         // the last price repeats. With {10, 20, 50} and 5 bought, the price is 50.
-        if (StaticData.PlayerData.SkillBuyCosts.Length > StaticData.PlayerData.SkillBoughtCount)
+        if (StaticData.userData.SkillBuyCosts.Length > StaticData.userData.SkillBoughtCount)
         {
-			cost = StaticData.PlayerData.SkillBuyCosts[StaticData.PlayerData.SkillBoughtCount];
+			cost = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBoughtCount];
 		}
         else
         {
-			cost = StaticData.PlayerData.SkillBuyCosts[StaticData.PlayerData.SkillBuyCosts.Length - 1];
+			cost = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBuyCosts.Length - 1];
 		}
 		AddRuby(-cost);
 
@@ -372,11 +415,11 @@ public class UserData
             power = value;
             // The countdown holds the value, and the power field only mirrors it after a get or
             // set. PowerCountdown must exist, so SetLastPowerTime has to run before this is used.
-            PowerCountdown.Current = value;
+            PowerCountdown.currentEnergy = value;
         }
         get
         {
-            power = PowerCountdown.Current;
+            power = PowerCountdown.currentEnergy;
             return power;
         }
     }
@@ -406,10 +449,11 @@ public class UserData
     {
         Level = level;
         DictPlayerLevel dpl = DictPlayerLevelBlo.GetPlayerLevelData(level);
-        PowerMax = dpl.ActionBar;
-        LevelExpMax = dpl.Exp;
+        PowerMax = dpl.Power;
+        LevelExpMax = dpl.LevUpExp;
+        HeroLevelMax = dpl.HeroLevLimit;
         LevelPower = dpl.Power;
-		LevelUpPower = dpl.Integral.Value;
+		LevelUpPower = dpl.AddPower;
         // During SetData the countdown does not exist yet. Later it is reset with the cached power
         // field, not with a fresh countdown read.
         if (null != PowerCountdown)
@@ -478,10 +522,10 @@ public class UserData
             var ls = DictUserGuideBlo.GetUnlockUserGuideModelsByLevel(lastLevel, currentLevel);
 			
             BoxManager.ShowLevelUpWindow(lastLevel, currentLevel, lastPower, CurrentPower
-                , lastModel.ActionBar , currentModel.ActionBar, lastModel.Power, currentModel.Power, ls);
+                , lastModel.Power , currentModel.Power, lastModel.Power, currentModel.Power, ls);
             
 			
-			DataMessageTool.AddMessage(DataMessage.ASK_MISSION_STATUS);
+			DataMessageTool.AddMessage(DataMessage.ASK_MISSION_STATUS, null);
         }
 		Debug.Log("EXP:" + Exp+ "Level:" + Level);
     }
@@ -532,17 +576,17 @@ public class UserData
         DateTime st = DateTime.Now;
         if (StaticData.IsBattleFailed == false)         //战斗胜利
         {
-            int expAdd = StaticData.BattleResult.Exp;
-            StaticData.PlayerData.AddExp(expAdd);
-            int moneyAdd = StaticData.BattleResult.Money;
-            StaticData.PlayerData.AddMoney(moneyAdd);
+            int expAdd = StaticData.currLevelData.addPlayerExp;
+            StaticData.userData.AddExp(expAdd);
+            int moneyAdd = StaticData.currLevelData.addMoney;
+            StaticData.userData.AddMoney(moneyAdd);
         }
         else                                    //战斗失败
         {
-            int expAdd = StaticData.BattleResult.Exp;
-            StaticData.PlayerData.AddExp(expAdd);
-            int moneyAdd = StaticData.BattleResult.Money;
-            StaticData.PlayerData.AddMoney(moneyAdd);
+            int expAdd = StaticData.currLevelData.addPlayerExp;
+            StaticData.userData.AddExp(expAdd);
+            int moneyAdd = StaticData.currLevelData.addMoney;
+            StaticData.userData.AddMoney(moneyAdd);
         }
         //--------------------红点系统查询--------
         RedPointDisplay.InquiryDisplayRedPoint();
@@ -559,36 +603,36 @@ public class UserData
 	/// </summary>
 	public static void OnVIPLevelChange(object obj)
 	{
-        if (StaticData.WorshipData != null)
+        if (StaticData.unionData != null)
 		{
 			//修改膜拜次数
-            StaticData.WorshipData.MaxTimes = DictVIPDataBlo.GetWorShipMaxTimes(StaticData.PlayerData.VipLevel);
+            StaticData.unionData.WorshipMaxCount = DictVIPDataBlo.GetWorShipMaxTimes(StaticData.userData.VipLevel);
         }
-        if (StaticData.PlayerData != null)
+        if (StaticData.userData != null)
         {
             //技能
-            StaticData.PlayerData.SkillBuyChance = DictVIPDataBlo.GetUpgradeSkillBuyChanceByVIPLevel(StaticData.PlayerData.VipLevel);
-            StaticData.PlayerData.SkillPointMax = DictVIPDataBlo.GetUpgradeSkillMaxNumByVIPLevel(StaticData.PlayerData.VipLevel);
+            StaticData.userData.SkillBuyChance = DictVIPDataBlo.GetUpgradeSkillBuyChanceByVIPLevel(StaticData.userData.VipLevel);
+            StaticData.userData.SkillPointMax = DictVIPDataBlo.GetUpgradeSkillMaxNumByVIPLevel(StaticData.userData.VipLevel);
 			//点金次数
-			StaticData.PlayerData.GoldFingerCount = DictVIPDataBlo.GetGoldFingleMaxCountByVIPLevel(StaticData.PlayerData.VipLevel);
+			StaticData.userData.GoldFingerCount = DictVIPDataBlo.GetGoldFingleMaxCountByVIPLevel(StaticData.userData.VipLevel);
         }
 
-        if (StaticData.YuanZhengData != null)
+        if (StaticData.currExpeditionInfo != null)
         {
 			//圆征最大次数
-            StaticData.YuanZhengData.TotalTimes = DictVIPDataBlo.GetYuanZhengTotalTimesByVIP(StaticData.PlayerData.VipLevel);
+            StaticData.currExpeditionInfo.maxTimes = DictVIPDataBlo.GetYuanZhengTotalTimesByVIP(StaticData.userData.VipLevel);
 			
         }
 		//采金的次数
-		StaticData.MineralMaxCount = DictVIPDataBlo.GetMineralMaxCountByVip(StaticData.PlayerData.VipLevel);
+		StaticData.MineralMaxCount = DictVIPDataBlo.GetMineralMaxCountByVip(StaticData.userData.VipLevel);
 		//扫荡
 		if(UITask.GetPlayerTaskByTaskId(13) != null)
 		{
 			UITask task = UITask.GetPlayerTaskByTaskId(13);
-			task.Conditions[0].Value = DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.PlayerData.VipLevel);
+			task.RewardList[0].ValNum = DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.VipLevel);
 			// Task states 2 and 3 are left as they are. Any other state becomes 1 when the new
 			// allowance is nonzero.
-			if((double)task.Conditions[0].Value != 0 && task.State != 2 && task.State != 3)
+			if((double)task.RewardList[0].ValNum != 0 && task.State != 2 && task.State != 3)
 			{
 				task.State = 1;
 				DataMessageTool.AddMessage(DataMessage.TAG_CHANGE,4);

@@ -99,6 +99,11 @@ namespace UnityEngine
             return Data.strings.TryGetValue(key, out value) ? value : defaultValue;
         }
 
+        public static void DeleteKey(string key)
+        {
+            Remove(key);
+        }
+
         public static void Save()
         {
             File.WriteAllText(FilePath, JsonSerializer.Serialize(Data, new JsonSerializerOptions { WriteIndented = true }));

@@ -8,6 +8,16 @@ namespace UnityEngine
 {
     public class YieldInstruction { }
 
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float m_Seconds;
+
+        public WaitForSeconds(float seconds)
+        {
+            m_Seconds = seconds;
+        }
+    }
+
     public class AsyncOperation : YieldInstruction { }
 
     public sealed class Coroutine : YieldInstruction
@@ -17,6 +27,7 @@ namespace UnityEngine
         internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         // what the coroutine waits for
         internal int m_YieldFrame;
+        internal double m_ResumeTime;
         internal object m_WaitFor;
 
         internal Coroutine() { }
@@ -369,6 +380,9 @@ namespace UnityEngine
                 object current = top.Current;
                 c.m_YieldFrame = Time.frameCount;
                 c.m_WaitFor = current;
+                WaitForSeconds seconds = current as WaitForSeconds;
+                if (seconds != null)
+                    c.m_ResumeTime = Time.s_Time + seconds.m_Seconds;
                 IEnumerator nested = current as IEnumerator;
                 if (nested != null)
                 {
@@ -407,7 +421,11 @@ namespace UnityEngine
                 return www.isDone;
             if (wait is AsyncOperation)
                 return true;
-            return Time.frameCount > c.m_YieldFrame;
+            if (Time.frameCount <= c.m_YieldFrame)
+                return false;
+            if (wait is WaitForSeconds)
+                return Time.Reached(c.m_ResumeTime);
+            return true;
         }
 
         static void RunCoroutines()

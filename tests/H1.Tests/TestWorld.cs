@@ -28,6 +28,18 @@ namespace H1.Tests
 			return dir;
 		}
 
+		// Runs engine frames (with a moment for the loopback server between them) until done() holds.
+		public static void RunUntil(Func<bool> done, int maxFrames = 400)
+		{
+			for (int frame = 0; frame < maxFrames && !done(); frame++)
+			{
+				Engine.Step(0.05f);
+				System.Threading.Thread.Sleep(2);
+			}
+			Assert.True(done(), "the condition did not hold within " + maxFrames + " frames");
+			Assert.Empty(Engine.errors);
+		}
+
 		// Creates <persistentDataPath>/H1 from the schema that ships with the client, then runs the given rows.
 		public static void StaticData(string rowsSql)
 		{

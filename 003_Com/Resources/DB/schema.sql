@@ -315,7 +315,34 @@ CREATE TABLE Dict_Hero_Skill (
 	CanBeSilence INTEGER,
 	ResourceName TEXT,
 	SkillAudio TEXT,
-	SkillImage TEXT
+	SkillImage TEXT,
+	Calculatetype INTEGER,
+	Descid INTEGER,
+	Damageformula TEXT,
+	Critcompensate REAL,
+	Passivedamageadd REAL,
+	Mana REAL,
+	Manaspeed REAL,
+	Skill_type INTEGER,
+	Waitend INTEGER,
+	Flag INTEGER,
+	Remark TEXT,
+	Memo TEXT,
+	type TEXT,
+	maxLevel INTEGER,
+	spCost INTEGER,
+	triggerRate REAL,
+	plusFactor REAL,
+	percentFactor REAL,
+	valueTypeFlag INTEGER,
+	lForce REAL,
+	durationTurn REAL,
+	cd REAL,
+	enable INTEGER,
+	isSelfOnly INTEGER,
+	probability REAL,
+	chooseParam TEXT,
+	buttonLabel TEXT
 );
 
 CREATE TABLE Dict_Hero_Skill_Buff (
@@ -357,7 +384,10 @@ CREATE TABLE Dict_Hero_Skill_Export (
 	SEId INTEGER,
 	DefaultNum REAL,
 	GrowUpNum REAL,
-	ValType TEXT
+	ValType TEXT,
+	bonePath REAL,
+	offsetTime REAL,
+	posType TEXT
 );
 
 CREATE TABLE Dict_Hero_Skill_Exprot_Transform (
@@ -374,7 +404,10 @@ CREATE TABLE Dict_Hero_Skill_Level (
 	Level INTEGER,
 	LevelDesc TEXT,
 	MustHitLevel INTEGER,
-	CostGold INTEGER
+	CostGold INTEGER,
+	sp INTEGER,
+	EffectValue REAL,
+	GrowValue REAL
 );
 
 CREATE TABLE Dict_Hero_Skill_Projectile (
@@ -389,7 +422,9 @@ CREATE TABLE Dict_Hero_Skill_Projectile (
 	PTId INTEGER,
 	PCId INTEGER,
 	HSRId INTEGER,
-	CollideExportAddition REAL
+	CollideExportAddition REAL,
+	Destroyid INTEGER,
+	Endtimerdelay REAL
 );
 
 CREATE TABLE Dict_Hero_Skill_Release (
@@ -410,7 +445,13 @@ CREATE TABLE Dict_Hero_Skill_Release (
 	EffectRange REAL,
 	BoomRadius REAL,
 	BeHitAudio TEXT,
-	AttackAudio TEXT
+	AttackAudio TEXT,
+	cellType INTEGER,
+	languageID TEXT,
+	fontRetentionTime TEXT,
+	actionTime REAL,
+	actionGap REAL,
+	multiCasting INTEGER
 );
 
 CREATE TABLE Dict_Hero_Skill_Select_Target (
@@ -421,7 +462,8 @@ CREATE TABLE Dict_Hero_Skill_Select_Target (
 	SelectNum REAL,
 	ValType TEXT,
 	IsMaster INTEGER,
-	TargetNum INTEGER
+	TargetNum INTEGER,
+	needTarget INTEGER
 );
 
 CREATE TABLE Dict_Hero_Skill_Triger (

@@ -42,7 +42,7 @@ namespace Battle{
 
 			// Story entries are read by fixed index: 0-1 opening, 2-5 per-hero click lines, 6
 			// onward closing.
-			guardStory = StaticData.battleData.copyStoryList[0];
+			guardStory = StaticData.currLevelData.storys[0];
 		}
 
 		public void ShowGuardFrontDialog()

@@ -54,11 +54,11 @@ namespace Battle
 			Com.Cyvenex.H1.DbModel.DictCopyLevelStory _storyData = this.storyData[this.index++];
 			
 			bool isMain = false;
-			if (StaticData.battleData.copyType == CopyType.GUARD)
+			if (StaticData.currLevelData.copyType == CopyType.GUARD)
 			{
 				int id = _storyData.HeroId;
 
-				foreach (CharactorData heroInfo in StaticData.playerHeroList)
+				foreach (CharactorData heroInfo in StaticData.playerBattleHeros)
 				{
 					if (heroInfo.base_charactor == id)
 					{
@@ -88,7 +88,7 @@ namespace Battle
 				
 				if (_storyData.HeroId != 0)
 				{
-					foreach (CharactorData heroInfo in StaticData.playerHeroList)
+					foreach (CharactorData heroInfo in StaticData.playerBattleHeros)
 					{
 						if (heroInfo.base_charactor == _storyData.HeroId)
 						{
@@ -104,7 +104,7 @@ namespace Battle
 					// random only while the label is empty.
 					if (this.nameLabel.text == string.Empty)
 					{
-						CharactorData heroInfo = StaticData.playerHeroList[BattleRandom.OtherRange(0, StaticData.playerHeroList.Count)];
+						CharactorData heroInfo = StaticData.playerBattleHeros[BattleRandom.OtherRange(0, StaticData.playerBattleHeros.Count)];
 						
 						this.nameLabel.text = heroInfo.pName;
 						this.leftHeadPic.mainTexture = TextureLoader.Instance.LoadBattleStory(heroInfo.icon);
@@ -124,7 +124,7 @@ namespace Battle
 				// The enemy side is filled in only once per showing; Hide clears the label.
 				if (this.namecLabel.text == string.Empty)
 				{
-					foreach (CharactorData heroInfo in StaticData.monsterHeroList)
+					foreach (CharactorData heroInfo in StaticData.enemyHeros)
 					{
 						if (heroInfo.base_charactor == _storyData.HeroId)
 						{
@@ -144,7 +144,7 @@ namespace Battle
 			if (this.storyData != null && this.storyData.Count > 0)
 			{
 				// Marks this story group as seen for this role, keyed by role id and group id.
-				PlayerPrefs.SetInt("P" + StaticData.my_role.id + "CLS" + this.storyData[0].CLId, 1);
+				PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "CLS" + this.storyData[0].CLId, 1);
 				this.storyData.Clear();
 			}
 			

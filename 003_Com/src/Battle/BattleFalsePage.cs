@@ -103,7 +103,7 @@ namespace Battle
 
 			// The PVP demo that is not the one-time guard demo always shows the win sprite on this
 			// page.
-			if (StaticData.battleData.copyType == CopyType.PVP && StaticData.battleData.isDemo && !StaticData.battleData.isOnceGuardDemo)
+			if (StaticData.currLevelData.copyType == CopyType.PVP && StaticData.currLevelData.isDemo && !StaticData.currLevelData.isOnceGuardDemo)
 			{
 				this.winSprite.gameObject.SetActive(true);
 				this.loseSprite.gameObject.SetActive(false);

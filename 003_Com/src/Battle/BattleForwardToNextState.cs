@@ -151,7 +151,7 @@ namespace Battle
             else
             {
 				//加载下一波背景
-                BattleUIObj.GetInstance().SetBackground(StaticData.fightBatch.background[battleManager.nextNum - 1]);
+                BattleUIObj.GetInstance().SetBackground(StaticData.currLevelData.background[battleManager.nextNum - 1]);
                 // The old rivals are removed before the new wave is added, so the rival list holds
                 // only the current wave.
                 battleManager.ClearCharactors(CampType.RIVAL);
@@ -176,7 +176,7 @@ namespace Battle
             battleManager.nextNum++;
             enemys = new List<BattleCharactor>();
             List<CharactorData> oldEnemy = StaticData.battleEnemys;
-            StaticData.battleEnemys = StaticData.fightBatch.fightBatch[battleManager.nextNum -1];
+            StaticData.battleEnemys = StaticData.currLevelData.fightBatch[battleManager.nextNum -1];
             List<int> sameIndex = new List<int>();
             // Gather the indices of old enemies whose baseId also appears in the new wave;
             // ClearCharactorsWithoutIndex receives them so those can stay.

@@ -83,8 +83,8 @@ namespace Battle
         void OnEnable()
         {
             battleUI = BattleUIObj.GetInstance();
-            copyType = StaticData.battleData.copyType;
-            pPlayType = StaticData.fightBatch.isPvpReplay ? PlayType.VIDEO : PlayType.NORMAL;
+            copyType = StaticData.currLevelData.copyType;
+            pPlayType = StaticData.currLevelData.isPvpReplay ? PlayType.VIDEO : PlayType.NORMAL;
             runing = true;
             playerWining = false;
             pvpSuccess = false;

@@ -57,10 +57,10 @@ namespace Battle
 			// This is always false at this point, so a PVP exit reports a loss.
 			this.battleManager.pvpSuccess = false;
 
-			if (this.battleManager.copyType == CopyType.PVP && !StaticData.battleData.isDemo)
+			if (this.battleManager.copyType == CopyType.PVP && !StaticData.currLevelData.isDemo)
 			{
 				CSArenaResult result = new CSArenaResult();
-				result.seed = StaticData.battleCode;
+				result.seed = StaticData.battleSeed;
 				result.result = this.battleManager.pvpSuccess ? 1 : 0;
 
 				// For a real PVP match the quit waits for the server reply; on failure the player

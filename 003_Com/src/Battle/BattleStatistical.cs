@@ -22,7 +22,7 @@ namespace Battle
 		
 		private void Init()
 		{
-			if (StaticData.battleData.copyType == CopyType.PVP && StaticData.battleData.isDemo && !StaticData.battleData.isOnceGuardDemo)
+			if (StaticData.currLevelData.copyType == CopyType.PVP && StaticData.currLevelData.isDemo && !StaticData.currLevelData.isOnceGuardDemo)
 			{
 				this.dpsTitle.text = LanguageTools.GetText(3025);
 				this.waterTitle.text = LanguageTools.GetText(3026);
@@ -52,19 +52,19 @@ namespace Battle
 			}
 			
 			// Assumes no more units than array slots on each side; more heroes would throw.
-			for (int i = 0; i < StaticData.playerHeroList.Count; i++)
+			for (int i = 0; i < StaticData.playerBattleHeros.Count; i++)
 			{
 				this.selfStatistUnits[i].SetActive(true);
 				StatisticUnit unit = this.selfStatistUnits[i].GetComponent<StatisticUnit>();
-				CharactorData heroInfo = StaticData.playerHeroList[i];
+				CharactorData heroInfo = StaticData.playerBattleHeros[i];
 				unit.Init(heroInfo, maxHarm);
 			}
 			
-			for (int i = 0; i < StaticData.monsterHeroList.Count; i++)
+			for (int i = 0; i < StaticData.enemyHeros.Count; i++)
 			{
 				this.enmeyStatistUnits[i].SetActive(true);
 				StatisticUnit unit = this.enmeyStatistUnits[i].GetComponent<StatisticUnit>();
-				CharactorData heroInfo = StaticData.monsterHeroList[i];
+				CharactorData heroInfo = StaticData.enemyHeros[i];
 				unit.Init(heroInfo, maxHarm);
 			}
 			

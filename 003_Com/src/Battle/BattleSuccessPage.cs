@@ -79,9 +79,9 @@ namespace Battle
 		
 		private void Step0()
 		{
-			this.zhanliAdd.text = StaticData.my_role.fighting_capacity.ToString();
-			this.playerLvlAdd.text = "+" + StaticData.battleData.addPlayerExp;
-			this.heroLvlAdd.text = "+" + StaticData.battleData.addPlayerHeroExp;
+			this.zhanliAdd.text = StaticData.userData.Level.ToString();
+			this.playerLvlAdd.text = "+" + StaticData.currLevelData.addPlayerExp;
+			this.heroLvlAdd.text = "+" + StaticData.currLevelData.addPlayerHeroExp;
 
 			//已获装备
 			this.InitEquips();
@@ -93,11 +93,11 @@ namespace Battle
 		
 		private void Step2()
 		{
-			int heroNumber = StaticData.playerHeroList.Count;
+			int heroNumber = StaticData.playerBattleHeros.Count;
 			
 			// Integer split of total experience: 100 among 3 heroes gives each 33. An empty hero
 			// list throws here.
-			this.heroOriExp = StaticData.battleData.expData / heroNumber;
+			this.heroOriExp = StaticData.currLevelData.expData / heroNumber;
 				
 			this.InitCharators();
 		}
@@ -113,7 +113,7 @@ namespace Battle
 					stars[i].gameObject.SetActive(false);
 				}
 
-				if(StaticData.battleData.isDemo && !StaticData.battleData.isOnceGuardDemo)
+				if(StaticData.currLevelData.isDemo && !StaticData.currLevelData.isOnceGuardDemo)
 				{
 					otherTitle.gameObject.SetActive(false);
 					srtTitle.gameObject.SetActive(true);
@@ -127,7 +127,7 @@ namespace Battle
 			case CopyType.ELITE:
 			case CopyType.CAVERN:
 			case CopyType.TRIAL:
-				int starNum = StaticData.battleData.star;
+				int starNum = StaticData.currLevelData.star;
 				
 				for (int i = 0; i < stars.Length; i++)
 				{
@@ -165,19 +165,19 @@ namespace Battle
 
 			this.btnGroup.SetActive(false);
 			if(battleManager.copyType == CopyType.LEVEL){
-				CopyData copy = StaticData.copyData[StaticData.battleData.levelId];
+				CopyData copy = StaticData.allCopys[StaticData.currLevelData.copyId];
 				// The button group appears only on LEVEL copies not yet fully starred, or when
 				// maxStar is 0.
-				if(copy.star < copy.maxStar || copy.maxStar == 0){
+				if(StaticData.currLevelData.star < copy.maxStar || copy.maxStar == 0){
 					this.btnGroup.SetActive(true);
 				}
 			}
 
 			// The newbie guide shows once per role, on a first battle with fighting capacity 1,
 			// recorded in PlayerPrefs.
-			if (StaticData.my_role.fighting_capacity == 1 && PlayerPrefs.GetInt(StaticData.my_role.id + "FirstBattle", 0) == 0)
+			if (StaticData.userData.Level == 1 && PlayerPrefs.GetInt(StaticData.userData.PlayerId + "FirstBattle", 0) == 0)
 			{
-				PlayerPrefs.SetInt(StaticData.my_role.id + "FirstBattle", 1);
+				PlayerPrefs.SetInt(StaticData.userData.PlayerId + "FirstBattle", 1);
 				newbieGuide.SetActive(true);
 			}
 			else
@@ -195,10 +195,10 @@ namespace Battle
 		{
 			int i = 0;
 
-			for (i = 0; i < StaticData.playerHeroList.Count; i++)
+			for (i = 0; i < StaticData.playerBattleHeros.Count; i++)
 			{
 				this.expKits[i].gameObject.SetActive(true);
-				this.expKits[i].Init(StaticData.playerHeroList[i], heroOriExp);
+				this.expKits[i].Init(StaticData.playerBattleHeros[i], heroOriExp);
 			}
 			
 			// Slots beyond the hero count are hidden so leftovers from a previous result don't
@@ -213,7 +213,7 @@ namespace Battle
 		{
 			int index = 0;
 			
-			foreach(KeyValuePair<int, int> pair in StaticData.dropData.equipMap)
+			foreach(KeyValuePair<int, int> pair in StaticData.dropKit.ExtraItemDict)
 			{
 				GameObject equipBtn = Instantiate(this.equipmentIconPrefab) as GameObject;
 				equipBtn.transform.parent = this.equipmentIcons;

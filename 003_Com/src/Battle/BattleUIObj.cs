@@ -126,11 +126,11 @@ namespace Battle
                     break;
                 case CopyType.LEVEL:
                 case CopyType.ELITE:
-                    if (StaticData.playerInfo.lv >= StaticData.openAutoBattleLv) //只在达到自动战斗开启等级以后激活
+                    if (StaticData.userData.Level >= StaticData.openAutoBattleLv) //只在达到自动战斗开启等级以后激活
                     {
                         // The auto hint mark shows until the per-player autoBtn flag is cleared
                         // the first time auto is used in SetAuto.
-                        if (PlayerPrefs.GetInt("P" + StaticData.playerInfo.id + "autoBtn", 1) > 0 && autoMark != null)
+                        if (PlayerPrefs.GetInt("P" + StaticData.userData.PlayerId + "autoBtn", 1) > 0 && autoMark != null)
                         {
                             autoMark.SetActive(true);
                         }
@@ -171,7 +171,7 @@ namespace Battle
                     break;
             }
 
-            if (StaticData.battleData.tutorialState == TutorialState.NEW_TUTORIAL && StaticData.battleData.hasBattleTitle)
+            if (StaticData.currLevelData.tutorialState == TutorialState.NEW_TUTORIAL && StaticData.currLevelData.hasBattleTitle)
             {
                 gateTitleBack.SetActive(true);
             }
@@ -181,7 +181,7 @@ namespace Battle
             }
 
 
-            if (StaticData.battleData.maxNum <= 1)
+            if (StaticData.currLevelData.wave <= 1)
             {
                 roundLabel.gameObject.SetActive(false);
             }
@@ -193,7 +193,7 @@ namespace Battle
                 roundLabel.gameObject.SetActive(true);
             }
             //目前只有这里激活
-            if (BattleManager.GetInstance().copyType != CopyType.PVP || !StaticData.battleData.hasBattleTitle)
+            if (BattleManager.GetInstance().copyType != CopyType.PVP || !StaticData.currLevelData.hasBattleTitle)
             {
                 playerInfo.gameObject.SetActive(false);
                 enemyInfo.gameObject.SetActive(false);
@@ -204,8 +204,8 @@ namespace Battle
                 playerInfo.gameObject.SetActive(true);
                 enemyInfo.gameObject.SetActive(true);
                 fightTimer.transform.localPosition = new Vector3(174, 660, 0);
-                playerInfo.ShowPlayerInfo(StaticData.battleData.playerInfo);
-                enemyInfo.ShowPlayerInfo(StaticData.battleData.enemyInfo);
+                playerInfo.ShowPlayerInfo(StaticData.currLevelData.playerInfo);
+                enemyInfo.ShowPlayerInfo(StaticData.currLevelData.enemyInfo);
             }
         }
 
@@ -304,12 +304,12 @@ namespace Battle
 
             // Counter starts at 2 by default; players at level 8 or above have it cleared without
             // seeing the tip, lower players see it until clicks bring it to 0.
-            forwardType = PlayerPrefs.GetInt("P" + StaticData.playerInfo.id + "forwardBtn", 2);
+            forwardType = PlayerPrefs.GetInt("P" + StaticData.userData.PlayerId + "forwardBtn", 2);
             if (forwardType > 0)
             {
-                if (StaticData.playerInfo.lv >= 8)
+                if (StaticData.userData.Level >= 8)
                 {
-                    PlayerPrefs.SetInt("P" + StaticData.playerInfo.id + "forwardBtn", 0);
+                    PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "forwardBtn", 0);
                 }
                 else
                 {
@@ -320,7 +320,7 @@ namespace Battle
 
         public void TipForwardClick()
         {            
-            PlayerPrefs.SetInt("P" + StaticData.playerInfo.id + "forwardBtn", --forwardType);
+            PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "forwardBtn", --forwardType);
         }
 
 
@@ -332,7 +332,7 @@ namespace Battle
 
         public void ResetRoundNum()
         {
-            roundLabel.text = "" + BattleManager.GetInstance().nextNum + "" + "/" + StaticData.battleData.maxNum;
+            roundLabel.text = "" + BattleManager.GetInstance().nextNum + "" + "/" + StaticData.currLevelData.wave;
         }
 
         public Color color

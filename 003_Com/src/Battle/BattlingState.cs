@@ -58,7 +58,7 @@ namespace Battle
             {
                 // Story dialogs are indexed by the 1-based wave number; a null entry means that
                 // wave has no dialog.
-                dialogData = StaticData.fightBatch.storys[battleManager.nextNum - 1];
+                dialogData = StaticData.currLevelData.storys[battleManager.nextNum - 1];
                 if (dialogData != null)
                 {
                     // Invoke calls the manager's ShowDialog by name after 2 seconds.
@@ -94,7 +94,7 @@ namespace Battle
                 BattleUIObj.GetInstance().fightTimer.Pause();
                 // More waves left and the player winning: walk on. Otherwise the fight ends and
                 // goes to the final blow.
-                if (battleManager.nextNum < StaticData.fightBatch.wave && battleManager.playerWining)
+                if (battleManager.nextNum < StaticData.currLevelData.wave && battleManager.playerWining)
                 {
                     battleManager.SwitchState(BattleStateType.WAIT_FORWARD);
                 }

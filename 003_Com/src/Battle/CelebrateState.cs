@@ -82,11 +82,11 @@ namespace Battle
             {
                 // A win always scores at least 1, even with every hero dead, as in 3 heroes with 2
                 // dead gives 2; a loss scores 0.
-                StaticData.fightBatch.overStepNum = Mathf.Max(1, remainPlayer);
+                StaticData.currLevelData.overStepNum = Mathf.Max(1, remainPlayer);
             }
             else
             {
-                StaticData.fightBatch.overStepNum = 0;
+                StaticData.currLevelData.overStepNum = 0;
             }
 
             
@@ -100,7 +100,7 @@ namespace Battle
                 case CopyType.PVP:
                     // A replay is not reported, so the reply is marked as received at once and the
                     // stage can end.
-                    if (!StaticData.fightBatch.isPvpReplay )
+                    if (!StaticData.currLevelData.isPvpReplay )
                     {
                         CSArenaResult msg = new CSArenaResult();
                         msg.seed = StaticData.battleSeed;
@@ -120,8 +120,8 @@ namespace Battle
                 case CopyType.TRIAL:
                     {
                         CSEndBattle msg = new CSEndBattle();
-                        msg.copyId = StaticData.copyID;
-                        msg.seed = StaticData.randomSeedForMsg;
+                        msg.copyId = StaticData.currLevelData.copyId;
+                        msg.seed = StaticData.battleSeed;
                         foreach (var item in battleManager.myCharactors)
                         {
                             BattleHero hero = new BattleHero();
@@ -136,13 +136,13 @@ namespace Battle
                     break;
                 case CopyType.TREASURE:
                     CSEndAttackMineral treasureMsg = new CSEndAttackMineral();
-                    treasureMsg.mnum = GumuPage.ogCurrentPlayerFightingObj.totalOccupyNum;
+                    treasureMsg.mnum = GumuPage.selectDefender.postion;
                     treasureMsg.attacker = new PlayerFightingObj();
                     treasureMsg.attacker.instPlayers = new InstPlayer();
-                    treasureMsg.attacker.instPlayers.PId = StaticData.player.PId;
-                    treasureMsg.attacker.instPlayers.HPId = StaticData.player.HPId;
-                    treasureMsg.attacker.instPlayers.NickName = StaticData.player.NickName;
-                    treasureMsg.attacker.instPlayers.PLId = StaticData.player.PLId;
+                    treasureMsg.attacker.instPlayers.PId = StaticData.userData.PlayerId;
+                    treasureMsg.attacker.instPlayers.HPId = StaticData.userData.HeadPhotoId;
+                    treasureMsg.attacker.instPlayers.NickName = StaticData.userData.NickName;
+                    treasureMsg.attacker.instPlayers.PLId = StaticData.userData.Level;
                     foreach (var item in battleManager.myCharactors)
                     {
                         HeroInfo info = new HeroInfo();
@@ -160,32 +160,32 @@ namespace Battle
 
                         info.instPlayerHeros = new InstPlayerHero();
                         info.instPlayerHeros.HeroId = item.pCharactorID;
-                        info.instPlayerHeros.PId = StaticData.player.PId;
+                        info.instPlayerHeros.PId = StaticData.userData.PlayerId;
                         treasureMsg.attacker.heroInfos.Add(info);
                         //统计
-                        if (StaticData.gumu.mattackHeros.ContainsKey(item.pCharactorID))
+                        if (StaticData.gumuData.mattackHeros.ContainsKey(item.pCharactorID))
                         {
-                            MineralAttackHero temp = StaticData.gumu.mattackHeros[item.pCharactorID];
+                            MineralAttackHero temp = StaticData.gumuData.mattackHeros[item.pCharactorID];
                             temp.refresh(info.spareHP, info.sparePower);
                         }
                         else
                         {
                             MineralAttackHero temp = new MineralAttackHero(info);
-                            StaticData.gumu.mattackHeros.Add(temp.baseId, temp);
+                            StaticData.gumuData.mattackHeros.Add(temp.heroId, temp);
                         }
                     }
                     treasureMsg.defender = new PlayerFightingObj();
                     treasureMsg.defender.instPlayers = new InstPlayer();
-                    treasureMsg.defender.instPlayers.PId = GumuPage.ogCurrentPlayerFightingObj.PId;
-                    treasureMsg.defender.instPlayers.HPId = GumuPage.ogCurrentPlayerFightingObj.HPId;
-                    treasureMsg.defender.instPlayers.NickName = GumuPage.ogCurrentPlayerFightingObj.NickName;
-                    treasureMsg.defender.instPlayers.PLId = GumuPage.ogCurrentPlayerFightingObj.PLId;
+                    treasureMsg.defender.instPlayers.PId = GumuPage.selectDefender.PId;
+                    treasureMsg.defender.instPlayers.HPId = GumuPage.selectDefender.HPId;
+                    treasureMsg.defender.instPlayers.NickName = GumuPage.selectDefender.sName;
+                    treasureMsg.defender.instPlayers.PLId = GumuPage.selectDefender.level;
                     // Pairs rivals with the stored defender records by position, stopping at the
                     // shorter list.
-                    for (int i = 0; i < battleManager.rivalCharactors.Count && i < GumuPage.ogCurrentPlayerFightingObj.heroInfos.Count; i++)
+                    for (int i = 0; i < battleManager.rivalCharactors.Count && i < GumuPage.selectDefender.heros.Count; i++)
                     {
                          BattleCharactor shouc = battleManager.rivalCharactors[i];
-                         HeroInfo info = GumuPage.ogCurrentPlayerFightingObj.heroInfos[i];
+                         HeroInfo info = GumuPage.selectDefender.heros[i];
                          info.spareHP = shouc.pCurrentHP / shouc.pMaxHP * 100;
                          info.sparePower = shouc.pEnergy / shouc.pMaxEnergy * 100;
                          if (battleManager.playerWining && battleManager.runing)
@@ -200,7 +200,7 @@ namespace Battle
                     break;
                 case CopyType.CRUSADE:
                     CSSettleExpedition attckMsg = new CSSettleExpedition();
-                    attckMsg.copyNum = StaticData.expedition.currentSeatNum;
+                    attckMsg.copyNum = StaticData.currExpeditionInfo.currentCopyNum;
                     // Sends isWin 1 on a win and also on a timeout; only a loss by wipe-out sends
                     // 0.
                     if (battleManager.playerWining || (!battleManager.playerWining && battleManager.runing))
@@ -234,7 +234,7 @@ namespace Battle
                         }
                         info.instPlayerHeros = new InstPlayerHero();
                         info.instPlayerHeros.HeroId = item.pCharactorID;
-                        info.instPlayerHeros.PId = StaticData.player.PId;
+                        info.instPlayerHeros.PId = StaticData.userData.PlayerId;
                         info.spareHP = hp;
                         info.sparePower = anger;
                         attckMsg.myHeroInfo.Add(info);
@@ -243,7 +243,7 @@ namespace Battle
                     {
                         // The record is taken from the current expedition seat and then changed in
                         // place.
-                        HeroInfo info = StaticData.expedition.seats[StaticData.expedition.currentSeatNum].GetInstData(rival.pCharactorID);
+                        HeroInfo info = StaticData.currExpeditionInfo.expeditionCopies[StaticData.currExpeditionInfo.currentCopyNum].GetInstData(rival.pCharactorID);
                         info.spareHP = rival.pCurrentHP / rival.pMaxHP * 100;
                         info.sparePower = rival.pEnergy / rival.pMaxEnergy * 100;
                         if(!battleManager.playerWining && battleManager.runing )
@@ -253,8 +253,8 @@ namespace Battle
                         }
                         attckMsg.battleHeroInfo.Add(info);
                     }
-                    attckMsg.seed = StaticData.expedition.randomSeed;
-                    attckMsg.randomSeed = StaticData.expedition.randomSeedForServer;
+                    attckMsg.seed = StaticData.battleSeed;
+                    attckMsg.randomSeed = StaticData.randomSeed;
 					attckMsg.heroSkillReleaseList.AddRange(battleManager.releases);
 
                     NetManager.instance.SendHttp(10120, attckMsg, SendCrusadeOver, true);
@@ -271,7 +271,7 @@ namespace Battle
             if (isOk)
             {
                 SCEndAttackMineral temp = (SCEndAttackMineral)msg.Pro;
-                StaticData.gumu.BatttleOverRefresh(temp.PMId);
+                StaticData.gumuData.BatttleOverRefresh(temp.PMId);
                 hadRcvOverMsg = true;
                 DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, null);
             }
@@ -285,22 +285,22 @@ namespace Battle
                 {
                     // A hero's saved life and anger are percentages of their maximums, carried
                     // into the next expedition fight.
-                    StaticData.expedition.roles[item.pCharactorID].recoverHP = item.pCurrentHP / item.pMaxHP * 100;
-                    StaticData.expedition.roles[item.pCharactorID].recoverAnger = item.pEnergy / item.pMaxEnergy * 100;
+                    StaticData.currExpeditionInfo.Dictheros[item.pCharactorID].bloodLNum = item.pCurrentHP / item.pMaxHP * 100;
+                    StaticData.currExpeditionInfo.Dictheros[item.pCharactorID].LForce = item.pEnergy / item.pMaxEnergy * 100;
                 }
                 foreach (var item in battleManager.rivalCharactors)
                 {
                     
-                    StaticData.expedition.seats[StaticData.expedition.currentSeatNum].SetAfterBattleData(item);
+                    StaticData.currExpeditionInfo.expeditionCopies[StaticData.currExpeditionInfo.currentCopyNum].SetAfterBattleData(item);
                 }
 				hadRcvOverMsg = true;
 				if (battleManager.playerWining)
                 {
-                    StaticData.expedition.PassCopy();
+                    StaticData.currExpeditionInfo.PassCopy();
                 }
                 else
                 {
-                    StaticData.expedition.NoPassCopy();
+                    StaticData.currExpeditionInfo.NoPassCopy();
                 }
             }
         }
@@ -313,11 +313,11 @@ namespace Battle
                 if (battleManager.playerWining)
                 {
                     SCArenaResult temp = (SCArenaResult)msg.Pro;
-                    StaticData.addRuby = temp.addRuby;
+                    StaticData.rankUpReward = temp.addRuby;
                     // A positive value means the rank improved, as in moving from 50 to 40 gives
                     // 10.
-                    StaticData.rankUpNum = temp.beforeRank - temp.afterRank;
-                    StaticData.rankNum = temp.afterRank;
+                    StaticData.rankUpValue = temp.beforeRank - temp.afterRank;
+                    StaticData.arenaRank = temp.afterRank;
                     DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, null);
                 }
             }
@@ -333,22 +333,22 @@ namespace Battle
                 // values.
                 string[] temp = res.playerExpStr.Split ( '|' );
                 List<DictCopyDrop> drops = ProtoToModel.toDictCopyDrops ( res.drops );
-                StaticData.dropItems.Clear ( );
-                StaticData.dropItems.SetData ( drops );
+                StaticData.dropKit.Clear ( );
+                StaticData.dropKit.SetData ( drops );
                 if ( temp.Length == 2 )
                 {
-                    StaticData.playerDeltaExp = Convert.ToInt32 ( temp[ 0 ] );
-                    StaticData.playerLevel = Convert.ToInt32 ( temp[ 1 ] );
+                    StaticData.ServerExp = Convert.ToInt32 ( temp[ 0 ] );
+                    StaticData.ServerLevel = Convert.ToInt32 ( temp[ 1 ] );
                 }
                 else
                 {
-                    StaticData.playerDeltaExp = -1;
-                    StaticData.playerLevel = -1;
+                    StaticData.ServerExp = -1;
+                    StaticData.ServerLevel = -1;
                 }
                 if(res.extProp != null)
                 {
-                    StaticData.bubbleTimes = res.extProp.Times;
-                    StaticData.bubbleTime = res.extProp.Time;
+                    StaticData.basicCopyTimes = res.extProp.Times;
+                    StaticData.basicCopyTime = res.extProp.Time;
                 }
                 hadRcvOverMsg = true;
                 if ( battleManager.playerWining )
@@ -377,14 +377,14 @@ namespace Battle
                 }
                 
                 //首杀打底商店
-                if( !StaticData.player.OpenSystem.notice[0] )
+                if( !StaticData.userData.UserGuide.ShowedFlags[0] )
                 {
-                    StaticData.player.OpenSystem.SetIsShowed(0);
+                    StaticData.userData.UserGuide.SetIsShowed(0);
                 }
                 //试炼之地系统提示
-                if (!StaticData.player.OpenSystem.notice[4] && GuideManager.Instance.isTrialPlainAcive)
+                if (!StaticData.userData.UserGuide.ShowedFlags[4] && GuideManager.Instance.isTrialPlainAcive)
                 {
-                    StaticData.player.OpenSystem.SetIsShowed(4);
+                    StaticData.userData.UserGuide.SetIsShowed(4);
                     GuideManager.Instance.isTrialPlainAcive = false;
                 }
             }

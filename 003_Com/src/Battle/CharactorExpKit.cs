@@ -24,7 +24,7 @@ namespace Battle
 			heroInfo = hero;
 			portrait.Init(hero);
 
-			playerLevel = StaticData.my_role.hero_level;
+			playerLevel = StaticData.userData.Level;
 			
 			oldLevel = hero.pLevel;
 			

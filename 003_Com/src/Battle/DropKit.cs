@@ -38,7 +38,7 @@ public class DropKit : MonoBehaviour
 
 	public void SetDropData(int index, Transform trans, float dist)
 	{
-		equip = StaticData.allEquipment[index];
+		equip = StaticData.allEquipments[index];
 
 		// The target is converted into the parent's local space because the tween runs in local
 		// position.

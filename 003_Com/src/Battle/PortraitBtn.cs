@@ -56,7 +56,7 @@ namespace Battle
                 frame.SetActive(true);
 
                 //教学中不激活
-                if (!StaticData.isAuto && StaticData.battleData.tutorialState != TutorialState.NEW_TUTORIAL)
+                if (!StaticData.isAuto && StaticData.currLevelData.tutorialState != TutorialState.NEW_TUTORIAL)
                         boxTrigger.enabled = true;
 
                 if (!isSkillEnable)

@@ -30,7 +30,7 @@ namespace Battle
         public void Init(List<BattleCharactor> allPlayerList)
         {
             bool isGuide = false;
-            if (StaticData.battleData.tutorialState == TutorialState.NEW_TUTORIAL)
+            if (StaticData.currLevelData.tutorialState == TutorialState.NEW_TUTORIAL)
             {
                 isGuide = true;
             }
@@ -66,17 +66,17 @@ namespace Battle
         //看看是否是第一次开启战斗，是则激活提示
         public void OnEnable()
         {
-            if (StaticData.playerInfo.lv >= 20)  //20级以后不再激活
+            if (StaticData.userData.Level >= 20)  //20级以后不再激活
             {
                 // From level 20 on the hint counter is set to 0, so UltimateTipTool is never added
                 // again for this player.
-                PlayerPrefs.SetInt("P" + StaticData.playerInfo.id + "Ultimate", 0);
+                PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "Ultimate", 0);
                 return;
             }
 
             // The counter is stored per player id and starts at 4 by default; each hint click
             // lowers it and at 0 or below the hint is no longer added.
-            int isActive = PlayerPrefs.GetInt("P" + StaticData.playerInfo.id + "Ultimate", 4);
+            int isActive = PlayerPrefs.GetInt("P" + StaticData.userData.PlayerId + "Ultimate", 4);
             if (isActive <= 0)  //不符合的响应
             {
                 return;
@@ -130,9 +130,9 @@ namespace Battle
 
             // The first time auto is turned on, the per-player flag is cleared and the auto hint
             // mark is destroyed, so it never shows again.
-            if (b && PlayerPrefs.GetInt("P" + StaticData.playerInfo.id + "autoBtn", 1) > 0)
+            if (b && PlayerPrefs.GetInt("P" + StaticData.userData.PlayerId + "autoBtn", 1) > 0)
             {
-                PlayerPrefs.SetInt("P" + StaticData.playerInfo.id + "autoBtn", 0);   //屏蔽
+                PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "autoBtn", 0);   //屏蔽
                 GameObject.Destroy(BattleUIObj.GetInstance().autoMark);
             }
 

@@ -32,11 +32,11 @@ namespace Battle
             // The wave counter is 1-based and starts at the first wave here.
             battleManager.nextNum = 1;
             battleManager.battleUI.ShowWaveNumUI.SetActive(false);
-            StaticData.battleEnemys = StaticData.fightBatch.fightBatch[0];                  //初始化战斗上场的敌人数据
+            StaticData.battleEnemys = StaticData.currLevelData.fightBatch[0];                  //初始化战斗上场的敌人数据
             //更换背景
-            battleManager.battleUI.SetBackground(StaticData.fightBatch.background[0]);
+            battleManager.battleUI.SetBackground(StaticData.currLevelData.background[0]);
             
-            foreach (var item in StaticData.battleCharactors)
+            foreach (var item in StaticData.playerBattleHeros)
             {
                 // Characters are created off-screen at x = -20; positions are set later in the
                 // prepare stage.
@@ -71,7 +71,7 @@ namespace Battle
             //试炼之地特殊副本：物理免疫和魔法免疫
             if (battleManager.copyType == CopyType.TRIAL)
             {
-                if (StaticData.fightBatch.specialType == SpecialCopyType.PHYSICS_IMMUNE)
+                if (StaticData.currLevelData.specialType == SpecialCopyType.PHYSICS_IMMUNE)
                 {
                     BufferData data = BattleDataCache.bufferDatas[170];
                     BattleBuffer buffer = BufferFactory.CreateBuffer(BufferClassId.PROPERTY_INFLUENCE);
@@ -81,7 +81,7 @@ namespace Battle
                     buffer.Init(battleManager.rivalCharactors[0], data, 1);
                     battleManager.realMainBuffer = buffer;
                 }
-                else if (StaticData.fightBatch.specialType == SpecialCopyType.MAGIC_IMMUNE)
+                else if (StaticData.currLevelData.specialType == SpecialCopyType.MAGIC_IMMUNE)
                 {
                     BufferData data = BattleDataCache.bufferDatas[159];
                     BattleBuffer buffer = BufferFactory.CreateBuffer(BufferClassId.PROPERTY_INFLUENCE);

@@ -30,7 +30,7 @@ namespace Battle
 
         public void ShowResultUI( )
         {
-            if ( StaticData.fightBatch.pvpType == PvpType.DemoGuard && StaticData.fightBatch.isPvpReplay == true && StaticData.fightBatch.isHaveReplayData == false )
+            if ( StaticData.currLevelData.pvpType == PvpType.DemoGuard && StaticData.currLevelData.isPvpReplay == true && StaticData.currLevelData.isHaveReplayData == false )
             {
                 // A guard replay with no replay data shows the opposite result.
                 BattleUIObj.GetInstance ( ).ShowResult ( !battleManager.playerWining );

@@ -34,7 +34,7 @@ namespace Battle
         void Start()
         {
             bm = BattleManager.GetInstance();
-            isActive = PlayerPrefs.GetInt("P" + StaticData.playerInfo.id + "Ultimate", 4);
+            isActive = PlayerPrefs.GetInt("P" + StaticData.userData.PlayerId + "Ultimate", 4);
             panel = gameObject.GetComponent<PortraitPanel>();
         }
 
@@ -92,7 +92,7 @@ namespace Battle
         {
             // Lowers the stored counter that PortraitPanel.OnEnable checks, so after enough clicks
             // the hint stops for good.
-            PlayerPrefs.SetInt("P" + StaticData.playerInfo.id + "Ultimate", --isActive);
+            PlayerPrefs.SetInt("P" + StaticData.userData.PlayerId + "Ultimate", --isActive);
             state = UTState.HIDING;
             if (isActive <= 0)
             {

@@ -29,7 +29,7 @@ namespace Lottery
             : base()
         {
             LotteryPage = lotteryPage;
-            // InitBoxData must run before InitUIWhenEnter, which reads vipBox.DictVipLevel.
+            // InitBoxData must run before InitUIWhenEnter, which reads vipBox.unlockMustVip.
             isShowUiAuthority = false;
             InitBoxData();
             InitUIWhenEnter(this.LotteryPage.moneyBtns, this.LotteryPage.goldBtns, this.LotteryPage.vipBtns);
@@ -101,7 +101,7 @@ namespace Lottery
                     LotteryPage.SetGoldCostLabel(goldBox.GetGoldCostLabel());
                     LotteryPage.SetMoneyTenthCost(moneyBox.MoneyCostTenth.ToString());
                     LotteryPage.SetGoldTenthCost(goldBox.MoneyCostTenth.ToString());
-                    LotteryPage.SetVipOnceCost(vipBox.CostNumber.ToString());
+                    LotteryPage.SetVipOnceCost(vipBox.costN.ToString());
                     textTimer = 0f;
                 }
             }
@@ -140,7 +140,7 @@ namespace Lottery
             foreach (var box in ds)
             {
                 LotteryBoxData data = new LotteryBoxData(box);
-                switch (data.BoxTypeId)
+                switch (data.boxTypeId)
                 {
                     case 42:
                         moneyBox = data;
@@ -162,7 +162,7 @@ namespace Lottery
 
             // Below the VIP level the VIP box is hidden and the other two are spaced at ±230;
             // otherwise all three sit at -360, 0 and 360.
-            if (StaticData.PlayerInfo.VipLv < vipBox.DictVipLevel)
+            if (StaticData.userData.VipLevel < vipBox.unlockMustVip)
             {
                 Vector3[] contributions = new Vector3[] { new Vector3(-230f, -83f, 0f), new Vector3(230f, -83f, 0f) };
                 money.transform.localPosition = contributions[0];
@@ -211,8 +211,8 @@ namespace Lottery
                 DictBoxType info = DictBoxTypeBlo.GetBoxTypeById(data.BTId);
                 if (info != null)
                 {
-                    // Dict_Prop_Id is nullable; .Value throws when it has no value.
-                    DictPropEnum dpe = (DictPropEnum)info.Dict_Prop_Id.Value;
+                    // Box type ids 42 to 44 are the values of their DictPropEnum members.
+                    DictPropEnum dpe = (DictPropEnum)info.BTId;
                     switch (dpe)
                     {
                         case DictPropEnum.BronzeBoxFree:
@@ -292,14 +292,14 @@ namespace Lottery
             // once the free draw is ready it goes ahead. The VIP box is never blocked here.
             if (CurrentTime == 1)
             {
-                if (!StaticData.PlayerInfo.AssetsEnough(GetBoxByType().CurrencyType, GetBoxByType().CostNumber))
+                if (!StaticData.userData.AssetsEnough(GetBoxByType().costType, GetBoxByType().costN))
                 {
-                    if (CurrentBoxTypeId == moneyBox.Ds_Id && moneyBox.CDTimeOver() == false)
+                    if (CurrentBoxTypeId == moneyBox.boxTypeId && moneyBox.CDTimeOver() == false)
                     {
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;
                     }
-                    else if (CurrentBoxTypeId == goldBox.Ds_Id && goldBox.CDTimeOver() == false)
+                    else if (CurrentBoxTypeId == goldBox.boxTypeId && goldBox.CDTimeOver() == false)
                     {
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;
@@ -310,7 +310,7 @@ namespace Lottery
             {
                 // A tenfold draw has no free path, so funds are always checked against the
                 // ten-draw cost.
-                if (!StaticData.PlayerInfo.AssetsEnough(GetBoxByType().CurrencyType, GetBoxByType().MoneyCostTenth))
+                if (!StaticData.userData.AssetsEnough(GetBoxByType().costType, GetBoxByType().MoneyCostTenth))
                 {
                     BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                     return;
@@ -332,15 +332,15 @@ namespace Lottery
         /// </summary>
         public LotteryBoxData GetBoxByType()
         {
-            if (CurrentBoxTypeId == moneyBox.Ds_Id)
+            if (CurrentBoxTypeId == moneyBox.boxTypeId)
             {
                 return moneyBox;
             }
-            else if (CurrentBoxTypeId == goldBox.Ds_Id)
+            else if (CurrentBoxTypeId == goldBox.boxTypeId)
             {
                 return goldBox;
             }
-            else if (CurrentBoxTypeId == vipBox.Ds_Id)
+            else if (CurrentBoxTypeId == vipBox.boxTypeId)
             {
                 return vipBox;
             }
@@ -352,28 +352,28 @@ namespace Lottery
         /// </summary>
         public void RefreshUserData()
         {
-            if (CurrentBoxTypeId == moneyBox.Ds_Id)
+            if (CurrentBoxTypeId == moneyBox.boxTypeId)
             {
                 if (CurrentTime == 1)
                 {
                     // A free coin draw needs both the cooldown over and free draws left; it then
                     // uses one and restarts the cooldown in milliseconds from server time.
-                    if (moneyBox.CDTimeOver() && moneyBox.FreeCount > 0)
+                    if (moneyBox.CDTimeOver() && moneyBox.freeCount > 0)
                     {
-                        moneyBox.FreeCount--;
-                        moneyBox.EndTime = ServerTimerTool.ServerTime.AddMilliseconds(moneyBox.CoolDownTime);
+                        moneyBox.freeCount--;
+                        moneyBox.cdTime = ServerTimerTool.ServerTime.AddMilliseconds(moneyBox.CoolDownTime);
                     }
                     else
                     {
-                        StaticData.PlayerInfo.AddMoney(-moneyBox.CostNumber);
+                        StaticData.userData.AddMoney(-moneyBox.costN);
                     }
                 }
                 else if (CurrentTime == 10)
                 {
-                    StaticData.PlayerInfo.AddMoney(-moneyBox.MoneyCostTenth);
+                    StaticData.userData.AddMoney(-moneyBox.MoneyCostTenth);
                 }
             }
-            else if (CurrentBoxTypeId == goldBox.Ds_Id)
+            else if (CurrentBoxTypeId == goldBox.boxTypeId)
             {
                 if (CurrentTime == 1)
                 {
@@ -381,22 +381,22 @@ namespace Lottery
                     // free and restarts it.
                     if (goldBox.CDTimeOver())
                     {
-                        goldBox.EndTime = ServerTimerTool.ServerTime.AddMilliseconds(goldBox.CoolDownTime);
+                        goldBox.cdTime = ServerTimerTool.ServerTime.AddMilliseconds(goldBox.CoolDownTime);
                     }
                     else
                     {
-                        StaticData.PlayerInfo.AddRuby(-goldBox.CostNumber);
+                        StaticData.userData.AddRuby(-goldBox.costN);
                     }
                 }
                 else if (CurrentTime == 10)
                 {
-                    StaticData.PlayerInfo.AddRuby(-goldBox.MoneyCostTenth);
+                    StaticData.userData.AddRuby(-goldBox.MoneyCostTenth);
                 }
             }
-            else if (CurrentBoxTypeId == vipBox.Ds_Id)
+            else if (CurrentBoxTypeId == vipBox.boxTypeId)
             {
                 // The VIP box has only a single draw, always paid in gems.
-                StaticData.PlayerInfo.AddRuby(-vipBox.CostNumber);
+                StaticData.userData.AddRuby(-vipBox.costN);
             }
         }
 

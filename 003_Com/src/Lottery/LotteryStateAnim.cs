@@ -56,7 +56,7 @@ namespace Lottery
 
             lotteryControl = (LotteryControl)m_control;
 
-            boxType = lotteryControl.GetBoxType;
+            boxType = lotteryControl.CurrentTime;
 
             // The result panel is created once and reused, but AnimClose and AnimAgain destroy it,
             // so later entries rely on Unity's destroyed-object null check to rebuild it.
@@ -66,7 +66,7 @@ namespace Lottery
 
                 GameObject animObject = Object.Instantiate(anim) as GameObject;
 
-                animObject.transform.parent = lotteryControl.GetGroup.transform;
+                animObject.transform.parent = lotteryControl.LotteryPage.transform;
 
                 animObject.transform.localScale = Vector3.one;
 
@@ -77,7 +77,7 @@ namespace Lottery
 
             // Passing this lets the panel call back into the state when the player closes or draws
             // again.
-            animControl.InitAnimData(lotteryControl.GetBoxByType(), boxType, lotteryControl.LotteryByGod, this);
+            animControl.InitAnimData(lotteryControl.GetBoxByType(), boxType, lotteryControl.DropList, this);
 
             base.Enter();
         }
@@ -97,7 +97,7 @@ namespace Lottery
 
             // The exit flag is checked after the animation tick, so it wins over a close or again
             // set in the same frame.
-            if (lotteryControl.hit)
+            if (lotteryControl.isShowUiAuthority)
             {
                 next = Next.EXIT;
             }

@@ -62,11 +62,11 @@ namespace Lottery
 
             lotteryControl = (LotteryControl)m_control;
 
-            boxId = lotteryControl.GetBoxBTId;
+            boxId = lotteryControl.CurrentBoxTypeId;
 
-            // The box type is sent as the draw count (times); both states read the same GetBoxType
+            // The draw count is sent as times; LotteryStateAnim reads the same CurrentTime
             // value.
-            objId = lotteryControl.GetBoxType;
+            objId = lotteryControl.CurrentTime;
 
             LotteryData();
 
@@ -77,7 +77,7 @@ namespace Lottery
         {
             base.Update(dt);
 
-            if (lotteryControl.hit)
+            if (lotteryControl.isShowUiAuthority)
             {
                 next = Next.EXIT;
             }

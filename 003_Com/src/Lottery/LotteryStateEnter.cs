@@ -54,7 +54,7 @@ namespace Lottery
         {
             base.Update(dt);
 
-            if (lotteryControl.hit)
+            if (lotteryControl.isShowUiAuthority)
             {
                 next = Next.EXIT;
             }

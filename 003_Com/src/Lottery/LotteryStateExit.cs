@@ -23,24 +23,24 @@ namespace Lottery
             // starts from a clean layout.
             ResetGroup();
 
-            lotteryControl.GetGroup.Close();
+            lotteryControl.LotteryPage.Close();
 
             base.Enter();
         }
 
         private void ResetGroup()
         {
-            ResetMoveGroup(lotteryControl.GetGroup.midGroup);
+            ResetMoveGroup(lotteryControl.LotteryPage.goldMoveBtns);
 
-            ResetMoveGroup(lotteryControl.GetGroup.leftGroup);
+            ResetMoveGroup(lotteryControl.LotteryPage.moneyMoveBtns);
 
-            ResetMoveGroup(lotteryControl.GetGroup.rightGroup);
+            ResetMoveGroup(lotteryControl.LotteryPage.vipMoveBtns);
 
-            lotteryControl.GetGroup.LeftBottomButton.SetActive(false);
+            lotteryControl.LotteryPage.LeftBottomButton.SetActive(false);
 
-            lotteryControl.GetGroup.MidBottomButton.SetActive(false);
+            lotteryControl.LotteryPage.MidBottomButton.SetActive(false);
 
-            lotteryControl.GetGroup.RightBottomButton.SetActive(false);
+            lotteryControl.LotteryPage.RightBottomButton.SetActive(false);
         }
 
         private void ResetMoveGroup(GameObject group)

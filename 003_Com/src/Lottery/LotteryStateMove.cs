@@ -59,16 +59,16 @@ namespace Lottery
 
             time = 0;
 
-            selectGroup = lotteryControl.GetSelectGroup;
+            selectGroup = lotteryControl.MoveBtn;
 
             // If neither flag is set, startPos and endPos keep the values from the previous slide.
-            if (lotteryControl.MoveToHead)
+            if (lotteryControl.IsGoUp)
             {
                 startPos = new Vector3(0, 0, 0);
 
                 endPos = new Vector3(0, 375f, 0);
             }
-            else if (lotteryControl.MoveToTail)
+            else if (lotteryControl.IsGoDown)
             {
                 endPos = new Vector3(0, 0, 0);
 
@@ -96,7 +96,7 @@ namespace Lottery
                 next = Next.WAIT;
             }
 
-            if (lotteryControl.hit)
+            if (lotteryControl.isShowUiAuthority)
             {
                 next = Next.EXIT;
             }

@@ -52,9 +52,9 @@ namespace Lottery
             base.Enter();
 
             // The guide starts only at step 3, and only when ty is 1 or 3.
-            if ((StaticData.language.TD.PD.ty == 1
+            if ((StaticData.userData.UserGuide.Action.Id == 1
                  && GuideManager.Instance.GuideStep == 3)
-               || (StaticData.language.TD.PD.ty == 3
+               || (StaticData.userData.UserGuide.Action.Id == 3
                    && GuideManager.Instance.GuideStep == 3))
             {
                 Debug.Log("Lottery Enter Guide");
@@ -67,7 +67,7 @@ namespace Lottery
         {
             base.Update(dt);
 
-            if (lotteryControl.hit)
+            if (lotteryControl.isShowUiAuthority)
             {
                 next = Next.EXIT;
             }

@@ -81,14 +81,14 @@ namespace Map
         private void InitState()
         {
             SelectMapStateEnter STATE1 = new SelectMapStateEnter(StateID.UI_MAP_SELECT_ENTER, this);
-            this._stateMachine.AddState(STATE1);
+            this.m_machine.AddState(STATE1);
             // Enter is the default state, so page initialisation runs on the first state-machine
             // update.
-            this._stateMachine.SetDefaultState(STATE1);
-            this._stateMachine.AddState(new SelectMapStateWait(StateID.UI_MAP_SELECT_WAIT, this));
-            this._stateMachine.AddState(new SelectMapStateFade(StateID.UI_MAP_SELECT_FADE, this));
-            this._stateMachine.AddState(new SelectMapStateMove(StateID.UI_MAP_SELECT_MOVE, this));
-            this._stateMachine.AddState(new SelectMapStateExit(StateID.UI_MAP_SELECT_EXIT, this));
+            this.m_machine.SetDefaultState(STATE1);
+            this.m_machine.AddState(new SelectMapStateWait(StateID.UI_MAP_SELECT_WAIT, this));
+            this.m_machine.AddState(new SelectMapStateFade(StateID.UI_MAP_SELECT_FADE, this));
+            this.m_machine.AddState(new SelectMapStateMove(StateID.UI_MAP_SELECT_MOVE, this));
+            this.m_machine.AddState(new SelectMapStateExit(StateID.UI_MAP_SELECT_EXIT, this));
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace Map
         /// <param name="time"></param>
         public virtual void Update(float time)
         {
-            if (this._stateMachine != null)
+            if (this.m_machine != null)
             {
-                this._stateMachine.UpdateMachine(time);
+                this.m_machine.UpdateMachine(time);
 
                 // The arrows swing even during fades and page moves.
                 UpdateBtn(time);
@@ -131,7 +131,7 @@ namespace Map
         public void SetCurPanelData()
         {
             // Must be called with a valid ClassIdView, otherwise GetCurGrid returns null.
-            GridWidth = GetCurGrid().cellWidth;
+            GridWidth = GetCurGrid().CellWidth;
         }
 
         #endregion
@@ -186,9 +186,9 @@ namespace Map
             // are also dropped.
             if (SelectMap.ClassIdView == SelectMap.ClassIdNext)
                 return;
-            if (this._stateMachine.GetCurrentStateID() == StateID.UI_MAP_SELECT_WAIT)
+            if (this.m_machine.GetCurrentStateID() == StateID.UI_MAP_SELECT_WAIT)
             {
-                ((SelectMapStateWait)this._stateMachine.GetCurrentState()).GotoFade();
+                ((SelectMapStateWait)this.m_machine.GetCurrentState()).GotoFade();
             }
         }
 
@@ -303,9 +303,9 @@ namespace Map
         {
             // Page turns are only accepted from the wait state, so a turn during a fade or move is
             // dropped.
-            if (this._stateMachine.GetCurrentStateID() == StateID.UI_MAP_SELECT_WAIT)
+            if (this.m_machine.GetCurrentStateID() == StateID.UI_MAP_SELECT_WAIT)
             {
-                ((SelectMapStateWait)this._stateMachine.GetCurrentState()).GotoMove();
+                ((SelectMapStateWait)this.m_machine.GetCurrentState()).GotoMove();
             }
         }
 
@@ -358,7 +358,7 @@ namespace Map
                 return StateID.UI_MAP_SELECT_WAIT;
             }
 
-            return NullStateID;
+            return m_stateID;
         }
 
         public override void Enter()
@@ -481,7 +481,7 @@ namespace Map
                 return StateID.UI_MAP_SELECT_WAIT;
             }
 
-            return NullStateID;
+            return m_stateID;
         }
 
         public override void Enter()

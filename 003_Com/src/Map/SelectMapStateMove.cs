@@ -93,7 +93,7 @@ namespace Map
 
 			// Checked after the WAIT test so that an exit request overrides a finished slide
 			// within the same frame.
-			if (control.isExit)
+			if (control.IsOver)
 			{
 				next = Next.EXIT;
 			}

@@ -74,8 +74,8 @@ namespace Map
 			// reached after a move.
 			control.SetCurPanelData();
 
-			control.mapPage.RefreshBtn();
-			control.mapPage.ChangeTitle();
+			control.SelectMap.RefreshBtn();
+			control.SelectMap.ChangeTitle();
 
 			base.Enter();
 		}
@@ -84,7 +84,7 @@ namespace Map
 		{
 			// Exit is polled each frame and wins over FADE or MOVE, because CheckTransitions tests
 			// EXIT first.
-			if (((SelectMapControl)m_control).isExit)
+			if (((SelectMapControl)m_control).IsOver)
 			{
 				next = Next.EXIT;
 			}

@@ -89,8 +89,8 @@ namespace Shop
                     next = Next.FADE_OUT;
                 }
                 // The cache is updated only after the comparison, since GoodsNoChange reads the
-                // old AutoRefreshTime and m_ServerTime.
-                StaticData.dictShop[shopClass].Refresh(gsord);
+                // old next_auto_time_str and GetShopItemTime.
+                StaticData.allShops[shopClass].Refresh(gsord);
             }
             else { next = Next.EXIT; }
         }
@@ -99,7 +99,7 @@ namespace Shop
         bool FirstAsk()
         {
             // An empty refresh time means the stock has never been loaded.
-            if (string.IsNullOrEmpty(StaticData.dictShop[shopClass].AutoRefreshTime)) return true;
+            if (string.IsNullOrEmpty(StaticData.allShops[shopClass].next_auto_time_str)) return true;
             return false;
         }
 
@@ -111,14 +111,14 @@ namespace Shop
             //新的全球时间
             string nextTime = gsord.nextAutoStr;
             //上次计算的全球时间
-            string nowTime = StaticData.dictShop[shopClass].AutoRefreshTime;
+            string nowTime = StaticData.allShops[shopClass].next_auto_time_str;
             //全球时间不对
             if (!nextTime.Equals(nowTime))
             {
                 return false;
             }
             //如果本地跨天了
-            if (ServerTimerTool.ServerTime.DayOfYear != StaticData.dictShop[shopClass].m_ServerTime.DayOfYear)
+            if (ServerTimerTool.ServerTime.DayOfYear != StaticData.allShops[shopClass].GetShopItemTime.DayOfYear)
             {
                 // A different day of year counts as changed even when the refresh time matches.
                 return false;

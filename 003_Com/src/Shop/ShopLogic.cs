@@ -106,7 +106,7 @@ namespace Shop
         {
             isTalking = true;
             talkTime = 0f;
-            shopUI.txt_talk.text = StaticData.dictShop[m_ShopClass].GetRandomTalk(talk);
+            shopUI.txt_talk.text = StaticData.allShops[m_ShopClass].GetRandomTalk(talk);
         }
 
         //客服动画
@@ -159,8 +159,8 @@ namespace Shop
             // Rebuilds the whole grid from the cached shop data. AskData and FadeIn both call
             // this, so after the server reply the grid shows the new stock.
             shopUI.CleanItem();
-            UI.ShopData sd = StaticData.dictShop[m_ShopClass];
-            foreach (UI.ShopItemData item in sd.m_DictItemList)
+            UI.ShopData sd = StaticData.allShops[m_ShopClass];
+            foreach (UI.ShopItemData item in sd.shopItems)
             {
                 shopUI.AddItem(item);
             }
@@ -179,7 +179,7 @@ namespace Shop
                 {
                     // The two special shops show the refresh time only when their module is open;
                     // all other shops always show it. Otherwise the label keeps its text.
-                    string refreshTime = StaticData.dictShop[m_ShopClass].AutoRefreshTime;
+                    string refreshTime = StaticData.allShops[m_ShopClass].next_auto_time_str;
                     // Expected format is "day:hour". Day 0 picks text 2104 and any other day 2105,
                     // e.g. "0:21" gives 2104 with hour 21. Non-numeric parts make int.Parse throw.
                     string[] parts = refreshTime.Split(':');
@@ -216,9 +216,9 @@ namespace Shop
             // The refresh button does nothing outside the waiting state.
             if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
             {
-                UI.ShopData sd = StaticData.dictShop[m_ShopClass];
+                UI.ShopData sd = StaticData.allShops[m_ShopClass];
                 // The fee is looked up for refresh number m_Reount + 1, the next one.
-                m_FlashNum = Com.Cyvenex.H1.Blo.DictShopReCostRuleBlo.GetReCostNumBySidAndReCount(sd.m_DicReId, sd.m_Reount + 1);
+                m_FlashNum = Com.Cyvenex.H1.Blo.DictShopReCostRuleBlo.GetReCostNumBySidAndReCount(sd.shopId, sd.refreshedCount + 1);
                 // Saved so RefreshBoxFunc can check the balance after the player confirms.
                 m_currentCurrency = sd.m_DicCurrency;
 
@@ -239,7 +239,7 @@ namespace Shop
 
                 // The text table stores \n and \r literally; they are turned into real line
                 // breaks.
-                string s = string.Format(LanguageTools.GetText(2106), m_FlashNum, currStr,sd.m_Reount).Replace("\\n", "\n").Replace("\\r", "\r");
+                string s = string.Format(LanguageTools.GetText(2106), m_FlashNum, currStr,sd.refreshedCount).Replace("\\n", "\n").Replace("\\r", "\r");
                 BoxManager.CreateMessageBoxWithCofirmAndCancelButton(s, RefreshBoxFunc);
             }
         }
@@ -249,7 +249,7 @@ namespace Shop
             if (b)
             {
                 // The balance is checked at confirm time, not when the box opened.
-                if (!StaticData.m_UserInfo.AssetsEnough(m_currentCurrency, m_FlashNum))
+                if (!StaticData.userData.AssetsEnough(m_currentCurrency, m_FlashNum))
                 {
                     BoxManager.CreateMsgBox(LanguageTools.GetText(2108));
                 }
@@ -268,20 +268,20 @@ namespace Shop
             // Item clicks do nothing outside the waiting state.
             if (m_machine.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER)
             {
-                selectItem = StaticData.dictShop[m_ShopClass].GetShopItem(m_Id);
+                selectItem = StaticData.allShops[m_ShopClass].GetShopItem(m_Id);
                 // An unknown id raises the exit flag, which the fade states read to leave the
                 // shop.
                 if (selectItem == null) { exitShop = true; }
                 else
                 {
                     //已经卖完你还点屁啊
-                    if(selectItem.m_DicIsSelled)
+                    if(selectItem.isSoldOut)
                     {
                         // A sold-out item only triggers talk 3 and never starts a trade.
                         SetTalk(3);
                         return;
                     }
-                    else if (!StaticData.m_UserInfo.AssetsEnough(selectItem.m_DicCurrency,selectItem.m_DicCurrencyCost *selectItem.m_DicItemNum))
+                    else if (!StaticData.userData.AssetsEnough(selectItem.m_DicCurrency,selectItem.sellPrice *selectItem.soldNum))
                     {
                         // Shown when the balance cannot cover count times unit cost.
                         BoxManager.CreateMsgBox(LanguageTools.GetText(2107));

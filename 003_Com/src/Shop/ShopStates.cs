@@ -40,7 +40,7 @@ namespace Shop
         public override void Enter()
         {
             this.next = Next.NONE;
-            this.waitTime = ((ShopLogic) this.m_control).setting.FadeOutTime;
+            this.waitTime = ((ShopLogic) this.m_control).shopUI.L_damping;
             this.timer = 0f;
             ((ShopLogic) this.m_control).ShowShop();
             base.Enter();
@@ -66,7 +66,7 @@ namespace Shop
             }
             // The exit check runs after the fade check, so if the shop is closing on the same
             // frame the fade completes, EXIT overwrites FADE_IN.
-            if (((ShopLogic) this.m_control).isExit)
+            if (((ShopLogic) this.m_control).ExitShopSystemFSM)
             {
                 this.ExitShop();
             }
@@ -115,7 +115,7 @@ namespace Shop
         public override void Enter()
         {
             this.next = Next.NONE;
-            this.shopClassId = ((ShopLogic) this.m_control).id;
+            this.shopClassId = ((ShopLogic) this.m_control).m_ShopClass;
             this.NetRefresh();
             base.Enter();
         }
@@ -140,16 +140,16 @@ namespace Shop
                 SCRefreshShop data = (SCRefreshShop) pack.Pro;
                 // Local shop data is updated only after the server confirms, so a failed request
                 // leaves stock, refresh count and the player's assets unchanged.
-                StaticData.m_ShopList[this.shopClassId].Refresh(data);
-                StaticData.m_ShopList[this.shopClassId].refreshTimes++;
+                StaticData.allShops[this.shopClassId].Refresh(data);
+                StaticData.allShops[this.shopClassId].refreshedCount++;
                 // The refresh price is charged on the client side from the stored cost settings,
                 // once per confirmed refresh.
-                StaticData.m_StaticAsset.CostAssets(((ShopLogic) this.m_control).dataONEClick, ((ShopLogic) this.m_control).refreshCost);
+                StaticData.userData.CostAssets(((ShopLogic) this.m_control).currentCurrency, ((ShopLogic) this.m_control).m_FlashNum);
                 // Shop types 1 and 2 keep their current top bar; every other special shop id gets
                 // its own top display.
-                if (StaticData.m_ShopList[this.shopClassId].specialShopId != 1 && StaticData.m_ShopList[this.shopClassId].specialShopId != 2)
+                if (StaticData.allShops[this.shopClassId].m_DicCurrency != 1 && StaticData.allShops[this.shopClassId].m_DicCurrency != 2)
                 {
-                    ((ShopLogic) this.m_control).setting.ShowSpecialTop(StaticData.m_ShopList[this.shopClassId].specialShopId);
+                    ((ShopLogic) this.m_control).shopUI.ShowSpecialTop(StaticData.allShops[this.shopClassId].m_DicCurrency);
                 }
                 this.next = Next.FADEOUT;
             }
@@ -222,8 +222,8 @@ namespace Shop
         public void Trading()
         {
             CSBuyItemInShop obj2 = new CSBuyItemInShop {
-                shopClassId = ((ShopLogic) this.m_control).id,
-                SIId = ((ShopLogic) this.m_control).data.objectId
+                shopClassId = ((ShopLogic) this.m_control).m_ShopClass,
+                SIId = ((ShopLogic) this.m_control).selectItem.id
             };
             NetManager.instance.SendHttp(0x273E, obj2, new HttpHandler(this.TradingDone), true);
         }
@@ -234,11 +234,11 @@ namespace Shop
             {
                 // The purchase details are read from the selected entry before SellItem changes
                 // the shop list.
-                int conTlgId = this.logic.data.conTlgId;
-                int number = this.logic.data.number;
-                int value = this.logic.data.value;
-                int costMode = this.logic.data.costMode;
-                long objectId = this.logic.data.objectId;
+                int conTlgId = this.logic.selectItem.itemId;
+                int number = this.logic.selectItem.soldNum;
+                int value = this.logic.selectItem.sellPrice;
+                int costMode = this.logic.selectItem.m_DicCurrency;
+                long objectId = this.logic.selectItem.id;
                 Dictionary<int, int> all = new Dictionary<int, int> {
                     { 
                         conTlgId,
@@ -248,13 +248,13 @@ namespace Shop
                 StaticData.AddEquipment(all);
                 // The total charge is unit value times quantity; e.g. value 50 and number 3 costs
                 // 150 of the currency chosen by costMode.
-                StaticData.m_StaticAsset.CostAssets(costMode, value * number);
-                StaticData.m_ShopList[((ShopLogic) this.m_control).id].SellItem(objectId);
+                StaticData.userData.CostAssets(costMode, value * number);
+                StaticData.allShops[((ShopLogic) this.m_control).m_ShopClass].SellItem(objectId);
                 this.next = Next.WAIT_USER;
                 // Marks a completed purchase so that Exit plays the follow-up talk only after an
                 // actual sale.
                 this.isChange = true;
-                ((ShopLogic) this.m_control).setting.RefreshTopValue();
+                ((ShopLogic) this.m_control).shopUI.RefreshTopValue();
             }
             else
             {
@@ -315,8 +315,8 @@ namespace Shop
             this.next = Next.NONE;
             this.waitTime = 0f;
             this.timer = 0f;
-            this.data = StaticData.m_ShopList[((ShopLogic) this.m_control).id];
-            this.timeLab = ((ShopLogic) this.m_control).setting.refreshTimeLabel;
+            this.data = StaticData.allShops[((ShopLogic) this.m_control).m_ShopClass];
+            this.timeLab = ((ShopLogic) this.m_control).shopUI.txt_Time;
             base.Enter();
         }
 
@@ -327,7 +327,7 @@ namespace Shop
 
         public override void Update(float delay)
         {
-            if (((ShopLogic) this.m_control).isExit)
+            if (((ShopLogic) this.m_control).ExitShopSystemFSM)
             {
                 this.ExitShop();
             }
@@ -352,7 +352,7 @@ namespace Shop
             }
             // Shops 14 and 15 use the plain time label once their module is unlocked; until then
             // they show a countdown to endTime, refreshed every 0.2 seconds.
-            if (this.logic.id == 15)
+            if (this.logic.m_ShopClass == 15)
             {
                 if (StaticData.isModuleOpen(DictModuleEnum.SHOP_LEVEL3))
                 {
@@ -368,7 +368,7 @@ namespace Shop
                     }
                 }
             }
-            else if (this.logic.id == 14)
+            else if (this.logic.m_ShopClass == 14)
             {
                 if (StaticData.isModuleOpen(DictModuleEnum.SHOP_LEVEL2))
                 {
@@ -392,7 +392,7 @@ namespace Shop
         /// </summary>
         private bool NeedRefresh()
         {
-            string refreshTime = this.data.refreshTime;
+            string refreshTime = this.data.next_auto_time_str;
             char[] separator = new char[] { ':' };
             string[] strArray = refreshTime.Split(separator);
             if (strArray.Length == 2)
@@ -423,7 +423,7 @@ namespace Shop
             }
             else if (this.data.endTime != null)
             {
-                ((ShopLogic) this.m_control).setting.Close();
+                ((ShopLogic) this.m_control).shopUI.Close();
             }
         }
 

@@ -91,40 +91,40 @@ namespace SpeBattle
 				{
 						switch ((DictPropEnum)ChapterType) {
 						case DictPropEnum.Temple:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == ChapterType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == ChapterType) {
 												chapterData = Chapter;
 												break;
 										}
 								}
 								break;
 						case DictPropEnum.Dwarf:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == ChapterType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == ChapterType) {
 												chapterData = Chapter;
 												break;
 										}
 								}
 								break;
 						case DictPropEnum.Halberd:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == ChapterType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == ChapterType) {
 												chapterData = Chapter;
 												break;
 										}
 								}
 								break;
 						case DictPropEnum.Curse:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == ChapterType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == ChapterType) {
 												chapterData = Chapter;
 												break;
 										}
 								}
 								break;
 						case DictPropEnum.FemaleWarlord:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == ChapterType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == ChapterType) {
 												chapterData = Chapter;
 												break;
 										}

@@ -33,7 +33,7 @@ namespace UI
         protected override void DoOpen()
         {       
             // 播放声效
-            if( Battle.AudioManager.Instance.isPlaySound )
+            if( Battle.AudioManager.instance.audioEnable )
                 AudioSource.PlayClipAtPoint(m_audioClip, Vector3.zero);       
             
             // The three required keys are read without a check, so opening without one of them
@@ -65,7 +65,7 @@ namespace UI
             UIHero uiHero = UIHero.GetHeroById(m_heroID);
             // Builds one "name x count " entry per returned equipment, skipping counts of zero or
             // less; the empty-string check below then decides whether to show a popup at all.
-            foreach (var itemObj in uiHero.m_returnEquips)
+            foreach (var itemObj in uiHero.advanceReturnItems)
             {
                 if (itemObj.Value > 0)
                     itemsText += string.Format("{0}x{1} ", UIEquipment.GetEquipById(itemObj.Key).Name, itemObj.Value);

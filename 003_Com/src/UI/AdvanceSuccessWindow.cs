@@ -36,10 +36,10 @@ namespace UI
             m_heroHead.GetComponent<HeroHeadIcon>().Init(hero, true, true, false);
             // The border sprite name follows quality minus one, so quality 3 gives
             // "UI_hero_kuang_2".
-            m_heroHeadBorder.GetComponent<HeroHeadIcon>().Init(  "UI_hero_kuang_"+(hero.m_quality-1).ToString(),
-                                                                hero.HeadIcon,
-                                                                hero.m_level,
-                                                                hero.StarLevel,
+            m_heroHeadBorder.GetComponent<HeroHeadIcon>().Init(  "UI_hero_kuang_"+(hero.Quality-1).ToString(),
+                                                                hero.iconName,
+                                                                hero.Level,
+                                                                hero.Star,
                                                                 false,
                                                                 true,
                                                                 true);
@@ -50,10 +50,10 @@ namespace UI
             m_fightScoreLable.text = prevFightScore.ToString("f0");
 
 
-            // Current health is total life plus added life, so the old and new numbers are
+            // Current health is base plus added health, so the old and new numbers are
             // compared on the same basis.
-            float currHp = hero.TotalLife + hero.AddedLife;
-            int currfightScore = hero.FightScore;
+            float currHp = hero.Hp + hero.HpAdd;
+            int currfightScore = hero.fightScore;
 
             m_heroHpValue.text = currHp.ToString("f0");
             m_fightScoreValue.text = currfightScore.ToString();
@@ -81,16 +81,16 @@ namespace UI
                 m_newSkillDesc.gameObject.SetActive(true);
 
                 // NewSkillIcon
-                string strNewSkillIconUrl = hero.m_skill[newSkillIndex].Icon;
-                // newSkillIndex must be a valid index into hero.m_skill; any value other than -1
+                string strNewSkillIconUrl = hero.skills[newSkillIndex].skillIcon;
+                // newSkillIndex must be a valid index into hero.skills; any value other than -1
                 // is used directly.
                 m_newSkillIcon.GetComponent<TemplateIcon>().Init( "UI_weapon_kuang_4", strNewSkillIconUrl);
 
                 // NewSkillName
-                m_newSkillName.text = LanguageTools.GetText(4057) + hero.m_skill[newSkillIndex].Name;
+                m_newSkillName.text = LanguageTools.GetText(4057) + hero.skills[newSkillIndex].skillName;
 
                 // NewSkillDesc
-                m_newSkillDesc.text = hero.m_skill[newSkillIndex].Description;
+                m_newSkillDesc.text = hero.skills[newSkillIndex].description;
             }
         }
 

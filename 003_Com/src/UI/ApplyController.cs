@@ -34,7 +34,7 @@ namespace UI {
 		}
 
 		/// <summary>
-		/// Rebuilds every row from unionData.applyList, removing the old rows first.
+		/// Rebuilds every row from unionData.MyUnionApplyList, removing the old rows first.
 		/// </summary>
 		public void Refresh() {
 			foreach(GameObject go in applyGrid.childList) {
@@ -42,7 +42,7 @@ namespace UI {
 			}
 			applyGrid.childList.Clear();
 
-			foreach(UIUnionApply apply in StaticData.unionData.applyList) {
+			foreach(UIUnionApply apply in StaticData.unionData.MyUnionApplyList) {
 				GameObject obj = GameObject.Instantiate(applyItem) as GameObject;
 				obj.transform.parent = applyGrid.transform;
 				obj.transform.localPosition = Vector3.zero;
@@ -55,12 +55,12 @@ namespace UI {
 		public void OnItemDone(GameObject obj, bool agree) {
 			// Only one reply id is kept. If a second click comes before the first reply, the
 			// earlier id is overwritten and the wrong request is removed.
-			currentApplyId = (int)obj.GetComponent<ApplyListItem>().ApplyData.playerId;
+			currentApplyId = (int)obj.GetComponent<ApplyListItem>().ApplyData.PlayerId;
 			if(agree) {
 				// Sends 1 for agree and 0 for refuse.
-				UnionData.ReplyApplyInfo((int)obj.GetComponent<ApplyListItem>().ApplyData.playerId, 1, OnItemDoneCallBack);
+				UnionData.ReplyApplyInfo((int)obj.GetComponent<ApplyListItem>().ApplyData.PlayerId, 1, OnItemDoneCallBack);
 			} else {
-				UnionData.ReplyApplyInfo((int)obj.GetComponent<ApplyListItem>().ApplyData.playerId, 0, OnItemDoneCallBack);
+				UnionData.ReplyApplyInfo((int)obj.GetComponent<ApplyListItem>().ApplyData.PlayerId, 0, OnItemDoneCallBack);
 			}
 		}
 

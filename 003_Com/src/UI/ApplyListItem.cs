@@ -32,9 +32,9 @@ namespace UI {
 		public void Init(UIUnionApply apply, UIEventListener.BoolDelegate callback) {
 			applyData = apply;
 			onDone = callback;
-			headIcon.spriteName = applyData.icon;
-			levelLabel.text = applyData.level.ToString();
-			nameLabel.text = applyData.name;
+			headIcon.spriteName = applyData.PlayerHead;
+			levelLabel.text = applyData.PlayerLevel.ToString();
+			nameLabel.text = applyData.PlayerName;
 		}
 
 		public void OnAgreeBtnClick() {

@@ -51,7 +51,7 @@ namespace UI
             }
             AutoSellGrid.repositionNow = true;
             yield return null;
-            SellMoneyNumUI.text = UIEquipment.SellMoneyNum.ToString();
+            SellMoneyNumUI.text = type.ToString();
             TotalMoneyTypeName.text = UIEquipment.SellMoneyTypeName + ":";
         }
 

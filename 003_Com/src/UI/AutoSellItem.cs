@@ -16,9 +16,9 @@ namespace UI
             this.transform.localScale = Vector3.one;
             if (item != null)
             {
-                BackGroupUI.spriteName = item.equipmentFrameName;
-                IconUI.spriteName = item.m_Icon;
-                Name.text = item.equipmentName + " *" + item.Count;
+                BackGroupUI.spriteName = item.qualityStr;
+                IconUI.spriteName = item.Icon;
+                Name.text = item.Name + " *" + item.count;
             }
         }
     }

@@ -31,9 +31,9 @@ namespace UI
 				{
 						SetStar (StarNum);
 						if (isSoul) {
-								spr_Icon.atlas = IconAltas;
+								avatar.atlas = IconAltas;
 						} else {
-								spr_Icon.atlas = SoulIconAltas;
+								avatar.atlas = SoulIconAltas;
 						}
 						Init (IconName, IconAltasName);
 						if (GroupMaster != null) {
@@ -69,7 +69,7 @@ namespace UI
 				public void InitHero (SimpleHeroInfo hero)
 				{
 						m_Hero = hero;
-						Init (hero.IconName, hero.IconAltas, hero.IsMaster, hero.starNumber, hero.isSoul);
+						Init (hero.frameName, hero.avatar, hero.isBoss, hero.star, hero.isSoul);
 						SetDescPos ();
 				}
 

@@ -22,13 +22,13 @@ namespace UI
 				/// </summary>
 				public virtual void InitItem (int ItemID)
 				{
-						Equite = StaticData.m_Equipment [ItemID];
-						if (Equite.AttackType == EquipmentType.SOUL_STONE) {
-								qualitySprite.spriteName = Equite.IconPinZhi;
-								soulStoneQuality.spriteName = Equite.IconName;
-								spr_Icon.gameObject.SetActive (false);
+						Equite = StaticData.allEquipments [ItemID];
+						if (Equite.type == EquipmentType.SOUL_STONE) {
+								frame.spriteName = Equite.qualityStr;
+								soulStoneQuality.spriteName = Equite.Icon;
+								avatar.gameObject.SetActive (false);
 						} else {
-								Init (Equite.IconPinZhi, Equite.IconName);
+								Init (Equite.qualityStr, Equite.Icon);
 								soulStoneQuality.gameObject.SetActive (false);
 						}
 						SetDescPos ();

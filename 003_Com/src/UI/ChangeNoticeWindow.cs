@@ -32,7 +32,7 @@ namespace UI {
 			if(success) {
 				// Reads the input again at reply time. An edit made while waiting would be saved
 				// locally instead of the sent text.
-				StaticData.unionData.unionInfo.notice = noticeInput.GetComponent<UIInput>().value;
+				StaticData.unionData.MyUnion.Notice = noticeInput.GetComponent<UIInput>().value;
 				BoxManager.CreateMsgBox(LanguageTools.GetText(4237));
 			}
 			// The window closes whether or not the change succeeded.

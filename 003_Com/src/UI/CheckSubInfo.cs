@@ -33,16 +33,16 @@ namespace UI {
 				Com.Cyvenex.H1.Communication.SCSearchUnion result = (Com.Cyvenex.H1.Communication.SCSearchUnion)packet.Pro;
 				// A null union means no guild matched, and a popup tells the user.
 				if(result.union == null) {
-					StaticData.unionData.searchResult = null;
+					StaticData.unionData.MyFindUnion = null;
 				} else {
 					StaticData.unionData.SetSearchResult(Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstUnion(result.union));
 				}
 
-				if(StaticData.unionData.searchResult == null) {
+				if(StaticData.unionData.MyFindUnion == null) {
 					BoxManager.CreatePopupTextBox(LanguageTools.GetText(4234));
 				} else {
 					resultItem.SetActive(true);
-					resultItem.GetComponent<UnionListItem>().Init(StaticData.unionData.searchResult);
+					resultItem.GetComponent<UnionListItem>().Init(StaticData.unionData.MyFindUnion);
 				}
 			}
 		}

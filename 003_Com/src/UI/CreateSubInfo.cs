@@ -56,7 +56,7 @@ namespace UI
             // non-numeric name throws here.
             int icon = Convert.ToInt32(tagBtn.name);
             int channelType = 2;
-            int lvLimit = UnionData.UnionLvLimit;
+            int lvLimit = UnionData.UnionLevelLimit;
             // The notice is sent empty and the channel type is fixed at 2; the level limit comes
             // from UnionData rather than from any input on this panel.
             UnionData.CreateNewUnion(name, string.Empty, lvLimit,channelType, icon, CreateNewUnionCallBack);
@@ -68,10 +68,10 @@ namespace UI
             if (success)
             {
                 SCCreateUnion sccreateUnion = (SCCreateUnion)packet.Pro;
-                StaticData.currentUnionData.SetUnionData(sccreateUnion.unionShow);
+                StaticData.unionData.SetUnionData(sccreateUnion.unionShow);
                 // The cost is deducted locally only after the server confirms creation, so a
                 // failed request charges nothing.
-                StaticData.roleState.AddRuby(0 - UnionData.CreateUnionCost);
+                StaticData.userData.AddRuby(0 - UnionData.CreateUnionCost);
                 // The page is refreshed only when the guild page is the current page; this
                 // callback may arrive after the player has left it.
                 if (PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null)

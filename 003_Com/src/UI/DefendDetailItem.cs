@@ -32,18 +32,18 @@ namespace UI
         /// </summary>
         public void Init( HeroInfo heroInfo )
         {
-            string resource_name = DictHeroDataBlo.GetDictHeroByHeroId(heroInfo.instPlayerHeros.HeroId).hpL2DHome;
+            string resource_name = DictHeroDataBlo.GetDictHeroByHeroId(heroInfo.instPlayerHeros.HeroId).ResourceName;
             int type = DictHeroDataBlo.GetHeroTypeByResourcesName(resource_name);
 
             // Resource types at or below 0 use the plain hero atlas; all others use the framed
             // atlas.
             if(type <= 0)
             {
-                icon.atlas = AtlasHero;
+                avatar.atlas = AtlasHero;
             }
             else
             {
-                icon.atlas = AtlasHeroFrame;
+                avatar.atlas = AtlasHeroFrame;
             }
 
             Init( UIHero.HeroFrameName(Com.Cyvenex.H1.Blo.DictHeroQualityBlo.GetDictHeroQualityById(heroInfo.instPlayerHeros.HQId)),

@@ -97,7 +97,7 @@ namespace UI
             }
 
 
-            string mineralName1 = DictMineralBlo.GetMineralByMId(msg.MId).name;
+            string mineralName1 = DictMineralBlo.GetMineralByMId(msg.MId).MName;
             // Mines with no name leave the label blank instead of formatting an empty name.
             if (string.IsNullOrEmpty(mineralName1))
             {
@@ -135,7 +135,7 @@ namespace UI
                 int num = sc.addNum;
 
                 // 加自己体力
-                StaticData.myPhysicalInfo.AddPower(num);
+                StaticData.userData.AddPower(num);
 
                 GameObject bo = Instantiate(Resources.Load("UI/Gumu/GetPower")) as GameObject;
                 bo.transform.parent = PageManager.GetInstance().transform;

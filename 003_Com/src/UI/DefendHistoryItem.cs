@@ -34,18 +34,18 @@ namespace UI
             int heroQuality = DictHeroQualityBlo.GetDictHeroQualityById( hero.HQId );
             DictHero dict = DictHeroDataBlo.GetDictHeroByHeroId(hero.HeroId);
 
-            if (dict.type.Value <= 0)
+            if (dict.TypeClassId.Value <= 0)
             {
-                icon.atlas = AtlasHero;
+                avatar.atlas = AtlasHero;
             }
             else
             {
-                icon.atlas = AtlasHeroFrame;
+                avatar.atlas = AtlasHeroFrame;
             }
 
-            Init(UIHero.HeroFrameName( heroQuality ), dict.hpL2DHome);
+            Init(UIHero.HeroFrameName( heroQuality ), dict.ResourceName);
 
-            levelLabel.text = hero.Lv.ToString();
+            levelLabel.text = DictHeroLevelDataBlo.GetDictHeroLevelById(hero.LevelId).ToString();
             int starLevel = DictStarDataBlo.GetDictHeroStarById(hero.StartId);
             perfab_stars.transform.localPosition = Vector3.zero;
             // Adds starLevel - 1 star copies on top of the prefab star, which is first reset to
@@ -86,12 +86,12 @@ namespace UI
 
             int index = 0;
             bool isAllDead = true;
-            foreach (var item in mineralMsg.sortedHeros)
+            foreach (var item in m_kMD.heros)
             {
                 InstPlayerHero hero = ProtoToModel.toInstPlayerHero(item.instPlayerHeros);
 
-                GameObject go = Instantiate(Perfab_item) as GameObject;
-                go.transform.parent = grid.transform;
+                GameObject go = Instantiate(m_preHero) as GameObject;
+                go.transform.parent = m_goFighters.transform;
                 go.transform.localScale = Vector3.one;
                 // Heroes are laid out left to right, 110 units apart, in the server's sorted
                 // order.
@@ -124,7 +124,7 @@ namespace UI
         /// </summary>
         public void GoSelectHero()
         {
-            owner.EnterToBattle();
+            m_kMC.EnterToBattle();
         }
 
         /// <summary>
@@ -134,12 +134,12 @@ namespace UI
         {
             // Items are updated by index, so this relies on the sorted hero list keeping the same
             // order as when the items were built in InitHeroUI.
-            for (int i = 0; i < GumuPage.netMineralMsg.sortedHeros.Count && i < heroItemList.Count; i++)
+            for (int i = 0; i < GumuPage.selectDefender.heros.Count && i < heroItemList.Count; i++)
             {
-                heroItemList[i].GetComponent<MDHeroUIItem>().Refresh(GumuPage.netMineralMsg.sortedHeros[i].spareHP);
+                heroItemList[i].GetComponent<MDHeroUIItem>().Refresh(GumuPage.selectDefender.heros[i].spareHP);
             }
 
-            if (GumuPage.netMineralMsg.BattleOver())
+            if (GumuPage.selectDefender.BattleOver())
                 showHide.SetActive(false);
             else
                 showHide.SetActive(true);

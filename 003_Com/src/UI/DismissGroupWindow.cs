@@ -30,8 +30,8 @@ namespace UI
         {
             //检查权限
             //检查是否还有成员
-            if(StaticData.currentUnionData.PermissionList.Contains(5)
-                && StaticData.currentUnionData.currentInstUnion.Count == 1)
+            if(StaticData.unionData.UnionBuildingLevel.Contains(5)
+                && StaticData.unionData.MyUnion.Count == 1)
             {
                 UnionData.AskDismissUnion(DismissUnionCallBack);
             }
@@ -39,7 +39,7 @@ namespace UI
             {
                 // Permission 5 holders with members remaining get message 4267; everyone else gets
                 // the generic no-permission message 4236.
-                if(StaticData.currentUnionData.PermissionList.Contains(5))
+                if(StaticData.unionData.UnionBuildingLevel.Contains(5))
                 {
                     BoxManager.CreatePopupTextBox(LanguageTools.GetText(4267));
                     gameObject.SetActive(false);
@@ -61,7 +61,7 @@ namespace UI
             {
                 // Local guild state is cleared before the page refresh, so the refresh switches to
                 // the join-a-guild view.
-                StaticData.currentUnionData.exitUnion();
+                StaticData.unionData.exitUnion();
                 gameObject.SetActive(false);
                 if (PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null)
                 {

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace UI
 {
     /// <summary>
-    /// An item in the enchant picker that counts how many of its stock are chosen, up to maxUseNum.
+    /// An item in the enchant picker that counts how many of its stock are chosen.
     /// </summary>
     public class EnchantItemIcon : TemplateIcon
     {
@@ -28,11 +28,11 @@ namespace UI
         {
             curValue = 0;
             UIEquipment ue = UIEquipment.GetEquipById(itemId);
-            string frame = "UI_weapon_kuang_" + (int)ue.itemWinFrame;
-            string icon = ue.icon;
+            string frame = "UI_weapon_kuang_" + (int)ue.quality;
+            string icon = ue.Icon;
             Init(frame, icon);
             selected.SetActive(false);
-            property.GetComponent<UILabel>().text = ue.maxUseNum.ToString();
+            property.GetComponent<UILabel>().text = ue.count.ToString();
         }
 
         public void Init(int itemId)
@@ -46,11 +46,11 @@ namespace UI
         {
             UIEquipment ue = UIEquipment.GetEquipById(itemId);
             selected.SetActive(true);
-            // Clicks past maxUseNum still mark the item selected but do not raise the count.
-            if (curValue < ue.maxUseNum)
+            // Clicks past the count owned still mark the item selected but do not raise the count.
+            if (curValue < ue.count)
             {
                 curValue++;
-                property.GetComponent<UILabel>().text = curValue.ToString() + "/" + ue.maxUseNum.ToString();
+                property.GetComponent<UILabel>().text = curValue.ToString() + "/" + ue.count.ToString();
             }
         }
 
@@ -64,7 +64,7 @@ namespace UI
             {
                 selected.SetActive(false);
             }
-            property.GetComponent<UILabel>().text = curValue.ToString() + "/" + ue.maxUseNum.ToString();
+            property.GetComponent<UILabel>().text = curValue.ToString() + "/" + ue.count.ToString();
         }
     }
 }

@@ -14,14 +14,14 @@ namespace UI
 		
 		void Start(){
 			// The handler is read once in Start, so eventFunc must be set before that.
-			UIEventListener.Get (this.icon.gameObject).onClick = eventFunc;
+			UIEventListener.Get (this.avatar.gameObject).onClick = eventFunc;
 		}
 		
 		void Update(){
 		}
 		
 		public int GetEquipId(){
-			return equip.Id;
+			return equip.ID;
 		}
 		
 		/// <summary>
@@ -44,16 +44,16 @@ namespace UI
 		/// <param name="maxAmount">装备最大数量</param>
 		public void Init(UIEquipment equip, bool isClickable, bool showNumber, int amount, int maxAmount){
 			this.equip = equip;
-			this.frame.spriteName = equip.quas;
-			this.icon.spriteName = equip.Photo;
+			this.frame.spriteName = equip.qualityStr;
+			this.avatar.spriteName = equip.Icon;
 			if (!isClickable) {
-				this.icon.GetComponent<UIButtonScale>().enabled = false;
+				this.avatar.GetComponent<UIButtonScale>().enabled = false;
 				// Turning off the collider is what blocks clicks; the scale only removes press
 				// feedback.
-				this.icon.GetComponent<BoxCollider>().enabled = false; 
+				this.avatar.GetComponent<BoxCollider>().enabled = false; 
 			} else {
-				this.icon.GetComponent<UIButtonScale>().enabled = true; 
-				this.icon.GetComponent<BoxCollider>().enabled = true; 
+				this.avatar.GetComponent<UIButtonScale>().enabled = true; 
+				this.avatar.GetComponent<BoxCollider>().enabled = true; 
 			}
 			if (showNumber){
 				Num.SetActive(true);
@@ -62,9 +62,9 @@ namespace UI
 				// otherwise "3/5" is all yellow.
 				if (amount == 0){
 					num = RichTextColorData.GetColoredRichText(amount.ToString(),RichTextColorData.red) 
-						+ RichTextColorData.GetColoredRichText("/" + maxAmount.ToString(),RichTextColorData.yellow);
+						+ RichTextColorData.GetColoredRichText("/" + maxAmount.ToString(),RichTextColorData.gold);
 				}else{
-					num = RichTextColorData.GetColoredRichText(amount.ToString() + "/" + maxAmount.ToString(),RichTextColorData.yellow);
+					num = RichTextColorData.GetColoredRichText(amount.ToString() + "/" + maxAmount.ToString(),RichTextColorData.gold);
 				}				
 				Num.GetComponent<UILabel>().text = num;
 			}else{

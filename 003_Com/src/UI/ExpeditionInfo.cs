@@ -30,7 +30,7 @@ namespace UI
         /// </summary>
         public ExpeditionHeroInfo(DictHero hero)
         {
-            heroId = hero.id;
+            heroId = hero.HeroId;
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace UI
         public ExpeditionCopyInfo(InstExpeditionCopyPlayer instCopyPlayer, List<HeroInfo> enemyInfoList)
         {
             this.monster = instCopyPlayer.rewards;
-            this.gold = instCopyPlayer.Gold.Value;
-            this.vit = instCopyPlayer.Vit.Value;
-            playerCopyId = instCopyPlayer.playerCopyId.Value;
-            pass = instCopyPlayer.status.Value;
-            copyNum = instCopyPlayer.CopyNum.Value;
-            hasTreasure = instCopyPlayer.HasTreasure.Value;
+            this.gold = instCopyPlayer.Gold;
+            this.vit = instCopyPlayer.Vit;
+            playerCopyId = instCopyPlayer.CopyPlayerId;
+            pass = instCopyPlayer.CopyFinish;
+            copyNum = instCopyPlayer.CopyNum;
+            hasTreasure = instCopyPlayer.BoxOpen;
             rewards = instCopyPlayer.FallGoods;
             enemyHeros.Clear();
             this.enemyInfoList.Clear();
@@ -136,9 +136,9 @@ namespace UI
             // enemyHeros but is still added again to enemyInfoList.
             foreach (HeroInfo item in enemyInfoList)
             {
-                Com.Cyvenex.H1.DbModel.InstPlayerHero tiInstPlayerHero = item.instPlayerHeros.toInstPlayerHero();
-                List<Com.Cyvenex.H1.DbModel.InstHeroEquip> equipList = item.instHeroEquips.toInstHeroEquips();
-                List<Com.Cyvenex.H1.DbModel.InstHeroSkill> skillList = item.instHeroSkills.toInstHeroSkills();
+                Com.Cyvenex.H1.DbModel.InstPlayerHero tiInstPlayerHero = ProtoToModel.toInstPlayerHero(item.instPlayerHeros);
+                List<Com.Cyvenex.H1.DbModel.InstHeroEquip> equipList = ProtoToModel.toInstHeroEquips(item.instHeroEquips);
+                List<Com.Cyvenex.H1.DbModel.InstHeroSkill> skillList = ProtoToModel.toInstHeroSkills(item.instHeroSkills);
 
                 DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(tiInstPlayerHero.HeroId);
                 enemyHeros[tiInstPlayerHero.HeroId] = new ExpeditionEnemyHeroInfo(hero);
@@ -181,10 +181,10 @@ namespace UI
         /// </summary>
         public void SetAfterBattleData(Battle.BattleCharactor hero)
         {
-            if (enemyHeros.ContainsKey(hero.effectClassId))
+            if (enemyHeros.ContainsKey(hero.pCharactorID))
             {
-                enemyHeros[hero.effectClassId].BattleBloodNum = hero.currentHp / hero.maxHp * 100;
-                enemyHeros[hero.effectClassId].BattleLForce = hero.currentFury / hero.maxFury * 100;
+                enemyHeros[hero.pCharactorID].BattleBloodNum = hero.pCurrentHP / hero.pMaxHP * 100;
+                enemyHeros[hero.pCharactorID].BattleLForce = hero.pEnergy / hero.pMaxEnergy * 100;
             }
 
         }
@@ -227,7 +227,7 @@ namespace UI
             remainTimes = 0;
             currentCopyNum = 0;
             hasSkip = false;
-            maxTimes = DictVIPDataBlo.GetYuanZhengTotalTimesByVIP(StaticData.PlayerInfo.VipLevel);
+            maxTimes = DictVIPDataBlo.GetYuanZhengTotalTimesByVIP(StaticData.userData.VipLevel);
             foreach (var hero in DictHerosBlo.GetAllHeros())
             {
                 ExpeditionHeroInfo temp = new ExpeditionHeroInfo(hero);
@@ -277,24 +277,24 @@ namespace UI
             List<ExpeditionPlayerCopy> expeditionCopyList)
         {
             // Resets left = VIP allowance minus resets used; for example, 3 minus 1 gives 2.
-            remainTimes = maxTimes - prop.resetCount.Value;
-            currentCopyNum = playerInfo.currentCopyNum.Value;
+            remainTimes = maxTimes - prop.Times;
+            currentCopyNum = playerInfo.CurNum;
 
             foreach (var item in heroInfo)
             {
                 // The server can send heroes that were not in the dictionary when this object was
                 // built, so they are added here.
-                if (Dictheros.ContainsKey(item.HeroId.Value))
+                if (Dictheros.ContainsKey(item.HeroId))
                 {
-                    Dictheros[item.HeroId.Value].SetExpeditionHeroData(item.HeroId.Value, (float)item.BLoodNum.Value, (float)item.LForce.Value);
+                    Dictheros[item.HeroId].SetExpeditionHeroData(item.HeroId, item.CurHP, item.CurPower);
                    
                 }
                 else
                 {
-                    DictHero dictHero = DictHeroDataBlo.GetDictHeroByHeroId(item.HeroId.Value);
+                    DictHero dictHero = DictHeroDataBlo.GetDictHeroByHeroId(item.HeroId);
                     ExpeditionHeroInfo tempHero = new ExpeditionHeroInfo(dictHero);
-                    Dictheros[item.HeroId.Value] = tempHero;
-                    Dictheros[item.HeroId.Value].SetExpeditionHeroData(item.HeroId.Value, (float)item.BLoodNum.Value, (float)item.LForce.Value);
+                    Dictheros[item.HeroId] = tempHero;
+                    Dictheros[item.HeroId].SetExpeditionHeroData(item.HeroId, item.CurHP, item.CurPower);
                 }
             }
             foreach (var item in expeditionCopyList)
@@ -328,7 +328,7 @@ namespace UI
         /// </summary>
         public void SetData(ExpeditionPlayerCopy expeditionCopyInfo)
         {
-            InstExpeditionCopyPlayer instCopyPlayer = expeditionCopyInfo.copyInfo.toInstExpeditionCopyPlayer();
+            InstExpeditionCopyPlayer instCopyPlayer = ProtoToModel.toInstExpeditionCopyPlayer(expeditionCopyInfo.copyInfo);
             ExpeditionCopyInfo tempCopyInfo = new ExpeditionCopyInfo( instCopyPlayer, expeditionCopyInfo.copy.heroInfos);
             if (expeditionCopies.ContainsKey(tempCopyInfo.copyNum))
             {
@@ -426,14 +426,14 @@ namespace UI
             if (bSuccess)
             {
                 SCAskExpeditionInfo SCPack = (SCAskExpeditionInfo)packet.Pro;
-                InstPlayerExtendsProp prop = SCPack.prop.toInstPlayerExtendsProp();
-                InstExpeditionPlayer playerInfo = SCPack.playerInfo.toInstExpeditionPlayer();
-                List<InstExpeditionMyHero> heroInfo = SCPack.myHero.toInstExpeditionMyHeros();
-                if (StaticData.expeditionInfo == null)
+                InstPlayerExtendsProp prop = ProtoToModel.toInstPlayerExtendsProp(SCPack.prop);
+                InstExpeditionPlayer playerInfo = ProtoToModel.toInstExpeditionPlayer(SCPack.playerInfo);
+                List<InstExpeditionMyHero> heroInfo = ProtoToModel.toInstExpeditionMyHeros(SCPack.myHero);
+                if (StaticData.currExpeditionInfo == null)
                 {
-                    StaticData.expeditionInfo = new ExpeditionInfo();
+                    StaticData.currExpeditionInfo = new ExpeditionInfo();
                 }
-                StaticData.expeditionInfo.SetData(prop, playerInfo, heroInfo, SCPack.copyInfo);
+                StaticData.currExpeditionInfo.SetData(prop, playerInfo, heroInfo, SCPack.copyInfo);
                 PageManager.GetInstance().OpenPage("YuanZhengPage", string.Empty);
             }
         }
@@ -468,14 +468,14 @@ namespace UI
         {
             CSStartExpedition req = new CSStartExpedition();
             req.copyNum = copyNum;
-            req.PId = StaticData.expeditionInfo.expeditionCopies[copyNum].playerCopyId;
-            foreach (var item in StaticData.expeditionInfo.StandbyHeros)
+            req.PId = StaticData.currExpeditionInfo.expeditionCopies[copyNum].playerCopyId;
+            foreach (var item in StaticData.currExpeditionInfo.StandbyHeros)
             {
                 req.heroIds.Add(item);
                 HeroCheckInfo info = new HeroCheckInfo();
                 info.heroId = item;
-                info.spareHP = StaticData.expeditionInfo.Dictheros[item].bloodLNum;
-                info.sparePower = StaticData.expeditionInfo.Dictheros[item].LForce;
+                info.spareHP = StaticData.currExpeditionInfo.Dictheros[item].bloodLNum;
+                info.sparePower = StaticData.currExpeditionInfo.Dictheros[item].LForce;
                 req.heroCheckInfos.Add(info);
             }
 
@@ -496,7 +496,7 @@ namespace UI
         /// </summary>
         public static int GetTreasureMoneyByIndex(int treasureIndex)
         {
-            int max = (int)((floodTable[treasureIndex] + StaticData.PlayerInfo.Level * 100) * (1 + StaticData.PlayerInfo.Level * 0.015f));
+            int max = (int)((floodTable[treasureIndex] + StaticData.userData.Level * 100) * (1 + StaticData.userData.Level * 0.015f));
             return max;
         }
 

@@ -201,7 +201,7 @@ namespace GoldHandLogic {
 		/// The price is looked up for the next use, which is the uses so far plus 1.
 		/// </summary>
 		public int costNum {
-			get { return Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostNumByUseNum( StaticData.playerInfo.goodFeelingUseCount + 1 ); }
+			get { return Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostNumByUseNum( StaticData.userData.GoldFingerUseCount + 1 ); }
 		}
 
 		/// <summary>
@@ -210,10 +210,10 @@ namespace GoldHandLogic {
 		/// </summary>
 		public int getGold {
 			get {
-				int num = Com.Cyvenex.H1.Blo.DictPlayerLevelBlo.GetPlayerGoldFingerNumByLevel( StaticData.playerInfo.level );
+				int num = Com.Cyvenex.H1.Blo.DictPlayerLevelBlo.GetPlayerGoldFingerNumByLevel( StaticData.userData.Level );
 
-				double odd = Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostOddByUseNum( StaticData.playerInfo.goodFeelingUseCount + 1 );
-				Debug.Log("MoneyCount: " + StaticData.playerInfo.goodFeelingUseCount + ";" + num + ";" + odd + ";" + (int)(num * odd) );
+				double odd = Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostOddByUseNum( StaticData.userData.GoldFingerUseCount + 1 );
+				Debug.Log("MoneyCount: " + StaticData.userData.GoldFingerUseCount + ";" + num + ";" + odd + ";" + (int)(num * odd) );
 
 				return (int) (num * odd);
 			}
@@ -237,8 +237,8 @@ namespace GoldHandLogic {
 		/// It runs only once per Done entry.
 		/// </summary>
 		public void SetGrouResultData() {
-			StaticData.playerInfo.ruby -= newResult.delRuby;
-			StaticData.playerInfo.AddMoney( newResult.addGold );
+			StaticData.userData.Ruby -= newResult.delRuby;
+			StaticData.userData.AddMoney( newResult.addGold );
 			_goldHandScript.gold.text = newResult.addGold.ToString();
 			// The multiplier sprite and label are shown only when crit odds are not 1.
 			if (newResult.critOdds == 1) {
@@ -249,12 +249,12 @@ namespace GoldHandLogic {
 				_goldHandScript.times.gameObject.SetActive(true);
 				_goldHandScript.multiple.gameObject.SetActive(true);
 			}
-			StaticData.playerInfo.goodFeelingUseCount++;
+			StaticData.userData.GoldFingerUseCount++;
 		}
 
 		public void ShowCount() {
-			int totalCount = StaticData.playerInfo.goodFeelingData;
-			int count = totalCount - StaticData.playerInfo.goodFeelingUseCount;
+			int totalCount = StaticData.userData.GoldFingerCount;
+			int count = totalCount - StaticData.userData.GoldFingerUseCount;
 			_goldHandScript.ShowCount( count , totalCount );
 
 			if( count > 0 ) {
@@ -274,8 +274,8 @@ namespace GoldHandLogic {
 
 				// The quota is checked before the price, so a player at the limit is pointed to
 				// VIP rather than to charging.
-				if( StaticData.playerInfo.goodFeelingData > StaticData.playerInfo.goodFeelingUseCount ) {
-					if( costNum <= StaticData.playerInfo.ruby ) {
+				if( StaticData.userData.GoldFingerCount > StaticData.userData.GoldFingerUseCount ) {
+					if( costNum <= StaticData.userData.Ruby ) {
 						((GoldHandStateWait) m_machine.GetCurrentState()).GoldHand();
 					} else {
 						BoxManager.CreateMessageBoxWithCofirmAndCancelButton( LanguageTools.GetText(2207) , LanguageTools.GetText(4282) ,LanguageTools.GetText(4001) , ToCharge ); //抱歉，你当前的元宝不够花费

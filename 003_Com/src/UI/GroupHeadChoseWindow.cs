@@ -38,17 +38,17 @@ namespace UI
 
         private void Refresh()
         {
-            foreach (GameObject obj in simpleGrid.gridItems)
+            foreach (GameObject obj in simpleGrid.childList)
             {
                 Destroy(obj);
             }
-            simpleGrid.gridItems.Clear();
+            simpleGrid.childList.Clear();
 
             List<GameObject> iconList = new List<GameObject>();
             // Only EQUIPMENT-type entries of the shared icon list are offered as emblems.
-            foreach (UIEquipment icon in StaticData.allUIIconList)
+            foreach (UIEquipment icon in StaticData.allEquipments)
             {
-                if(icon.Type == EquipmentType.EQUIPMENT)
+                if(icon.type == EquipmentType.EQUIPMENT)
                 {
                     GameObject iconGo = Instantiate(iconItem) as GameObject;
                     iconGo.transform.localPosition = Vector3.zero;
@@ -56,7 +56,7 @@ namespace UI
                     iconGo.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1", icon.Icon);
                     // The id is kept in the GameObject name; both the sort below and OnIconClick
                     // parse it back.
-                    iconGo.name = icon.Id.ToString();
+                    iconGo.name = icon.ID.ToString();
                     iconGo.SetActive(true);
                     iconList.Add(iconGo);
                 }

@@ -71,16 +71,16 @@ namespace UI
 
         public void Refresh()
         {
-            iconTexture.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1",StaticData.currentUnionData.currentInstUnion.HeadIcon);
-            btnTitle.GetComponent<UILabel>().text = StaticData.currentUnionData.currentInstUnion.UnionName;
-            txtUnionLevel.GetComponent<UILabel>().text = StaticData.currentUnionData.currentInstUnion.Ulev.ToString();
+            iconTexture.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1",StaticData.unionData.MyUnion.UnionIconStr);
+            btnTitle.GetComponent<UILabel>().text = StaticData.unionData.MyUnion.UnionName;
+            txtUnionLevel.GetComponent<UILabel>().text = StaticData.unionData.MyUnion.Level.ToString();
             // Shows the member count against UIUnion.MaxMemberCount, e.g. "12/30".
-            txtCurrentMembers.GetComponent<UILabel>().text = StaticData.currentUnionData.currentInstUnion.Count.ToString()
+            txtCurrentMembers.GetComponent<UILabel>().text = StaticData.unionData.MyUnion.Count.ToString()
                 + "/"+UIUnion.MaxMemberCount.ToString();
             // An empty notice falls back to the default localized text 4214.
-            if (StaticData.currentUnionData.currentInstUnion.UnionNotice != string.Empty)
+            if (StaticData.unionData.MyUnion.Notice != string.Empty)
             {
-                txtNotice.GetComponent<UILabel>().text = StaticData.currentUnionData.currentInstUnion.UnionNotice;
+                txtNotice.GetComponent<UILabel>().text = StaticData.unionData.MyUnion.Notice;
             }
             else
             {
@@ -88,7 +88,7 @@ namespace UI
             }
 
             // School type 2 hides the guild camp button.
-            if (StaticData.currentUnionData.SchoolList.schoolType == 2)
+            if (StaticData.unionData.SchoolList.schoolType == 2)
             {
                 btnGroupCamp.SetActive(false);
             }
@@ -99,15 +99,15 @@ namespace UI
             
             //成员列表刷新
             //清空列表
-            foreach(GameObject GO in memberGrid.gridItems)
+            foreach(GameObject GO in memberGrid.childList)
             {
                 Destroy(GO);
             }
-            memberGrid.gridItems.Clear();
+            memberGrid.childList.Clear();
 
             //重建列表
             List<GameObject> memberList = new List<GameObject>();
-            foreach(UIUnionMember member in StaticData.currentUnionData.unionMemberList)
+            foreach(UIUnionMember member in StaticData.unionData.MyUnionMemberList)
             {
                 GameObject memberGameObject = Instantiate(memberListItem) as GameObject;
                 memberGameObject.transform.parent = memberGrid.transform;
@@ -137,7 +137,7 @@ namespace UI
                 memberGrid.AddChild(memberListGo);
             }
      
-            if (StaticData.currentUnionData.canWorship)
+            if (StaticData.unionData.CanWorship)
             {
                 btnWorship.SetActive(true);
             }
@@ -194,7 +194,7 @@ namespace UI
         public void OnManageApplyButtonClick()
         {
             // Permission 0 opens the applicant list.
-            if (StaticData.currentUnionData.PermissionList.Contains(0))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(0))
             {
                 managerWindow.SetActive(false);
                 applyWindow.GetComponent<ApplyController>().Show();
@@ -208,7 +208,7 @@ namespace UI
         public void OnManageMemberButtonClick()
         {
             // Permission 1 opens member management.
-            if (StaticData.currentUnionData.PermissionList.Contains(1))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(1))
             {
                 managerWindow.SetActive(false);
                 manageMemberWindow.SetActive(true);
@@ -222,7 +222,7 @@ namespace UI
         public void OnChangeNoticeButtonClick()
         {
             // Permission 2 allows changing the notice.
-            if (StaticData.currentUnionData.PermissionList.Contains(2))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(2))
             {
                 managerWindow.SetActive(false);
                 changeNoticeWindow.SetActive(true);
@@ -237,7 +237,7 @@ namespace UI
         {
             // Permission 3 opens settings; the window is refreshed first so it shows the current
             // values.
-            if (StaticData.currentUnionData.PermissionList.Contains(3))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(3))
             {
                 managerWindow.SetActive(false);
                 settingWindow.GetComponent<GroupSettingWindow>().Refresh();
@@ -258,7 +258,7 @@ namespace UI
         {
         
             // Permission 5 opens the disband confirmation.
-            if (StaticData.currentUnionData.PermissionList.Contains(5))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(5))
             {
                 managerWindow.SetActive(false);
                 dismissGroupWindow.SetActive(true);

@@ -32,9 +32,9 @@ namespace UI
         {
             Refresh();
             //第一次打开联盟页面
-            if (StaticData.roleState.GuideLine.CompleteStatus[13] == false)
+            if (StaticData.userData.UserGuide.ShowedFlags[13] == false)
             {
-               StaticData.roleState.GuideLine.SetIsShowed(13);
+               StaticData.userData.UserGuide.SetIsShowed(13);
             }
 
         }
@@ -42,7 +42,7 @@ namespace UI
         protected override void DoClose()
         {
             // Sends guide progress to the server only when it changed during this visit.
-            if (StaticData.roleState.GuideLine.IsDirty)
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }
@@ -53,7 +53,7 @@ namespace UI
         /// </summary>
         public void Refresh()
         {
-            if (StaticData.currentUnionData.isInUnion)
+            if (StaticData.unionData.InMyUnion)
             {
                 groupContent.SetActive(true);
                 partInGroupWindow.SetActive(false);

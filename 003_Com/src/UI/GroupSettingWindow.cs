@@ -54,14 +54,14 @@ namespace UI
             List<DictUnionApply> listUnionApply = DictGroupBlo.GetUnionApplys();
             foreach(DictUnionApply applyItem in listUnionApply)
             {
-                applySetting.GetComponent<SelectFromMutiLabel>().AddString(applyItem.ApplyStatus);
+                applySetting.GetComponent<SelectFromMutiLabel>().AddString(applyItem.ApplyName);
             }
-            applySetting.GetComponent<SelectFromMutiLabel>().Refresh(StaticData.currentUnionData.currentInstUnion.Verification);
-            iconTexture.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1", StaticData.currentUnionData.currentInstUnion.HeadIcon);
+            applySetting.GetComponent<SelectFromMutiLabel>().Refresh(StaticData.unionData.MyUnion.ApplyType);
+            iconTexture.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1", StaticData.unionData.MyUnion.UnionIconStr);
             // The current emblem id is put in the icon's name, where OnConfirmButtonClick reads
             // it.
-            iconTexture.name = StaticData.currentUnionData.currentInstUnion.HeadIconId.ToString();
-            inputLvLimit.value = StaticData.currentUnionData.currentInstUnion.UnionLevel.ToString();
+            iconTexture.name = StaticData.unionData.MyUnion.Icon.ToString();
+            inputLvLimit.value = StaticData.unionData.MyUnion.Level.ToString();
         }
 
         public void OnConfirmButtonClick()
@@ -95,7 +95,7 @@ namespace UI
                 // The local guild is replaced by the server's returned copy rather than by the
                 // values just entered.
                 InstUnion currentInstUnion = ProtoToModel.toInstUnion(msg.union);
-                StaticData.currentUnionData.UpdateUnionData(currentInstUnion);
+                StaticData.unionData.UpdateUnionData(currentInstUnion);
                 gameObject.SetActive(false);
                 if (PageManager.GetInstance().currentPageObject.GetComponent<GroupPage>() != null)
                 {

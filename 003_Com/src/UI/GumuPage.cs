@@ -32,6 +32,14 @@ namespace UI
         public bool isCanRefresh;                           //是否可以刷新对手
         public bool isSearch;                               //搜索战队
         public GumuRuleIntroduce rule;
+        public GameObject m_goShow;                         //地图的父节点
+        public GameObject m_goBeginSearchPower;
+        public GameObject m_goNoMinimalMine;
+        public GameObject m_goMinimalMine;
+        public UIProgressBar m_spriteProgress;
+        public UIProgressBar m_spriteProgressFlash;
+        public GameObject m_goHasAttackedBtn;
+        public UILabel m_labelMineralCost;                  //搜索的开销
 
         private MineralControl fsm;
         public static MineralInfo selectMine;               //选中的矿山
@@ -65,8 +73,8 @@ namespace UI
         /// </summary>
         public void Search()
         {
-            int maxCount = DictVIPDataBlo.GetVipCount(StaticData.user.UserVip, 0, 87);
-            int defendCount = StaticData.mineral.DefendCount();
+            int maxCount = DictVIPDataBlo.GetVipCount(StaticData.userData.VipLevel, 0, 87);
+            int defendCount = StaticData.gumuData.DefendCount();
             // Equal counts also block, so a player exactly at the limit cannot search.
             if (defendCount >= maxCount)
             {
@@ -75,7 +83,7 @@ namespace UI
                 );
                 return;
             }
-            if (fsm.searchCost > StaticData.user.UserCoin)
+            if (fsm.m_nSearchCost > StaticData.userData.Gold)
             {
                 BoxManager.CreatePopupTextBox(
                     LanguageTools.GetText(2519)
@@ -99,9 +107,9 @@ namespace UI
 
             // Marks guide step 14 as seen the first time the page opens. DoClose sends the change
             // to the server.
-            if (!StaticData.user.Guides.BG[14])
+            if (!StaticData.userData.UserGuide.ShowedFlags[14])
             {
-                StaticData.user.Guides.SetIsShowed(14);
+                StaticData.userData.UserGuide.SetIsShowed(14);
 
             }
         }
@@ -123,9 +131,9 @@ namespace UI
             Debug.Log("Gumu DoClose");
             // The map object belongs to the state machine and is destroyed with it, so reopening
             // starts from a new map.
-            Destroy(fsm.gumuObject);
+            Destroy(fsm.m_preMap);
             fsm = null;
-            if (StaticData.user.Guides.Changed)
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -25,5 +25,17 @@ namespace UI
             get { return baseValue + addValue; }
 
         }
+
+        public float ࢲ
+        {
+            get { return baseValue; }
+            set { baseValue = value; }
+        }
+
+        public float ࣂ
+        {
+            get { return addValue; }
+            set { addValue = value; }
+        }
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace UI {
 	/// <summary>
-	/// Hero picker listing team heroes. A click passes the hero id to the current EnchantPage.
+	/// Hero picker listing owned heroes. A click passes the hero id to the current EnchantPage.
 	/// </summary>
 	public class HeroChoseList: MonoBehaviour {
 		public GameObject grouHead;
@@ -30,9 +30,9 @@ namespace UI {
 				roulueList.Clear();
 			}
 
-			// The list only holds on-team heroes, so when some heroes are off-team the counts
+			// The list only holds owned heroes, so when some heroes are not owned the counts
 			// never match and the list is rebuilt on every enable.
-			if(roulueList.Count != UI.UIHero.GetAllHeroData().count) {
+			if(roulueList.Count != UI.UIHero.GetAllHeroData().Size) {
 
 				foreach(GameObject go in roulueList) {
 					GameObject.Destroy(go);
@@ -45,7 +45,7 @@ namespace UI {
 
 				foreach(UI.UIHero hero in UI.UIHero.GetAllHeroData()) {
 
-					if(!hero.isOnTeam) {
+					if(!hero.IsOwned) {
 						continue;
 					}
 
@@ -74,7 +74,7 @@ namespace UI {
 		public void OnIconClick(GameObject obj) {
 			Debug.Log("HeadIconClick!!!!!!");
 
-			int uiHroID = obj.GetComponent<HeroHeadIcon>()._heroData.pid;
+			int uiHroID = obj.GetComponent<HeroHeadIcon>().Hero.HeroId;
 			// Assumes the current page carries an EnchantPage. Otherwise GetComponent returns null
 			// and this call throws.
 			PageManager.GetInstance().currentPageObject.GetComponent<EnchantPage>().OnChoseHeroDone(uiHroID);

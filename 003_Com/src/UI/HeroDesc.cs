@@ -19,15 +19,15 @@ namespace UI
 				public void Init (SimpleHeroInfo Info)
 				{
 						if (Info.isSoul) {
-								spr_Icon.atlas = SoulIconAtlas;
+								avatar.atlas = SoulIconAtlas;
 						} else {
-								spr_Icon.atlas = IconAtlas;
+								avatar.atlas = IconAtlas;
 						}
-						Init (Info.IconName, Info.IconAltas);
-						leaderObject.SetActive (Info.IsMaster);
-						LvLabel.text = Info.Level.ToString ();
-						nameLabel.text = Info.HeroName;
-						descLabel.text = Info.Desc;
+						Init (Info.frameName, Info.avatar);
+						leaderObject.SetActive (Info.isBoss);
+						LvLabel.text = Info.level.ToString ();
+						nameLabel.text = Info.heroName;
+						descLabel.text = Com.Cyvenex.H1.Blo.DictHeroDataBlo.GetDictHeroByHeroId (Info.heroId).HeroDesc;
 						RePosition ();
 				}
 				

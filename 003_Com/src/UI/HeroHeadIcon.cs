@@ -42,14 +42,14 @@ namespace UI
 		{
 			hero = element;
 			string framePath = string.Empty;
-			// Type -1 uses frame 1; other types map to UI_hero_kuang_<Type>.
-			if(hero.Type == -1){
+			// Quality -1 uses frame 1; other qualities map to UI_hero_kuang_<Quality>.
+			if(hero.Quality == -1){
 				framePath = "UI_hero_kuang_1";
 			}else{
-				framePath = "UI_hero_kuang_"+hero.Type.ToString();
+				framePath = "UI_hero_kuang_"+hero.Quality.ToString();
 			}
 			
-			this.Init(framePath, hero.Quality, hero.CardLevel, hero.Level, isSmall,showStar,showEvoLevel);
+			this.Init(framePath, hero.iconName, hero.Star, hero.Level, isSmall,showStar,showEvoLevel);
 		}
 		
 		public void Init (string framePath, string photoPath, int start, int level, bool isSmall, bool showStar, bool showEvoLevel)
@@ -59,9 +59,9 @@ namespace UI
 			
 			if(isSmall){
 				// Small icons are tinted a dark brown; others go back to white.
-				this.icon.color = new Color(0.42745098f,0.34117648f,0.19215687f);
+				this.avatar.color = new Color(0.42745098f,0.34117648f,0.19215687f);
 			}else{
-				this.icon.color = new Color(1f,1f,1f);
+				this.avatar.color = new Color(1f,1f,1f);
 			}
 			
 			if(showStar){

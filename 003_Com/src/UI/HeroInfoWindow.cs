@@ -127,7 +127,7 @@ namespace UI
         {
             // The main hero animation is unloaded before every panel is deactivated, so reopening
             // starts from a clean state.
-            spriteMainHero.GetComponent<MainHeroWindow>().spriteHeroAnimation0.UnLoadAnima();
+            spriteMainHero.GetComponent<MainHeroWindow>().spriteHeroAnimation0.UnloadResource();
             //重置到初始状态
             ReActiveAll();
 

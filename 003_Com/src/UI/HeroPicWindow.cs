@@ -34,9 +34,9 @@ namespace UI
        {
            // Rebuilds the art only when Init changed the hero id or no art exists yet; frame,
            // stars, name and skills are set on every run. Unlike Refresh, it keeps the texture's
-           // own size and full UV rect, and always shows heroStar.
+           // own size and full UV rect, and always shows Star.
            UIHero info = UIHero.GetHeroById(heroId);
-           picFrame.GetComponent<UISprite>().spriteName = GetPicFrameNameByQuality(info.heroQuality);
+           picFrame.GetComponent<UISprite>().spriteName = GetPicFrameNameByQuality(info.Quality);
 
            // Waits one frame before loading the art, so the hero page's sliding is not stalled by
            // the texture load.
@@ -68,11 +68,11 @@ namespace UI
                // Copies this object's world rotation, whereas Refresh copies its local rotation.
                artObj.transform.localRotation = this.gameObject.transform.rotation;
 
-               artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.heroImageName);
+               artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.portraitName);
                artObj.GetComponent<UITexture>().MakePixelPerfect();
                artObj.GetComponent<UITexture>().uvRect = new Rect(0, 0, 1f, 1f);
               
-               m_currHeroImageName = info.heroImageName;
+               m_currHeroImageName = info.portraitName;
                // Cleared only after the new art is in place, so the next OnEnable for the same
                // hero reuses it.
                m_needRefresh = false;
@@ -80,9 +80,9 @@ namespace UI
                #endregion
            }
           
-           SetStars(info.heroStar);
+           SetStars(info.Star);
         
-           nameFrame.Init(info.name, info.vocationID, info.heroQuality, false, true);
+           nameFrame.Init(info.HeroName, info.MainAttribute, info.Quality, false, true);
        
            status = 0;
 
@@ -130,7 +130,7 @@ namespace UI
         {
             UIHero info = UIHero.GetHeroById(heroId);
 
-            picFrame.GetComponent<UISprite>().spriteName = GetPicFrameNameByQuality(info.heroQuality);
+            picFrame.GetComponent<UISprite>().spriteName = GetPicFrameNameByQuality(info.Quality);
 
             // Unlike _Refresh, stars, name and skills are only updated inside this branch, so
             // calling Refresh again for the same hero with art present changes nothing.
@@ -158,7 +158,7 @@ namespace UI
 
                 artObj.transform.localRotation = this.gameObject.transform.localRotation;
 
-                artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.heroImageName);
+                artObj.GetComponent<UITexture>().mainTexture = TextureLoader.Instance.LoadArt(info.portraitName);
                 artObj.GetComponent<UITexture>().MakePixelPerfect();
 
                 // The art is sized to the frame sprite's on-screen size minus 5 pixels. For
@@ -172,22 +172,22 @@ namespace UI
                 // so 0.02 + 0.96 + 0.02 = 1.
                 artObj.GetComponent<UITexture>().uvRect = new Rect(0.02f, 0.02f, 0.96f, 0.96f);
 
-                m_currHeroImageName = info.heroImageName;
+                m_currHeroImageName = info.portraitName;
 
                 #endregion
 
                 // The hero page shows the hero's current stars; any other view shows
-                // defaultHeroStar.
+                // initialStar.
                 if (m_isHeroPage)
                 {
-                    SetStars(info.heroStar);
+                    SetStars(info.Star);
                 }
                 else
                 {
-                    SetStars(info.defaultHeroStar);
+                    SetStars(info.initialStar);
                 }
 
-                nameFrame.Init(info.name, info.vocationID, info.heroQuality, false, true);
+                nameFrame.Init(info.HeroName, info.MainAttribute, info.Quality, false, true);
 
                 status = 0;
 
@@ -234,18 +234,18 @@ namespace UI
         // 设置技能显示
         private void SetSkills(UIHero info)
         {
-            // Slot 1 of skillArr is skipped: the four icons show skill entries 0, 2, 3 and 4, so
-            // skillArr needs at least 5 entries.
-            skillIconList[0].GetComponent<UISprite>().spriteName = info.skillArr[0].stSkillIcon;
-            skillIconList[1].GetComponent<UISprite>().spriteName = info.skillArr[2].stSkillIcon;
-            skillIconList[2].GetComponent<UISprite>().spriteName = info.skillArr[3].stSkillIcon;
-            skillIconList[3].GetComponent<UISprite>().spriteName = info.skillArr[4].stSkillIcon;
+            // Slot 1 of skills is skipped: the four icons show skill entries 0, 2, 3 and 4, so
+            // skills needs at least 5 entries.
+            skillIconList[0].GetComponent<UISprite>().spriteName = info.skills[0].skillIcon;
+            skillIconList[1].GetComponent<UISprite>().spriteName = info.skills[2].skillIcon;
+            skillIconList[2].GetComponent<UISprite>().spriteName = info.skills[3].skillIcon;
+            skillIconList[3].GetComponent<UISprite>().spriteName = info.skills[4].skillIcon;
         }
 
         private void OnPicClick(GameObject go)
         {
             // 小变大
-            if (masterObj.GetComponent<HeroInfoWindow>().currentStatus == HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC)
+            if (masterObj.GetComponent<HeroInfoWindow>().Status == HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC)
             {
                 masterObj.GetComponent<HeroInfoWindow>().ConvertToStatus(HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC_BIG);
                 if (m_uiBackgroundHero != null)
@@ -253,7 +253,7 @@ namespace UI
                     m_uiBackgroundHero.SetActive(true);
                 }
             }
-            else if (masterObj.GetComponent<HeroInfoWindow>().currentStatus == HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC_BIG)
+            else if (masterObj.GetComponent<HeroInfoWindow>().Status == HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC_BIG)
             {
                 //大变小
                 masterObj.GetComponent<HeroInfoWindow>().ConvertToStatus(HeroInfoWindow.HeroInfoWindowStatus.ENUM_PIC);

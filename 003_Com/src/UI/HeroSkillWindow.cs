@@ -43,13 +43,13 @@ namespace UI
         void Update()
         {
             // 功能没开启
-            if( StaticData.alreadyOpenedSystem.level < 7 )
+            if( StaticData.userData.Level < 7 )
             {
                 return;
             }
 
             // 技能点为0时
-            if( StaticData.alreadyOpenedSystem.skillPoint == 0 )
+            if( StaticData.userData.SkillPoint == 0 )
             {
                 // activeSelf is checked first so SetActive is not called every frame once the
                 // state is already right.
@@ -64,7 +64,7 @@ namespace UI
                 }
 
                 // When points are exhausted, the buy label shows the cost of the next point.
-                buySkillPointObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4060), StaticData.alreadyOpenedSystem.nextSkillPointCost);
+                buySkillPointObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4060), StaticData.userData.NextSkillPointCost);
             }
             else
             {
@@ -79,13 +79,13 @@ namespace UI
                 }
 
                 // "可用技能点：{0}个"
-                if (StaticData.alreadyOpenedSystem.skillPoint >= StaticData.alreadyOpenedSystem.maxSkillPoint)
+                if (StaticData.userData.SkillPoint >= StaticData.userData.SkillPointMax)
                 {
-                    useSkillPointInfoObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4061), StaticData.alreadyOpenedSystem.skillPoint, LanguageTools.GetText(4062));
+                    useSkillPointInfoObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4061), StaticData.userData.SkillPoint, LanguageTools.GetText(4062));
                 }
                 else
                 {
-                    useSkillPointInfoObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4061), StaticData.alreadyOpenedSystem.skillPoint, StaticData.alreadyOpenedSystem.nextSkillPointCost);
+                    useSkillPointInfoObj.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4061), StaticData.userData.SkillPoint, StaticData.userData.NextSkillPointCost);
                 }
             }
         }
@@ -108,49 +108,49 @@ namespace UI
         {
             if (attackSkill01Obj != null)
             {
-                // Skill slot 1 is skipped here as in HeroPicWindow: the four items map to skillArr
+                // Skill slot 1 is skipped here as in HeroPicWindow: the four items map to skills
                 // entries 0, 2, 3 and 4.
-                attackSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[0]);
+                attackSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[0]);
             }
 
             if (attackSkill02Obj != null)
             {
-                attackSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[2]);
+                attackSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[2]);
             }
 
             yield return 1;
 
             if (tenseSkill01Obj != null)
             {
-                tenseSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[3]);
+                tenseSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[3]);
             }
 
             if (tenseSkill02Obj != null)
             {
-                tenseSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[4]);
+                tenseSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[4]);
             }
 
             yield return 1;
 
-            if( StaticData.alreadyOpenedSystem.level < 7 )
+            if( StaticData.userData.Level < 7 )
             {
                 useSkillPointInfoObj.SetActive(false);
                 noEnoughSkillPointInfoObj.SetActive(false);
             }
 
             // 新手引导扳战武将
-            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
+            if (!StaticData.userData.UserGuide.ShowedFlags[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.userData.Level >= 7)
             {
                 int num = -1;
 
                 UIHero info = UIHero.GetHeroById(heroId);
 
-                foreach (UIHeroSkill item in info.skillArr)
+                foreach (UIHeroSkill item in info.skills)
                 {
-                    // Picks the first skill-tree skill that is below the hero's maximum level and
+                    // Picks the first learned skill that is below the hero's maximum level and
                     // unlocked by system level. If it is index 1 or none qualifies, target stays
                     // null and the guide is hidden.
-                    if(item.isSkillTree && item.level < info.maxLevel && StaticData.alreadyOpenedSystem.systemLevel >= item.reqSystemLevel)
+                    if(item.isLearned && item.currentLevel < info.MaxLevel && StaticData.userData.Level >= item.reqSystemLevel)
                     {
                         num = item.index;
                         break;
@@ -200,15 +200,15 @@ namespace UI
  
             // The guide is shown only while guide step 5 is not skipped, this is the guide's hero,
             // and the player is at level 7 or higher; every other case hides it.
-            if (!StaticData.alreadyOpenedSystem.guideData.m_isSkipGuideArray[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.alreadyOpenedSystem.level >= 7)
+            if (!StaticData.userData.UserGuide.ShowedFlags[5] && heroId == GuideManager.Instance.m_iHeroId && StaticData.userData.Level >= 7)
             {
                 int num = -1;
 
                 UIHero info = UIHero.GetHeroById(heroId);
 
-                foreach (UIHeroSkill item in info.skillArr)
+                foreach (UIHeroSkill item in info.skills)
                 {
-                    if(item.isSkillTree && item.level < info.maxLevel && StaticData.alreadyOpenedSystem.systemLevel >= item.reqSystemLevel)
+                    if(item.isLearned && item.currentLevel < info.MaxLevel && StaticData.userData.Level >= item.reqSystemLevel)
                     {
                         num = item.index;
                         break;
@@ -261,25 +261,25 @@ namespace UI
         {
             if(attackSkill01Obj != null)
             {
-                attackSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[0]);
+                attackSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[0]);
             }
 
             if (attackSkill02Obj != null)
             {
-                attackSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[2]);
+                attackSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[2]);
             }
 
             if (tenseSkill01Obj != null)
             {
-                tenseSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[3]);
+                tenseSkill01Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[3]);
             }
 
             if (tenseSkill02Obj != null)
             {
-                tenseSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skillArr[4]);
+                tenseSkill02Obj.GetComponent<SkillUpgradeItem>().Init(UIHero.GetHeroById(heroId).skills[4]);
             }
 
-            if( StaticData.alreadyOpenedSystem.level < 7 )
+            if( StaticData.userData.Level < 7 )
             {
                 useSkillPointInfoObj.SetActive(false);
                 noEnoughSkillPointInfoObj.SetActive(false);
@@ -290,32 +290,32 @@ namespace UI
         public void BuySkillButtonClick()
         {
             // 可以购买
-            if( StaticData.alreadyOpenedSystem.canBuySkillPointFlag == true && 
-                StaticData.alreadyOpenedSystem.boughtSkillPointTimes < StaticData.alreadyOpenedSystem.maxBuyTimes)
+            if( StaticData.userData.CanBuySkillPoint == true && 
+                StaticData.userData.SkillBoughtCount < StaticData.userData.SkillBuyChance)
             {
                 // 所需钻石
                 int needDimond = 0;
                 // Once purchases exceed the cost table, the last entry is charged. For example,
                 // with costs {10,20,50} the fourth purchase costs 50.
-                if(StaticData.alreadyOpenedSystem.skillPointCostArr.Length > StaticData.alreadyOpenedSystem.boughtSkillPointTimes)
+                if(StaticData.userData.SkillBuyCosts.Length > StaticData.userData.SkillBoughtCount)
                 {
-                    needDimond = StaticData.alreadyOpenedSystem.skillPointCostArr[StaticData.alreadyOpenedSystem.boughtSkillPointTimes];
+                    needDimond = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBoughtCount];
                 }
                 else
                 {
-                    needDimond = StaticData.alreadyOpenedSystem.skillPointCostArr[StaticData.alreadyOpenedSystem.skillPointCostArr.Length - 1];
+                    needDimond = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBuyCosts.Length - 1];
                 }
 
                 // The third argument is the number of purchases already made, not the number left.
-                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4120), StaticData.alreadyOpenedSystem.pointPlus, needDimond, StaticData.alreadyOpenedSystem.boughtSkillPointTimes), BuySkill);
+                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4120), StaticData.userData.BuySkillPointPerNum, needDimond, StaticData.userData.SkillBoughtCount), BuySkill);
             }
-            else if(StaticData.alreadyOpenedSystem.canBuySkillPointFlag == false)
+            else if(StaticData.userData.CanBuySkillPoint == false)
             {
-                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4121), StaticData.alreadyOpenedSystem.vipLevel), LanguageTools.GetText(4270), LanguageTools.GetText(4001), ToVip);
+                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4121), StaticData.userData.BuySkillOpenLevel), LanguageTools.GetText(4270), LanguageTools.GetText(4001), ToVip);
             }
             else
             {
-                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4078), StaticData.alreadyOpenedSystem.totalBuyTimes, StaticData.alreadyOpenedSystem.boughtSkillPointTimes), LanguageTools.GetText(4270), LanguageTools.GetText(4001), ToVip);
+                BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4078), StaticData.userData.SkillBuyChance, StaticData.userData.SkillBoughtCount), LanguageTools.GetText(4270), LanguageTools.GetText(4001), ToVip);
             }
         }
 
@@ -336,16 +336,16 @@ namespace UI
             {
                 int needDiamod = 0;
 
-                if (StaticData.alreadyOpenedSystem.skillPointCostArr.Length > StaticData.alreadyOpenedSystem.boughtSkillPointTimes)
+                if (StaticData.userData.SkillBuyCosts.Length > StaticData.userData.SkillBoughtCount)
                 {
-                    needDiamod = StaticData.alreadyOpenedSystem.skillPointCostArr[StaticData.alreadyOpenedSystem.boughtSkillPointTimes];
+                    needDiamod = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBoughtCount];
                 }
                 else
                 {
-                    needDiamod = StaticData.alreadyOpenedSystem.skillPointCostArr[StaticData.alreadyOpenedSystem.skillPointCostArr.Length - 1];
+                    needDiamod = StaticData.userData.SkillBuyCosts[StaticData.userData.SkillBuyCosts.Length - 1];
                 }
 
-                if (StaticData.alreadyOpenedSystem.diamond < needDiamod)
+                if (StaticData.userData.Ruby < needDiamod)
                 {
                     BoxManager.CreatePopupTextBox(LanguageTools.GetText(4120));
                 
@@ -382,7 +382,7 @@ namespace UI
         {
             if (isSuccess)
             {
-                StaticData.alreadyOpenedSystem.BuySkillUpgradeChance();
+                StaticData.userData.BuySkillUpgradeChance();
             }
         }
     }

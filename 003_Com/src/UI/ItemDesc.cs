@@ -27,20 +27,20 @@ namespace UI
 				public void Init (UIEquipment iEquite)
 				{
 						FromLabel.text = LanguageTools.GetText (2011);
-						if (iEquite.AttackType == EquipmentType.SOUL_STONE) {
-								qualitySprite.spriteName = iEquite.IconPinZhi;
-								soulStoneQuality.spriteName = iEquite.IconName;
+						if (iEquite.type == EquipmentType.SOUL_STONE) {
+								frame.spriteName = iEquite.qualityStr;
+								soulStoneQuality.spriteName = iEquite.Icon;
 								soulStoneQuality.gameObject.SetActive (true);
-								spr_Icon.gameObject.SetActive (false);
+								avatar.gameObject.SetActive (false);
 						} else {
-								Init (iEquite.IconPinZhi, iEquite.IconName);
-								spr_Icon.gameObject.SetActive (true);
+								Init (iEquite.qualityStr, iEquite.Icon);
+								avatar.gameObject.SetActive (true);
 								soulStoneQuality.gameObject.SetActive (false);
 						}
-						NameLabel.text = iEquite.m_Name;
+						NameLabel.text = iEquite.Name;
 						LvLabel.text = iEquite.Level.ToString ();
-						BattleLabel.text = iEquite.BattleForceAdd.ToString ();
-						DescLabel.text = iEquite.Desc;
+						BattleLabel.text = iEquite.BattleValue.ToString ();
+						DescLabel.text = iEquite.Description;
 						RePosition ();
 				}
 

@@ -20,6 +20,10 @@ namespace UI
         public UILabel hero_had;
         public GameObject arrowGuide;
         public GameObject notStateMask;
+        public GameObject animBackground;
+        public UILabel tipLabel;
+        public GameObject animEffect;
+        public GameObject animLight;
 
         private void Update()
         {

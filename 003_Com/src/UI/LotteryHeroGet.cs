@@ -31,17 +31,17 @@ namespace UI
 		{
 			// An unknown hero id falls back to quality 0 for both the frame and the light name.
 			int quality = 0;
-			if(UIHero.GetHeroById(info.id) != null)
+			if(UIHero.GetHeroById(info.heroId) != null)
 			{
-				quality = UIHero.GetHeroById(info.id).quality;
+				quality = UIHero.GetHeroById(info.heroId).Quality;
 			}
 			// Writes to the stored heroInfo, so the overload taking an outside SimpleHeroInfo
 			// relies on InitHero(int) having set heroInfo first.
 			heroInfo.quality = quality;
 			
-			base.Init(heroFrameNames[quality],info.iconName);
+			base.Init(heroFrame[quality],info.avatar);
 			
-			nameLabel.text = info.name;
+			nameLabel.text = info.heroName;
 			
 			SetDescPos();
 			InitBGLight();
@@ -140,7 +140,7 @@ namespace UI
 		
 		private void InitBGLight()
 		{
-			string lightName = heroLightNames[heroInfo.quality];
+			string lightName = starFrame[heroInfo.quality];
 			
 			isLightPlaying = false;
 			if(string.IsNullOrEmpty(lightName))

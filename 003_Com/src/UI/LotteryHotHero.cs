@@ -17,12 +17,12 @@ namespace UI
         {
             int sketchLevel = 0;
             // Heroes the player does not own use sketch level 0 for their colour frame.
-            if (UIHero.GetHeroById(shd.HeroId) != null)
+            if (UIHero.GetHeroById(shd.heroId) != null)
             {
-                sketchLevel = UIHero.GetHeroById(shd.HeroId).Sketch;
+                sketchLevel = UIHero.GetHeroById(shd.heroId).Quality;
             }
-            // sketchLevel indexes colorLevels, so it must be in range for that array.
-            Init(colorLevels[sketchLevel], shd.HeroClassId);
+            // sketchLevel indexes heroFrame, so it must be in range for that array.
+            Init(heroFrame[sketchLevel], shd.avatar);
             SetDescPos();
         }
         /// <summary>

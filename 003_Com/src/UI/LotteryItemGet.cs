@@ -32,24 +32,24 @@ namespace UI
 		
 		public virtual void InitItem(int itemId,int count)
 		{
-			equipment = StaticData.equipments[itemId];
+			equipment = StaticData.allEquipments[itemId];
 			
 			// Soul stones draw their icon on a separate sprite and hide the shared icon; other
 			// items hide the soul-stone sprite instead.
 			if(equipment.type == EquipmentType.SOUL_STONE)
 			{
-				this.frameSprite.spriteName = this.equipment.frameName;
-				soulStoneIcon.spriteName = this.equipment.iconName;
+				this.frame.spriteName = this.equipment.qualityStr;
+				soulStoneIcon.spriteName = this.equipment.Icon;
 				
-				iconSprite.gameObject.SetActive(false);
+				avatar.gameObject.SetActive(false);
 			}
 			else
 			{
-				base.Init(this.equipment.frameName,this.equipment.iconName);
+				base.Init(this.equipment.qualityStr,this.equipment.Icon);
 				
 				soulStoneIcon.gameObject.SetActive(false);
 			}
-			this.nameLabel.text = this.equipment.name;
+			this.nameLabel.text = this.equipment.Name;
 			
 			// A count of one or less hides the number label.
 			if(count > 1)
@@ -156,20 +156,20 @@ namespace UI
 			// within each array.
 			if(equipment.type == EquipmentType.EQUIP_FRAGMEN || equipment.type == EquipmentType.ROULEAU_FRAGMEN)
 			{
-				lightName = this.fragmentLightNames[(int)this.equipment.quality];
+				lightName = this.starArrow[(int)this.equipment.quality];
 			}
 			else if(equipment.type == EquipmentType.EQUIPMENT || equipment.type == 0)
 			{
-				lightName = this.equipLightNames[(int)this.equipment.quality];
+				lightName = this.starIcon[(int)this.equipment.quality];
 			}
 			else if(equipment.type == EquipmentType.SOUL_STONE)
 			{
 				// Soul stones always use the last fragment light.
-				lightName = fragmentLightNames[fragmentLightNames.Length-1];
+				lightName = starArrow[starArrow.Length-1];
 			}
 			else
 			{
-				lightName = this.equipLightNames[(int)this.equipment.quality];
+				lightName = this.starIcon[(int)this.equipment.quality];
 			}
 						
 			// An empty name means no light, and LightPlay stops at once.

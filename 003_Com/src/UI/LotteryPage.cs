@@ -11,6 +11,9 @@ namespace UI
         public GameObject moneyMoveBtns;
         public GameObject goldMoveBtns;
         public GameObject vipMoveBtns;
+        public GameObject LeftBottomButton;
+        public GameObject MidBottomButton;
+        public GameObject RightBottomButton;
         public UILabel moneyOnceText;
         public UILabel moneyOnceCost;
         public UILabel moneyCountText;
@@ -96,37 +99,37 @@ namespace UI
         public void GambleMoneyOnce()
         {
             // At guide step 1 the click only moves the guide on and does not draw.
-            if (StaticData.PlayerInfo.Player.NewbieGuideDs.Ds_Id == 1)
+            if (StaticData.userData.UserGuide.Action.Id == 1)
             {
                 GuideManager.Instance.ActionGuide();
                 return;
             }
-            LotteryCtrl.LotteryDone(LotteryCtrl.moneyBox.Ds_Id, 1);
+            LotteryCtrl.LotteryDone(LotteryCtrl.moneyBox.boxTypeId, 1);
         }
         public void GambleMoneyTenth()
         {
-            LotteryCtrl.LotteryDone(LotteryCtrl.moneyBox.Ds_Id, 10);
+            LotteryCtrl.LotteryDone(LotteryCtrl.moneyBox.boxTypeId, 10);
         }
 
         public void GambleGoldOnce()
         {
             // At guide step 3 the click moves the guide on and flags IsLotteryClick, which DoOpen
             // uses to show the next hint.
-            if (StaticData.PlayerInfo.Player.NewbieGuideDs.Ds_Id == 3)
+            if (StaticData.userData.UserGuide.Action.Id == 3)
             {
                 GuideManager.Instance.ActionGuide();
                 GuideManager.Instance.IsLotteryClick = true;
                 return;
             }
-            LotteryCtrl.LotteryDone(LotteryCtrl.goldBox.Ds_Id, 1);
+            LotteryCtrl.LotteryDone(LotteryCtrl.goldBox.boxTypeId, 1);
         }
         public void GambleGoldTenth()
         {
-            LotteryCtrl.LotteryDone(LotteryCtrl.goldBox.Ds_Id, 10);
+            LotteryCtrl.LotteryDone(LotteryCtrl.goldBox.boxTypeId, 10);
         }
         public void GambleVip()
         {
-            LotteryCtrl.LotteryDone(LotteryCtrl.vipBox.Ds_Id, 1);
+            LotteryCtrl.LotteryDone(LotteryCtrl.vipBox.boxTypeId, 1);
         }
         public void CloseResultUI()
         {
@@ -183,21 +186,21 @@ namespace UI
         public void InitVipBoxUI(LotteryBoxData vipBox)
         {
             // Players below the VIP level get no hero icons, matching the hidden VIP box.
-            if (StaticData.PlayerInfo.VipLv < vipBox.DictVipLevel)
+            if (StaticData.userData.VipLevel < vipBox.unlockMustVip)
             {
                 return;
             }
 
             foreach (var node in vipRareHeroBtns)
             {
-                node.InitHero(vipBox.AllHeroId);
+                node.InitHero(vipBox.weekHotheroId);
             }
-            // Expects at least three entries in HeroThreeType and in both button arrays; the
+            // Expects at least three entries in dayHotHeroIds and in both button arrays; the
             // orange and red rows use the same ids.
             for (int i = 0; i < 3; i++)
             {
-                VipOrangeHeroBtns[i].InitHero(vipBox.HeroThreeType[i]);
-                VipRedHeroBtns[i].InitHero(vipBox.HeroThreeType[i]);
+                VipOrangeHeroBtns[i].InitHero(vipBox.dayHotHeroIds[i]);
+                VipRedHeroBtns[i].InitHero(vipBox.dayHotHeroIds[i]);
             }
         }
     }

@@ -145,8 +145,8 @@ namespace UI
             // keeping allMail order.
             foreach (UIMail mail in StaticData.allMail)
             {
-                // Mails with isRead false are never listed.
-                if (!mail.isRead)
+                // Mails with read false are never listed.
+                if (!mail.read)
                 {
                     continue;
                 }
@@ -159,14 +159,14 @@ namespace UI
                     grid.AddChild(newMailItem.transform);
                     newMailItem.transform.localScale = Vector3.one;
                     newMailItem.transform.localPosition = Vector3.zero;
-                    newMailItem.Init(mail.id);
+                    newMailItem.Init(mail.mid);
                     grid.repositionNow = true;
                 }
             }
 
             foreach (UIMail mail in StaticData.allMail)
             {
-                if (!mail.isRead)
+                if (!mail.read)
                 {
                     continue;
                 }
@@ -179,7 +179,7 @@ namespace UI
                     grid.AddChild(newMailItem.transform);
                     newMailItem.transform.localScale = Vector3.one;
                     newMailItem.transform.localPosition = Vector3.zero;
-                    newMailItem.Init(mail.id);
+                    newMailItem.Init(mail.mid);
                     grid.repositionNow = true;
                 }
             }
@@ -216,17 +216,17 @@ namespace UI
 
                 // The page is looked up by name right after opening, so the open must make it
                 // active at once or Find returns null.
-                GameObject.Find("MailContent").GetComponent<MailContent>().mailItem = item;
+                GameObject.Find("MailContent").GetComponent<MailContent>()._mailItem = item;
             }
             else if (StaticData.allMail[item.iId].type == 2)//战斗失败的消息
             {
                 PageManager.GetInstance().OpenPage("MailContent-Defeated", "id=" + item.iId);
-                GameObject.Find("MailContent-Defeated").GetComponent<MailContentDefeated>().mailItem = item;
+                GameObject.Find("MailContent-Defeated").GetComponent<MailContentDefeated>()._mailItem = item;
             }
             else if (StaticData.allMail[item.iId].type == 1)//战斗胜利的消息
             {
                 PageManager.GetInstance().OpenPage("MailContent-Success", "id=" + item.iId);
-                GameObject.Find("MailContent-Success").GetComponent<MailContentSuccess>().mailItem = item;
+                GameObject.Find("MailContent-Success").GetComponent<MailContentSuccess>()._mailItem = item;
 
             }
         }

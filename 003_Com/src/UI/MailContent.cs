@@ -83,9 +83,9 @@ namespace UI {
 		public override void DoReopen ()
 		{
 			ResourceManager.GetInstance().StartCoroutine(_init());
-			// Reopening clears isReaded locally before the close handler reports the read state
+			// Reopening clears read locally before the close handler reports the read state
 			// again.
-			mailInfo.isReaded = false;
+			mailInfo.read = false;
 		}
 
 		public void OnFinishOpen()
@@ -93,10 +93,16 @@ namespace UI {
 			Init ();
 			_back.transform.localScale = Vector3.one;
 		}
+
+		System.Collections.IEnumerator _init ()
+		{
+			yield return 1;
+			OnFinishOpen ();
+		}
 		
 		private void Init ()
 		{
-			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
+			mailInfo = StaticData.allMail [System.Int32.Parse (m_Options ["id"])];
 			
 			// Each Init shifts the text down by textSpacingY relative to its current position, so
 			// running Init twice on the same page accumulates the offset.
@@ -117,7 +123,7 @@ namespace UI {
 		{
 			// Any annex entry switches to the claim button, even if none of them turns out to be
 			// displayable.
-			if (mailInfo.annex.Count != 0) {
+			if (mailInfo.annexList.Count != 0) {
 				// PutAward returns the number of currency rows plus one; PutGoods uses it to place
 				// the item grid beneath those rows.
 				int i = PutAward ();
@@ -156,7 +162,7 @@ namespace UI {
 		}
 		
 		/// <summary>
-		/// Only annex entries of type 0 with hasAwarded set become currency rows; any other award
+		/// Only annex entries of type 0 with isShow set become currency rows; any other award
 		/// type is skipped without a row.
 		/// </summary>
 		private int PutAward ()
@@ -164,55 +170,55 @@ namespace UI {
 			// num starts at 1 so the first row sits one Spacing below _getAny rather than on top
 			// of it.
 			int num = 1;
-			for (int i = 0; i < mailInfo.annex.Count; i++) {
-				UIAnnex an = mailInfo.annex [i];
-				if (an.hasAwarded) {
-					if (an.type == 0) {
-						if (an.awardtype == (int)AwardIcon.AwardType.GAME_MONEY) {
+			for (int i = 0; i < mailInfo.annexList.Count; i++) {
+				UIAnnex an = mailInfo.annexList [i];
+				if (an.isShow) {
+					if (an.classId == 0) {
+						if (an.propId == (int)AwardIcon.AwardType.GAME_MONEY) {
 							AwardIcon award = GameObject.Instantiate (_awardIcon) as AwardIcon;
 							award.transform.parent = _annexContent;
 							award.transform.localScale = Vector3.one;
 							// Rows stack downward from _getAny at x=-150. With Spacing 30 and
 							// _getAny at y=0, rows land at -30, -60, -90.
 							award.transform.localPosition = Vector3.zero + new Vector3 (-150, _getAny.transform.localPosition.y - num * Spacing);
-							award.InitData (AwardIcon.AwardType.GAME_MONEY, an.count);
+							award.InitData (AwardIcon.AwardType.GAME_MONEY, an.num);
 							award.gameObject.SetActive (true);
 							hasAnnexAward = true;
 							num++;
-						} else if (an.awardtype == (int)AwardIcon.AwardType.RMB_MONEY) {
+						} else if (an.propId == (int)AwardIcon.AwardType.RMB_MONEY) {
 							AwardIcon award = GameObject.Instantiate (_awardIcon) as AwardIcon;
 							award.transform.parent = _annexContent;
 							award.transform.localScale = Vector3.one;
 							award.transform.localPosition = Vector3.zero + new Vector3 (-150, _getAny.transform.localPosition.y - num * Spacing);
-							award.InitData (AwardIcon.AwardType.RMB_MONEY, an.count);
+							award.InitData (AwardIcon.AwardType.RMB_MONEY, an.num);
 							award.gameObject.SetActive (true);
 							num++;
 							hasAnnexAward = true;
 							
-						}else if(an.awardtype == (int)AwardIcon.AwardType.PVP_MONEY){
+						}else if(an.propId == (int)AwardIcon.AwardType.PVP_MONEY){
 							AwardIcon award = GameObject.Instantiate (_awardIcon) as AwardIcon;
 							award.transform.parent = _annexContent;
 							award.transform.localScale = Vector3.one;
 							award.transform.localPosition = Vector3.zero + new Vector3 (-150, _getAny.transform.localPosition.y - num * Spacing);
-							award.InitData (AwardIcon.AwardType.PVP_MONEY, an.count);
+							award.InitData (AwardIcon.AwardType.PVP_MONEY, an.num);
 							award.gameObject.SetActive (true);
 							num++;
 							hasAnnexAward = true;
-						} else if (an.awardtype == (int)AwardIcon.AwardType.POWER) {
+						} else if (an.propId == (int)AwardIcon.AwardType.POWER) {
 							AwardIcon award = GameObject.Instantiate (_awardIcon) as AwardIcon;
 							award.transform.parent = _annexContent;
 							award.transform.localScale = Vector3.one;
 							award.transform.localPosition = Vector3.zero + new Vector3 (-150, _getAny.transform.localPosition.y - num * Spacing);
-							award.InitData (AwardIcon.AwardType.POWER, an.count);
+							award.InitData (AwardIcon.AwardType.POWER, an.num);
 							award.gameObject.SetActive (true);
 							hasAnnexAward = true;
 							num++;
-						} else if (an.awardtype == (int)AwardIcon.AwardType.EXP) {
+						} else if (an.propId == (int)AwardIcon.AwardType.EXP) {
 							AwardIcon award = GameObject.Instantiate (_awardIcon) as AwardIcon;
 							award.transform.parent = _annexContent;
 							award.transform.localScale = Vector3.one;
 							award.transform.localPosition = Vector3.zero + new Vector3 (-150, _getAny.transform.localPosition.y - num * Spacing);
-							award.InitData (AwardIcon.AwardType.EXP, an.count);
+							award.InitData (AwardIcon.AwardType.EXP, an.num);
 							award.gameObject.SetActive (true);
 							hasAnnexAward = true;
 							num++;
@@ -246,33 +252,33 @@ namespace UI {
 			}
 			
 			int count = 0;
-			for (int i = 0; i < mailInfo.annex.Count; i++) {
-				UIAnnex an = mailInfo.annex [i];
-				if (an.hasAwarded) {
-					// Type 2 entries are looked up in EquipmentDir by awardtype; an id absent from
+			for (int i = 0; i < mailInfo.annexList.Count; i++) {
+				UIAnnex an = mailInfo.annexList [i];
+				if (an.isShow) {
+					// Type 2 entries are looked up in EquipmentDir by objId; an id absent from
 					// that table throws.
-					if (an.type == 2) {
+					if (an.classId == 2) {
 						
-						UIEquipment equip = StaticData.EquipmentDir [an.awardtype];
+						UIEquipment equip = StaticData.allEquipments [an.objId];
 						string texturename;
-						if (equip.equipType == EquipmentType.EQUIP_FRAGMEN || equip.equipType == EquipmentType.ROULEAU_FRAGMEN) {
+						if (equip.type == EquipmentType.EQUIP_FRAGMEN || equip.type == EquipmentType.ROULEAU_FRAGMEN) {
 							
 							// Fragment frames take the quality number as a suffix, while soul
-							// stones use one frame and a hero icon keyed by equip.advance.
+							// stones use one frame and a hero icon keyed by equip.ID.
 							texturename = "UI_suipian_kuang_";
 							EquipIcon icon = GameObject.Instantiate (_equipIcon) as EquipIcon;
-							icon.Init (equip.id, texturename + (int)equip.quality, an.count);
-							icon.advance = equip.advance;
+							icon.Init (equip.Icon, texturename + (int)equip.quality, an.num);
+							icon.num = equip.ID;
 							
 							_goodsFraGrid.AddChild (icon.transform);
 							icon.gameObject.transform.localScale = Vector3.one;
 							hasAnnexGoods = true;
 							count++;
 							
-						} else if (equip.equipType == EquipmentType.SOUL_STONE) {
+						} else if (equip.type == EquipmentType.SOUL_STONE) {
 							texturename = "UI_hunpo_kuang";
 							MailHeroIcon icon = GameObject.Instantiate (_mailHeroIcon) as MailHeroIcon;
-							icon.Init (equip.advance, equip.id, an.count);
+							icon.Init (equip.ID, equip.Icon, an.num);
 							_goodsFraGrid.AddChild (icon.transform);
 							icon.gameObject.transform.localScale = Vector3.one;
 							hasAnnexGoods = true;
@@ -280,8 +286,8 @@ namespace UI {
 						} else {
 							texturename = "UI_weapon_kuang_";
 							EquipIcon icon = GameObject.Instantiate (_equipIcon) as EquipIcon;
-							icon.Init (equip.id, texturename + (int)equip.quality, an.count);
-							icon.advance = equip.advance;
+							icon.Init (equip.Icon, texturename + (int)equip.quality, an.num);
+							icon.num = equip.ID;
 							_goodsFraGrid.AddChild (icon.transform);
 							icon.gameObject.transform.localScale = Vector3.one;
 							hasAnnexGoods = true;
@@ -343,7 +349,7 @@ namespace UI {
 		public void SendOpenState ()
 		{           try{
                 Com.Cyvenex.H1.Communication.CSMailReadState request = new Com.Cyvenex.H1.Communication.CSMailReadState ();
-                request.PMId = mailInfo.id;
+                request.PMId = mailInfo.mid;
                 NetManager.instance.SendHttp(10072, request, new NetWork.Layer.HttpHandler (ReadStateCallback), true);
 		    } catch( System.Exception ){
 		} }
@@ -353,8 +359,8 @@ namespace UI {
 			if (isSuccess) {
 				// The cached mail is updated only once the server confirms, and then the list row
 				// is redrawn.
-				StaticData.uiMails [mailInfo.id].isReaded = false;
-				_mailItem.Init(mailInfo.id);
+				StaticData.allMail [mailInfo.mid].read = false;
+				_mailItem.Init(mailInfo.mid);
 			}
 		}
 		
@@ -371,7 +377,7 @@ namespace UI {
 		public void GetMailAnnex(){
             try{
                 Com.Cyvenex.H1.Communication.CSGetMailAccessory request = new Com.Cyvenex.H1.Communication.CSGetMailAccessory ();
-                request.PMId = mailInfo.id;
+                request.PMId = mailInfo.mid;
                 NetManager.instance.SendHttp (10074, request, new NetWork.Layer.HttpHandler (GetAnnexCallback), true);
 		    } catch( System.Exception ){
 		    
@@ -385,27 +391,27 @@ namespace UI {
 		{
 			if (isSuccess) {
 				
-				StaticData.uiMails [mailInfo.id].hasReadAnnex = false;
+				StaticData.allMail [mailInfo.mid].received = false;
 				
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					// Unlike PutAward, this ignores hasAwarded, so every type 0 entry is credited.
-					if (StaticData.uiMails [mailInfo.id].annex [i].type == 0) {
-						switch (StaticData.uiMails [mailInfo.id].annex [i].awardtype) {
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					// Unlike PutAward, this ignores isShow, so every type 0 entry is credited.
+					if (StaticData.allMail [mailInfo.mid].annexList [i].classId == 0) {
+						switch (StaticData.allMail [mailInfo.mid].annexList [i].propId) {
 						case (int)AwardIcon.AwardType.GAME_MONEY:
-							StaticData.userProfile.AddMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddMoney (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 							
 						case (int)AwardIcon.AwardType.POWER:
-							StaticData.userProfile.power += (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.CurrentPower += (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.RMB_MONEY:
-							StaticData.userProfile.AddRuby (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddRuby (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.EXP:
-							StaticData.userProfile.AddExp (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddExp (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.PVP_MONEY:
-							StaticData.userProfile.AddPvpMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddPvpMoney (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						}
 					}
@@ -414,13 +420,13 @@ namespace UI {
 				// Repeated equipment ids are summed into one count before StaticData.AddEquipment
 				// is called once.
 				Dictionary<int, int> dic = new Dictionary<int, int> ();
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					UIAnnex an = StaticData.uiMails [mailInfo.id].annex [i];
-					if (an.type == 2) {
-						if (dic.ContainsKey (an.awardtype)) {
-							dic [an.awardtype] += an.count;
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					UIAnnex an = StaticData.allMail [mailInfo.mid].annexList [i];
+					if (an.classId == 2) {
+						if (dic.ContainsKey (an.objId)) {
+							dic [an.objId] += an.num;
 						} else {
-							dic.Add (an.awardtype, an.count);
+							dic.Add (an.objId, an.num);
 						}
 					}
 				}
@@ -430,7 +436,7 @@ namespace UI {
 				dic = null;
 				// This needs an active object named MailBox in the scene; without one the lookup
 				// returns null and this line throws before Close.
-				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.id);
+				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.mid);
 				
 				Close ();
 			}

@@ -56,7 +56,7 @@ namespace UI {
 		{
 			// m_Options["id"] must parse as an int and exist in StaticData.uiMails, otherwise this
 			// throws.
-			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
+			mailInfo = StaticData.allMail [System.Int32.Parse (m_Options ["id"])];
 
 			mailConent = ParseMailContent (mailInfo.content);
 			mailCount = mailConent.Length;
@@ -94,9 +94,9 @@ namespace UI {
 				UIHero hero = UIHero.GetHeroById (id);
 				PortraitIcon icon = GameObject.Instantiate (portraitIcon) as PortraitIcon;
 				SimpleHeroInfo info = new SimpleHeroInfo ();
-				info.resId = hero.heroResID;
-				info.heroType = hero.heroType;
-				info.advance = hero.advance;
+				info.avatar = hero.iconName;
+				info.heroType = hero.dictHero.TypeClassId.Value;
+				info.quality = hero.Quality;
 				info.needNew = true;
 				icon.Init (info);
 				_heroGrid.AddChild (icon.gameObject.transform);
@@ -108,15 +108,15 @@ namespace UI {
 		public void SendOpenState ()
 		{
             Com.Cyvenex.H1.Communication.CSMailReadState request = new Com.Cyvenex.H1.Communication.CSMailReadState ();
-            request.PMId = mailInfo.id;
+            request.PMId = mailInfo.mid;
             NetManager.instance.SendHttp(10072, request, new NetWork.Layer.HttpHandler (ReadStateCallback), true);
 		}
 		
 		public void ReadStateCallback (NetWork.Layer.Packet packet, bool isSuccess)
 		{
 			if (isSuccess) {
-				StaticData.uiMails [mailInfo.id].isReaded = false;
-				_mailItem.Init(mailInfo.id);
+				StaticData.allMail [mailInfo.mid].read = false;
+				_mailItem.Init(mailInfo.mid);
 			}
 		}
 		
@@ -133,7 +133,7 @@ namespace UI {
 		public void GetMailAnnex ()
 		{
             Com.Cyvenex.H1.Communication.CSGetMailAccessory request = new Com.Cyvenex.H1.Communication.CSGetMailAccessory ();
-            request.PMId = mailInfo.id;
+            request.PMId = mailInfo.mid;
             NetManager.instance.SendHttp(10074, request, new NetWork.Layer.HttpHandler (GetAnnexCallback), true);
 		}
 		
@@ -141,37 +141,37 @@ namespace UI {
 		{
 			if (isSuccess) {
 				
-				StaticData.uiMails [mailInfo.id].hasReadAnnex = false;
+				StaticData.allMail [mailInfo.mid].received = false;
 				
 				// This path has no PVP_MONEY case, so any such entry is not credited here.
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					if (StaticData.uiMails [mailInfo.id].annex [i].type == 0) {
-						switch (StaticData.uiMails [mailInfo.id].annex [i].awardtype) {
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					if (StaticData.allMail [mailInfo.mid].annexList [i].classId == 0) {
+						switch (StaticData.allMail [mailInfo.mid].annexList [i].propId) {
 						case (int)AwardIcon.AwardType.GAME_MONEY:
-							StaticData.userProfile.AddMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddMoney (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 							
 						case (int)AwardIcon.AwardType.POWER:
-							StaticData.userProfile.AddPower (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddPower (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.RMB_MONEY:
-							StaticData.userProfile.AddRuby (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddRuby (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.EXP:
-							StaticData.userProfile.AddExp (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddExp (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						}
 					}
 				}
 				
 				Dictionary<int, int> dic = new Dictionary<int, int> ();
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					UIAnnex an = StaticData.uiMails [mailInfo.id].annex [i];
-					if (an.type == 2) {
-						if (dic.ContainsKey (an.awardtype)) {
-							dic [an.awardtype] += an.count;
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					UIAnnex an = StaticData.allMail [mailInfo.mid].annexList [i];
+					if (an.classId == 2) {
+						if (dic.ContainsKey (an.objId)) {
+							dic [an.objId] += an.num;
 						} else {
-							dic.Add (an.awardtype, an.count);
+							dic.Add (an.objId, an.num);
 						}
 					}
 				}
@@ -179,7 +179,7 @@ namespace UI {
 				StaticData.AddEquipment (dic);
 				// Needs an active MailBox object in the scene; without one this throws before
 				// Close.
-				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.id);
+				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.mid);
 				Close ();
 			}
 		}              

@@ -55,7 +55,7 @@ namespace UI {
 		
 		private void Init ()
 		{
-			mailInfo = StaticData.uiMails [System.Int32.Parse (m_Options ["id"])];
+			mailInfo = StaticData.allMail [System.Int32.Parse (m_Options ["id"])];
 			// The offset is relative, so it is applied again each time the page opens.
 			_mcText.gameObject.transform.localPosition = _mcText.gameObject.transform.localPosition + new Vector3 (0, -Spacing);
 			
@@ -63,7 +63,7 @@ namespace UI {
 			mailCount = mailConent.Length;
 			// The amount comes from the first annex entry rather than from content, so the mail
 			// needs at least one annex entry or this throws.
-			_awardIcon.InitData( ((AwardIcon.AwardType)(int.Parse (mailConent[0]))), mailInfo.annex [0].count);
+			_awardIcon.InitData( ((AwardIcon.AwardType)(int.Parse (mailConent[0]))), mailInfo.annexList [0].num);
 			_mcText.InitData ("[994400]" + mailConent [1] + "[-][010101]" + LanguageTools.GetText(1044) + "[-]");
 			title.text = LanguageTools.GetText(4021);
 			
@@ -85,9 +85,9 @@ namespace UI {
 				UIHero hero = UIHero.GetHeroById (id);
 				PortraitIcon icon = GameObject.Instantiate (portraitIcon) as PortraitIcon;
 				SimpleHeroInfo info = new SimpleHeroInfo ();
-				info.resId = hero.heroResID;
-				info.heroType = hero.heroType;
-				info.advance = hero.advance;
+				info.avatar = hero.iconName;
+				info.heroType = hero.dictHero.TypeClassId.Value;
+				info.quality = hero.Quality;
 				info.needNew = true;
 				icon.Init (info);
 				_heroGrid.AddChild (icon.gameObject.transform);
@@ -98,15 +98,15 @@ namespace UI {
 		public void SendOpenState ()
 		{
             Com.Cyvenex.H1.Communication.CSMailReadState request = new Com.Cyvenex.H1.Communication.CSMailReadState ();
-            request.PMId = mailInfo.id;
+            request.PMId = mailInfo.mid;
             NetManager.instance.SendHttp(10072, request, new NetWork.Layer.HttpHandler (ReadStateCallback), true);
 		}
 		
 		public void ReadStateCallback (NetWork.Layer.Packet packet, bool isSuccess)
 		{
 			if (isSuccess) {
-				StaticData.uiMails [mailInfo.id].isReaded = false;
-				_mailItem.Init(mailInfo.id);
+				StaticData.allMail [mailInfo.mid].read = false;
+				_mailItem.Init(mailInfo.mid);
 			}
 		}
 		
@@ -123,7 +123,7 @@ namespace UI {
 		public void GetMailAnnex ()
 		{
             Com.Cyvenex.H1.Communication.CSGetMailAccessory request = new Com.Cyvenex.H1.Communication.CSGetMailAccessory ();
-            request.PMId = mailInfo.id;
+            request.PMId = mailInfo.mid;
             NetManager.instance.SendHttp(10074, request, new NetWork.Layer.HttpHandler(GetAnnexCallback), true);
 		}
 		
@@ -131,36 +131,36 @@ namespace UI {
 		{
 			if (isSuccess) {
 				
-				StaticData.uiMails [mailInfo.id].hasReadAnnex = false;
+				StaticData.allMail [mailInfo.mid].received = false;
 				
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					if (StaticData.uiMails [mailInfo.id].annex [i].type == 0) {
-						switch (StaticData.uiMails [mailInfo.id].annex [i].awardtype) {
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					if (StaticData.allMail [mailInfo.mid].annexList [i].classId == 0) {
+						switch (StaticData.allMail [mailInfo.mid].annexList [i].propId) {
 						case (int)AwardIcon.AwardType.GAME_MONEY:
-							StaticData.userProfile.AddMoney (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddMoney (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 							
 						case (int)AwardIcon.AwardType.POWER:
-							StaticData.userProfile.AddPower (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddPower (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.RMB_MONEY:
-							StaticData.userProfile.AddRuby (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddRuby (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						case (int)AwardIcon.AwardType.EXP:
-							StaticData.userProfile.AddExp (StaticData.uiMails [mailInfo.id].annex [i].count);
+							StaticData.userData.AddExp (StaticData.allMail [mailInfo.mid].annexList [i].num);
 							break;
 						}
 					}
 				}
 				
 				Dictionary<int, int> dic = new Dictionary<int, int> ();
-				for (int i = 0; i < mailInfo.annex.Count; i++) {
-					UIAnnex an = StaticData.uiMails [mailInfo.id].annex [i];
-					if (an.type == 2) {
-						if (dic.ContainsKey (an.awardtype)) {
-							dic [an.awardtype] += an.count;
+				for (int i = 0; i < mailInfo.annexList.Count; i++) {
+					UIAnnex an = StaticData.allMail [mailInfo.mid].annexList [i];
+					if (an.classId == 2) {
+						if (dic.ContainsKey (an.objId)) {
+							dic [an.objId] += an.num;
 						} else {
-							dic.Add (an.awardtype, an.count);
+							dic.Add (an.objId, an.num);
 						}
 					}
 				}
@@ -168,7 +168,7 @@ namespace UI {
 				StaticData.AddEquipment (dic);
 				// Needs an active MailBox object in the scene; without one this throws before
 				// Close.
-				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.id);
+				GameObject.Find ("MailBox").GetComponent<MailBox> ().DeleteMail (mailInfo.mid);
 				Close ();
 			}
 		}

@@ -33,18 +33,18 @@ namespace UI
         public void Refresh()
         {
             //清空列表
-            foreach (GameObject GO in memberGrid.gridItems)
+            foreach (GameObject GO in memberGrid.childList)
             {
                 Destroy(GO);
             }
-            memberGrid.gridItems.Clear();
+            memberGrid.childList.Clear();
             //重建列表
-            foreach (UIUnionMember member in StaticData.currentUnionData.unionMemberList)
+            foreach (UIUnionMember member in StaticData.unionData.MyUnionMemberList)
             {
                 GameObject memberGameObject = Instantiate(memberControllerItem) as GameObject;
                 // The player's own row gets no click handler, so they cannot open management
                 // actions on themselves.
-                if (member.roleId != StaticData.roleState.RoleID)
+                if (member.PlayerId != StaticData.userData.PlayerId)
                 {
                     memberGameObject.GetComponent<MemberControllerItem>().Init(member, OnItemClick);
                 }

@@ -42,14 +42,14 @@ namespace UI
 
         public void Refresh()
         {
-            Icon.GetComponent<UISprite>().spriteName = uiUnionMember.HeadIconId ;
+            Icon.GetComponent<UISprite>().spriteName = uiUnionMember.PlayerHead ;
             Contribution.GetComponent<UILabel>().text = uiUnionMember.Contribution.ToString();
-            name.GetComponent<UILabel>().text = uiUnionMember.UserName;
+            name.GetComponent<UILabel>().text = uiUnionMember.PlayerName;
             // The position text is shown only for levels 0 and 1.
-            if (uiUnionMember.Level == 0 || uiUnionMember.Level == 1)
+            if (uiUnionMember.Roles == 0 || uiUnionMember.Roles == 1)
             {
                 txtPosition.SetActive(true);
-                txtPosition.GetComponent<UILabel>().text = uiUnionMember.Position;
+                txtPosition.GetComponent<UILabel>().text = uiUnionMember.RoleName;
             }
             else
             {

@@ -57,28 +57,28 @@ namespace UI
         {
             // managerType is set after the request is sent; the callback must not be able to
             // arrive before then.
-            UnionData.UnionMemberManager((int)uiUnionMember.roleId, 2, UnionMemberManagerCallBack);                                                                                                                                                    
+            UnionData.UnionMemberManager((int)uiUnionMember.PlayerId, 2, UnionMemberManagerCallBack);                                                                                                                                                    
             managerType = 2;
         }
 
         public void OnUpgradeElderButtonClick()
         {
             // Level 1 members get action 4 (demote); others get action 1 (promote).
-            if (uiUnionMember.Level == 1)
+            if (uiUnionMember.Roles == 1)
             {
-                UnionData.UnionMemberManager((int)uiUnionMember.roleId,4,UnionMemberManagerCallBack);
+                UnionData.UnionMemberManager((int)uiUnionMember.PlayerId,4,UnionMemberManagerCallBack);
                 managerType = 4;
             }
             else
             {
-                UnionData.UnionMemberManager((int)uiUnionMember.roleId, 1, UnionMemberManagerCallBack);
+                UnionData.UnionMemberManager((int)uiUnionMember.PlayerId, 1, UnionMemberManagerCallBack);
                 managerType = 1; 
             }
         }
 
         public void OnKickOutButtonClick()
         {
-            BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4258),uiUnionMember.UserName)
+            BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4258),uiUnionMember.PlayerName)
                , ConfirmKickOut);
         }
 
@@ -86,7 +86,7 @@ namespace UI
         {
             if(b)
             {
-                UnionData.UnionMemberManager((int)uiUnionMember.roleId,3,UnionMemberManagerCallBack);
+                UnionData.UnionMemberManager((int)uiUnionMember.PlayerId,3,UnionMemberManagerCallBack);
                 managerType = 3;
             }
             else
@@ -102,7 +102,7 @@ namespace UI
             {
                 Com.Cyvenex.H1.Communication.SCUnionManage scUnionManage = (Com.Cyvenex.H1.Communication.SCUnionManage)packet.Pro;
 
-                StaticData.currentUnionData.SetUnionData(scUnionManage.unionShow);
+                StaticData.unionData.SetUnionData(scUnionManage.unionShow);
                 // After handing over leadership the player loses management rights, so the list is
                 // closed instead of refreshed.
                 if (managerType == 2)
@@ -130,24 +130,24 @@ namespace UI
 
         public void Refresh()
         {
-            IconTexture.GetComponent<UISprite>().spriteName = uiUnionMember.HeadIconId;
+            IconTexture.GetComponent<UISprite>().spriteName = uiUnionMember.PlayerHead;
             Contribution.GetComponent<UILabel>().text = uiUnionMember.Contribution.ToString();
-            Name.GetComponent<UILabel>().text = uiUnionMember.UserName.ToLower();
+            Name.GetComponent<UILabel>().text = uiUnionMember.PlayerName.ToLower();
 
-            if (uiUnionMember.Level == 2)
+            if (uiUnionMember.Roles == 2)
             {
                 subTitle.SetActive(false);
             }
             else
             {
                 subTitle.SetActive(true);
-                subTitle.GetComponent<UILabel>().text = uiUnionMember.Position;
+                subTitle.GetComponent<UILabel>().text = uiUnionMember.RoleName;
             }
 
             //检测是否具有转让帮主权限
             int TransferLeaderPermissionId = 9;
             // Permission 9 enables the leader transfer button.
-            if(StaticData.currentUnionData.PermissionList.Contains(TransferLeaderPermissionId))
+            if(StaticData.unionData.UnionBuildingLevel.Contains(TransferLeaderPermissionId))
             {
                 btnUpgradeLeader.GetComponent<BoxCollider>().enabled = true;
             }
@@ -157,10 +157,10 @@ namespace UI
             }
             
             // The same button promotes (permission 6) or demotes level 1 members (permission 7).
-            if(uiUnionMember.Level!=1)
+            if(uiUnionMember.Roles!=1)
             {
                 int upgradeId =6;
-                if(StaticData.currentUnionData.PermissionList.Contains(upgradeId))
+                if(StaticData.unionData.UnionBuildingLevel.Contains(upgradeId))
                 {
                     btnUpgradeElder.GetComponent<BoxCollider>().enabled=true;
                 }
@@ -173,7 +173,7 @@ namespace UI
             else
             {
                 int downGradeId = 7;
-                if (StaticData.currentUnionData.PermissionList.Contains(downGradeId))
+                if (StaticData.unionData.UnionBuildingLevel.Contains(downGradeId))
                 {
                     btnUpgradeElder.GetComponent<BoxCollider>().enabled = true;
                 }
@@ -187,7 +187,7 @@ namespace UI
 
             //踢出帮会
             int KickOutPermissionId = 8;
-            if (StaticData.currentUnionData.PermissionList.Contains(KickOutPermissionId))
+            if (StaticData.unionData.UnionBuildingLevel.Contains(KickOutPermissionId))
             {
                 btnKickOut.GetComponent<BoxCollider>().enabled = true;
             }

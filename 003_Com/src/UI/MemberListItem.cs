@@ -19,7 +19,7 @@ namespace UI
 
         public long roleId
         {
-            get { return unionMember.roleId; }
+            get { return unionMember.PlayerId; }
         }
 
         public int contribution
@@ -48,14 +48,14 @@ namespace UI
 
         public void Refresh()
         {
-            Icon.GetComponent<UISprite>().spriteName = unionMember.HeadIconId;
+            Icon.GetComponent<UISprite>().spriteName = unionMember.PlayerHead;
             Contribution.GetComponent<UILabel>().text = unionMember.Contribution.ToString();
-            txtOfficer.GetComponent<UILabel>().text = unionMember.UserName;
+            txtOfficer.GetComponent<UILabel>().text = unionMember.PlayerName;
 
-            if (unionMember.Level == 0 || unionMember.Level == 1)
+            if (unionMember.Roles == 0 || unionMember.Roles == 1)
             {
                 
-                txtPosition.GetComponent<UILabel>().text = unionMember.Position;
+                txtPosition.GetComponent<UILabel>().text = unionMember.RoleName;
             }
             else
             {
@@ -65,7 +65,7 @@ namespace UI
 
             // For example, the player has 20 and the member 25: the difference is 5 and the button
             // shows.
-            if(unionMember.Contribution - StaticData.roleState.UnionContribution >= 5)
+            if(unionMember.Contribution - StaticData.unionData.MyUnionMemberData.Contribution >= 5)
             {
                 btnWorship.SetActive(true);
             }

@@ -23,9 +23,9 @@ namespace UI
             this.mSetCtrl = (SetAttacksCtrl)selectCtrl;
 
             mAttackHero = null;
-            if (StaticData.mineral.heroStates.ContainsKey(this.hero.iid))
+            if (StaticData.gumuData.mattackHeros.ContainsKey(this.hero.HeroId))
             {
-                mAttackHero = StaticData.mineral.heroStates[this.hero.iid];
+                mAttackHero = StaticData.gumuData.mattackHeros[this.hero.HeroId];
                 if (mAttackHero.weak)
                 {
                     weakState.SetActive(true);
@@ -45,7 +45,7 @@ namespace UI
             {
                 weakState.SetActive(false);
                 // A hero with no saved state counts as fresh: full health and empty energy.
-                mAttackHero = new MineralAttackHero(hero.iid);
+                mAttackHero = new MineralAttackHero(hero.HeroId);
                 hpSlider.value = 1;
                 miSlider.value = 0;
             }
@@ -59,7 +59,7 @@ namespace UI
 
         /// <summary>
         /// Weak heroes cannot be picked from the list, but their team tile can still remove them. A
-        /// level below needLevel blocks any click. Tiles marked isLeft remove the hero; other tiles
+        /// level below needLevel blocks any click. Tiles marked HasTeam remove the hero; other tiles
         /// add it if the controller accepts.
         /// </summary>
         void OnClick()
@@ -69,7 +69,7 @@ namespace UI
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(4157));
                 return;
             }
-            if (hero.levelId < SetAttacksCtrl.needLevel)
+            if (hero.Level < SetAttacksCtrl.needLevel)
             {
                 BoxManager.CreatePopupTextBox(string.Format(LanguageTools.GetText(2501), SetAttacksCtrl.needLevel));
                 return;
@@ -77,7 +77,7 @@ namespace UI
             bool isBack = true;
             if (isBack && !this.isDetail && !mAttackHero.weak)
             {
-                if (isLeft)
+                if (HasTeam)
                 {
                     this.mSetCtrl.UnSelectHero(hero);
                     Select(false);

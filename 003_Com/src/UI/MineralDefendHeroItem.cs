@@ -27,7 +27,7 @@ namespace UI
             this.isDetail = detail;
             this.mSetCtrl = selectCtrl;
             Select(select);
-            Init(hero.heroIconId, hero.isNew);
+            Init(hero.iconName, hero.isNew);
             SetName(detail, hero);
             SetStar(mHero.star);          
             power.text = mHero.power.ToString();
@@ -57,12 +57,12 @@ namespace UI
         {
             // A hero already in another team cannot be added from the list. Team tiles and
             // selected list tiles can still remove it.
-            if (mHero.isEnemy && !isDetail && !isLeft)
+            if (mHero.isEnemy && !isDetail && !HasTeam)
             {
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(2502));
                 return;
             }
-            if (hero.levelId < SetDefendsCtrl.needLevel)
+            if (hero.Level < SetDefendsCtrl.needLevel)
             {
                 BoxManager.CreatePopupTextBox(string.Format(LanguageTools.GetText(2501), SetAttacksCtrl.needLevel));
                 return;
@@ -70,7 +70,7 @@ namespace UI
             bool isBack = true;
             if (isBack && !this.isDetail)
             {
-                if (isLeft)
+                if (HasTeam)
                 {
                     this.mSetCtrl.UnSelectHero(mHero);
                     Select(false);

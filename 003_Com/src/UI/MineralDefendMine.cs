@@ -30,14 +30,14 @@ namespace UI
 
             int count = 0;
             bool bNeedClose = true;
-            Debug.Log("m_kMD.lsHeros: " + m_kMD.lsHeros);
+            Debug.Log("m_kMD.heros: " + m_kMD.heros);
             // A null hero list leaves the fighter row empty; the cleared list then makes RefreshUI
             // a no-op.
-            if (m_kMD.lsHeros == null)
+            if (m_kMD.heros == null)
             {
                 return;
             }
-            foreach (HeroInfo hi in m_kMD.lsHeros)
+            foreach (HeroInfo hi in m_kMD.heros)
             {
                 InstPlayerHero iph = ProtoToModel.toInstPlayerHero(hi.instPlayerHeros);
                 GameObject heroIns = Instantiate(m_preHero) as GameObject;
@@ -48,7 +48,7 @@ namespace UI
                 heroIns.transform.localPosition = new Vector3(count*110.0f, 0.0f, 0.0f);
                 count++;
 
-                heroIns.name = iph.hbi.ToString();
+                heroIns.name = iph.HeroId.ToString();
                 heroIns.GetComponent<MDHeroUIItem>().InitUI(true, iph, hi.spareHP);
 
                 // bNeedClose is cleared as soon as any hero still has HP left; it is not read
@@ -71,7 +71,7 @@ namespace UI
         public void ToLeave()
         {
             CSLeaveMineral csm = new CSLeaveMineral();
-            csm.PMId = GumuPage.gui_DATA.m_nPMId;
+            csm.PMId = GumuPage.selectMine.PMId;
             Debug.Log("PMId: " + csm.PMId);
             NetManager.instance.SendHttp(10140, csm, LeaveMineralDone, true);
         }
@@ -86,8 +86,8 @@ namespace UI
             {
                 // The local list is updated before the map is rebuilt so ShowSearchOrFirstMap no
                 // longer finds the left mine.
-                StaticData.sgMD.RemoveMineral(GumuPage.gui_DATA.m_nPMId);
-                StaticData.sgMD.RefreshDefendHeros();
+                StaticData.gumuData.RemoveMineral(GumuPage.selectMine.PMId);
+                StaticData.gumuData.RefreshDefendHeros();
                 m_kMC.RefreshUIAfterSearch();
             }
             Close();
@@ -97,9 +97,9 @@ namespace UI
         {
             // Bounded by both lists, so a hero count that changed since InitHeroUI updates only
             // the overlapping slots, matched by position.
-            for (int i = 0; i < GumuPage.gui_MD.lsHeros.Count && i < m_lsGosHeros.Count; i++)
+            for (int i = 0; i < GumuPage.selectDefender.heros.Count && i < m_lsGosHeros.Count; i++)
             {
-                m_lsGosHeros[i].GetComponent<MDHeroUIItem>().Refresh(GumuPage.gui_MD.lsHeros[i].spareHP);
+                m_lsGosHeros[i].GetComponent<MDHeroUIItem>().Refresh(GumuPage.selectDefender.heros[i].spareHP);
             }
         }
     }

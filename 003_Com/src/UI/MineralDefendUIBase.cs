@@ -40,8 +40,8 @@ namespace UI
             m_kMC = kMC;
             // Reads the current mine and defender from GumuPage statics, so these must be set
             // before the panel is initialised.
-            m_kMI = GumuPage.gui_DATA;
-            m_kMD = GumuPage.gui_MD;
+            m_kMI = GumuPage.selectMine;
+            m_kMD = GumuPage.selectDefender;
 
             // 设置头像
             int nType = DictHeroDataBlo.GetHeroTypeByResourcesName(m_kMD.gdiIconUrl);

@@ -134,7 +134,7 @@ namespace UI
             int count = 0;
             foreach (MineralDefender defender in mine.defenders)
             {
-                if (defender.level == StaticData.user.TeamLevel)
+                if (defender.level == StaticData.userData.Level)
                 {
                     count = defender.heros.Count;
                 }

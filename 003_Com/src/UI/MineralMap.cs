@@ -196,7 +196,7 @@ namespace UI
             {
                 ui = Instantiate(Resources.Load("UI/Gumu/MineralDefendMine")) as GameObject;
             }
-            ui.transform.parent = control.gumu.transform;
+            ui.transform.parent = control.gui_PAGE.transform;
             ui.transform.localScale = Vector3.one;
             ui.transform.localPosition = Vector3.zero;
 

@@ -62,17 +62,17 @@ namespace UI
 			
 			// Old rows are destroyed before rebuilding, so the grid never shows duplicate rows
 			// when the window is closed and reopened.
-			if (mGrid.mListChildren.Count > 0) {
-				foreach (GameObject child in mGrid.mListChildren) {
+			if (mGrid.childList.Count > 0) {
+				foreach (GameObject child in mGrid.childList) {
 					GameObject.Destroy(child);
 				}
-				mGrid.mListChildren.Clear();
+				mGrid.childList.Clear();
 			}
 			
 			mListTempGo.Clear();
 			mTitle.text = string.Empty;
 
-			if (StaticData.playerInfo.guideProgress.firstTaskGuide) {
+			if (StaticData.userData.UserGuide.IsShowed) {
 				GuideManager.Instance.UpdateLevelIdToServer();
 			}
 
@@ -107,11 +107,11 @@ namespace UI
 			
 			// A row in state 1 is named with a leading underscore, so a name alone tells it apart
 			// from a row in any other state.
-			if (uitask.dynamicState == 1) {
-				missionListItem.name = "_" + uitask.taskId;
+			if (uitask.State == 1) {
+				missionListItem.name = "_" + uitask.TaskId;
 			}
 			else {
-				missionListItem.name = uitask.taskId.ToString();
+				missionListItem.name = uitask.TaskId.ToString();
 			}
 			
 			return missionListItem;
@@ -131,14 +131,14 @@ namespace UI
 			mli.Init(uitask, OnMonthCardComplete);
 			// In state 3 a card value other than -1 is shown in the tip text, and the title icon
 			// is hidden.
-			if (uitask.dynamicState == 3 && StaticData.playerInfo.monthCard != -1) {
-				mli.mTipText.text = string.Format(LanguageTools.GetText(4106), StaticData.playerInfo.monthCard);
+			if (uitask.State == 3 && StaticData.userData.monthCardDays != -1) {
+				mli.mTipText.text = string.Format(LanguageTools.GetText(4106), StaticData.userData.monthCardDays);
 				mli.mTipText.gameObject.SetActive(true);
 				mli.mTitleIcon.gameObject.SetActive(false);
 			}
 
 			// A card value of -1 shows text 4107 and turns on the button with label 4281.
-			if (uitask.dynamicState == 3 && StaticData.playerInfo.monthCard == -1) {
+			if (uitask.State == 3 && StaticData.userData.monthCardDays == -1) {
 				mli.mTipText.text = LanguageTools.GetText(4107);
 				mli.mTipText.gameObject.SetActive(true);
 				mli.mTitleIcon.gameObject.SetActive(false);
@@ -148,8 +148,8 @@ namespace UI
 
 			// Runs after the branch above, so a card value of 1 or 2 also shows the button while
 			// keeping the count in the tip text.
-			if (uitask.dynamicState == 3 && StaticData.playerInfo.monthCard < 3 && StaticData.playerInfo.monthCard > 0) {
-				mli.mTipText.text = string.Format(LanguageTools.GetText(4106), StaticData.playerInfo.monthCard);
+			if (uitask.State == 3 && StaticData.userData.monthCardDays < 3 && StaticData.userData.monthCardDays > 0) {
+				mli.mTipText.text = string.Format(LanguageTools.GetText(4106), StaticData.userData.monthCardDays);
 				mli.mTipText.gameObject.SetActive(true);
 				mli.mTitleIcon.gameObject.SetActive(false);
 				mli.mBtn.gameObject.SetActive(true);
@@ -173,74 +173,74 @@ namespace UI
 
 			GuideManager.Instance.RefreshGuildCoverPanel();
 			
-			if (mGrid.mListChildren.Count > 0) {
-				foreach (GameObject child in mGrid.mListChildren) {
+			if (mGrid.childList.Count > 0) {
+				foreach (GameObject child in mGrid.childList) {
 					GameObject.Destroy(child);
 				}
-				mGrid.mListChildren.Clear();
+				mGrid.childList.Clear();
 			}
 			
 			mListTempGo.Clear();
 			
 			if (mCurrentType == 0) {
 				mTitle.text = LanguageTools.GetText(4027);
-				IEnumerable<UITask> playerDailyTasks = UITask.GetPlayerDailyTasks();
+				OrderDictionary<int, UITask> playerDailyTasks = UITask.GetPlayerDailyTasks();
 				foreach (UITask uitask in playerDailyTasks) {
                     // Tasks above the player's robberyLevel are hidden in every branch, so this
                     // check comes before any state check.
-                    if (StaticData.playerInfo.robberyLevel < uitask.levelLimit) {
+                    if (StaticData.userData.Level < uitask.TaskLevel) {
 						continue;
 					}
 
-					if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
+					if (uitask.TaskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
 						// The tower sweep row shows only from server hour 5 up to, but not
 						// including, 14, and only while the task is not done.
 						if (ServerTimerTool.ServerTime.Hour >= 5) {
-							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.State != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_POINT) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.SWEEP_POINT) {
 						// The point sweep row shows from hour 14 up to, but not including, 20.
 						// Outside both windows neither sweep row appears.
 						if (ServerTimerTool.ServerTime.Hour >= 14) {
-							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.State != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.MONTH_CARD_1) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.MONTH_CARD_1) {
 
 						// An untouched month-card task becomes claimable (state 1) once the player
 						// holds a card. This changes the cached task object itself.
-						if (uitask.dynamicState == 0) {
-							if (StaticData.playerInfo.monthCard != -1) {
-								uitask.dynamicState = 1;
+						if (uitask.State == 0) {
+							if (StaticData.userData.monthCardDays != -1) {
+								uitask.State = 1;
 							}
 						}
-						if (uitask.dynamicState == 1 || uitask.dynamicState == 0) {
+						if (uitask.State == 1 || uitask.State == 0) {
 							CreateMissionListItem(uitask);
 						}
-						else if (uitask.dynamicState == 3) {
+						else if (uitask.State == 3) {
 							CreateMissionListItemComplete(uitask);
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.TASK_WIPE_OUT) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.TASK_WIPE_OUT) {
 						// The wipe-out task appears only when the player's VIP level grants more
 						// than zero wipe-out items.
-						if (DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.playerInfo.VIPLevel) > 0) {
+						if (DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.VipLevel) > 0) {
 							CreateMissionListItem(uitask);
 						}
 						else {
 							continue;
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.MONTH_CARD_3) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.MONTH_CARD_3) {
 						continue;
 					}
 					else {
-						if (uitask.dynamicState == (int)TaskType.TASK_TYPE_DONE) {
+						if (uitask.State == (int)TaskType.TASK_TYPE_DONE) {
 							continue;
 						}
 						CreateMissionListItem(uitask);
@@ -250,7 +250,7 @@ namespace UI
 				// First pass: claimable tasks (state 1) are added first, so they sit at the top of
 				// the grid.
 				foreach (GameObject c in mListTempGo) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						mGrid.AddChild(c);
 					}
 				}
@@ -258,7 +258,7 @@ namespace UI
 				// Second pass: adds the remaining rows in their original order. The Contains check
 				// keeps any row from being added twice.
 				foreach (GameObject c in mListTempGo) {
-					if (!mGrid.mListChildren.Contains(c)) {
+					if (!mGrid.childList.Contains(c)) {
 						mGrid.AddChild(c);
 					}
 				}
@@ -266,11 +266,11 @@ namespace UI
 			else if (mCurrentType == 1) {
 				mTitle.text = LanguageTools.GetText(4026);
 				foreach (UITask task in UITask.GetPlayerNormalTasks()) { 
-					if (task.dynamicState == (int)TaskType.TASK_TYPE_DONE) {
+					if (task.State == (int)TaskType.TASK_TYPE_DONE) {
 						continue;
 					}
 
-                    if (StaticData.playerInfo.robberyLevel < task.levelLimit) {
+                    if (StaticData.userData.Level < task.TaskLevel) {
 						continue;
 					}
 					
@@ -283,13 +283,13 @@ namespace UI
 				}
 
 				foreach (GameObject c in mListTempGo) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						mGrid.AddChild(c);
 					}
 				}
 
 				foreach (GameObject c in mListTempGo) {
-					if (!mGrid.mListChildren.Contains(c)) {
+					if (!mGrid.childList.Contains(c)) {
 						mGrid.AddChild(c);
 					}
 				}
@@ -297,10 +297,10 @@ namespace UI
 			// The first-task guide shows only on the main-line tab and only while guide step 3 has
 			// not been shown. It points at the first claimable row, or is hidden when there is
 			// none.
-			if (!StaticData.playerInfo.guideProgress.isShowed[3] && mCurrentType == 1) {
+			if (!StaticData.userData.UserGuide.ShowedFlags[3] && mCurrentType == 1) {
 				GameObject gFirstTask = null;
-				foreach (GameObject c in mGrid.mListChildren) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+				foreach (GameObject c in mGrid.childList) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						gFirstTask = c;
 						break;
 					}
@@ -327,64 +327,64 @@ namespace UI
 
 			GuideManager.Instance.RefreshGuildCoverPanel();
 			
-			if (mGrid.mListChildren.Count > 0) {
-				foreach (GameObject child in mGrid.mListChildren) {
+			if (mGrid.childList.Count > 0) {
+				foreach (GameObject child in mGrid.childList) {
 					GameObject.Destroy(child);
 				}
-				mGrid.mListChildren.Clear();
+				mGrid.childList.Clear();
 			}
 			
 			mListTempGo.Clear();
 			
 			if (mCurrentType == 0) {
 				mTitle.text = LanguageTools.GetText(4027);
-				IEnumerable<UITask> playerDailyTasks = UITask.GetPlayerDailyTasks();
+				OrderDictionary<int, UITask> playerDailyTasks = UITask.GetPlayerDailyTasks();
 				foreach (UITask uitask in playerDailyTasks) {
-                    if (StaticData.playerInfo.robberyLevel < uitask.levelLimit) {
+                    if (StaticData.userData.Level < uitask.TaskLevel) {
 						continue;
 					}
 					
-					if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
+					if (uitask.TaskId == (int)TaskRefreshFunction.SWEEP_TOWER) {
 						if (ServerTimerTool.ServerTime.Hour >= 5) {
-							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+							if (ServerTimerTool.ServerTime.Hour < 14 && uitask.State != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.SWEEP_POINT) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.SWEEP_POINT) {
 						if (ServerTimerTool.ServerTime.Hour >= 14) {
-							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.dynamicState != (int)TaskType.TASK_TYPE_DONE) {
+							if (ServerTimerTool.ServerTime.Hour < 20 && uitask.State != (int)TaskType.TASK_TYPE_DONE) {
 								CreateMissionListItem(uitask);
 							}
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.MONTH_CARD_1) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.MONTH_CARD_1) {
 						
-						if (uitask.dynamicState == 0) {
-							if (StaticData.playerInfo.monthCard != -1) {
-								uitask.dynamicState = 1;
+						if (uitask.State == 0) {
+							if (StaticData.userData.monthCardDays != -1) {
+								uitask.State = 1;
 							}
 						}
-						if (uitask.dynamicState == 1 || uitask.dynamicState == 0) {
+						if (uitask.State == 1 || uitask.State == 0) {
 							CreateMissionListItem(uitask);
 						}
-						else if (uitask.dynamicState == 3) {
+						else if (uitask.State == 3) {
 							CreateMissionListItemComplete(uitask);
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.TASK_WIPE_OUT) {
-						if (DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.playerInfo.VIPLevel) > 0) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.TASK_WIPE_OUT) {
+						if (DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.VipLevel) > 0) {
 							CreateMissionListItem(uitask);
 						}
 						else {
 							continue;
 						}
 					}
-					else if (uitask.taskId == (int)TaskRefreshFunction.MONTH_CARD_3) {
+					else if (uitask.TaskId == (int)TaskRefreshFunction.MONTH_CARD_3) {
 						continue;
 					}
 					else {
-						if (uitask.dynamicState == (int)TaskType.TASK_TYPE_DONE) {
+						if (uitask.State == (int)TaskType.TASK_TYPE_DONE) {
 							continue;
 						}
 						CreateMissionListItem(uitask);
@@ -392,13 +392,13 @@ namespace UI
 				}
 				
 				foreach (GameObject c in mListTempGo) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						mGrid.AddChild(c);
 					}
 				}
 				
 				foreach (GameObject c in mListTempGo) {
-					if (!mGrid.mListChildren.Contains(c)) {
+					if (!mGrid.childList.Contains(c)) {
 						mGrid.AddChild(c);
 					}
 				}
@@ -406,11 +406,11 @@ namespace UI
 			else if (mCurrentType == 1) {
 				mTitle.text = LanguageTools.GetText(4026);
 				foreach (UITask task in UITask.GetPlayerNormalTasks()) { 
-					if (task.dynamicState == (int)TaskType.TASK_TYPE_DONE) {
+					if (task.State == (int)TaskType.TASK_TYPE_DONE) {
 						continue;
 					}
 					
-                    if (StaticData.playerInfo.robberyLevel < task.levelLimit) {
+                    if (StaticData.userData.Level < task.TaskLevel) {
 						continue;
 					}
 					
@@ -423,21 +423,21 @@ namespace UI
 				}
 				
 				foreach (GameObject c in mListTempGo) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						mGrid.AddChild(c);
 					}
 				}
 				
 				foreach (GameObject c in mListTempGo) {
-					if (!mGrid.mListChildren.Contains(c)) {
+					if (!mGrid.childList.Contains(c)) {
 						mGrid.AddChild(c);
 					}
 				}
 			}
-			if (!StaticData.playerInfo.guideProgress.isShowed[3] && mCurrentType == 1) {
+			if (!StaticData.userData.UserGuide.ShowedFlags[3] && mCurrentType == 1) {
 				GameObject gFirstTask = null;
-				foreach (GameObject c in mGrid.mListChildren) {
-					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).dynamicState == 1) {
+				foreach (GameObject c in mGrid.childList) {
+					if (UITask.GetPlayerTaskByTaskId(c.GetComponent<MissionListItem>().taskId).State == 1) {
 						gFirstTask = c;
 						break;
 					}
@@ -475,8 +475,8 @@ namespace UI
 				SCFinishTask scf = (SCFinishTask)inpak.Pro;
 				List<InstPlayerTask> listInstPlayerTask = ProtoToModel.toInstPlayerTasks(scf.playerTask);
 
-				if (!StaticData.playerInfo.guideProgress.isShowed[3]) {
-					StaticData.playerInfo.guideProgress.SetIsShowed(3);
+				if (!StaticData.userData.UserGuide.ShowedFlags[3]) {
+					StaticData.userData.UserGuide.SetIsShowed(3);
 					GuideManager.Instance.RefreshGuildCoverPanel();
 					GuideManager.Instance.HideGuide();
 				}
@@ -505,20 +505,20 @@ namespace UI
 				// rebuilt from dictionary data, so the row stays visible as completed.
 				if (finishTaskId == (int)TaskRefreshFunction.MONTH_CARD_1 && UITask.GetPlayerTaskByTaskId(finishTaskId) == null) {
 					UITask ut = new UITask();
-					ut.taskId = (int)TaskRefreshFunction.MONTH_CARD_1;
-					ut.title = DictTaskDataBlo.GetTaskTitleById(ut.taskId);
-					ut.desc = DictTaskDataBlo.GetTaskDescById(ut.taskId);
-					ut.dynamicState = 3;
-					ut.levelLimit = DictTaskDataBlo.GetTaskLevelLimit(ut.taskId);
+					ut.TaskId = (int)TaskRefreshFunction.MONTH_CARD_1;
+					ut.Title = DictTaskDataBlo.GetTaskTitleById(ut.TaskId);
+					ut.Desc = DictTaskDataBlo.GetTaskDescById(ut.TaskId);
+					ut.State = 3;
+					ut.TaskLevel = DictTaskDataBlo.GetTaskLevelLimit(ut.TaskId);
 
 					//奖励相关
-					ut.mTaskRewardArr = DictTaskDataBlo.GetTaskRewardsById(ut.taskId);
-					ut.targets = DictTaskDataBlo.GetTaskTargetsById(ut.taskId);
+					ut.RewardList = DictTaskDataBlo.GetTaskRewardsById(ut.TaskId);
+					ut.TargetList = DictTaskDataBlo.GetTaskTargetsById(ut.TaskId);
 					ut.isSpecial = true;
-					StaticData.tasks.Add((int)TaskRefreshFunction.MONTH_CARD_1, ut);
+					StaticData.dicDailyTasks.Add((int)TaskRefreshFunction.MONTH_CARD_1, ut);
 				}
 				else if (finishTaskId == (int)TaskRefreshFunction.MONTH_CARD_1) {
-					UITask.GetPlayerTaskByTaskId(finishTaskId).dynamicState = 3;
+					UITask.GetPlayerTaskByTaskId(finishTaskId).State = 3;
 				}
 				// Reset to -1 so a later reply with no matching click does not act on this task
 				// again.
@@ -542,7 +542,7 @@ namespace UI
 			int tid = gobj.GetComponent<MissionListItem>().taskId;
 
 			// A task still in progress only shows a notice. Any other state sends the claim.
-			if (UITask.GetPlayerTaskByTaskId(tid).dynamicState == (int)TaskType.TASK_TYPE_DOING) {
+			if (UITask.GetPlayerTaskByTaskId(tid).State == (int)TaskType.TASK_TYPE_DOING) {
 				BoxManager.CreatePopupTextBox(LanguageTools.GetText(4028));
 			}
 			else {

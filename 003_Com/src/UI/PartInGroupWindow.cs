@@ -73,12 +73,12 @@ namespace UI
 			
 			// Old rows are destroyed and the list is cleared before rebuilding, so repeated clicks
 			// or refreshes do not stack duplicate rows. An empty guild list leaves the grid empty.
-			foreach(var item in ContainerGrid.GridItems)
+			foreach(var item in ContainerGrid.childList)
 			{
 				Destroy(item);	
 			}
-			ContainerGrid.GridItems.Clear();
-			foreach( UIUnion item in StaticData.myUnionInfo.TuanInfo )
+			ContainerGrid.childList.Clear();
+			foreach( UIUnion item in StaticData.unionData.MyNoUnitonList )
 			{
 				GameObject Prefab = Instantiate(ParperPerfabl) as GameObject;
 				Prefab.transform.localScale = Vector3.one;

@@ -7,6 +7,8 @@ namespace UI
 		public UIButton closeBtn;
 		
 		public GameObject[] tabArray;
+
+		public string message;
 	
 	    // Use this for initialization
 	    private void Start ()

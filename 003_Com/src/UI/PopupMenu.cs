@@ -45,9 +45,9 @@ namespace UI
 		void Awake ()
 		{
 			// Copies the badge flags into StaticData that Update and the handler read.
-			StaticData.isHeroTagVisible = UIHero.Tag;
-			StaticData.isDailyTaskTagVisible = UITask.DailtTaskTag;
-			StaticData.isNormalTaskTagVisible = UITask.NormalTaskTag;
+			StaticData.isHeroTagVisible = UIHero.HasNotice;
+			StaticData.isDailyTaskTagVisible = UITask.HasNewDailyTask;
+			StaticData.isNormalTaskTagVisible = UITask.HasNewNormalTask;
 			if (StaticData.isHeroTagVisible == true || StaticData.isDailyTaskTagVisible == true || StaticData.isNormalTaskTagVisible == true) {
 				Debug.Log ("HeroTag:" + StaticData.isHeroTagVisible + " DailyTag:" + StaticData.isDailyTaskTagVisible + " NormalTag:" + StaticData.isNormalTaskTagVisible);
 				this.gameObject.GetComponent<SiderBar> ().playAni = true;
@@ -90,7 +90,7 @@ namespace UI
 			// refresh the head animation.
 			int selectObj = (int)obj;
 			if (selectObj == 0) {
-				StaticData.isHeroTagVisible = UIHero.Tag;
+				StaticData.isHeroTagVisible = UIHero.HasNotice;
 			}
 			else if (selectObj == 1)
 			{
@@ -100,11 +100,11 @@ namespace UI
 			}
 			else if (selectObj == 3)
 			{
-				StaticData.isNormalTaskTagVisible = UITask.NormalTaskTag;
+				StaticData.isNormalTaskTagVisible = UITask.HasNewNormalTask;
 			}
 			else if (selectObj == 4)
 			{
-				StaticData.isDailyTaskTagVisible = UITask.DailtTaskTag;
+				StaticData.isDailyTaskTagVisible = UITask.HasNewDailyTask;
 			}			
 						
 			// The head only animates while the menu is closed; an open menu shows its badges

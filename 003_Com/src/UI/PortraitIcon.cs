@@ -22,7 +22,7 @@ namespace UI
         {
             // Characters listed in heroTable, and ids 2001 to 2010, use the hero atlas; every
             // other id uses the item atlas.
-            if (StaticData.heroTable.ContainsKey(hd.base_charactor) || (
+            if (StaticData.allHeros.ContainsKey(hd.base_charactor) || (
                 hd.base_charactor > 2000 && hd.base_charactor <= 2010))
                 avatar.atlas = hero_atlas;
             else
@@ -34,13 +34,13 @@ namespace UI
 
         public void Init(SimpleHeroInfo hd)
         {
-            if (hd.isHero)
+            if (!hd.isSoul)
                 avatar.atlas = hero_atlas;
             else
                 avatar.atlas = item_atlas;
-            SetIcon(hd.heroIcon);
-            SetFrame(hd.heroQuality);
-            SetStars(hd.starNum);
+            SetIcon(hd.avatar);
+            SetFrame(hd.quality);
+            SetStars(hd.star);
         }
 
         public void SetName(string name)

@@ -22,22 +22,22 @@ namespace UI
             UIHero data = UIHero.GetHeroById(heroId);
 
             GameObject go = null;
-            // Final-stage heroes get the first prefab argument with HeroListItem_1, and all others
+            // Elite heroes get the first prefab argument with HeroListItem_1, and all others
             // get the second prefab with HeroListItem_2.
-            if (data.isFinalStage)
+            if (data.isElite)
             {
                 go = Instantiate(goLegacy) as GameObject;
-                go.GetComponent<HeroListItem_1>().Init(data.data_id);
+                go.GetComponent<HeroListItem_1>().Init(data.HeroId);
             }
             else
             {
                 go = Instantiate(goFinal) as GameObject;
-                go.GetComponent<HeroListItem_2>().Init(data.data_id);
+                go.GetComponent<HeroListItem_2>().Init(data.HeroId);
             }
 
-            go.name = data.data_id.ToString();          
-            // Pooled under data_id, the same value the GameObject name carries.
-            StaticPool.GetPool("HeroListItemPool").Push(data.data_id, go);
+            go.name = data.HeroId.ToString();          
+            // Pooled under HeroId, the same value the GameObject name carries.
+            StaticPool.GetPool("HeroListItemPool").Push(data.HeroId, go);
         }
 
        
@@ -47,23 +47,25 @@ namespace UI
             foreach (UIHero v in UIHero.GetAllHeroData())
             {
                 GameObject go = null;
-                if (v.isFinalStage)
+                if (v.isElite)
                 {
                     go = Instantiate(goLegacy) as GameObject;
-                    go.GetComponent<HeroListItem_1>().Init(v.data_id);
+                    go.GetComponent<HeroListItem_1>().Init(v.HeroId);
                 }
                 else
                 {
                     go = Instantiate(goFinal) as GameObject;
-                    go.GetComponent<HeroListItem_2>().Init(v.data_id);
+                    go.GetComponent<HeroListItem_2>().Init(v.HeroId);
                 }
                 
-                go.name = v.data_id.ToString();
-                StaticPool.GetPool("HeroListItemPool").Push(v.data_id, go);
+                go.name = v.HeroId.ToString();
+                StaticPool.GetPool("HeroListItemPool").Push(v.HeroId, go);
+                StaticData.PreLoadTotal--;
                 // Builds one item per frame, so a large roster is spread out instead of stalling a
                 // single frame.
                 yield return null;
             }           
+            StaticData.PreLoadTotal--;
         }
 
         /// <summary>
@@ -74,7 +76,7 @@ namespace UI
             // Adds one plus one per hero, so 40 heroes raise the total by 41. The hero count is
             // read here, before the coroutine walks the list.
             StaticData.PreLoadTotal++;
-            StaticData.PreLoadTotal += UIHero.GetAllHeroData().Count;
+            StaticData.PreLoadTotal += UIHero.GetAllHeroData().Size;
 
             GameObject goLegacy = Resources.Load("PreLoadObject/HeroListItem_1") as GameObject;
             GameObject goFinal = Resources.Load("PreLoadObject/HeroListItem_2") as GameObject;
@@ -90,7 +92,7 @@ namespace UI
         {
             StaticData.PreLoadTotal++;
             // Adds one plus one per equipment entry, read before the coroutine starts.
-            StaticData.PreLoadTotal += StaticData.equipments.Count;
+            StaticData.PreLoadTotal += StaticData.allEquipments.Size;
             PreLoadEquipment();
         }
 
@@ -103,15 +105,16 @@ namespace UI
         {
             StaticPool pool = StaticPool.GetPool("BagItemCellPool");
             GameObject go = Resources.Load("PreLoadObject/Equipment") as GameObject;
-            foreach (UIEquipment ueq in StaticData.equipments)
+            foreach (UIEquipment ueq in StaticData.allEquipments)
             {
                 BagItemCell item = (Instantiate(go) as GameObject).GetComponent<BagItemCell>();
-                item.Init(ueq, BagType.EQUIP);
-                // Keyed by ueq.mBase.data_id, so equipment entries sharing that id share one pool
-                // key.
-                pool.Push(ueq.mBase.data_id, item.gameObject);
+                item.Init(ueq, BagList.GoodsType.EQUIP);
+                // Keyed by ueq.ID, so equipment entries sharing that id share one pool key.
+                pool.Push(ueq.ID, item.gameObject);
+                StaticData.PreLoadTotal--;
                 yield return null;
             }
+            StaticData.PreLoadTotal--;
         }
     }
 }

@@ -86,7 +86,7 @@ namespace UI
             // The three rival panels are shown after a 0.2 second delay rather than at once.
             Invoke("DisplayChildrenContent", 0.2f);
 
-            userLevel = StaticData.DefaultInstance.Level;
+            userLevel = StaticData.userData.Level;
             // Reset of the cooldown is offered only when the VIP function with id 64 is open at
             // the player's level; reset_vip_Level otherwise stays at its previous value, 0 on
             // first open.
@@ -97,11 +97,11 @@ namespace UI
             }
             // Purchases left equals the VIP allowance for id 63 minus purchases already made; for
             // example an allowance of 5 with 2 bought leaves 3.
-            StaticData.arenaCanBuyCount = DictVIPDataBlo.GetVipCount(userLevel, 0, 63) - StaticData.DefaultInstance.arenaBough;
+            StaticData.arenaCanBuyCount = DictVIPDataBlo.GetVipCount(userLevel, 0, 63) - StaticData.userData.buyArenaTimes;
 
-            if (!StaticData.DefaultInstance.openFlag.isShowed[8])
+            if (!StaticData.userData.UserGuide.ShowedFlags[8])
             {
-                StaticData.DefaultInstance.openFlag.SetIsShowed(8);
+                StaticData.userData.UserGuide.SetIsShowed(8);
             }
         }
 
@@ -149,7 +149,7 @@ namespace UI
 
         protected override void DoClose()
         {
-            if (StaticData.DefaultInstance.openFlag.onArenaOpened)
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }
@@ -416,15 +416,61 @@ namespace UI
                 rankshow[i].text = playerInfos[i].rank + "";
                 headShow[i].spriteName = DictTeamHeadBlo.GetTeamHeadByTeamId(playerInfos[i].HPId);
                 PvpRival _pvp = content[i].GetComponent<PvpRival>();
-                _pvp.PId = playerInfos[i].PId;
-                _pvp.PLId = playerInfos[i].PLId;
+                _pvp.playerId = playerInfos[i].PId;
+                _pvp.level = playerInfos[i].PLId;
                 _pvp.playerName = playerInfos[i].playerName;
                 _pvp.rank = playerInfos[i].rank;
                 _pvp.VLId = playerInfos[i].VLId;
-                _pvp.HPId = playerInfos[i].HPId;
+                _pvp.headPhotoId = playerInfos[i].HPId;
                 // Yields one frame per rival to spread the work.
                 yield return 1;
             }
+        }
+
+        /// <summary>
+        /// Takes the defence team from the arena reply and shows it.
+        /// </summary>
+        IEnumerator _SetDefense()
+        {
+            List<int> heroIds = new List<int>();
+            foreach (InstPlayerArenaTeam team in playerArenaTeams)
+            {
+                heroIds.Add(team.HeroId);
+            }
+            defense_Heros = DeletRepeatHero(heroIds);
+            StaticData.defenseHeroIds = new List<int>(defense_Heros);
+            yield return ResourceManager.GetInstance().StartCoroutine(_ShowDefense());
+        }
+
+        /// <summary>
+        /// Takes the defence team just sent to the server and shows it.
+        /// </summary>
+        IEnumerator _ResetDefense()
+        {
+            defense_Heros = DeletRepeatHero(StaticData.defenseHeroIds);
+            yield return ResourceManager.GetInstance().StartCoroutine(_ShowDefense());
+        }
+
+        /// <summary>
+        /// One portrait per defence hero under pvpGrid, built from personIcon.
+        /// </summary>
+        IEnumerator _ShowDefense()
+        {
+            foreach (Transform iter in pvpGrid.GetChildList())
+            {
+                Destroy(iter.gameObject);
+            }
+            foreach (int heroId in defense_Heros)
+            {
+                UIHero hero = UIHero.GetHeroById(heroId);
+                GameObject go = Instantiate(personIcon.gameObject) as GameObject;
+                go.transform.parent = pvpGrid.transform;
+                go.transform.localScale = Vector3.one;
+                go.SetActive(true);
+                go.GetComponent<PortraitIcon>().Init(hero.iconName, hero.Quality.ToString());
+                yield return 1;
+            }
+            pvpGrid.repositionNow = true;
         }
 
         public void OnOpenDefenseHeroDialog()
@@ -476,7 +522,7 @@ namespace UI
         {
             // The pressed button must carry a PvpRival; it is stored for the hero selection page
             // to read.
-            StaticData.selectPvp = btn.GetComponent<PvpRival>();
+            StaticData.aimPvp = btn.GetComponent<PvpRival>();
             PageManager.GetInstance().OpenPage("SelectHero", SelectHeroCtrl.GetOption(19, 0));
         }
 
@@ -488,7 +534,7 @@ namespace UI
             }
             PvpRival pr = btn.GetComponent<PvpRival>();
             glance.OnOpenPvpRivalPopup(
-                pr.PId
+                pr.playerId
                 );
         }
 
@@ -555,13 +601,13 @@ namespace UI
         {
             // When VIP reaches the last price entry that price is used; otherwise the entry
             // indexed by purchases made. The index must be below arenaPrice.Count.
-            if (StaticData.DefaultInstance.Vip >= StaticData.arenaPrice[StaticData.arenaPrice.Count - 1])
+            if (StaticData.userData.VipLevel >= StaticData.dicPvpFightCount[StaticData.dicPvpFightCount.Count - 1])
             {
-                buyCount.Init(StaticData.arenaPrice[StaticData.arenaPrice.Count - 1], this);
+                buyCount.Init(StaticData.dicPvpFightCount[StaticData.dicPvpFightCount.Count - 1], this);
             }
-            else if (StaticData.DefaultInstance.Vip >= StaticData.arenaPrice[StaticData.DefaultInstance.arenaBough])
+            else if (StaticData.userData.VipLevel >= StaticData.dicPvpFightCount[StaticData.userData.buyArenaTimes])
             {
-                buyCount.Init(StaticData.arenaPrice[StaticData.DefaultInstance.arenaBough], this);
+                buyCount.Init(StaticData.dicPvpFightCount[StaticData.userData.buyArenaTimes], this);
             }
             else
             {
@@ -573,7 +619,7 @@ namespace UI
         public void OnVipResetTimer()
         {
             // Nothing happens when the VIP level is below the reset requirement.
-            if (StaticData.DefaultInstance.Vip >= reset_vip_Level)
+            if (StaticData.userData.VipLevel >= reset_vip_Level)
             {
                 resetTimer.Init(reset_vip_Level, this);
             }

@@ -47,7 +47,7 @@ namespace UI
             {
                 Close();
                 // The cost is deducted locally only after the server confirms.
-                StaticData.DefaultInstance.AddRuby(-diamond);
+                StaticData.userData.AddRuby(-diamond);
                 pvp.BuyCount1.SetActive(true);
                 pvp.BuyCount2.SetActive(false);
                 pvp.BuyCount0.SetActive(false);
@@ -55,7 +55,7 @@ namespace UI
                 // Zero used attacks makes all attacks available again before IntoPvp refreshes
                 // from the server.
                 pvp.personalCount = 0;
-                StaticData.DefaultInstance.arenaBough++;
+                StaticData.userData.buyArenaTimes++;
                 pvp.IntoPvp();
             }
         }

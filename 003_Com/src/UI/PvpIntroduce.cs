@@ -48,33 +48,33 @@ namespace UI
             int j = 0;
             foreach (DictArenaReward gain in rewards)
             {
-                // RewardHId of -1 marks a currency reward: type 2 coin, 1 ruby, 27 exp; other ids
+                // ObjId of -1 marks a currency reward: prop 2 coin, 1 ruby, 27 exp; other ids
                 // are items.
-                if (gain.RewardHId == -1)
+                if (gain.ObjId == -1)
                 {
-                    if (gain.RewardType == 2)
+                    if (gain.PropId == 2)
                     {
-                        coin.text = gain.RewardCount.ToString();
+                        coin.text = gain.ValNum.ToString();
                     }
-                    if (gain.RewardType == 1)
+                    if (gain.PropId == 1)
                     {
-                        ruby.text = gain.RewardCount.ToString();
+                        ruby.text = gain.ValNum.ToString();
                     }
-                    if (gain.RewardType == 27)
+                    if (gain.PropId == 27)
                     {
-                        exp.text = gain.RewardCount.ToString();
+                        exp.text = gain.ValNum.ToString();
                     }
                 }
                 else
                 {
-                    UIEquipment equip = UIEquipment.GetEquipById((int)gain.RewardHId);
+                    UIEquipment equip = UIEquipment.GetEquipById((int)gain.ObjId);
                     // Item rewards fill slots in order, so icons must have at least as many slots
                     // as item rewards.
                     icons[j].gameObject.SetActive(true);
-                    icons[j].spriteName = equip.icon;
-                    this.reward_grade[j].text = gain.RewardCount.ToString();
+                    icons[j].spriteName = equip.Icon;
+                    this.reward_grade[j].text = gain.ValNum.ToString();
                     reward_grade[j].gameObject.SetActive(true);
-                    textback[j].spriteName = "UI_weapon_kuang_" + (int)equip.grade;
+                    textback[j].spriteName = "UI_weapon_kuang_" + (int)equip.quality;
                     textback[j].gameObject.SetActive(true);
                     j++;
                 }
@@ -90,19 +90,19 @@ namespace UI
 
                 foreach (DictArenaReward drp in gain)
                 {
-                    if (drp.RewardHId == -1)
+                    if (drp.ObjId == -1)
                     {
-                        if (drp.RewardType == 2)
+                        if (drp.PropId == 2)
                         {
-                            level_v[i].text = drp.RewardCount.ToString();
+                            level_v[i].text = drp.ValNum.ToString();
                         }
-                        if (drp.RewardType == 1)
+                        if (drp.PropId == 1)
                         {
-                            nature[i].text = drp.RewardCount.ToString();
+                            nature[i].text = drp.ValNum.ToString();
                         }
-                        if (drp.RewardType == 27)
+                        if (drp.PropId == 27)
                         {
-                            textname[i].text = drp.RewardCount.ToString();
+                            textname[i].text = drp.ValNum.ToString();
                         }
                     }
                     else
@@ -111,22 +111,22 @@ namespace UI
                         // item overwrites the first.
                         if (j % 2 == 0)
                         {
-                            UIEquipment equip = UIEquipment.GetEquipById((int)drp.RewardHId);
+                            UIEquipment equip = UIEquipment.GetEquipById((int)drp.ObjId);
                             icon_cell1[i].gameObject.SetActive(true);
-                            icon_cell1[i].spriteName = equip.icon;
-                            getnum[i].text = drp.RewardCount.ToString();
+                            icon_cell1[i].spriteName = equip.Icon;
+                            getnum[i].text = drp.ValNum.ToString();
                             getnum[i].gameObject.SetActive(true);
-                            textback_cell1[i].spriteName = "UI_weapon_kuang_" + (int)equip.grade;
+                            textback_cell1[i].spriteName = "UI_weapon_kuang_" + (int)equip.quality;
                             textback_cell1[i].gameObject.SetActive(true);
                         }
                         else
                         {
-                            UIEquipment equip = UIEquipment.GetEquipById((int)drp.RewardHId);
+                            UIEquipment equip = UIEquipment.GetEquipById((int)drp.ObjId);
                             icons_cell2[i].gameObject.SetActive(true);
-                            icons_cell2[i].spriteName = equip.icon;
-                            nature_cell2[i].text = drp.RewardCount.ToString();
+                            icons_cell2[i].spriteName = equip.Icon;
+                            nature_cell2[i].text = drp.ValNum.ToString();
                             nature_cell2[i].gameObject.SetActive(true);
-                            textback_cell2[i].spriteName = "UI_weapon_kuang_" + (int)equip.grade;
+                            textback_cell2[i].spriteName = "UI_weapon_kuang_" + (int)equip.quality;
                             textback_cell2[i].gameObject.SetActive(true);
                         }
                         j++;
@@ -147,11 +147,11 @@ namespace UI
             {
                 // Single-rank entries (Min equal to Max) show "1 to Max"; the first range entry
                 // matching after one is found stops the search.
-                if (arank.MinA == arank.MaxA)
+                if (arank.Rank == arank.RankMax)
                 {
-                    if (StaticData.ArenaRank <= arank.MaxA)
+                    if (StaticData.ArenaRank <= arank.RankMax)
                     {
-                        this.reward_tip.text = string.Format(des, 1, arank.MaxA);
+                        this.reward_tip.text = string.Format(des, 1, arank.RankMax);
                         find = true;
                     }
                 }
@@ -162,9 +162,9 @@ namespace UI
                     {
                         break;
                     }
-                    if (StaticData.ArenaRank <= arank.MaxA)
+                    if (StaticData.ArenaRank <= arank.RankMax)
                     {
-                        this.reward_tip.text = string.Format(des, arank.MinA, arank.MaxA);
+                        this.reward_tip.text = string.Format(des, arank.Rank, arank.RankMax);
                         break;
                     }
                 }

@@ -45,6 +45,34 @@ namespace UI
             }
         }
 
+        /// <summary>
+        /// The top three places get big rows, the others small rows, one row per frame.
+        /// </summary>
+        System.Collections.IEnumerator _InitData()
+        {
+            foreach (PlayerInfoItem info in playerInfos)
+            {
+                GameObject go;
+                if (info.rank <= 3)
+                {
+                    go = Instantiate(bigItemPrefab.gameObject) as GameObject;
+                    go.transform.parent = bigGrid.transform;
+                    go.GetComponent<PvpPlayerRankItemBig>().Init(info, info.rank);
+                }
+                else
+                {
+                    go = Instantiate(smallItemPrefab.gameObject) as GameObject;
+                    go.transform.parent = smallGrid.transform;
+                    go.GetComponent<PvpPlayerRankItemSmall>().Init(info, info.rank);
+                }
+                go.transform.localScale = Vector3.one;
+                go.SetActive(true);
+                yield return 1;
+            }
+            bigGrid.repositionNow = true;
+            smallGrid.repositionNow = true;
+        }
+
         public void ClosePvpRank()
         {
             alphaTween.PlayReverse();

@@ -44,6 +44,27 @@ namespace UI
             BoxManager.CreatePopupTextBox("分享到世界未开放");
         }
 
+        /// <summary>
+        /// Rebuilds the list with one row per report, one row per frame.
+        /// </summary>
+        System.Collections.IEnumerator _InitData()
+        {
+            foreach (Transform iter in recordGrid.GetChildList())
+            {
+                Destroy(iter.gameObject);
+            }
+            foreach (ArenaReportItem item in reportItems)
+            {
+                GameObject go = Instantiate(recordItemPrefab.gameObject) as GameObject;
+                go.transform.parent = recordGrid.transform;
+                go.transform.localScale = Vector3.one;
+                go.SetActive(true);
+                go.GetComponent<PvpRecordItem>().Init(item.playerInfoItem, item.playerArenReports);
+                yield return 1;
+            }
+            recordGrid.repositionNow = true;
+        }
+
         public void GetPvpRecord()
         {
             CSGetArenaReport request = new CSGetArenaReport();

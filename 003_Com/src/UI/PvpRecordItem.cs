@@ -39,7 +39,7 @@ namespace UI
             string headSpriteName = DictTeamHeadBlo.GetTeamHeadByTeamId(playerInfo.HPId);
             bool state = false;
             int changeRank = 0;
-            if (StaticData.player.playerId == report.AttackPId)
+            if (StaticData.userData.PlayerId == report.AttackPId)
             {
                 if (report.AttackState.Equals("1"))
                 {
@@ -49,7 +49,7 @@ namespace UI
                 // arrow carries the direction.
                 changeRank = report.AttackAfterRank - report.AttackBeforeRank;
             }
-            else if (StaticData.player.playerId == report.AttackedPId)
+            else if (StaticData.userData.PlayerId == report.AttackedPId)
             {
                 if (report.AttackState.Equals("0"))
                 {

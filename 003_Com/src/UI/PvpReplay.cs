@@ -82,14 +82,14 @@ namespace UI
                 // Both seeds are set to the recorded value so the battle replays the same rolls as
                 // the original.
                 StaticData.randomSeed = report.RandomSeed;
-                StaticData.battleRandomSeed = report.RandomSeed;
+                StaticData.seed = report.RandomSeed;
 
-                StaticData.battleData.attackerInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(attacker.instPlayers.HPId), attacker.instPlayers.PLId, attacker.instPlayers.NickName);
-                StaticData.battleData.defenderInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(defender.instPlayers.HPId), defender.instPlayers.PLId, defender.instPlayers.NickName);
+                StaticData.currLevelData.attackerInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(attacker.instPlayers.HPId), attacker.instPlayers.PLId, attacker.instPlayers.NickName);
+                StaticData.currLevelData.defenderInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(defender.instPlayers.HPId), defender.instPlayers.PLId, defender.instPlayers.NickName);
 
                 // The last argument tells the battle whether the local player was the attacker,
                 // which decides which side they view from.
-                StaticData.battleData.SetPvpReplayData(attackerHeroes, defenderHeroes, StaticData.player.playerId == report.AttackPId);
+                StaticData.currLevelData.SetPvpReplayData(attackerHeroes, defenderHeroes, StaticData.userData.PlayerId == report.AttackPId);
                 ManagerController.instance.UIToBattle();
             }
         }

@@ -36,7 +36,7 @@ namespace UI
             scaleTween.PlayReverse();
             // Close also clears the Pvp cooldown, so it is for a paid reset; WithOutClose
             // dismisses without doing so.
-            pvp.coolingTime = 0f;
+            pvp.spareTime = 0f;
         }
         public void WithOutClose()
         {
@@ -55,7 +55,7 @@ namespace UI
             if (success)
             {
                 Close();
-                StaticData.player.AddRuby(rubyChange);
+                StaticData.userData.AddRuby(rubyChange);
                 // Zeroing the amount stops a second callback from charging twice.
                 rubyChange = 0;
             }

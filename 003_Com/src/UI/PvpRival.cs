@@ -12,6 +12,7 @@ namespace UI
         public int headPhotoId;
         public int fightPower;
         public int heroCount;
+        public int VLId;
 
         public long playerId;
         public string playerName;

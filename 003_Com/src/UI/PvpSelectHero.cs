@@ -17,9 +17,9 @@ namespace UI
         {
             CleanHeroItem();
             heroList.Clear();
-            foreach (UIHero hero in StaticData.heroes)
+            foreach (UIHero hero in StaticData.allHeros)
             {
-                if (hero.isOwned)
+                if (hero.IsOwned)
                 {
                     heroList.Add(hero);
                 }
@@ -47,7 +47,7 @@ namespace UI
         public void OnSetDefense()
         {
             // The flag lets the arena screen know the defence team needs saving.
-            Pvp.defenseChanged = true;
+            Pvp.IsTurnBack = true;
             Close();
         }
 

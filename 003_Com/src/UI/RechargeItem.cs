@@ -17,7 +17,7 @@ namespace UI
         
         public RechargeItem(ReChargeList recharge)
         {
-            dictType = recharge.rechargeItem.toDictRechargeType();
+            dictType = ProtoToModel.toDictRechargeType(recharge.rechargeItem);
             times = recharge.times;
         }
         

@@ -108,7 +108,7 @@ namespace UI
 				int tmpId = id;
 				UIEquipment ue = UIEquipment.GetEquipById(tmpId);
 				string path = ue.Icon;
-				string bgPath = ue.QualityResId;
+				string bgPath = ue.qualityStr;
 				if(mIconSprite.GetComponent<TemplateIcon>() != null){
 					mIconSprite.GetComponent<TemplateIcon>().Init(path, bgPath);
 					mIconSprite.transform.localPosition = new Vector3(16, 0, 0);
@@ -121,8 +121,8 @@ namespace UI
 			}else if(type == 1){
 				int tmpId = id;
 				UIHero uh = UIHero.GetHeroById(tmpId);
-				string path = uh.Icon;
-				string bgPath = uh.QualityResId;
+				string path = uh.iconName;
+				string bgPath = uh.FrameName;
 				if(mIconSprite.GetComponent<TemplateIcon>() != null){
 					mIconSprite.GetComponent<TemplateIcon>().Init(path, bgPath);
 					mIconSprite.transform.localPosition = new Vector3(16, 0, 0);
@@ -138,7 +138,7 @@ namespace UI
 		/// </summary>
 		public void Init (DictTaskReward DictReward)
 		{
-			Init ((int)DictReward.type, (int)DictReward.Id, (int)DictReward.rewardItem, (int)DictReward.num);
+			Init ((int)DictReward.ClassId, (int)DictReward.ObjId, (int)DictReward.PropId, (int)DictReward.ValNum);
 		}
 
 	}

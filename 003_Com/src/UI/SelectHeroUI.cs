@@ -46,7 +46,7 @@ namespace UI
 		/// </summary>
 		public void CleanAllItem()
 		{
-			this.simpleGrid.transformCache.Clear();
+			this.simpleGrid.childList.Clear();
 			// The loop walks backward so that removing the current entry never shifts an entry
 			// that has not been visited yet.
 			for (int i = this.ListHeroTeamGo.Count - 1; i >= 0; i--)
@@ -157,11 +157,11 @@ namespace UI
 		/// </summary>
 		public void AddHero(UIHero hero, List<int> _sendTeamHero)
 		{
-			GameObject go = this.TeamAddHeroItem(this.GoHeroItem, hero.heroid);
+			GameObject go = this.TeamAddHeroItem(this.GoHeroItem, hero.HeroId);
 			go.GetComponent<SelectHeroItem>().Init(hero, false, this.parent, true);
 			this.HeroReposAndAnim();
 			this.UpdateTeamList(_sendTeamHero);
-			if (!StaticData.Instance.HBGuideTable.ListGuide[0])
+			if (!StaticData.userData.UserGuide.ShowedFlags[0])
 			{
 				// An arrow goes to a free hero only while the team has fewer than five members and
 				// some listed hero is still unpicked. Otherwise the guide points elsewhere or
@@ -181,7 +181,7 @@ namespace UI
 							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
-							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
+							heroId = current.GetComponent<SelectHeroItem>().hero.HeroId.ToString();
 							break;
 						}
 					}
@@ -192,7 +192,7 @@ namespace UI
 					GuideManager.Instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
 				}
 			}
-			else if (!StaticData.Instance.HBGuideTable.ListGuide[4] && StaticData.Instance.HBGuideTable.ListGuide[0])
+			else if (!StaticData.userData.UserGuide.ShowedFlags[4] && StaticData.userData.UserGuide.ShowedFlags[0])
 			{
 				if (this.ListHeroTeamGo.Count < 5 && this.ListHeroTeamGo.Count < this.ListHeroGo.Count)
 				{
@@ -207,7 +207,7 @@ namespace UI
 							current2.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current2.transform.localPosition;
 							current2.transform.parent = prarentTrans;
-							heroId = current2.GetComponent<SelectHeroItem>().selectHero.heroId;
+							heroId = current2.GetComponent<SelectHeroItem>().hero.HeroId.ToString();
 							showArrow = true;
 							break;
 						}
@@ -243,7 +243,7 @@ namespace UI
 			gameObject.transform.position = Vector3.zero;
 			foreach (GameObject current in this.ListHeroGo)
 			{
-				if (current.GetComponent<SelectHeroItem>().selectHero.heroid == team)
+				if (current.GetComponent<SelectHeroItem>().hero.HeroId == team)
 				{
 					gameObject.transform.position = current.transform.position;
 					break;
@@ -260,7 +260,7 @@ namespace UI
 			foreach (GameObject current in this.ListHeroGo)
 			{
 				SelectHeroItem component = current.GetComponent<SelectHeroItem>();
-				if (component != null && component.selectHero.heroid == _heroID)
+				if (component != null && component.hero.HeroId == _heroID)
 				{
 					// Only the list entry is deselected here. The team copy is destroyed in the
 					// next loop.
@@ -273,7 +273,7 @@ namespace UI
 			foreach (GameObject current2 in this.ListHeroTeamGo)
 			{
 				SelectHeroItem component = current2.GetComponent<SelectHeroItem>();
-				if (component != null && component.selectHero.heroid == _heroID)
+				if (component != null && component.hero.HeroId == _heroID)
 				{
 					this.ListHeroTeamGo.Remove(current2);
 					UnityEngine.Object.Destroy(current2);
@@ -289,8 +289,8 @@ namespace UI
 		/// </summary>
 		public void DeleteHero(UIHero hero, List<int> _sendteamHero)
 		{
-			this.DeleteHero(hero.heroid, _sendteamHero);
-			if (!StaticData.Instance.HBGuideTable.ListGuide[0])
+			this.DeleteHero(hero.HeroId, _sendteamHero);
+			if (!StaticData.userData.UserGuide.ShowedFlags[0])
 			{
 				if (this.ListHeroTeamGo.Count < 5 && this.ListHeroTeamGo.Count < this.ListHeroGo.Count)
 				{
@@ -304,7 +304,7 @@ namespace UI
 							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
-							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
+							heroId = current.GetComponent<SelectHeroItem>().hero.HeroId.ToString();
 							break;
 						}
 					}
@@ -315,7 +315,7 @@ namespace UI
 					GuideManager.Instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-450f, -167f, 0f), false, false);
 				}
 			}
-			else if (!StaticData.Instance.HBGuideTable.ListGuide[4] && StaticData.Instance.HBGuideTable.ListGuide[0])
+			else if (!StaticData.userData.UserGuide.ShowedFlags[4] && StaticData.userData.UserGuide.ShowedFlags[0])
 			{
 				if (this.ListHeroTeamGo.Count < 5 && this.ListHeroTeamGo.Count < this.ListHeroGo.Count)
 				{
@@ -330,7 +330,7 @@ namespace UI
 							current.transform.parent = GuideManager.Instance.ArrowUI.transform;
 							itemPos = current.transform.localPosition;
 							current.transform.parent = prarentTrans;
-							heroId = current.GetComponent<SelectHeroItem>().selectHero.heroId;
+							heroId = current.GetComponent<SelectHeroItem>().hero.HeroId.ToString();
 							showArrow = true;
 							break;
 						}
@@ -363,7 +363,7 @@ namespace UI
 			_sendTeamHero.Clear();
 			for (int i = 0; i < this.ListHeroTeamGo.Count; i++)
 			{
-				_sendTeamHero.Add(this.ListHeroTeamGo[i].GetComponent<SelectHeroItem>().selectHero.heroid);
+				_sendTeamHero.Add(this.ListHeroTeamGo[i].GetComponent<SelectHeroItem>().hero.HeroId);
 			}
 		}
 
@@ -373,10 +373,10 @@ namespace UI
 			SelectHeroItem component2 = go2.GetComponent<SelectHeroItem>();
 			if (component != null && component2 != null)
 			{
-				// The sort key weights heroRed over heroStar over heroid. For example, red 2, star
-				// 3, id 15 gives 2315, and red 1, star 5, id 40 gives 1540.
-				int num = component.selectHero.heroRed * 1000 + component.selectHero.heroStar * 100 + component.selectHero.heroid;
-				int num2 = component2.selectHero.heroRed * 1000 + component2.selectHero.heroStar * 100 + component2.selectHero.heroid;
+				// The sort key weights Quality over Star over HeroId. For example, quality 2, star
+				// 3, id 15 gives 2315, and quality 1, star 5, id 40 gives 1540.
+				int num = component.hero.Quality * 1000 + component.hero.Star * 100 + component.hero.HeroId;
+				int num2 = component2.hero.Quality * 1000 + component2.hero.Star * 100 + component2.hero.HeroId;
 				// The operands are swapped so the list sorts descending, with the highest key
 				// first.
 				return num2.CompareTo(num);
@@ -392,8 +392,8 @@ namespace UI
 			for (int i = 0; i < 5 && i < this.ListHeroTeamGo.Count; i++)
 			{
 				H1HeroTweener component = this.ListHeroTeamGo[i].GetComponent<H1HeroTweener>();
-				component.mFrom = this.ListHeroTeamGo[i].transform.localPosition;
-				component.mTo = this.TeamPoint[i];
+				component.from = this.ListHeroTeamGo[i].transform.localPosition;
+				component.to = this.TeamPoint[i];
 				component.ResetToBeginning();
 				component.PlayForward();
 			}
@@ -408,10 +408,10 @@ namespace UI
 			SelectHeroItem component2 = go2.GetComponent<SelectHeroItem>();
 			if (component != null && component2 != null)
 			{
-				// Team order is grouped by AttrType, then by AttrPoint within the group. For
-				// example, type 2 with 350 points gives 20350.
-				int num = (int)component.selectHero.AttrType * 10000 + component.selectHero.AttrPoint;
-				int num2 = (int)component2.selectHero.AttrType * 10000 + component2.selectHero.AttrPoint;
+				// Team order is grouped by Position, then by DisplayOrder within the group. For
+				// example, position 2 with order 350 gives 20350.
+				int num = (int)component.hero.Position * 10000 + component.hero.DisplayOrder;
+				int num2 = (int)component2.hero.Position * 10000 + component2.hero.DisplayOrder;
 				// Ascending, so the lowest key takes TeamPoint[0] at x = 300.
 				return num.CompareTo(num2);
 			}
@@ -423,7 +423,7 @@ namespace UI
 			int num = 0;
 			foreach (GameObject current in this.ListHeroTeamGo)
 			{
-				num += current.GetComponent<SelectHeroItem>().selectHero.Score;
+				num += current.GetComponent<SelectHeroItem>().hero.fightScore;
 			}
 			// An empty team shows 0.
 			this.LabState.text = num.ToString();

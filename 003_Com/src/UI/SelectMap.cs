@@ -161,10 +161,10 @@ namespace UI
             else
                 m_Manager.sliderPage.Hide();
 
-            Debug.LogWarning("OpenSelectMap! type=" + StaticData.IsNextMap + "&id=" + StaticData.NextChapterNew(ClassIdView, CopyId) + "&cid=" + StaticData.CopyIsLast(ClassIdView, StaticData.copyIntId));
+            Debug.LogWarning("OpenSelectMap! type=" + StaticData.IsNextMap + "&id=" + StaticData.NextChapterNew(ClassIdView, CopyId) + "&cid=" + StaticData.CopyIsLast(ClassIdView, StaticData.currLevelData.copyId));
             // With the default option (IsNextMap set by GetOptionDefault), a CopyId of -1 makes
             // InitOptionData pick the last opened chapter instead of a fixed one.
-            if (StaticData.IsNextMap && StaticData.NextChapterNew(ClassIdView, CopyId) && StaticData.CopyIsLast(ClassIdView, StaticData.copyIntId))
+            if (StaticData.IsNextMap && StaticData.NextChapterNew(ClassIdView, CopyId) && StaticData.CopyIsLast(ClassIdView, StaticData.currLevelData.copyId))
                 CopyId = -1;
 
             Debug.LogWarning("OpenSelectMap! type=" + ClassIdView + "&id=" + CopyId + "&cid=" + curShowMapId);
@@ -180,7 +180,7 @@ namespace UI
 
             // The elite button needs both level 11 or more and at least one opened elite chapter.
             // numEliteShow is -1 when none is open.
-            if (StaticData.playerInfo.level >= 11 && numEliteShow != -1)
+            if (StaticData.userData.Level >= 11 && numEliteShow != -1)
             {
                 btnGroup.SetActive(true);
                 btnElite.SetActive(true);
@@ -193,18 +193,18 @@ namespace UI
 
             #region 导航判断
 
-            if (StaticData.playerInfo.GuideData.hasNetMsg)
+            if (StaticData.userData.UserGuide.IsShowed)
                 GuideManager.Instance.UpdateLevelIdToServer();
 
             bool guideShown = false;
             // Guide 0 takes priority. guideShown makes sure at most one guide is shown per open.
-            if (!StaticData.playerInfo.GuideData.isShowedGuide[0] && !StaticData.playerInfo.GuideData.hasNetMsg && !guideShown)
+            if (!StaticData.userData.UserGuide.ShowedFlags[0] && !StaticData.userData.UserGuide.IsShowed && !guideShown)
             {
                 GuideManager.Instance.ShowGuide(new Vector3(-327, -187, 0), LanguageTools.GetText(1208), new Vector3(-300, -320, 0), true, true);
                 guideShown = true;
             }
 
-            if (!StaticData.playerInfo.GuideData.isShowedGuide[6] && StaticData.playerInfo.level >= 11 && numEliteShow != -1 && !guideShown)
+            if (!StaticData.userData.UserGuide.ShowedFlags[6] && StaticData.userData.Level >= 11 && numEliteShow != -1 && !guideShown)
             {
                 GuideManager.Instance.RefreshGuildCoverPanel();
                 Vector3 guidePos = Vector3.zero;
@@ -345,9 +345,9 @@ namespace UI
             // numNormalShow and numEliteShow must be valid indexes here. A value of -1 would
             // throw.
             if (ClassIdView == (int)DictClassEnum.NormalCopy)
-                CopyId = listNormalCell[numNormalShow].data.id;
+                CopyId = listNormalCell[numNormalShow].data.chapterId;
             else if (ClassIdView == (int)DictClassEnum.EliteCopy)
-                CopyId = listEliteCell[numEliteShow].data.id;
+                CopyId = listEliteCell[numEliteShow].data.chapterId;
         }
 
         #endregion
@@ -481,9 +481,9 @@ namespace UI
 
             // Opening the elite list counts as finishing guide 6, and the progress is sent to the
             // server.
-            if (!StaticData.playerInfo.GuideData.isShowedGuide[6])
+            if (!StaticData.userData.UserGuide.ShowedFlags[6])
             {
-                StaticData.playerInfo.GuideData.SetIsShowed(6);
+                StaticData.userData.UserGuide.SetIsShowed(6);
                 GuideManager.Instance.UpdateLevelIdToServer();
             }
         }
@@ -506,7 +506,7 @@ namespace UI
             listNormalCell = new List<CMDM>();
             listEliteCell = new List<CMDM>();
 
-            foreach (ChapterData chapter in StaticData.normalChapterList)
+            foreach (ChapterData chapter in StaticData.allNormalCopys)
             {
                 CMDM cell = new CMDM();
                 cell.num = listNormalCell.Count;
@@ -517,7 +517,7 @@ namespace UI
                 listNormalCell.Add(cell);
             }
 
-            foreach (ChapterData chapter in StaticData.eliteChapterList)
+            foreach (ChapterData chapter in StaticData.allEliteCopys)
             {
                 CMDM cell = new CMDM();
                 cell.num = listEliteCell.Count;
@@ -541,11 +541,11 @@ namespace UI
             }
             else if (ClassIdView == (int)DictClassEnum.NormalCopy)
             {
-                CopyId = listNormalCell[numNormalShow].data.id;
+                CopyId = listNormalCell[numNormalShow].data.chapterId;
             }
             else if (ClassIdView == (int)DictClassEnum.EliteCopy)
             {
-                CopyId = listEliteCell[numEliteShow].data.id;
+                CopyId = listEliteCell[numEliteShow].data.chapterId;
             }
         }
 
@@ -574,12 +574,12 @@ namespace UI
         {
             // The grid shifts left by one cell per index, so map i (placed at cellWidth*i) lands
             // at the origin. Example: cellWidth 1024 and index 2 give x = -2048.
-            gridMapNormal.transform.localPosition = new Vector3(-gridMapNormal.cellWidth * index, 0, 0);
+            gridMapNormal.transform.localPosition = new Vector3(-gridMapNormal.CellWidth * index, 0, 0);
         }
 
         private void EliteGridLookAt(int index)
         {
-            gridMapElite.transform.localPosition = new Vector3(-gridMapElite.cellWidth * index, 0, 0);
+            gridMapElite.transform.localPosition = new Vector3(-gridMapElite.CellWidth * index, 0, 0);
         }
 
         /// <summary>
@@ -589,7 +589,7 @@ namespace UI
         {
             foreach (CMDM cell in list)
             {
-                if (cell.data.id == id)
+                if (cell.data.chapterId == id)
                     return cell;
             }
             return null;
@@ -692,12 +692,12 @@ namespace UI
             if (ClassIdView == (int)DictClassEnum.NormalCopy)
             {
                 numNormalShow = this.numNextMapView;
-                CopyId = this.listNormalCell[numNextMapView].data.id;
+                CopyId = this.listNormalCell[numNextMapView].data.chapterId;
             }
             else if (ClassIdView == (int)DictClassEnum.EliteCopy)
             {
                 numEliteShow = this.numNextMapView;
-                CopyId = this.listEliteCell[numNextMapView].data.id;
+                CopyId = this.listEliteCell[numNextMapView].data.chapterId;
             }
         }
         #endregion
@@ -709,11 +709,11 @@ namespace UI
             GameObject itemObj = Instantiate(prefabMap) as GameObject;
             itemObj.transform.parent = grid.transform;
 
-            itemObj.name = data.id.ToString();
+            itemObj.name = data.chapterId.ToString();
             itemObj.transform.localScale = Vector3.one;
             // The local x of cellWidth*i matches the offset that NormalGridLookAt and
             // EliteGridLookAt apply.
-            itemObj.transform.localPosition = new Vector3(grid.cellWidth * i, 0);
+            itemObj.transform.localPosition = new Vector3(grid.CellWidth * i, 0);
 
             itemObj.GetComponent<MapControl>().Refresh(data);
             itemObj.GetComponent<MapControl>().InitLogic(this);
@@ -747,7 +747,7 @@ namespace UI
         public void ChangeTitle()
         {
             // Throws if CopyId is not a key of allMapDateInfoDic, including when it is still -1.
-            lableNormalTitle.text = StaticData.allMapDateInfoDic[CopyId].name;
+            lableNormalTitle.text = StaticData.allMapDateInfoDic[CopyId].chapterName;
         }
 
         #endregion

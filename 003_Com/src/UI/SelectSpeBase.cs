@@ -101,48 +101,48 @@ namespace UI
 				protected void OpenDesc (DictPropEnum EnumType)
 				{
 						SetUIOptions (0, false);
-						int ChapterID = GetChapterData (EnumType).levelId;
+						int ChapterID = GetChapterData (EnumType).chapterId;
 						m_Manager.OpenPage ("SpeBattleDesc", SpeBattleDesc.GetOption (ChapterID));
 				}
 		
 				/// <summary>
-				/// Returns the first chapter in StaticData.copyChapter whose levelType equals the
+				/// Returns the first chapter in StaticData.allBasicCopys whose propId equals the
 				/// enum value. Returns null for any other enum value or when nothing matches.
 				/// </summary>
 				protected ChapterData GetChapterData (DictPropEnum EnumType)
 				{
 						switch (EnumType) {
 						case DictPropEnum.Temple:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == (int)EnumType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == (int)EnumType) {
 												return Chapter;
 										}
 								}
 								break;
 						case DictPropEnum.Dwarf:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == (int)EnumType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == (int)EnumType) {
 												return Chapter;
 										}
 								}
 								break;
 						case DictPropEnum.Halberd:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == (int)EnumType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == (int)EnumType) {
 												return Chapter;
 										}
 								}
 								break;
 						case DictPropEnum.Curse:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == (int)EnumType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == (int)EnumType) {
 												return Chapter;
 										}
 								}
 								break;
 						case DictPropEnum.FemaleWarlord:
-								foreach (ChapterData Chapter in StaticData.copyChapter) {
-										if (Chapter.levelType == (int)EnumType) {
+								foreach (ChapterData Chapter in StaticData.allBasicCopys) {
+										if (Chapter.propId == (int)EnumType) {
 												return Chapter;
 										}
 								}
@@ -170,17 +170,17 @@ namespace UI
 						List<string> nameAction = new List<string> ();
 						nameAction.Add ("daiji");
 						if (animation != null) {
-								animation.LoadResource (UIHero.GetHeroById (FightingEffectID).bodyPrefab, nameAction);
+								animation.LoadResource (UIHero.GetHeroById (FightingEffectID).prefabName, nameAction);
 								while (!animation.LoadComplete()) {
 										yield return null;
 								}
 								if (Needlight) {
 										animation.Play ("daiji", true);
-										animation.color = Color.white;
+										animation.colorMix = Color.white;
 								} else {
 										animation.Play ("daiji", false);
 										animation.Pause ();
-										animation.color = new Color (0.3f, 0.3f, 0.3f, 1f);
+										animation.colorMix = new Color (0.3f, 0.3f, 0.3f, 1f);
 								}
 						}
 				}
@@ -206,9 +206,9 @@ namespace UI
 				{
 						int CopyID = int.Parse (go.name);
 			
-						CopyData info = StaticData.m_DirtCopy [CopyID];
+						CopyData info = StaticData.allCopys [CopyID];
 
-						if (info.infor.curTimes >= info.infor.maxTimes) {
+						if (info.chapter.times >= info.chapter.maxTimes) {
 								BoxManager.CreateMsgBox (LanguageTools.GetText (2014));
 								return;
 						}
@@ -216,14 +216,14 @@ namespace UI
 						if (info.OpenStar) {
 								if (!BeforeUI.IsOpenmask) {
 										string option = string.Empty;
-										if (info.infor.copyType == CopyType.CAVERN) {
-												option = BattleBeforeCtrl.CreteOptions (BattleBeforeCtrl.BBCCopyType.cavern, info.infor.CopyID, info.Group, true);
-										} else if (info.infor.copyType == CopyType.TRIAL) {
-												option = BattleBeforeCtrl.CreteOptions (BattleBeforeCtrl.BBCCopyType.trial, info.infor.CopyID, info.Group, true);
+										if (info.copyType == CopyType.CAVERN) {
+												option = BattleBeforeCtrl.CreteOptions (BattleBeforeCtrl.BBCCopyType.cavern, info.chapter.chapterId, info.copyId, true);
+										} else if (info.copyType == CopyType.TRIAL) {
+												option = BattleBeforeCtrl.CreteOptions (BattleBeforeCtrl.BBCCopyType.trial, info.chapter.chapterId, info.copyId, true);
 										}
 										// The chapter is saved with sub=1 so that returning to
 										// this page reopens the pre-battle panel for it.
-										SetUIOptions (info.infor.copyChapter, true);
+										SetUIOptions (info.chapter.propId, true);
 										m_Manager.OpenPage ("BattleBefore", option);
 										DestroyFlash ();
 								} else {

@@ -47,7 +47,7 @@ namespace UI
 				public void CallFurenmu ()
 				{
 						ChapterData Chapter_Dwarf = GetChapterData (DictPropEnum.Dwarf);
-						Debug.Log (Chapter_Dwarf.levelId);
+						Debug.Log (Chapter_Dwarf.chapterId);
 						if (Chapter_Dwarf.isOpen) {
 								controller.OpenSubUI (Chapter_Dwarf);
 						} else {
@@ -58,7 +58,7 @@ namespace UI
 				public void CallTaohuaZhen ()
 				{
 						ChapterData Chapter_Temple = GetChapterData (DictPropEnum.Temple);
-						Debug.Log (Chapter_Temple.levelId);
+						Debug.Log (Chapter_Temple.chapterId);
 						if (Chapter_Temple.isOpen) {
 								controller.OpenSubUI (Chapter_Temple);
 						} else {
@@ -97,8 +97,8 @@ namespace UI
 				{
 						Debug.Log ("spe open");
 						base.DoOpen ();
-						if (!StaticData.MainPlayer.mGuide.isShowed [9]) {
-								StaticData.MainPlayer.mGuide.SetIsShowed (9);
+						if (!StaticData.userData.UserGuide.ShowedFlags [9]) {
+								StaticData.userData.UserGuide.SetIsShowed (9);
 						}
 				}
 
@@ -114,7 +114,7 @@ namespace UI
 						FirefireObject.GetComponent<FightingAnimation>().UnloadResource ();
 						Destroy (YuanmufaObject);
 						Destroy (FirefireObject);
-						if (StaticData.MainPlayer.mGuide.bIsGuiding) {
+						if (StaticData.userData.UserGuide.IsShowed) {
 								GuideManager.Instance.UpdateLevelIdToServer ();
 						}
 				}

@@ -133,8 +133,8 @@ namespace UI
 				protected override void DoOpen ()
 				{
 						base.DoOpen ();
-						if (!StaticData.MainPlayer.mGuide.isShowed [11]) {
-								StaticData.MainPlayer.mGuide.SetIsShowed (11);
+						if (!StaticData.userData.UserGuide.ShowedFlags [11]) {
+								StaticData.userData.UserGuide.SetIsShowed (11);
 						}
 				}
 
@@ -152,7 +152,7 @@ namespace UI
 						Destroy (ShaolinObject);
 						Destroy (EmeiObject);
 						Destroy (EmeiObject_Shuixing);
-						if (StaticData.MainPlayer.mGuide.bIsGuiding) {
+						if (StaticData.userData.UserGuide.IsShowed) {
 								GuideManager.Instance.UpdateLevelIdToServer ();
 						}
 				}

@@ -25,7 +25,7 @@ namespace UI
             // index. The list is changed in place and is the same object as the global one.
             for (int i = 0; i < selectHeroList.Count; i++ )
             {
-                if (StaticData.mineral.heroStates.ContainsKey(selectHeroList[i]) && StaticData.mineral.heroStates[selectHeroList[i]].weak)
+                if (StaticData.gumuData.mattackHeros.ContainsKey(selectHeroList[i]) && StaticData.gumuData.mattackHeros[selectHeroList[i]].weak)
                 {
                     selectHeroList.RemoveAt(i);                
                     i--;
@@ -35,26 +35,26 @@ namespace UI
             hint.text = string.Format(LanguageTools.GetText(2501), needLevel);
             SetAllHero();
             AddItemToGrid(selectHeroList);
-            mode = HeroUIType.none;
+            heroUIType = HeroUIType.none;
             ShowAll();
-            SelectHeroUI.ComScore();
+            scoreCtrl.ComScore();
         }
 
         protected override void DoClose()
         {
-            StaticData.mineral.isNeedRefreshSetAttackCtrl = true;
+            StaticData.gumuData.IsSelectHeroDone = true;
         }
 
         /// <summary>
-        /// Only heroes with isTake set are listed.
+        /// Only owned heroes are listed.
         /// </summary>
         private void SetAllHero()
         {
-            curListHero.Clear();
-            foreach (UIHero hero in StaticData.allHero)
+            heroList.Clear();
+            foreach (UIHero hero in StaticData.allHeros)
             {
-                if (hero.isTake)
-                    curListHero.Add(hero);
+                if (hero.IsOwned)
+                    heroList.Add(hero);
             }
         }
 
@@ -92,14 +92,14 @@ namespace UI
                 info.heroId = id;
                 // Heroes with saved HP at or below zero are left out of the request. Heroes with
                 // no saved state are sent with HP 100 and power 0.
-                if (StaticData.mineral.heroStates.ContainsKey(id))
+                if (StaticData.gumuData.mattackHeros.ContainsKey(id))
                 {
-                    if (StaticData.mineral.heroStates[id].hp <= 0)
+                    if (StaticData.gumuData.mattackHeros[id].hp <= 0)
                     {
                         continue;
                     }
-                    info.spareHP = StaticData.mineral.heroStates[id].hp;
-                    info.sparePower = StaticData.mineral.heroStates[id].mp;
+                    info.spareHP = StaticData.gumuData.mattackHeros[id].hp;
+                    info.sparePower = StaticData.gumuData.mattackHeros[id].mp;
                 }
                 else
                 {
@@ -121,7 +121,7 @@ namespace UI
             if (result)
             {
                 List<HeroInfo> curDefender = GumuPage.selectDefender.heros;
-                StaticData.mineBattle.SetMineralData(curDefender, GumuPage.selectMine.mineralId);
+                StaticData.currLevelData.SetMineralData(curDefender, GumuPage.selectMine.mineralId);
 
                 //从选中的英雄里，保存下来一个新的英雄状态
                 List<MineralAttackHero> modHeros = new List<MineralAttackHero>();
@@ -131,7 +131,7 @@ namespace UI
                     modHeros.Add(hero);
                 }
                 StaticData.PrepairPlayerHeros(modHeros);
-                StaticData.user.UserPower--;
+                StaticData.userData.CurrentPower--;
 
                 ManagerController.instance.UIToBattle();
 

@@ -33,8 +33,8 @@ namespace UI
             hint.text = string.Format(LanguageTools.GetText(2501), needLevel);
             // Every defend hero is listed. Those in the selection are marked selected and also get
             // a team tile.
-            AddItemToGrid(StaticData.mineral.heros);
-            mode = HeroUIType.none;
+            AddItemToGrid(StaticData.gumuData.heros);
+            heroUIType = HeroUIType.none;
             ShowAll();
             setDefends.ComScore();
         }
@@ -42,7 +42,7 @@ namespace UI
         protected override void DoClose()
         {
             Debug.Log("Close");
-            StaticData.mineral.isNeedRefresh = true;
+            StaticData.gumuData.bNeedReFreshMine = true;
         }
 
         protected override List<int> GetCurList()
@@ -119,8 +119,8 @@ namespace UI
             }
 
             CSChangeDefendHero cs = new CSChangeDefendHero();
-            cs.PMId = GumuPage.selectMine.Id;
-			Debug.Log("PMId: " + GumuPage.selectMine.Id);
+            cs.PMId = GumuPage.selectMine.PMId;
+			Debug.Log("PMId: " + GumuPage.selectMine.PMId);
             cs.mnum = GumuPage.selectDefender.postion;
             foreach (int id in heroIds)
             {
@@ -134,7 +134,7 @@ namespace UI
             if (confirm)
             {
                 CSLeaveMineral cs = new CSLeaveMineral();
-                cs.PMId = GumuPage.selectMine.Id;
+                cs.PMId = GumuPage.selectMine.PMId;
                 NetManager.instance.SendHttp(10140, cs, LeaveMineralDone, true);
             }
             else
@@ -150,7 +150,7 @@ namespace UI
         {
             if (result)
             {
-                StaticData.mineral.RemoveMineral(GumuPage.selectMine.Id);
+                StaticData.gumuData.RemoveMineral(GumuPage.selectMine.PMId);
             }
             Close();
         }
@@ -180,7 +180,7 @@ namespace UI
                     GumuPage.selectDefender.heros.Add(info);
 
                 }
-                StaticData.mineral.RefreshDefendHeros();
+                StaticData.gumuData.RefreshDefendHeros();
             }
             
             Close();

@@ -41,9 +41,9 @@ namespace UI
         public List<int> GetSelectHeroList()
         {
             List<int> iidList = new List<int>();
-            foreach (GameObject go in instTeamList)
+            foreach (GameObject go in ListHeroTeamGo)
             {
-                iidList.Add(go.GetComponent<MineralDefendHeroItem>().hero.iid);
+                iidList.Add(go.GetComponent<MineralDefendHeroItem>().hero.HeroId);
             }
             return iidList;
         }

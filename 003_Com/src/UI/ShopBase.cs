@@ -62,11 +62,11 @@ namespace UI
 
             // Shops paying in neither YINBI nor YUANBAO hide the normal top bar and show their own
             // balance instead.
-            if (StaticData.dictShop[CLASS].m_DicCurrency != (int)DictCurrencyEnum.YINBI
-                && StaticData.dictShop[CLASS].m_DicCurrency != (int)DictCurrencyEnum.YUANBAO)
+            if (StaticData.allShops[CLASS].m_DicCurrency != (int)DictCurrencyEnum.YINBI
+                && StaticData.allShops[CLASS].m_DicCurrency != (int)DictCurrencyEnum.YUANBAO)
             {
                 HideTop();
-                ShowSpecialTop(StaticData.dictShop[CLASS].m_DicCurrency);
+                ShowSpecialTop(StaticData.allShops[CLASS].m_DicCurrency);
             }
             else ShowNormalTop();
             HideTradeUI();
@@ -74,9 +74,9 @@ namespace UI
             txt_talk.alpha = 0;
             Sp_RefreshIcon.alpha = 0;
             base.DoOpen();
-            if (!StaticData.m_UserInfo.guideData.GetIsShowed(Com.Cyvenex.H1.DictEnum.GuideModuleEnum.SHOP))
+            if (!StaticData.userData.UserGuide.ShowedFlags[(int)Com.Cyvenex.H1.DictEnum.GuideModuleEnum.SHOP])
             {
-                StaticData.m_UserInfo.guideData.SetIsShowed(Com.Cyvenex.H1.DictEnum.GuideModuleEnum.SHOP);
+                StaticData.userData.UserGuide.SetIsShowed((int)Com.Cyvenex.H1.DictEnum.GuideModuleEnum.SHOP);
             }
         }
 
@@ -100,13 +100,13 @@ namespace UI
             if (currency == (int)DictCurrencyEnum.LORDIGNITY_MARK)
             {
                 m_OutRingText.gameObject.SetActive(true);
-                m_OutRingText.text = StaticData.m_UserInfo.LordDignity.ToString();
+                m_OutRingText.text = StaticData.userData.PvpMoney.ToString();
 
             }
             else if (currency == (int)DictCurrencyEnum.OUTRING_MARK)
             {
                 m_OutRingText.gameObject.SetActive(true);
-                m_OutRingText.text = StaticData.m_UserInfo.ringScore.ToString();
+                m_OutRingText.text = StaticData.userData.YZMoney.ToString();
             }
         }
 
@@ -115,7 +115,7 @@ namespace UI
         /// </summary>
         public void RefreshTopValue()
         {
-            int currency = StaticData.dictShop[CLASS].m_DicCurrency;
+            int currency = StaticData.allShops[CLASS].m_DicCurrency;
             ShowSpecialTop(currency);
         }
 
@@ -175,7 +175,7 @@ namespace UI
         {
             GameObject go = Instantiate(Item) as GameObject;
             go.GetComponent<ShopItem>().Init(data, BtnItem);
-            go.name = data.m_DicItemsShopId.ToString();
+            go.name = data.id.ToString();
             go.transform.parent = GOODS;
             ShopItemList.Add(go);
             // Set after parenting, because assigning transform.parent keeps world scale.
@@ -214,7 +214,7 @@ namespace UI
             // With no logic left, Update stops driving the state machine.
             sl = null;
             base.DoClose();
-            if (StaticData.m_UserInfo.guideData.isGuiding)
+            if (StaticData.userData.UserGuide.IsShowed)
                 GuideManager.Instance.UpdateLevelIdToServer();
         }
 

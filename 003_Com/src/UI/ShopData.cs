@@ -50,6 +50,21 @@ namespace UI
         public long refreshInterval;
 
         /// <summary>
+        /// 货币类型
+        /// </summary>
+        public int  m_DicCurrency;
+
+        /// <summary>
+        /// 限时商店为1
+        /// </summary>
+        public int  timeStatus;
+
+        /// <summary>
+        /// 限时商店关闭时间
+        /// </summary>
+        public DateTime? endTime;
+
+        /// <summary>
         /// 下一次自动刷新时间
         /// </summary>
         public string next_auto_time_str;
@@ -110,35 +125,36 @@ namespace UI
             {
                 var shopitem = new ShopItemData();
                 shopitem.id = item.Id;
-                shopitem.itemId = item.Itemid;
-                shopitem.ext = item.Ext;
-                shopitem.soldNum = item.Soldnum;
-                shopitem.isSoldOut = item.Issoldout == 1;
+                shopitem.itemId = item.GoodsId;
+                shopitem.ext = item.SId;
+                shopitem.soldNum = item.GoodsNum;
+                shopitem.isSoldOut = item.IsSelled == 1;
 
                 // find
-                var dictShopItem = DictShopItemBlo.GetShopItemById(item.Ext, item.Itemid);
-                // Items with no dictionary entry for this Ext and Itemid pair are dropped, so
+                var dictShopItem = DictShopItemBlo.GetShopItemById(item.GoodsId, item.SId);
+                // Items with no dictionary entry for this goods and shop pair are dropped, so
                 // shopItems can be shorter than the server list.
                 if (dictShopItem == null)
                 {
                     continue;
                 }
 
-                shopitem.isEffect = dictShopItem.Iseffect;
-                shopitem.sellPrice = dictShopItem.Sellprice;
+                shopitem.sellPrice = dictShopItem.Price;
+                shopitem.m_DicCurrency = dictShopItem.CostType;
                 shopItems.Add(shopitem);
             }
         }
 
         private void InitShopBaseData(DictShop dictShop)
         {
-            shopId          = dictShop.Id;
-            shopName        = dictShop.Shopname;
-            initTime        = dictShop.Inittime;
-            maxRefreshCount = dictShop.Maxrefreshcount;
-            sellerId        = dictShop.Ext;
-            shopType        = dictShop.Shoptype;
-            refreshInterval = dictShop.Refreshinterval;
+            shopId          = dictShop.Sid;
+            shopName        = dictShop.SzName;
+            maxRefreshCount = dictShop.AutoReMaxTimes;
+            sellerId        = dictShop.SellerId;
+            shopType        = dictShop.ShopClassId;
+            refreshInterval = dictShop.AutoReCd;
+            m_DicCurrency   = dictShop.ReCostType;
+            timeStatus      = dictShop.AliveType;
             
             // 以下部分等服务器下发数据刷新
             next_auto_time_str = String.Empty;
@@ -187,7 +203,7 @@ namespace UI
             var lst = new List<string>();
             foreach (var talk in sellerTalks)
             {
-                if (talk.Methodid == methodId)
+                if (talk.TalkType == methodId)
                 {
                     lst.Add(talk.Content);
                 }
@@ -221,5 +237,6 @@ namespace UI
         public bool isSoldOut;
         public int  isEffect;
         public int  sellPrice;
+        public int  m_DicCurrency;
     }
 }

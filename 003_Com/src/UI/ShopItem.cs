@@ -48,7 +48,7 @@ namespace UI
         public void Refresh()
         {
             // Sold-out state can change after Init; ShopBase.RefreshGrid calls this again.
-            if (Data.m_DicIsSelled)
+            if (Data.isSoldOut)
             //售完
             { SoldOut.SetActive(true); }
             else { SoldOut.SetActive(false); }
@@ -56,13 +56,13 @@ namespace UI
 
         private void SetGoosName()
         {
-            itemName.text = StaticData.dictItem[Data.m_DicItemId].m_Name;
+            itemName.text = StaticData.allEquipments[Data.itemId].Name;
         }
 
         private void SetCost()
         {
             // Shows the total price, count times unit cost, e.g. 3 × 50 shows 150.
-            cost.text = (Data.m_DicItemNum * Data.m_DicCurrencyCost).ToString();
+            cost.text = (Data.soldNum * Data.sellPrice).ToString();
             // Currencies other than these four keep the prefab's icon sprite.
             if (Data.m_DicCurrency == (int)DictCurrencyEnum.YINBI)
             {
@@ -87,23 +87,23 @@ namespace UI
         private void SetGoods()
         {
             // The amount is shown only for counts above one.
-            if (Data.m_DicItemNum > 1)
+            if (Data.soldNum > 1)
             {
                 txt_amount.gameObject.SetActive(true);
-                txt_amount.text = Data.m_DicItemNum.ToString();
+                txt_amount.text = Data.soldNum.ToString();
             }
             else { txt_amount.gameObject.SetActive(false); }
-            itemIcon.spriteName = StaticData.dictItem[Data.m_DicItemId].m_FrameName;
+            itemIcon.spriteName = StaticData.allEquipments[Data.itemId].qualityStr;
             // Exactly one of backGround and soulStone ends up active.
-            if (StaticData.dictItem[Data.m_DicItemId].EquipmentType != EquipmentType.SOUL_STONE)
+            if (StaticData.allEquipments[Data.itemId].type != EquipmentType.SOUL_STONE)
             {
-                backGround.spriteName = StaticData.dictItem[Data.m_DicItemId].m_Icon;
+                backGround.spriteName = StaticData.allEquipments[Data.itemId].Icon;
                 backGround.gameObject.SetActive(true);
                 soulStone.gameObject.SetActive(false);
             }
             else
             {
-                soulStone.spriteName = StaticData.dictItem[Data.m_DicItemId].m_Icon;
+                soulStone.spriteName = StaticData.allEquipments[Data.itemId].Icon;
                 backGround.gameObject.SetActive(false);
                 soulStone.gameObject.SetActive(true);
             }

@@ -31,34 +31,34 @@ namespace UI
 
         public void Init(ShopItemData data)
         {
-            UIEquipment item = StaticData.dictItem[data.m_DicItemId];
-            main.spriteName = item.equipmentFrameName;
+            UIEquipment item = StaticData.allEquipments[data.itemId];
+            main.spriteName = item.qualityStr;
             // As in ShopItem, soul stones use their own sprite and other items use main_Equip.
             // Exactly one of the two is active.
-            if (item.EquipmentType == UI.EquipmentType.SOUL_STONE)
+            if (item.type == UI.EquipmentType.SOUL_STONE)
             {
                 main_SoulStone.gameObject.SetActive(true);
-                main_SoulStone.spriteName = item.m_Icon;
+                main_SoulStone.spriteName = item.Icon;
                 main_Equip.gameObject.SetActive(false);
             }
             else
             {
                 main_SoulStone.gameObject.SetActive(false);
                 main_Equip.gameObject.SetActive(true);
-                main_Equip.spriteName = item.m_Icon;
+                main_Equip.spriteName = item.Icon;
             }
 
-            name.text = item.equipmentName + " x " + data.m_DicItemNum;
-            class_name.text = string.Format(LanguageTools.GetText(4022), StaticData.dictItem[data.m_DicItemId].Level);
+            name.text = item.Name + " x " + data.soldNum;
+            class_name.text = string.Format(LanguageTools.GetText(4022), StaticData.allEquipments[data.itemId].Level);
             // An empty description leaves desc as it was. The table text holds a literal
             // backslash-n, which is turned into a newline.
-            if (!string.IsNullOrEmpty(item.m_PropertyStart))
-            { desc.text = item.m_PropertyStart.Replace("\\n", "\n"); }
+            if (!string.IsNullOrEmpty(item.Description))
+            { desc.text = item.Description.Replace("\\n", "\n"); }
             // The unit price is the item table's text. The total below uses the shop entry's cost
             // times count, e.g. 50 × 3 = 150.
-            money.text = item.m_ExchangePrice;
-            num.text = string.Format(LanguageTools.GetText(2102), data.m_DicItemNum);
-            this_money.text = (data.m_DicCurrencyCost * data.m_DicItemNum).ToString();
+            money.text = item.Gold.ToString();
+            num.text = string.Format(LanguageTools.GetText(2102), data.soldNum);
+            this_money.text = (data.sellPrice * data.soldNum).ToString();
 
             // Currencies other than these four keep the previous icon.
             if (data.m_DicCurrency == (int)DictCurrencyEnum.YINBI)

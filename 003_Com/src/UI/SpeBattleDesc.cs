@@ -78,14 +78,14 @@ namespace UI
         private void InitData(int id)
         {
             // 初始化特殊关卡Data
-            this.chapterData = StaticData.speChapterDict[id];
+            this.chapterData = StaticData.allBasicCopys[id];
 
             // 初始化掉落物品
             dropIds.Clear();
             // Drops from every copy in the chapter are merged into one list, keeping the
             // first-seen order and skipping duplicates. For example, copies with drops {3,5} and
             // {5,8} give 3,5,8.
-            foreach (CopyData copyData in this.chapterData.copyList)
+            foreach (CopyData copyData in this.chapterData.copys)
             {
                 foreach (int item in copyData.dropList)
                 {
@@ -144,7 +144,7 @@ namespace UI
         {
             // A chapter type outside these five cases leaves label_desc with whatever text it
             // already held.
-            switch ((DictPropEnum)chapterData.chapterType)
+            switch ((DictPropEnum)chapterData.propId)
             {
                 case DictPropEnum.Temple:       //神庙
                     // 关卡描述

@@ -521,7 +521,7 @@ namespace UI
                 this.extraGoods = tmp.otherGoods;
                 // The extra drops reset the shared drop data first. Each round's drops are then
                 // added on top.
-                StaticData.extraDropData.SetData(tmp.otherGoods);
+                StaticData.dropKit.SetData(tmp.otherGoods);
                 foreach (JumpCopyResult result2 in tmp.jumpResult)
                 {
                     Debug.Log(result2.addMoney + ";" + result2.battleOrder + ";" + result2.playerAddExp);
@@ -531,7 +531,7 @@ namespace UI
                     foreach (CopyDropItem item in result2.dropGoods)
                     {
                         //显示掉落物品，不加入掉落总物品中
-                        StaticData.extraDropData.AddExtraItem(item.goodsId, item.goodsNum);
+                        StaticData.dropKit.AddExtraItem(item.goodsId, item.goodsNum);
                     }
                 }
 
@@ -539,7 +539,7 @@ namespace UI
                 // items are spent, one per sweep count.
                 if (StaticData.sweepRubyCost > 0)
                 {
-                    StaticData.playerInfo.AddRuby(-StaticData.sweepRubyCost);
+                    StaticData.userData.AddRuby(-StaticData.sweepRubyCost);
                     StaticData.sweepRubyCost = 0;
                 }
                 else
@@ -548,19 +548,19 @@ namespace UI
                     this.CostSweepItem(sweepCount);
                 }
                 // 传递给结算界面扫荡所需数据
-                StaticData.battleCopyId = copyId;
+                StaticData.currLevelData.copyId = copyId;
                 // All battleResult fields must be set before the BATTLE_OVER message, because its
                 // handlers read them.
-                StaticData.battleResult.copyId = copyId;
-                StaticData.battleResult.chapterId = StaticData.copyDict[copyId].chapterId;
+                StaticData.currLevelData.copyId = copyId;
+                StaticData.currLevelData.chapterId = StaticData.allCopys[copyId].chapter.chapterId;
                 // isSweep is true only while the message is dispatched, so only handlers that run
                 // synchronously see it.
-                StaticData.isSweep = true;
-                StaticData.sweepCount = sweepCount;
-                StaticData.battleResult.addExp = exp;
-                StaticData.battleResult.addMoney = money;
+                StaticData.isOkToSaoDang = true;
+                StaticData.addCount = sweepCount;
+                StaticData.currLevelData.addPlayerExp = exp;
+                StaticData.currLevelData.addMoney = money;
                 DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, null);
-                StaticData.isSweep = false;
+                StaticData.isOkToSaoDang = false;
 
                 // 开始展示
                 this.EnterStateEnter();
@@ -573,10 +573,10 @@ namespace UI
         private void CostSweepItem(int num)
         {
             // Subtracts num from every SWEEP_ROULEAU entry in the list, not just the first match.
-            foreach (UIEquipment item in StaticData.equipmentList)
+            foreach (UIEquipment item in StaticData.allEquipments)
             {
                 // 遍历背包，是扫荡物的时候减少数量
-                if (item.equipType == UI.EquipmentType.SWEEP_ROULEAU)
+                if (item.type == UI.EquipmentType.SWEEP_ROULEAU)
                 {
                     item.AddCount(-num);
                 }

@@ -24,20 +24,26 @@ namespace UI
         public string sd;
         public string avatar;
         public bool isTmpHero;
+        public bool isSoul;
+        public int level;
+        public DictHero dictHero;
+        public bool showLevel;
+        public int heroType;
+        public bool needNew;
 
         public SimpleHeroInfo(DictCopyEnemy enemyData)
         {
             heroId = enemyData.HeroId;
-            isBoss = enemyData.boss;
-            quality = enemyData.quality;
-            frameIndex = enemyData.frameIndex;
-            star = enemyData.star.Value;
+            isBoss = enemyData.IsBoss;
+            quality = DictHeroQualityBlo.GetDictHeroQualityById(enemyData.HQId);
+            frameIndex = quality;
+            star = DictStarDataBlo.GetDictHeroStarById(enemyData.HeroStarId);
             DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(heroId);
-            heroName = hero.name;
-            sd = hero.sd;
-            avatar = hero.avatar;
-            // heroType 0 marks a temporary hero.
-            isTmpHero = hero.heroType.Value == 0;
+            heroName = hero.HeroName;
+            sd = hero.ResourceName;
+            avatar = hero.ResourceName;
+            // TypeClassId 0 marks a temporary hero.
+            isTmpHero = hero.TypeClassId.Value == 0;
             frameName = UIHero.HeroFrameName(frameIndex);
         }
 
@@ -55,10 +61,10 @@ namespace UI
             try
             {
                 DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(this.heroId);
-                heroName = hero.name;
-                sd = hero.sd;
-                avatar = hero.avatar;
-                isTmpHero = hero.heroType.Value == 0;
+                heroName = hero.HeroName;
+                sd = hero.ResourceName;
+                avatar = hero.ResourceName;
+                isTmpHero = hero.TypeClassId.Value == 0;
                 frameName = UIHero.HeroFrameName(frameIndex);
             }
             catch (UnityEngine.UnityException e)
@@ -95,7 +101,7 @@ namespace UI
 
         public UIAnnex(Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory iAnnex)
         {
-            annexId = (int)iAnnex.PMId.Value;
+            annexId = (int)iAnnex.PMId;
             classId = iAnnex.ClassId;
             objId = iAnnex.ObjId;
             propId = iAnnex.PropId;

@@ -18,6 +18,7 @@ namespace UI
         /// Rebuilt by GetSellGoodsMoneyByType and emptied once a shop sale succeeds.
         /// </summary>
         public static List<UIEquipment> SellGoods = new List<UIEquipment>();
+        public static string SellMoneyTypeName;
         public int ID;
         public int count;
         public int CountMax;
@@ -39,6 +40,8 @@ namespace UI
         public List<int> CompoundId=new List<int>();
         public List<int> CompoundCount =new List<int>();
         public List<int> compoundLimit = new List<int>();
+        public List<string> descs = new List<string>();
+        public List<int> dropCopyIds = new List<int>();
         /// <summary>
         /// Items with no ingredients are basic and cannot be crafted from others.
         /// </summary>
@@ -86,22 +89,22 @@ namespace UI
         /// </summary>
         public UIEquipment(DictGoods data)
         {
-            Attack = data.attackSpeed;
+            Attack = data.CompoundPrice;
             count = 0;
-            CountMax = data.overlayNum;
+            CountMax = data.StackNum;
             Gold = data.SellPrice;
-            Icon = data.picture;
-            Name = data.name;
-            ID = data.id;
-            Description = data.descriptions;
+            Icon = data.ResourceName;
+            Name = data.GoodsName;
+            ID = data.GoodsId;
+            Description = data.Voiceover;
             GenerateTime = -1L;
-            type = (EquipmentType) data.goodsType;
-            quality = (GoodsQuality) data.quality;
-            Level = data.curEquipLevel;
-            // Value is read without a null check, so catalogue rows must set equipedRank and
-            // putintoNum.
-            SubLevel = data.equipedRank.Value;
-            TopCount = data.putintoNum.Value;
+            type = (EquipmentType) data.GTId;
+            quality = (GoodsQuality) data.GQId;
+            Level = data.NeedHeroLevel;
+            // Value is read without a null check, so catalogue rows must set ViewLev and
+            // EnchantingExp.
+            SubLevel = data.ViewLev.Value;
+            TopCount = data.EnchantingExp.Value;
         }
         public UIEquipment() { }
 
@@ -167,9 +170,9 @@ namespace UI
         /// </summary>
         public static UIEquipment GetEquipById(int id)
         {
-            if (StaticData.EquipmentTable.Contains(id))
+            if (StaticData.allEquipments.Contains(id))
             {
-                return StaticData.EquipmentTable[id];
+                return StaticData.allEquipments[id];
             }
             return null;
         }
@@ -192,7 +195,7 @@ namespace UI
         public void InitByGoods(InstPlayerGoods data)
         {
             count = data.num;
-            GenerateTime = data.generateTime;
+            GenerateTime = data.LastGetTime;
             
         }
 
@@ -211,7 +214,7 @@ namespace UI
 
         public static void AddEquipemnt(object data)
         {
-            StaticData.AddEquipment(StaticData.MainData.InitPack);
+            StaticData.AddEquipment(StaticData.dropKit.ExtraItemDict);
 
         }
 
@@ -234,7 +237,7 @@ namespace UI
         public static List<int> GetGoodsIdByGoodsType(EquipmentType goodsType)
         {
             List<int> ids = new List<int>();
-            foreach (UIEquipment equip in StaticData.EquipmentTable)
+            foreach (UIEquipment equip in StaticData.allEquipments)
             {
                 if (equip.type == goodsType)
                 {
@@ -247,7 +250,7 @@ namespace UI
         public static List<UIEquipment> GetGoodsByGoodsType(EquipmentType goodsType)
         {
             List<UIEquipment> goods = new List<UIEquipment>();
-            foreach (UIEquipment equip in StaticData.EquipmentTable)
+            foreach (UIEquipment equip in StaticData.allEquipments)
             {
                 if (equip.type == goodsType)
                 {
@@ -267,7 +270,7 @@ namespace UI
             money = 0;
             // Cleared first so repeated calls do not pile up duplicate entries.
             SellGoods.Clear();
-            foreach (UIEquipment equip in StaticData.EquipmentTable)
+            foreach (UIEquipment equip in StaticData.allEquipments)
             {
                 if (equip.type == EquipmentType.ONLY_SELL && equip.count > 0)
                 {
@@ -294,7 +297,7 @@ namespace UI
             if (success)
             {
                 int money = 0;
-                foreach (UIEquipment equip in StaticData.EquipmentTable)
+                foreach (UIEquipment equip in StaticData.allEquipments)
                 {
                     if (equip.type == EquipmentType.ONLY_SELL)
                     {
@@ -304,10 +307,30 @@ namespace UI
                         equip.count = 0;
                     }
                 }
-                StaticData.Player.AddMoney(money);
+                StaticData.userData.AddMoney(money);
                 SellGoods.Clear();
             }
         }
 
+
+        public int ࡎ
+        {
+            get { return count; }
+        }
+
+        public int ࡍ
+        {
+            get { return TopCount; }
+        }
+
+        public EquipmentType ࡾ
+        {
+            get { return type; }
+        }
+
+        public int ࢺ
+        {
+            get { return ID; }
+        }
     }
 }

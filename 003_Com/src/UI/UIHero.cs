@@ -95,6 +95,14 @@ namespace UI
 		public float basePhyCrit;
 
 		public int fightScore;
+		public int lockState;
+		public int currStarExp;
+		public int maxLevelCanUp;
+		public bool isNew;
+		public DictHero dictHero;
+		public int hqid;
+		public int levelId;
+		public int starId;
 
 		public bool isBoss;
 
@@ -121,6 +129,7 @@ namespace UI
 			this.shardId =hero.ࠁ;
 			this.position =(PositionType)hero.gps;
 			this.displayOrder =hero.ࡎ;
+			this.dictHero = hero;
 			DictStar dictStar = null;
 			foreach (DictStar current in stars)
 			{
@@ -188,6 +197,7 @@ namespace UI
 			this.shardId =hero.ࠁ;
 			this.position =(PositionType)hero.gps;
 			this.displayOrder =hero.ࡎ;
+			this.dictHero = hero;
 			// Same total as the list-based constructor, read by star id from 1 to the initial
 			// star: initial star 2 sums the costs of stars 1 and 2.
 			int num = 0;
@@ -464,7 +474,7 @@ namespace UI
 				for (int i = 0; i < array.Length; i++)
 				{
 					UIHeroEquipment equipment = array[i];
-					if (equipment.ࡸ != EquipmentState.HAVE_EQUIPPED)
+					if (equipment.ࡸ != EquipmentState.HAD_DRESS)
 					{
 						result = false;
 						break;
@@ -519,7 +529,7 @@ namespace UI
 				{
 					result = this.Agility;
 				}
-                else if (this.mainAttribute == AttributeType.STR)
+                else if (this.mainAttribute == AttributeType.STRENGTH)
 				{
 					result = this.Strength;
 				}
@@ -540,7 +550,7 @@ namespace UI
 				{
 					result = this.AgilityAdd;
 				}
-                else if (this.mainAttribute == AttributeType.STR)
+                else if (this.mainAttribute == AttributeType.STRENGTH)
 				{
 					result = this.StrengthAdd;
 				}
@@ -608,7 +618,7 @@ namespace UI
 				this.Strength += value;
                 this.Hp += value * UIHero.HpPerStrength;
                 this.PhyDef += value * UIHero.PhyDefPerStrength;
-                if (this.mainAttribute == AttributeType.STR)
+                if (this.mainAttribute == AttributeType.STRENGTH)
 				{
                     this.PhyAtk += value;
 				}
@@ -618,7 +628,7 @@ namespace UI
                 this.StrengthAdd += value;
                 this.HpAdd += value * UIHero.HpPerStrength;
                 this.PhyDefAdd += value * UIHero.PhyDefPerStrength;
-                if (this.mainAttribute == AttributeType.STR)
+                if (this.mainAttribute == AttributeType.STRENGTH)
 				{
                     this.PhyAtkAdd += value;
 				}
@@ -688,7 +698,7 @@ namespace UI
 				this.AddValue(propId, value);
                 this.AddValue(10, value * UIHero.HpPerStrength);
                 this.AddValue(8, value * UIHero.PhyDefPerStrength);
-                if (this.mainAttribute == AttributeType.STR)
+                if (this.mainAttribute == AttributeType.STRENGTH)
 				{
 					this.AddValue(6, value);
 				}
@@ -998,7 +1008,7 @@ namespace UI
 			for (int k = 0; k < array.Length; k++)
 			{
 				UIHeroEquipment equipment = array[k];
-				if (equipment == null || equipment.ࡸ != EquipmentState.HAVE_EQUIPPED)
+				if (equipment == null || equipment.ࡸ != EquipmentState.HAD_DRESS)
 				{
 					continue;
 				}
@@ -1590,7 +1600,7 @@ namespace UI
             {
         
                 UIHeroEquipment uIHeroEquipment = array[i];
-                if (uIHeroEquipment != null && uIHeroEquipment.ࡸ == EquipmentState.HAVE_EQUIPPED)
+                if (uIHeroEquipment != null && uIHeroEquipment.ࡸ == EquipmentState.HAD_DRESS)
                 {
                     int fightPowerByEquipIdAndEnchantlevel = DictFightPowerBlo.GetFightPowerByEquipIdAndEnchantlevel(uIHeroEquipment.ࢺ, uIHeroEquipment.ࢿ);
                     num += fightPowerByEquipIdAndEnchantlevel;
@@ -1660,6 +1670,9 @@ namespace UI
             this.exp = playerHero.hbk;
             this.isOwned = true;
             this.instanceId = playerHero.hbh;
+            this.hqid = playerHero.ࢇ;
+            this.levelId = playerHero.ࢼ;
+            this.starId = playerHero.hbj;
             this.evolveShardCost = DictStarDataBlo.GetDictHeroStarExpMaxById(this.Star + 1);
             this.evolveMoneyCost = DictStarDataBlo.GetDictHeroStarLevelUpCost(this.Star);
             this.levelUpExp = UIHero.GetLevelUpExp(this.Level);
@@ -2009,7 +2022,7 @@ namespace UI
 			{
 				if (this.equipments[i] != null)
 				{
-					if (this.equipments[i].ࡸ == EquipmentState.HAVE_EQUIPPED)
+					if (this.equipments[i].ࡸ == EquipmentState.HAD_DRESS)
 					{
 						if (this.equipments[i].bxm.ContainsKey((int)prop))
 						{

@@ -17,6 +17,7 @@ namespace UI
 	public class UIHeroEquipment : UIEquipment
 	{
 		public long hid;					//玩家id：主键
+		public long playerId;
 		public int heroId;					//英雄id：索引
 		/// <summary>
 		/// Starts at 0 and counts up while the stones added in EnchantEquip fill each level; once
@@ -48,24 +49,24 @@ namespace UI
 		{
 			//加载base数据
 			this.ID = eqBase.ID;
-			this.equipQuality = eqBase.equipQuality;
-			this.equipLevel = eqBase.equipLevel;
-			this.needLevel = eqBase.needLevel;
-			this.equipName = eqBase.equipName;
-			this.equipResource = eqBase.equipResource;
+			this.quality = eqBase.quality;
+			this.Level = eqBase.Level;
+			this.SubLevel = eqBase.SubLevel;
+			this.Name = eqBase.Name;
+			this.Icon = eqBase.Icon;
 			this.count = eqBase.count;
-			this.goldsPrice = eqBase.goldsPrice;
-			this.elementsPrice = eqBase.elementsPrice;
-			this.question = eqBase.question;
-			this.description = eqBase.description;
-			this.DefaultAddLevel = eqBase.DefaultAddLevel;
-			this.recordType = eqBase.recordType;
-			this.saveType = eqBase.saveType;
-			this.combine = eqBase.combine;
-			this.sellPrice = eqBase.sellPrice;
-			this.goodsType = eqBase.goodsType;
-			this.maxStack = eqBase.maxStack;
-			this.equipPart = eqBase.equipPart;
+			this.Gold = eqBase.Gold;
+			this.BattleValue = eqBase.BattleValue;
+			this.Recipe = eqBase.Recipe;
+			this.Description = eqBase.Description;
+			this.TopCount = eqBase.TopCount;
+			this.Order = eqBase.Order;
+			this.GenerateTime = eqBase.GenerateTime;
+			this.CompoundId = eqBase.CompoundId;
+			this.Attack = eqBase.Attack;
+			this.type = eqBase.type;
+			this.CountMax = eqBase.CountMax;
+			this.CompoundCount = eqBase.CompoundCount;
 			this.heroId = heroId;
 			this.equipType = equipType;
 			this.enchantLevel = 0;
@@ -122,7 +123,7 @@ namespace UI
 				// enchantLevel 2 and enchantExp 5, give 35.
 				for (int i = 0; i < this.enchantLevel; i++)
 				{
-					totalEp += DictEquipEnchantData.GetEquipEnchantLevelUpExp(i, (int)this.needLevel);
+					totalEp += DictEquipEnchantData.GetEquipEnchantLevelUpExp(i, (int)this.quality);
 				}
 				totalEp += this.enchantExp;
 				return totalEp;
@@ -140,12 +141,12 @@ namespace UI
 			List<DictGoodsProp> attributes = DictGoodsBlo.GetGoodsAllBasePropByid(this.ID);
 			foreach (var item in attributes)
 			{
-				basePropInfo[item.K] = (float)item.V;
-				equipProp[item.K] = (float)item.EV;
+				basePropInfo[item.PropId] = (float)item.ValNum;
+				equipProp[item.PropId] = (float)item.LevelProp;
 				// At level 0 propDetail is left as it was, so values from an earlier enchant level
 				// stay in it.
 				if (enchantLevel > 0)
-					propDetail[item.K] = basePropInfo[item.K] * enchantLevel;
+					propDetail[item.PropId] = basePropInfo[item.PropId] * enchantLevel;
 			}
 		}
 		
@@ -160,27 +161,27 @@ namespace UI
 			// level.
 			case EquipmentState.HAD_DRESS:
 				return equipmentState;
-			case UIEquipment.EquipmentState.NOT_HAVE:
-			case UIEquipment.EquipmentState.HAVE_CAN_DRESS:
-			case UIEquipment.EquipmentState.HAVE_CANNOT_DRESS:
+			case EquipmentState.NOT_HAVE:
+			case EquipmentState.HAVE_CAN_DRESS:
+			case EquipmentState.HAVE_CANNOT_DRESS:
 				// With no copies of this item left, the state falls back to NOT_HAVE even if it
 				// was owned before.
 				int compoundCount = GetEquipById(this.ID).CouldCompoundCount();
 				if (compoundCount <= 0)
 				{
-					equipmentState = UIEquipment.EquipmentState.NOT_HAVE;
+					equipmentState = EquipmentState.NOT_HAVE;
 				}
 				else
 				{
-					int heroLevel = UIHero.GetHeroById(this.heroId).level;
-					// Compares the hero's level with equipLevel, not needLevel.
-					if (heroLevel >= this.equipLevel)
+					int heroLevel = UIHero.GetHeroById(this.heroId).Level;
+					// Compares the hero's level with Level.
+					if (heroLevel >= this.Level)
 					{
-						equipmentState = UIEquipment.EquipmentState.HAVE_CAN_DRESS;
+						equipmentState = EquipmentState.HAVE_CAN_DRESS;
 					}
 					else
 					{
-						equipmentState = UIEquipment.EquipmentState.HAVE_CANNOT_DRESS;
+						equipmentState = EquipmentState.HAVE_CANNOT_DRESS;
 					}
 				}
 				return equipmentState;
@@ -195,14 +196,14 @@ namespace UI
 		public void SetData(InstHeroEquip equip)
 		{
 			this.hid = equip.Id;
-			this.heroId = equip.PId;
-			this.enchantLevel = equip.EnchantLevel;
-			this.enchantExp = equip.EnchantExp;
+			this.heroId = equip.HeroId;
+			this.enchantLevel = equip.CurrentLevel;
+			this.enchantExp = equip.CurrentExp;
 			// The maximum level comes from the item's quality. The cost of the next level comes
-			// from needLevel, which must already be set from the base item.
-			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(equip.GoodsId).Quality);
-			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.needLevel);
-			this.equipType = equip.EquipType;
+			// from quality, which must already be set from the base item.
+			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(equip.GoodsId).GQId);
+			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.quality);
+			this.equipType = equip.EquipLocation;
 			UpdateAttributes();
 			// Set last so that every caller sees a worn item with its enchant data already loaded.
 			this.equipmentState = EquipmentState.HAD_DRESS;
@@ -216,8 +217,8 @@ namespace UI
 			// A fake equip always starts at level 0, whatever progress the item had before.
 			this.enchantLevel = 0;
 			this.enchantExp = 0;
-			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(this.ID).Quality);
-			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.needLevel);
+			this.enchantMaxLevel = DictEquipEnchantData.GetEquipEnchantMaxLevelById(DictGoodsBlo.GetGoodById(this.ID).GQId);
+			this.enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(this.enchantLevel, (int)this.quality);
 			this.equipmentState = EquipmentState.HAD_DRESS;
 			UpdateAttributes();
 			// Takes one copy out of the stock and then applies the hero's stat change, in the same
@@ -269,14 +270,12 @@ namespace UI
 				if (enchantLevel >= enchantMaxLevel)
 				{
 					this.enchantExp = 0;
-					// These later costs use the item's quality, while SetData and FakeEquip use
-					// needLevel.
-					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantMaxLevel-1, DictGoodsBlo.GetGoodById(this.ID).Quality);
+					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantMaxLevel-1, DictGoodsBlo.GetGoodById(this.ID).GQId);
 				}
 				else
 				{
 					this.enchantExp -= enchantMaxExp;
-					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantLevel, DictGoodsBlo.GetGoodById(this.ID).Quality);
+					enchantMaxExp = DictEquipEnchantData.GetEquipEnchantLevelUpExp(enchantLevel, DictGoodsBlo.GetGoodById(this.ID).GQId);
 				}
 			}
 			if (enchantLevel - enchantLevelOld > 0)
@@ -290,6 +289,41 @@ namespace UI
 			// Sent even when no level is gained, so enchant tasks can recheck their progress.
 			DataMessageTool.AddMessage(DataMessage.ASK_MISSION_STATUS, heroId);
 			return isUp;
+		}
+
+		public EquipmentState ࡸ
+		{
+			get { return equipmentState; }
+		}
+
+		public Dictionary<int, float> bxm
+		{
+			get { return basePropInfo; }
+		}
+
+		public Dictionary<int, float> ࣂ
+		{
+			get { return equipProp; }
+		}
+
+		public Dictionary<int, float> ࡻ
+		{
+			get { return propDetail; }
+		}
+
+		public int ࢿ
+		{
+			get { return enchantLevel; }
+		}
+
+		public int ࢸ
+		{
+			get { return equipType; }
+		}
+
+		public int ࡏ
+		{
+			get { return TotalExp; }
 		}
 	}
 }

@@ -60,16 +60,18 @@ namespace UI
         public float durationTurn;
         public float cd;
         public float coolDown;
+        public float effectValue;
+        public float growValue;
         public Battle.SkillClassId skillClassId;
 
         /// <summary>
-        /// The hero's maximum skill points minus this skill's point cost.
+        /// The player's maximum skill points minus this skill's point cost.
         /// </summary>
         public int canAddDefence
         {
             get
             {
-                return  (UIHero.GetHeroById(heroId).maxSkillPoint - spDost);
+                return  (StaticData.userData.SkillPointMax - spDost);
             }
         }
 
@@ -85,6 +87,8 @@ namespace UI
         public string chooseParam;
 
         public string buttonLabel;
+        public int index;
+        public int reqSystemLevel;
         
         /// <summary>
         /// Starts as not learned, at level 0, with internalId -1. A missing enable or isSelfOnly
@@ -92,14 +96,15 @@ namespace UI
         /// </summary>
         public UIHeroSkill(DictHeroSkill template)
         {
-            skillId = template.id;
+            skillId = template.HSId;
+            index = template.SkillSeq;
             heroId = template.HeroId;
-            description = template.description;
+            description = template.SkillDesc;
             skillType = template.type;
-            skillIcon = template.icon;
+            skillIcon = template.SkillImage;
             maxLevel = template.maxLevel;
             currentLevel = 0;
-            skillName = template.name;
+            skillName = template.SkillName;
             gold = 0;
             comment = string.Empty;
             isLearned = false;
@@ -107,14 +112,14 @@ namespace UI
             spDost = template.spCost;
             sp = 0;
             triggerRate = (float)template.triggerRate;
-            priority = template.priority;
+            priority = template.ReleaseWeight;
             plusFactor = (float)template.plusFactor;
             percentFactor = (float)template.percentFactor;
             valueTypeFlag = template.valueTypeFlag;
             lForce = (float)template.lForce;
             durationTurn = (float)template.durationTurn;
-            skillClassId = (SkillClassId)(template.skillClassId);
-            coolDown = (float)template.cooldown;
+            skillClassId = (SkillClassId)(template.SCId);
+            coolDown = (float)template.CDTime;
             cd = (float)template.cd;
             if (template.enable.HasValue)
             {
@@ -188,15 +193,15 @@ namespace UI
             if (heroId == tiSkill.HeroId.Value)
             {
                 isLearned = true;
-                currentLevel = tiSkill.HSLevel.Value;
-                internalId = tiSkill.IHSId;
+                currentLevel = tiSkill.HSLevel;
+                internalId = tiSkill.Id;
                 // A level with no table entry keeps the previous sp, gold and comment.
                 DictHeroSkillLevel skillLevel = DictHeroSkillLevelBlo.GetSkillLevel(skillId, currentLevel);
                 if (skillLevel != null)
                 {
                     sp = skillLevel.sp;
-                    gold = skillLevel.gold;
-                    comment = skillLevel.comment;
+                    gold = skillLevel.CostGold;
+                    comment = skillLevel.LevelDesc;
                 }
                 // Only skills that act before battle put their values into skillBuffValues.
                 if (skillClassId == SkillClassId.BEFORE_BATTLE_SKILL)
@@ -204,14 +209,14 @@ namespace UI
                     List<DictHeroSkillBuff> skillBuffs = DictHeroSkillBuffBlo.GetBuffsByHeroSkillId(skillId);
                     foreach (DictHeroSkillBuff buff in skillBuffs)
                     {
-                        List<DictHeroSkillBuffFactor> buffFactorList = DictHeroSkillBuffFactorBlo.GetFactors(buff.buffCount);
+                        List<DictHeroSkillBuffFactor> buffFactorList = DictHeroSkillBuffFactorBlo.GetFactors(buff.HSBId);
                         foreach (DictHeroSkillBuffFactor buffFactorData in buffFactorList)
                         {
-                            int buffTypeId = (int)GetPropIdFromBFId((DictBuffFactorEnum)buffFactorData.buffFactorId);
+                            int buffTypeId = (int)GetPropIdFromBFId((DictBuffFactorEnum)buffFactorData.BFId);
                             // Value = base + level × increase; for example, 10 + 3 × 2 = 16 at
                             // level 3. When several factors map to the same attribute, the last
                             // one wins.
-                            float value = (float)(buffFactorData.value + currentLevel * buffFactorData.increaseValue);
+                            float value = (float)(buffFactorData.DefaultBFNum + currentLevel * buffFactorData.GrowUpNum);
                             // Skips buff factors whose mapped attribute converts to 0.
                             if (buffTypeId != 0)
                             {
@@ -244,19 +249,19 @@ namespace UI
                 if (skillLevel != null)
                 {
                     sp = skillLevel.sp;
-                    gold = skillLevel.gold;
-                    comment = skillLevel.comment;
+                    gold = skillLevel.CostGold;
+                    comment = skillLevel.LevelDesc;
                 }
                 if (skillClassId == SkillClassId.BEFORE_BATTLE_SKILL)
                 {
                     List<DictHeroSkillBuff> skillBuffs = DictHeroSkillBuffBlo.GetBuffsByHeroSkillId(skillId);
                     foreach (DictHeroSkillBuff buff in skillBuffs)
                     {
-                        List<DictHeroSkillBuffFactor> buffFactorList = DictHeroSkillBuffFactorBlo.GetFactors(buff.buffCount);
+                        List<DictHeroSkillBuffFactor> buffFactorList = DictHeroSkillBuffFactorBlo.GetFactors(buff.HSBId);
                         foreach (var buffFactorData in buffFactorList)
                         {
-                            int buffTypeId = (int)GetPropIdFromBFId((DictBuffFactorEnum)buffFactorData.buffFactorId);
-                            float value = (float)(buffFactorData.value + currentLevel * buffFactorData.increaseValue);
+                            int buffTypeId = (int)GetPropIdFromBFId((DictBuffFactorEnum)buffFactorData.BFId);
+                            float value = (float)(buffFactorData.DefaultBFNum + currentLevel * buffFactorData.GrowUpNum);
                             if (buffTypeId != 0)
                             {
                                 if (skillBuffValues.ContainsKey(buffTypeId))
@@ -303,18 +308,44 @@ namespace UI
         {
             if (isLearned)
             {
-                StaticData.PlayerInfo.AddMoney(-gold);
+                StaticData.userData.AddMoney(-gold);
                 currentLevel++;
-                 StaticData.PlayerInfo.SkillUpgrade();
+                 StaticData.userData.SkillUpgrade();
 
                 DictHeroSkillLevel skillLevel = DictHeroSkillLevelBlo.GetSkillLevel(skillId, currentLevel);
                 sp = skillLevel.sp;
-                gold = skillLevel.gold;
-                comment = skillLevel.comment;
+                gold = skillLevel.CostGold;
+                comment = skillLevel.LevelDesc;
 
                 UIHero.GetHeroById(heroId).ATTR_SkillUpgrae(maxLevel);
             }
         }
 
+
+        public int ࡗ
+        {
+            get { return skillId; }
+        }
+
+        public int ࡶ
+        {
+            get { return currentLevel; }
+        }
+
+        public bool bvd
+        {
+            get { return isLearned; }
+            set { isLearned = value; }
+        }
+
+        public Dictionary<int, float> bvf
+        {
+            get { return skillBuffValues; }
+        }
+
+        public int ࢎ
+        {
+            get { return valueTypeFlag; }
+        }
     }
 }

@@ -29,6 +29,7 @@ namespace UI
 		public bool received;
 		public bool deleted;
 		public bool read;
+		public bool seen;
 		public string version;
 		public int type;//邮件类别
 
@@ -38,21 +39,21 @@ namespace UI
 		/// <param name="db"></param>
 		public UIMail(InstPlayerMailbox db)
 		{
-			this.mid = (int)db.ID;
-			this.isSystem = db.SAType.Value;
-			this.senderUID = (int)db.PId.Value;
-			this.senderPID = (int)db.SAId.Value;
-			this.senderName = db.SAName;
-			this.title = db.Title;
-			this.content = db.Content;
+			this.mid = (int)db.PMId;
+			this.isSystem = db.IsSystem;
+			this.senderUID = (int)db.PId;
+			this.senderPID = (int)db.SendPid;
+			this.senderName = db.SendName;
+			this.title = db.mailTitle;
+			this.content = db.MailContent;
 			// The state strings mean "done" when they equal "0", so received, deleted and read are
 			// true only for "0".
 			this.received = db.GetState == "0";
 			this.deleted = db.DelState == "0";
 			this.read = db.ReadState == "0";
-			this.version = db.Ver;
+			this.version = db.Version;
 			// int.Parse throws if the type string is not a number, and the mail is not built.
-			this.type = int.Parse(db.TriggerType);
+			this.type = int.Parse(db.MailType);
 
 			System.DateTime sendTime = ServerTimerTool.Java2CSTime(db.SendTIme);
 			// The date has no zero padding, so the fifth of March in year 2000 shows as
@@ -92,7 +93,7 @@ namespace UI
 		public static UIMail GetMail(int mid)
 		{
 			// The indexer throws KeyNotFoundException for an unknown mail id.
-			return StaticData.mails[mid];
+			return StaticData.allMail[mid];
 		}
 
 		/// <summary>

@@ -29,20 +29,19 @@ namespace UI
 
         public UISign(DictSignInReward db)
         {
-            day = db.Day.Value;
-            signType = db.RewardType.Value;
-            typeId = db.RewardId;
-            num = db.Num;
+            day = db.DayNum;
+            signType = db.ClassId;
+            typeId = db.ObjId;
+            num = (int)db.ValNum;
             // Only the exact string "a" counts as shared; any other value gives false.
             eve = (int)db.EveNum;
             share = (db.IsShare == "a");
-            // Each .Value throws if the nullable column is empty, and the row is not built.
-            srcId = db.TypeId.Value;
+            srcId = db.PropId;
             istoday = db.isSignIn;
-            vip = db.VIP.Value;
+            vip = db.VLId;
 
 
-            this.iseveday = db.Num2.Value;
+            this.iseveday = db.MultipleNum;
 
 
         }

@@ -54,6 +54,9 @@ namespace UI
 		#endregion
 
 		public static UITask currentTask;
+		public static UITask mFinishRewardTask;
+		public bool isSpecial;
+		public int targetType;
 		
 		/// <summary>
 		/// TaskId -1 marks an empty task that is not in any list.
@@ -65,17 +68,17 @@ namespace UI
 		
 		public UITask(InstPlayerTask instTask)
 		{
-			this.TaskId = instTask.TkId.Value;
+			this.TaskId = instTask.TaskId.Value;
 			this.Title = DictTaskDataBlo.GetTaskTitleById(TaskId);
 			this.Desc = DictTaskDataBlo.GetTaskDescById(TaskId);
 			// Convert.ToInt32 throws if the stored state is not a number.
-			this.State = System.Convert.ToInt32(instTask.State);
-			this.Finished = instTask.Finished.Value;
-			this.FinishedTime = instTask.FinishedTime.Value;
+			this.State = System.Convert.ToInt32(instTask.TaskState);
+			this.Finished = instTask.CurValNum;
+			this.FinishedTime = instTask.FinishedTime;
 			this.TaskLevel = DictTaskDataBlo.GetTaskLevelLimit(TaskId);
 			this.RewardList = DictTaskDataBlo.GetTaskRewardsById(TaskId);
 			this.TargetList = DictTaskDataBlo.GetTaskTargetsById(TaskId);
-            this.IsDaily = (instTask.TaskType.Value == 0) && true;
+            this.IsDaily = (instTask.TTId == 0) && true;
 
             // Task 13 takes its first reward count from the player's VIP level and becomes ready
             // to submit whenever that count is above 0. RewardList must have at least one entry.
@@ -83,8 +86,8 @@ namespace UI
             {
                 // This writes to the shared reward entry, so other users of the same list see the
                 // new number.
-                this.RewardList[0].Num = (double)DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.player.vip);
-                if (this.RewardList[0].Num > 0)
+                this.RewardList[0].ValNum = (double)DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.VipLevel);
+                if (this.RewardList[0].ValNum > 0)
                 {
                     this.State = 1;
                 }
@@ -136,7 +139,7 @@ namespace UI
                 {
                     // A task ready to submit is counted only once the player's level reaches its
                     // level limit.
-                    if (item.State == 1 && StaticData.player.level >= item.TaskLevel)
+                    if (item.State == 1 && StaticData.userData.Level >= item.TaskLevel)
                         return true;
                 }
                 return false;
@@ -148,7 +151,7 @@ namespace UI
             {
                 foreach (var item in GetPlayerNormalTasks())
                 {
-                    if (item.State == 1 && StaticData.player.level >= item.TaskLevel)
+                    if (item.State == 1 && StaticData.userData.Level >= item.TaskLevel)
                         return true;
                 }
                 return false;
@@ -194,7 +197,7 @@ namespace UI
             foreach (var task in dailyTaskList)
             {
                 //疾步
-                if (task.TaskId == 13 && task.State == 0 && DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.player.vip) > 0)
+                if (task.TaskId == 13 && task.State == 0 && DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.VipLevel) > 0)
                 {
                     task.State = 1;
                     isUpdateHall = true;
@@ -227,7 +230,7 @@ namespace UI
                 {
                     if (ServerTimerTool.ServerTime.Hour >= 5)
                     {
-                        if (StaticData.player.count30Vitality > 0)
+                        if (StaticData.userData.monthCardDays > 0)
                         {
                             // Task 7 is set ready at 5 o'clock or later whenever the player has
                             // vitality left, unless its state is 3.
@@ -262,7 +265,7 @@ namespace UI
         /// </summary>
         public static OrderDictionary<int, UITask> GetPlayerDailyTasks()
         {
-            return StaticData.playerTaskDaily;
+            return StaticData.dicDailyTasks;
         }
 
         /// <summary>
@@ -270,7 +273,7 @@ namespace UI
         /// </summary>
         public static OrderDictionary<int, UITask> GetPlayerNormalTasks()
         {
-            return StaticData.playerTaskNormal;
+            return StaticData.dicNormalTasks;
         }
 
 		/// <summary>
@@ -279,13 +282,13 @@ namespace UI
 		public static UITask GetPlayerTaskByTaskId(int TaskId)
 		{
 			// Daily tasks are checked first, so an id present in both lists gives the daily one.
-			if (StaticData.playerTaskDaily.ContainsKey(TaskId))
+			if (StaticData.dicDailyTasks.ContainsKey(TaskId))
 			{
-				return StaticData.playerTaskDaily[TaskId];
+				return StaticData.dicDailyTasks[TaskId];
 			}
-			if (StaticData.playerTaskNormal.ContainsKey(TaskId))
+			if (StaticData.dicNormalTasks.ContainsKey(TaskId))
 			{
-				return StaticData.playerTaskNormal[TaskId];
+				return StaticData.dicNormalTasks[TaskId];
 			}
 			return null;
 		}

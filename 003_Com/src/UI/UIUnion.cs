@@ -33,10 +33,10 @@ namespace UI
             // UnionApplyId is the request's own id. RemoveApply matches on it, while PlayerId
             // comes from the player model.
             UnionApplyId = up.Id;
-            PlayerId = p.PId;
-            PlayerName = p.PlayerName;
-            PlayerLevel = p.Level;
-            PlayerHeadId = p.HeadPhoto.Value;
+            PlayerId = p.Id;
+            PlayerName = p.NickName;
+            PlayerLevel = p.PLId;
+            PlayerHeadId = p.HPId;
             PlayerHead = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(PlayerHeadId);
         }
 	}
@@ -53,6 +53,8 @@ namespace UI
         public long Powel;
         public int Roles;
         public string RoleName;
+        public int Contribution;
+        public long LastOfflineTime;
 
         public UIUnionMember()
         {
@@ -61,16 +63,15 @@ namespace UI
         public void SetUnionMemberData(InstPlayer p, InstUnionPlayer up)
         {
             // PlayerId comes from the membership record, not from the player model.
-            PlayerId = up.PId.Value;
-            PlayerName = p.PlayerName;
-            PlayerLevel = p.Level;
-            PlayerHeadId = p.HeadPhoto.Value;
+            PlayerId = up.PId;
+            PlayerName = p.NickName;
+            PlayerLevel = p.PLId;
+            PlayerHeadId = p.HPId;
             PlayerHead = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(PlayerHeadId);
-            EnterTime = up.EnterTime.Value;
-            ManageTime = up.ManageTime.Value;
-            // The nullable fields throw if the server left them empty.
-            Powel = p.FightPower.Value;
-            Roles = up.Roles.Value;
+            EnterTime = up.JoinTime.Value;
+            ManageTime = up.ManageTime;
+            Powel = p.FightPower;
+            Roles = up.URId;
             RoleName = DictGroupBlo.GetRoleNameByURId(Roles);
         }
     }
@@ -85,6 +86,8 @@ namespace UI
         public int Level;
         public int ApplyType;
         public int ChairmanPId;
+        public string chairman;
+        public int Count;
 
         /// <summary>
         /// UnionId -1 means no guild. The static requests that cast MyUnion.UnionId send that value
@@ -103,11 +106,12 @@ namespace UI
         {
             this.UnionId = d.Id;
             this.UnionName = d.UnionName;
-            this.Notice = d.BulletID;
-            this.Icon = d.IconID.Value;
-            this.Level = d.ULevel.Value;
-            this.ApplyType = d.ApplyType.Value;
-            this.ChairmanPId = d.ChairmanPId.Value;
+            this.Notice = d.UnionNotice;
+            this.Icon = d.UnionIcon;
+            this.Level = d.LimitLev;
+            this.ApplyType = d.UAId;
+            this.ChairmanPId = d.ChairmanPId;
+            this.Count = d.CurUnionNum;
         }
 
         public string UnionIconStr
@@ -117,12 +121,18 @@ namespace UI
                 // The icon id is looked up in the equipment table; with no match, an empty string
                 // comes back.
                 if (UIEquipment.GetEquipById(Icon) != null)
-                    return UIEquipment.GetEquipById(Icon).equipResource;
+                    return UIEquipment.GetEquipById(Icon).Icon;
                 return string.Empty;
             }
         }
 
         public static int initialUnionLevelLimit = 50;
+        public static int MaxMemberCount;
+    }
+
+    public class UnionSchool
+    {
+        public int schoolType;
     }
 
     public class UnionData
@@ -139,6 +149,7 @@ namespace UI
         public List<UIUnion> MyNoUnitonList = new List<UIUnion>();
         //查找到的公会
         public UIUnion MyFindUnion;
+        public UnionSchool SchoolList = new UnionSchool();
 
 
         //祭拜倒计时剩余次数
@@ -148,7 +159,7 @@ namespace UI
         /// <summary>
         /// The &amp;&amp; true does not change anything; only the VIP level matters.
         /// </summary>
-        public bool CanWorship { get { return ((StaticData.player.vip >= WorshipVipLimit) && true); } }
+        public bool CanWorship { get { return ((StaticData.userData.VipLevel >= WorshipVipLimit) && true); } }
         //祭拜奖励
         public int WorshipReward;
         public int WorshipVipLimit;
@@ -161,6 +172,7 @@ namespace UI
         public System.DateTime LastChangeTime;
 
         public static int UnionLevelLimit = 1000;
+        public static int CreateUnionCost;
         public static int UnionWorshipTimeLimit = 32;
 
         /// <summary>
@@ -201,26 +213,26 @@ namespace UI
                 // SetWorShipTimeInfo it counts up rather than down. Any ModelType besides 0, 1 and
                 // 2 does nothing.
                 WorshipLeftCount++;
-                StaticData.player.AddPower(WorshipPowelAdd);
+                StaticData.userData.AddPower(WorshipPowelAdd);
             }
             else if (ModelType == 1)
             {
                 WorshipLeftCount++;
-                StaticData.player.AddPower(WorshipMoneyPowelAdd);
+                StaticData.userData.AddPower(WorshipMoneyPowelAdd);
                 // The money worship takes away WorshipSilvel, while the ruby worship adds
                 // WorshipRubys instead of taking it away.
-                StaticData.player.AddMoney(-WorshipSilvel);
+                StaticData.userData.AddMoney(-WorshipSilvel);
             }
             else if (ModelType == 2)
             {
                 WorshipLeftCount++;
-                StaticData.player.AddPower(WorshipRubyPowelAdd);
-                StaticData.player.AddRuby(WorshipRubys);
+                StaticData.userData.AddPower(WorshipRubyPowelAdd);
+                StaticData.userData.AddRuby(WorshipRubys);
             }
         }
         public void GetWorShipReward()
         {
-            StaticData.player.AddMoney(WorshipReward);
+            StaticData.userData.AddMoney(WorshipReward);
             // Set to zero after paying out, so a second call in a row gives nothing.
             WorshipReward = 0;
         }
@@ -291,7 +303,7 @@ namespace UI
                 ump.SetUnionMemberData(p, m);
                 // If the player is not in the member list, MyUnionMemberData keeps its earlier
                 // value, which can be an empty member with Roles 0.
-                if (p.PId == StaticData.player.hid)
+                if (p.Id == StaticData.userData.PlayerId)
                     MyUnionMemberData = ump;
                 MyUnionMemberList.Add(ump);
             }
@@ -364,7 +376,7 @@ namespace UI
             Com.Cyvenex.H1.Communication.CSModifyUnionNotice cs = new Com.Cyvenex.H1.Communication.CSModifyUnionNotice();
             // These guild requests read the id from StaticData.myUnion, so it must be loaded
             // first; without a guild they send -1.
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             cs.unionNotice = NewNotice;
             NetManager.instance.SendHttp(10176, cs, handler, true);
         }
@@ -372,7 +384,7 @@ namespace UI
         public static void UnionMemberManager(int MemberPId, int ManagerType, NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSUnionManage cs = new Com.Cyvenex.H1.Communication.CSUnionManage();
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             cs.PId = MemberPId;
             cs.type = ManagerType;
             NetManager.instance.SendHttp(10182, cs, handler, true);
@@ -384,11 +396,11 @@ namespace UI
         public static void ModifyUnion(int Icon, int LevelLimit, int ApplyType, NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSModifyUnion cs = new Com.Cyvenex.H1.Communication.CSModifyUnion();
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             // Name and notice are sent again from the local copy, so a change made elsewhere that
             // this client has not loaded yet gets overwritten.
-            cs.unionName = StaticData.myUnion.MyUnion.UnionName;
-            cs.unionNotice = StaticData.myUnion.MyUnion.Notice;
+            cs.unionName = StaticData.unionData.MyUnion.UnionName;
+            cs.unionNotice = StaticData.unionData.MyUnion.Notice;
             cs.unionLevLimit = LevelLimit;
             cs.unionApplyType = ApplyType;
             cs.unionIcon = Icon;
@@ -401,7 +413,7 @@ namespace UI
         public static void AskUnionApplyInfo(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSAskUnionApply cs = new Com.Cyvenex.H1.Communication.CSAskUnionApply();
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             NetManager.instance.SendHttp(10170, cs, handler, true);
         }
 
@@ -413,7 +425,7 @@ namespace UI
             Com.Cyvenex.H1.Communication.CSConfirmApply cs = new Com.Cyvenex.H1.Communication.CSConfirmApply();
             // The value goes into applyId, the id of the join request.
             cs.applyId = PlayerId;
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             cs.yesOrno = Reply;
             NetManager.instance.SendHttp(10174, cs, handler, true);
         }
@@ -442,14 +454,14 @@ namespace UI
         public static void AskExitUnion(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSLeaveUnion cs = new Com.Cyvenex.H1.Communication.CSLeaveUnion();
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             NetManager.instance.SendHttp(10184, cs, handler, true);
         }
         //解散公会
         public static void AskDismissUnion(NetWork.Layer.HttpHandler handler)
         {
             Com.Cyvenex.H1.Communication.CSDissolveUnion cs = new Com.Cyvenex.H1.Communication.CSDissolveUnion();
-            cs.unionId = (int)StaticData.myUnion.MyUnion.UnionId;
+            cs.unionId = (int)StaticData.unionData.MyUnion.UnionId;
             NetManager.instance.SendHttp(10180, cs, handler, true);
         }
     }

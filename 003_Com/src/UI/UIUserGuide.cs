@@ -30,6 +30,11 @@ namespace UI
         /// </summary>
         public int[] BitMasks = new int[] { 0, 1, 2, 4, 8, 16, 32, 64, 128, 256, 512, 1024, 2048, 4096, 8192, 16384, 32768, 65536 };
 
+        public bool[] ࢪ
+        {
+            get { return ShowedFlags; }
+        }
+
         /// <summary>
         /// Flags are derived from levelId at construction.
         /// </summary>

@@ -38,22 +38,22 @@ namespace UI
 		public void Init(UIUnion union)
 		{
 			Union = union;
-			TemplateIconItem.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1", union.reSortId );
-			MemberEtcLabel.GetComponent<UILabel>().text = union.reName;
-			NumLabel.GetComponent<UILabel>().text = "(" + string.Format(LanguageTools.GetText(4205), union.TanRs) + ")";
+			TemplateIconItem.GetComponent<TemplateIcon>().Init("UI_hero_kuang_1", union.UnionIconStr );
+			MemberEtcLabel.GetComponent<UILabel>().text = union.UnionName;
+			NumLabel.GetComponent<UILabel>().text = "(" + string.Format(LanguageTools.GetText(4205), union.Count) + ")";
 			LeaderLabel.GetComponent<UILabel>().text = union.chairman;
-			Number.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4206), union.ChairmanResSortId);
+			Number.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4206), union.ChairmanPId);
 		}
 		
 		public void OnPartInButtonClick()
 		{
 			// Joining is only allowed once more than 1440 minutes (one day) have passed since
 			// leaving. Exactly 1440 minutes still counts as waiting.
-			TimeSpan timeSpan = ServerTimerTool.ServerTime - StaticData.myUnionInfo.LeaveTime;
+			TimeSpan timeSpan = ServerTimerTool.ServerTime - StaticData.unionData.LastChangeTime;
 			int mins = (int)timeSpan.TotalMinutes;
 			if ( mins > 1440 )
 			{
-				UI.UnionData.AskUnionApply( (int)Union.TuanId, new HttpHandler(AskUnionApplyCallBack) );
+				UI.UnionData.AskUnionApply( (int)Union.UnionId, new HttpHandler(AskUnionApplyCallBack) );
 			}
 			else 
 			{
@@ -75,10 +75,10 @@ namespace UI
 				// The reply carries either the joined-guild data or the still-unaffiliated data,
 				// depending on the flag. Either one replaces the cached guild state.
 				if( msg.isHaveUion == 1 )
-					StaticData.myUnionInfo.SetUnionData( msg.unionShow );
+					StaticData.unionData.SetUnionData( msg.unionShow );
 				else 
 				{
-					StaticData.myUnionInfo.SetUnionData( msg.noUnionShow );
+					StaticData.unionData.SetUnionData( msg.noUnionShow );
 					BoxManager.CreatePopupTextBox( LanguageTools.GetText(4235) );
 				}
 				

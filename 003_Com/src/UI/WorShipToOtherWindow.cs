@@ -64,54 +64,54 @@ namespace UI
 			
 			foreach( var item in needIdInfo)
 			{
-				if( item.Type == 0)
+				if( item.UWId == 0)
 				{
 					// Cost types are compared as strings. Rows with any other text, such as
 					// numeric-looking variants, are skipped.
-					if( item.costType == "2")
+					if( item.Type == "2")
 					{
-						int num = (int)item.num;
+						int num = (int)item.ValNum;
 						NeedMoneyValue.text = num.ToString();
 						MoneyValue.text = num.ToString();
-						StaticData.myUnionInfo.BaseMoney = num;
+						StaticData.unionData.WorshipPowelAdd = num;
 					}
 					
 					continue;
 				}
 				
-				if( item.Type == 1)
+				if( item.UWId == 1)
 				{
-					if( item.costType == "1")
+					if( item.Type == "1")
 					{
-						int num = (int)item.num;
+						int num = (int)item.ValNum;
 						BronzeValue.text = num.ToString();
-						StaticData.myUnionInfo.BaseHide = num;
+						StaticData.unionData.WorshipSilvel = num;
 					}
-					else if( item.costType == "2")
+					else if( item.Type == "2")
 					{
-						int num = (int)item.num;
+						int num = (int)item.ValNum;
 						GoldValue.text = num.ToString();
 						NeedGoldValue.text = num.ToString();
-						StaticData.myUnionInfo.BasePaper= num;
+						StaticData.unionData.WorshipMoneyPowelAdd= num;
 					}
 					
 					continue;
 				}
 				
-				if( item.Type == 2)
+				if( item.UWId == 2)
 				{
-					if( item.costType == "1")
+					if( item.Type == "1")
 					{
-						int num = (int)item.num;
+						int num = (int)item.ValNum;
 						ScrollValue.text = num.ToString();
-						StaticData.myUnionInfo.BaseBamboo = num;
+						StaticData.unionData.WorshipRubys = num;
 					}
-					else if( item.costType == "2")
+					else if( item.Type == "2")
 					{
-						int num = (int)item.num;
+						int num = (int)item.ValNum;
 						RubyValue.text = num.ToString();
 						NeedRubyValue.text = num.ToString();
-						StaticData.myUnionInfo.BaseCocoon = num;
+						StaticData.unionData.WorshipRubyPowelAdd = num;
 					}
 					
 					continue;
@@ -138,14 +138,14 @@ namespace UI
 		{
 			// The ruby tier is gated on a client-side flag. Without it, the player is offered a
 			// jump to the charge page instead.
-			if( StaticData.myUnionInfo.RubyEnough )
+			if( StaticData.unionData.CanWorship )
 			{
 				curWorShipType = 2;	
 				UnionData.WorshipToPlayer( WorShipId, 2, new HttpHandler(OnWorshipToPlayerCallBack));
 			}
 			else 
 			{
-				BoxManager.CreateMessageBoxWithCofirmAndCancelButton( string.Format( LanguageTools.GetText(4121), StaticData.myUnionInfo.VipLevel ), LanguageTools.GetText(4270)  , LanguageTools.GetText(4001), OnConfirmVipNotEnough);
+				BoxManager.CreateMessageBoxWithCofirmAndCancelButton( string.Format( LanguageTools.GetText(4121), StaticData.unionData.WorshipVipLimit ), LanguageTools.GetText(4270)  , LanguageTools.GetText(4001), OnConfirmVipNotEnough);
 			}
 		}
 		
@@ -168,7 +168,7 @@ namespace UI
 			{
 				// Counters are applied only after the server confirms the request. A failed
 				// request leaves curWorShipType set and the popup open.
-				StaticData.myUnionInfo.WorshipDone(curWorShipType);
+				StaticData.unionData.WorshipDone(curWorShipType);
 				curWorShipType = -1;
 				gameObject.SetActive(false);
 				

@@ -46,18 +46,18 @@ namespace UI
 			{
 				SCGetWorshipInfo msg = (SCGetWorshipInfo)pkt.Pro;
 				
-				StaticData.myUnionInfo.SetWorShipTimeInfo(msg);
+				StaticData.unionData.SetWorShipTimeInfo(msg);
 				Refresh();
 			}
 		}
 		
 		public void Refresh()
 		{
-			WorShipNum.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4233), StaticData.myUnionInfo.TodayTimes,StaticData.myUnionInfo.WorshipTimes);
-			MyWorshipNum.GetComponent<UILabel>().text = StaticData.myUnionInfo.RewardNum.ToString();
+			WorShipNum.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4233), StaticData.unionData.WorshipLeftCount,StaticData.unionData.WorshipMaxCount);
+			MyWorshipNum.GetComponent<UILabel>().text = StaticData.unionData.WorshipReward.ToString();
 			
 			// The claim button is shown only while there is a reward to collect.
-			if ( StaticData.myUnionInfo.RewardNum > 0)
+			if ( StaticData.unionData.WorshipReward > 0)
 			{
 				GetRewardButton.SetActive(true);
 			}
@@ -69,7 +69,7 @@ namespace UI
 		
 		public void OnGetRewardButtonClick()
 		{
-			if( StaticData.myUnionInfo.RewardNum > 0)
+			if( StaticData.unionData.WorshipReward > 0)
 			{
 				UnionData.AskWorshipReward(new HttpHandler(AskWorShipRewardCallBack));
 			}
@@ -85,8 +85,8 @@ namespace UI
 			{
 				// The amount is read before GetWorShipReward runs, because the count shown in the
 				// reward popup would otherwise be the post-claim value.
-				int num = StaticData.myUnionInfo.RewardNum;
-				StaticData.myUnionInfo.GetWorShipReward();
+				int num = StaticData.unionData.WorshipReward;
+				StaticData.unionData.GetWorShipReward();
 				Refresh();
 				
 				GetRewardWin.GetComponent<GetWorshipRewardWindow>().Show(num);

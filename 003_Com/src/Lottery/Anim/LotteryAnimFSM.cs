@@ -19,6 +19,8 @@ namespace Lottery.Anim
 		private List<GambleResult> finalResultList;
 		private int times;
 		public bool allUpdateComplete;
+		public GameObject curItem;
+		public bool isHeroItem;
 
 		private ResultAnimCtrl control;
 
@@ -121,24 +123,24 @@ namespace Lottery.Anim
 
 		public void ShowBottom()
 		{
-			control.BottomPanel.SetActive(true);
+			control.buttonPanel.SetActive(true);
 		}
 
 		public void EnableBtn()
 		{
-			control.ButtonAgain.isEnabled = true;
-			control.ButtonOut.isEnabled = true;
+			control.againButton.isEnabled = true;
+			control.closeButton.isEnabled = true;
 
 		}
 		public void DisableBtn()
 		{
-			control.ButtonAgain.isEnabled = false;
-			control.ButtonOut.isEnabled = false;
+			control.againButton.isEnabled = false;
+			control.closeButton.isEnabled = false;
 		}
 
 		public void HideBottom()
 		{
-			control.BottomPanel.SetActive(false);
+			control.buttonPanel.SetActive(false);
 		}
 		/// <summary>
 		/// 再抽一次

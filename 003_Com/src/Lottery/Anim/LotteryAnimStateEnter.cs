@@ -64,46 +64,46 @@ namespace Lottery.Anim
 			// as they are.
 			if (fsm.Data.maxGambleTimes == 1)
 			{
-				fsm.Control.Label_itemName.SetActive(true);
-				fsm.Control.Label_Price.SetActive(false);
+				fsm.Control.tapTip.SetActive(true);
+				fsm.Control.multiTip.SetActive(false);
 			}
 			else if(fsm.Data.maxGambleTimes ==2)
 			{
-				fsm.Control.Label_itemName.SetActive(false);
-				fsm.Control.Label_Price.SetActive(true);
+				fsm.Control.tapTip.SetActive(false);
+				fsm.Control.multiTip.SetActive(true);
 			}
 			if (fsm.Times == 1)
 			{
-				fsm.Control.labelCost.text = fsm.Data.fGambleCostGold.ToString();
+				fsm.Control.costLabel.text = fsm.Data.costN.ToString();
 			}
 			else
 			{
-				fsm.Control.labelCost.text = fsm.Data.costGold2.ToString();
+				fsm.Control.costLabel.text = fsm.Data.MoneyCostTenth.ToString();
 			}
-			fsm.Control.LabelMoneyName.text = LanguageTools.GetText(2406);
-			fsm.Control.LabelPayMoneyName.text = LanguageTools.GetText(2010);
+			fsm.Control.titleLabel.text = LanguageTools.GetText(2406);
+			fsm.Control.tipLabel.text = LanguageTools.GetText(2010);
 		}
 
 		private IEnumerator LoadAnimBox()
 		{
 			//必须先恢复
-			fsm.Control.parent.localScale = Vector3.one;
-			fsm.Control.parent.localPosition = Vector3.zero;
-			if (fsm.Control.parent.childCount > 0)
+			fsm.Control.boxRoot.localScale = Vector3.one;
+			fsm.Control.boxRoot.localPosition = Vector3.zero;
+			if (fsm.Control.boxRoot.childCount > 0)
 			{
-				for (int index = fsm.Control.parent.childCount - 1; index >= 0; --index)
+				for (int index = fsm.Control.boxRoot.childCount - 1; index >= 0; --index)
 				{
-					Object.Destroy(fsm.Control.parent.GetChild(index).gameObject);
+					Object.Destroy(fsm.Control.boxRoot.GetChild(index).gameObject);
 				}
 			}
 			Object folder = null;
 			// Ids 42 and 43 each have their own box animation, and every other id uses the default
 			// one. Only 42 and 43 get the raised position at normal scale.
-			if (fsm.Data.id == 42)
+			if (fsm.Data.boxTypeId == 42)
 			{
 				folder = Resources.Load("UI/Lottery/BoxAnim");
 			}
-			else if (fsm.Data.id == 43)
+			else if (fsm.Data.boxTypeId == 43)
 			{
 				folder = Resources.Load("UI/Lottery/BoxJinAnim");
 			}
@@ -112,8 +112,8 @@ namespace Lottery.Anim
 				folder = Resources.Load("UI/Lottery/HunxiaAnim");
 			}
 			fsm.animObject = Object.Instantiate(folder) as GameObject;
-			fsm.animObject.transform.parent = fsm.Control.parent;
-			if (fsm.Data.id == 42 || fsm.Data.id == 43)
+			fsm.animObject.transform.parent = fsm.Control.boxRoot;
+			if (fsm.Data.boxTypeId == 42 || fsm.Data.boxTypeId == 43)
 			{
 				fsm.animObject.transform.localScale = Vector3.one;
 				fsm.animObject.transform.localPosition = new Vector3(0, 100, 0);
@@ -136,9 +136,9 @@ namespace Lottery.Anim
 		{
 			System.DateTime start = System.DateTime.Now;
 
-			if (fsm.Control.TableItems.childCount > 0)
+			if (fsm.Control.itemRoot.childCount > 0)
 			{
-				for (int i = fsm.Control.TableItems.childCount - 1; i >= 0; --i)
+				for (int i = fsm.Control.itemRoot.childCount - 1; i >= 0; --i)
 				{
 					// Destroys items for about 33 ms per frame and then yields, so a long list
 					// does not stall a single frame.
@@ -147,7 +147,7 @@ namespace Lottery.Anim
 						yield return 1;
 						start = System.DateTime.Now;
 					}
-					Object.Destroy(fsm.Control.TableItems.GetChild(i).gameObject);
+					Object.Destroy(fsm.Control.itemRoot.GetChild(i).gameObject);
 				}
 			}
 			lastItemAnimComplete = true;
@@ -156,7 +156,7 @@ namespace Lottery.Anim
 		}
 		private void CheckVIPBG()
 		{
-			fsm.Control.vipEnter.SetActive(false);
+			fsm.Control.vipBackground.SetActive(false);
 		}
 	}
 }

@@ -59,8 +59,8 @@ namespace Lottery.Anim
 			//物品
 			if(item.ClassId == 2)
 			{
-				GameObject itemObj = GameObject.Instantiate(animFSM.resultCtrl.itemPrefab) as GameObject;
-				itemObj.transform.parent = animFSM.resultCtrl.itemRoot;
+				GameObject itemObj = GameObject.Instantiate(animFSM.Control.itemPrefab) as GameObject;
+				itemObj.transform.parent = animFSM.Control.itemRoot;
 				itemObj.transform.localPosition = startPosition;
 				itemObj.transform.localScale = startScale;
 				
@@ -79,13 +79,13 @@ namespace Lottery.Anim
 				if(item.heroSkills == null || item.hero == null)
 				{
 					isEat = true;
-					GameObject fragmentObj = GameObject.Instantiate(animFSM.resultCtrl.itemPrefab) as GameObject;
-					fragmentObj.transform.parent = animFSM.resultCtrl.itemRoot;
+					GameObject fragmentObj = GameObject.Instantiate(animFSM.Control.itemPrefab) as GameObject;
+					fragmentObj.transform.parent = animFSM.Control.itemRoot;
 					fragmentObj.transform.localPosition = startPosition;
 					fragmentObj.transform.localScale = startScale;
 					
 					UI.UIHero hero = UI.UIHero.GetHeroById(item.ObjId);
-					fragmentObj.GetComponent<UI.LotteryItemGet>().InitItem(hero.fragmentId,hero.fragmentNum);
+					fragmentObj.GetComponent<UI.LotteryItemGet>().InitItem(hero.shardId,hero.returnShardCount);
 					
 					animFSM.curItem = fragmentObj;
 					
@@ -94,8 +94,8 @@ namespace Lottery.Anim
 				else
 				{
 					isEat = false;
-					GameObject heroObj = GameObject.Instantiate(animFSM.resultCtrl.heroPrefab) as GameObject;
-					heroObj.transform.parent = animFSM.resultCtrl.itemRoot;
+					GameObject heroObj = GameObject.Instantiate(animFSM.Control.heroPrefab) as GameObject;
+					heroObj.transform.parent = animFSM.Control.itemRoot;
 					heroObj.transform.localPosition = startPosition;
 					heroObj.transform.localScale = startScale;
 					
@@ -110,7 +110,7 @@ namespace Lottery.Anim
 				// or as a full hero; the draw sequence waits here until the popup finishes.
 				isPaused = true;
 				newHeroObj = GameObject.Instantiate(Resources.Load("UI/Lottery/GetNewHero")) as GameObject;
-				newHeroObj.transform.parent = animFSM.resultCtrl.transform;
+				newHeroObj.transform.parent = animFSM.Control.transform;
 				newHeroObj.transform.localPosition = Vector3.zero;
 				newHeroObj.transform.localScale = Vector3.one;
 				// NotPause is the popup's finish callback; it clears the pause and destroys the

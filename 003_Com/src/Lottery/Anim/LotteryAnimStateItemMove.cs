@@ -135,9 +135,9 @@ namespace Lottery.Anim
 		{
 			//运送士兵
 
-			if(animFSM.boxData.boxId == 42 || animFSM.boxData.boxId == 43)
+			if(animFSM.Data.boxTypeId == 42 || animFSM.Data.boxTypeId == 43)
 			{
-				if(animFSM.drawCount == 1)
+				if(animFSM.Times == 1)
 				{
 					// A single draw lands in the centre rather than in the first grid slot.
 					targetPosition = singlePosition;
@@ -150,7 +150,7 @@ namespace Lottery.Anim
 				}
 			}
 			//天界召唤
-			else if(animFSM.boxData.boxId == 44)
+			else if(animFSM.Data.boxTypeId == 44)
 			{
 				// The ring box launches cards from the centre instead of from above; the field is
 				// overwritten, and the ring has only six slots.
@@ -166,8 +166,8 @@ namespace Lottery.Anim
 
 			if(itemGet != null)
 			{
-				itemGet.iconSprite.depth -= 20;
-				itemGet.frameSprite.depth -= 20;
+				itemGet.avatar.depth -= 20;
+				itemGet.frame.depth -= 20;
 				itemGet.countLabel.depth -= 20;
 				itemGet.soulStoneIcon.depth -= 20;
 				
@@ -175,8 +175,8 @@ namespace Lottery.Anim
 			}
 			else if(heroGet != null)
 			{
-				heroGet.iconSprite.depth -= 20;
-				heroGet.frameSprite.depth -= 20;
+				heroGet.avatar.depth -= 20;
+				heroGet.frame.depth -= 20;
 				
 				heroGet.HideName();
 			}
@@ -189,8 +189,8 @@ namespace Lottery.Anim
 			
 			if(itemGet != null)
 			{
-				itemGet.iconSprite.depth += 20;
-				itemGet.frameSprite.depth += 20;
+				itemGet.avatar.depth += 20;
+				itemGet.frame.depth += 20;
 				itemGet.countLabel.depth += 20;
 				itemGet.soulStoneIcon.depth += 20;
 				
@@ -198,8 +198,8 @@ namespace Lottery.Anim
 			}
 			else if(heroGet != null)
 			{
-				heroGet.iconSprite.depth += 20;
-				heroGet.frameSprite.depth += 20;
+				heroGet.avatar.depth += 20;
+				heroGet.frame.depth += 20;
 				
 				heroGet.ShowName();
 			}

@@ -49,9 +49,9 @@ namespace Lottery.Anim
 		{
 			animFSM = (LotteryAnimFSM)m_control;
 			
-			// The layout is picked once at construction, so boxData must already be set when the
+			// The layout is picked once at construction, so Data must already be set when the
 			// FSM builds its states.
-			if(animFSM.boxData.boxId == 42 || animFSM.boxData.boxId == 43)
+			if(animFSM.Data.boxTypeId == 42 || animFSM.Data.boxTypeId == 43)
 			{
 				startTime = normalStartTime;
 				duration = normalDuration;
@@ -82,11 +82,11 @@ namespace Lottery.Anim
 		{
 			elapsed = 0;
 			
-			animFSM.boxAnimObject.GetComponent<Animation>().Play();
+			animFSM.animObject.GetComponent<Animation>().Play();
 			
-			if(Battle.AudioManager.Instance.isSoundOn)
+			if(Battle.AudioManager.instance.audioEnable)
 			{
-				AudioSource.PlayClipAtPoint(animFSM.resultCtrl.openSound,Vector3.zero);
+				AudioSource.PlayClipAtPoint(animFSM.Control.openSound,Vector3.zero);
 			}
 			
 			base.Enter();	
@@ -103,8 +103,8 @@ namespace Lottery.Anim
 			{
 				float t = curve.Evaluate((elapsed-startTime)/duration);
 				
-				animFSM.resultCtrl.boxRoot.localScale = fromScale*(1-t) + toScale*t;
-				animFSM.resultCtrl.boxRoot.localPosition = fromPosition*(1-t) + toPosition*t;
+				animFSM.Control.boxRoot.localScale = fromScale*(1-t) + toScale*t;
+				animFSM.Control.boxRoot.localPosition = fromPosition*(1-t) + toPosition*t;
 			}
 		}
 		
@@ -112,8 +112,8 @@ namespace Lottery.Anim
 		{
 			// Forces the end pose, since a frame can jump past endTime without ever sampling t of
 			// 1.
-			animFSM.resultCtrl.boxRoot.localScale = toScale;
-			animFSM.resultCtrl.boxRoot.localPosition = toPosition;
+			animFSM.Control.boxRoot.localScale = toScale;
+			animFSM.Control.boxRoot.localPosition = toPosition;
 			
 
 			CheckVIPBG();
@@ -138,9 +138,9 @@ namespace Lottery.Anim
 		{
 			// Only box 44 turns on the premium background; it is enabled here as the box opening
 			// ends.
-			if(animFSM.boxData.boxId == 44)
+			if(animFSM.Data.boxTypeId == 44)
 			{
-				animFSM.resultCtrl.vipBackground.SetActive(true);
+				animFSM.Control.vipBackground.SetActive(true);
 			}
 		}
 	}

@@ -70,24 +70,24 @@ namespace Lottery.GetHero
 		//显示突破背景
 		public void ShowHadBG()
 		{
-			NewHeroUI.notBackground.SetActive(false);
-			NewHeroUI.hadBackground.SetActive(true);
+			NewHeroUI.tex_not.SetActive(false);
+			NewHeroUI.tex_had.SetActive(true);
 			NewHeroUI.animBackground.SetActive(false);
 		}
 		
 		//显示未突破背景
 		public void ShowNotBG()
 		{
-			NewHeroUI.notBackground.SetActive(true);
-			NewHeroUI.hadBackground.SetActive(false);
+			NewHeroUI.tex_not.SetActive(true);
+			NewHeroUI.tex_had.SetActive(false);
 			NewHeroUI.animBackground.SetActive(false);
 		}
 		
 		//显示主动画背景
 		public void ShowAnimBG()
 		{
-			NewHeroUI.notBackground.SetActive(false);
-			NewHeroUI.hadBackground.SetActive(false);
+			NewHeroUI.tex_not.SetActive(false);
+			NewHeroUI.tex_had.SetActive(false);
 			NewHeroUI.animBackground.SetActive(true);
 		}
 		

@@ -27,7 +27,7 @@ namespace Lottery.GetHero
 			
 			control.ShowAnimBG();
 			
-			newHeroUI.animRoot.SetActive(true);
+			newHeroUI.flash_root.SetActive(true);
 			
 			newHeroUI.tipLabel.gameObject.SetActive(false);
 			

@@ -39,7 +39,7 @@ namespace Lottery.GetHero
         {
             // Owned heroes go to the card-flip state with the duplicate label, new heroes to the
             // plain flip state.
-            if (Exe.isDuplication)
+            if (Exe.IsEat)
             {
                 return StateID.UI_LOTTERY_GETHERO_HAD;
             }
@@ -52,27 +52,27 @@ namespace Lottery.GetHero
         private void InitFlash()
         {
             // Only a new hero gets the walking animation; an owned one shows just the picture.
-            if (Exe.isDuplication == false)
+            if (Exe.IsEat == false)
             {
-                Exe.his.StartCoroutine(LoadHeroFlash());
+                Exe.NewHeroUI.StartCoroutine(LoadHeroFlash());
             }
         }
         private void InitPic()
         {
             // The picture starts at 1% scale; the next state sets its final scale and angle.
-            Exe.his.picWindow.transform.localScale = new Vector3(0.01f, 0.01f, 0.01f);
-            Exe.his.picWindow.Init((int)Exe.heroClassId, false);
-            Exe.his.picWindow.gameObject.SetActive(true);
+            Exe.NewHeroUI.picWindow.transform.localScale = new Vector3(0.01f, 0.01f, 0.01f);
+            Exe.NewHeroUI.picWindow.Init((int)Exe.HeroId, false);
+            Exe.NewHeroUI.picWindow.gameObject.SetActive(true);
         }
 
         private IEnumerator LoadHeroFlash()
         {
-            FightingAnimation fighting = Exe.his.flashGameObj.GetComponent<FightingAnimation>();
+            FightingAnimation fighting = Exe.NewHeroUI.flashGameObj.GetComponent<FightingAnimation>();
             if (fighting != null)
             {
                 List<string> names = new List<string>();
                 names.Add("xingzou");
-                fighting.LoadResource(Exe.heroData.HeadImageName, names);
+                fighting.LoadResource(Exe.Hero.modelName, names);
             }
             else
             {
@@ -85,11 +85,11 @@ namespace Lottery.GetHero
                 yield return null;
             }
 
-            while (Exe.his.flashGameObj.activeSelf == false)
+            while (Exe.NewHeroUI.flashGameObj.activeSelf == false)
             {
                 yield return null;
             }
-            Exe.his.flashGameObj.GetComponent<FightingAnimation>().Play("xingzou", true);
+            Exe.NewHeroUI.flashGameObj.GetComponent<FightingAnimation>().Play("xingzou", true);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Lottery.GetHero
             : base(SERIAL, exe)
         {
             Exe = (LGNHFSMControl)this.m_control;
-            Ui = Exe.his;
+            Ui = Exe.NewHeroUI;
         }
 
         /// <summary>

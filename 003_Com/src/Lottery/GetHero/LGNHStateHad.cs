@@ -29,7 +29,7 @@ namespace Lottery.GetHero
             : base(SERIAL, exe)
         {
             Exe = (LGNHFSMControl)this.m_control;
-            Ui = Exe.his;
+            Ui = Exe.NewHeroUI;
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Lottery.GetHero
         {
             Ui.hero_had.gameObject.SetActive(true);
             // The localized text may hold a literal "\n", which is turned into a real line break.
-            Ui.hero_had.text = string.Format(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_LIMIT), Exe.heroData.chip_name, Exe.heroData.chip_count).Replace("\\n", "\n");
+            Ui.hero_had.text = string.Format(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_LIMIT), UIEquipment.GetEquipById(Exe.Hero.shardId).Name, Exe.Hero.returnShardCount).Replace("\\n", "\n");
         }
     }
 }

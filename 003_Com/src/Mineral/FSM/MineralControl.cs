@@ -19,6 +19,10 @@ namespace Mineral.FSM
         public GameObject m_goMap;
         public int m_nSearchCost;
         public MineralLabelCtrl m_goLabel;
+        /// <summary>
+        /// The defender dialog opened from the map, if any.
+        /// </summary>
+        public GameObject checkBox;
 
         private GumuPage m_kGumuPage;
         public GumuPage gui_PAGE
@@ -63,7 +67,7 @@ namespace Mineral.FSM
         {
             m_preMap = null;
             // An empty mine list shows the search prompt instead of a map.
-            if (StaticData.sgMD.lsMInfo.Count > 0)
+            if (StaticData.gumuData.lsMInfo.Count > 0)
             {
                 gui_PAGE.m_goBeginSearchPower.SetActive(false);
                 gui_PAGE.m_goNoMinimalMine.SetActive(false);
@@ -86,11 +90,11 @@ namespace Mineral.FSM
             {
                 bool bHas = false;
                 MineralMap map = m_preMap.GetComponent<MineralMap>();
-                foreach (MineralInfo mi in StaticData.sgMD.lsMInfo)
+                foreach (MineralInfo mi in StaticData.gumuData.lsMInfo)
                 {
                     // Mines are matched by PMId, not by list position, since a refresh may reorder
                     // them.
-                    if (mi.PMId == map.m_kMI.PMId)
+                    if (mi.PMId == map.mine.PMId)
                     {
                         map.RefreshMap(mi);
                         bHas = true;
@@ -101,7 +105,7 @@ namespace Mineral.FSM
                 {
                     GameObject.Destroy(m_preMap);
                     m_preMap = null;
-                    if (StaticData.sgMD.lsMInfo.Count > 0)
+                    if (StaticData.gumuData.lsMInfo.Count > 0)
                     {
                         gui_PAGE.m_goBeginSearchPower.SetActive(false);
                         gui_PAGE.m_goNoMinimalMine.SetActive(false);
@@ -129,9 +133,9 @@ namespace Mineral.FSM
             if (m_preMap != null)
             {
                 MineralMap map = m_preMap.GetComponent<MineralMap>();
-                foreach (MineralInfo mi in StaticData.sgMD.lsMInfo)
+                foreach (MineralInfo mi in StaticData.gumuData.lsMInfo)
                 {
-                    if (mi.PMId == map.m_kMI.PMId)
+                    if (mi.PMId == map.mine.PMId)
                     {
                         map.RefreshMap(mi);
                         Debug.Log("Gumu RefreshMineralMap Cur!");
@@ -148,7 +152,7 @@ namespace Mineral.FSM
         private void ShowSearchOrFirstMap()
         {
             Debug.Log("Gumu ShowSearchOrFirstMap");
-            int nCount = StaticData.sgMD.lsMInfo.Count;
+            int nCount = StaticData.gumuData.lsMInfo.Count;
             if(m_preMap != null)
             {
                 GameObject.Destroy(m_preMap);
@@ -156,26 +160,26 @@ namespace Mineral.FSM
             }
             for (int i = 0; i < nCount; i++)
             {
-                if (StaticData.sgMD.lsMInfo[i].pmt == MineralInfo.MineralType.Search)
+                if (StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search)
                 {
                     m_nMIndex = i;
-                    m_preMap = CreateMineralMap(StaticData.sgMD.lsMInfo[i]);
+                    m_preMap = CreateMineralMap(StaticData.gumuData.lsMInfo[i]);
                     break;
                 }
             }
-            if (m_preMap == null && StaticData.sgMD.lsMInfo.Count > 0)
+            if (m_preMap == null && StaticData.gumuData.lsMInfo.Count > 0)
             {
                 m_nMIndex = 0;
-                m_preMap = CreateMineralMap(StaticData.sgMD.lsMInfo[0]);
+                m_preMap = CreateMineralMap(StaticData.gumuData.lsMInfo[0]);
             }
             // Only reached with an empty list, where all three mine labels are hidden as well.
             if (m_preMap == null)
             {
                 gui_PAGE.m_goBeginSearchPower.SetActive(true);
                 gui_PAGE.m_goNoMinimalMine.SetActive(true);
-                gui_PAGE.m_goFullLabel.gameObject.SetActive(false);
-                gui_PAGE.m_goNpcLabel.gameObject.SetActive(false);
-                gui_PAGE.m_goMineLabel.gameObject.SetActive(false);
+                gui_PAGE.myPlayer.gameObject.SetActive(false);
+                gui_PAGE.enemyPlayer.gameObject.SetActive(false);
+                gui_PAGE.minePlayer.gameObject.SetActive(false);
             }
             ShowArrow();
             if (m_goLabel != null && m_goLabel.gameObject.activeSelf)
@@ -190,17 +194,17 @@ namespace Mineral.FSM
         /// </summary>
         public void ShowArrow()
         {
-            int nMaxIndex = StaticData.sgMD.lsMInfo.Count - 1;
+            int nMaxIndex = StaticData.gumuData.lsMInfo.Count - 1;
             int nNow = m_nMIndex;
-            gui_PAGE.m_goArrowLeft.SetActive(true);
-            gui_PAGE.m_goArrowRight.SetActive(true);
+            gui_PAGE.turnLeftBtn.SetActive(true);
+            gui_PAGE.turnRightBtn.SetActive(true);
             if (nNow <= 0)
             {
-                gui_PAGE.m_goArrowLeft.SetActive(false);
+                gui_PAGE.turnLeftBtn.SetActive(false);
             }
             if (nNow >= nMaxIndex)
             {
-                gui_PAGE.m_goArrowRight.SetActive(false);
+                gui_PAGE.turnRightBtn.SetActive(false);
             }
         }
 

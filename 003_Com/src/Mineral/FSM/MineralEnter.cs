@@ -41,12 +41,12 @@ namespace Mineral.FSM
         {
             m_bGetData = false;
             m_bDone = false;
-            StaticData.sgvip = DictVIPDataBlo.GetMineralMaxCountByVip(StaticData.sgMP.npVip);
+            StaticData.MineralMaxCount = DictVIPDataBlo.GetMineralMaxCountByVip(StaticData.userData.VipLevel);
             // Cost is looked up for the next search, one past the count made so far.
-            m_kMM.m_nSearchCost = DictSearchCostBlo.GetCostByCurCount(StaticData.sgMI + 1);
+            m_kMM.m_nSearchCost = DictSearchCostBlo.GetCostByCurCount(StaticData.searchMineralCount + 1);
             // With cached data the screen is shown at once and corrected after the reply; without
             // it the full screen is built after the reply.
-            if (StaticData.sgMD == null)
+            if (StaticData.gumuData == null)
             {
                 m_getDataFail = true;
             }
@@ -85,13 +85,13 @@ namespace Mineral.FSM
             if (result)
             {
                 SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.Pro;
-                if (StaticData.sgMD == null)
+                if (StaticData.gumuData == null)
                 {
-                    StaticData.sgMD = new GumuData(scp);
+                    StaticData.gumuData = new GumuData(scp);
                 }
                 else
                 {
-                    StaticData.sgMD.Refresh(scp);
+                    StaticData.gumuData.Refresh(scp);
                 }
                 if (scp.hasDefendPower == 1)
                 {

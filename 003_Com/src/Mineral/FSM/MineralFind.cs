@@ -57,16 +57,16 @@ namespace Mineral.FSM
             mineralProgress = 0.0f;
             F_AnimTime = 0f;
             m_guiP.m_goNoMinimalMine.SetActive(true);
-            m_guiP.m_goSearachAnim.SetActive(false);
+            m_guiP.searchBtn.SetActive(false);
             // Clears the found list before sending, so results of a previous search are not shown
             // with this one.
-            StaticData.sgMD.lsSearchMInfo.Clear();
+            StaticData.gumuData.lsSearchMInfo.Clear();
             Search();
         }
 
         public override void Exit()
         {
-            m_guiP.m_goSearachAnim.SetActive(true);
+            m_guiP.searchBtn.SetActive(true);
             m_kMM.RefreshUIAfterSearch();
         }
 
@@ -110,22 +110,22 @@ namespace Mineral.FSM
             if (result)
             {
                 SCSearchMineral scp = (SCSearchMineral)packet.Pro;
-                for (int i = 0; i < StaticData.sgMD.lsMInfo.Count; i++)
+                for (int i = 0; i < StaticData.gumuData.lsMInfo.Count; i++)
                 {
-                    if(StaticData.sgMD.lsMInfo[i].pmt == MineralInfo.MineralType.Search)
+                    if(StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search)
                     {
-                        StaticData.sgMD.lsMInfo.RemoveAt(i);
+                        StaticData.gumuData.lsMInfo.RemoveAt(i);
                         break;
                     }
                 }
                 MineralInfo mi = new MineralInfo(scp.searchInfo);
-                StaticData.sgMD.lsMInfo.Add(mi);
-                StaticData.sgMD.ReSort();
+                StaticData.gumuData.lsMInfo.Add(mi);
+                StaticData.gumuData.ReSort();
                 // Money and search count are changed locally only after the server accepts, and
                 // the next cost is recalculated from the new count.
-                StaticData.sgMP.SubMoney(m_kMM.m_nSearchCost);
-                StaticData.sgMI++;
-                m_kMM.m_nSearchCost = DictSearchCostBlo.GetCostByCurCount(StaticData.sgMI + 1);
+                StaticData.userData.SubMoney(m_kMM.m_nSearchCost);
+                StaticData.searchMineralCount++;
+                m_kMM.m_nSearchCost = DictSearchCostBlo.GetCostByCurCount(StaticData.searchMineralCount + 1);
                 Debug.Log("State: " + m_stateID + " Cost money");
                 mineralGetFinish = true;
             }

@@ -51,9 +51,9 @@ namespace Mineral.FSM
             // A higher target index slides the new map in from the right and the old one out to
             // the left.
             m_bIsLeft = m_nOldIndex < m_nNewIndex;
-            if(m_nNewIndex >= 0 && m_nNewIndex < StaticData.sgMD.lsMInfo.Count)
+            if(m_nNewIndex >= 0 && m_nNewIndex < StaticData.gumuData.lsMInfo.Count)
             {
-                m_goPreNew = m_kMM.CreateMineralMap(StaticData.sgMD.lsMInfo[m_nNewIndex]);
+                m_goPreNew = m_kMM.CreateMineralMap(StaticData.gumuData.lsMInfo[m_nNewIndex]);
                 if (m_bIsLeft)
                 {
                     m_goPreNew.transform.localPosition = rightV;

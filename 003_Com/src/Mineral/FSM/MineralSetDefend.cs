@@ -38,7 +38,7 @@ namespace Mineral.FSM
             IsGetDataFromSocket = false;
             // The selection page sets this flag; clearing it first prevents a stale flag from
             // triggering an early refresh.
-            StaticData.sgMD.bNeedReFreshMine = false;
+            StaticData.gumuData.bNeedReFreshMine = false;
             PageManager.GetInstance().OpenPage("MineralSelectDefends", string.Empty);
         }
 
@@ -46,7 +46,7 @@ namespace Mineral.FSM
         {
             if (!IsGetDataFromSocket)
             {
-                if (StaticData.sgMD.bNeedReFreshMine)
+                if (StaticData.gumuData.bNeedReFreshMine)
                 {
                     AskMineralData();
                     IsGetDataFromSocket = true;
@@ -75,13 +75,13 @@ namespace Mineral.FSM
             if (result)
             {
                 SCAskPlayerMineralList scp = (SCAskPlayerMineralList)packet.Pro;
-                if (StaticData.sgMD == null)
+                if (StaticData.gumuData == null)
                 {
-                    StaticData.sgMD = new GumuData(scp);
+                    StaticData.gumuData = new GumuData(scp);
                 }
                 else
                 {
-                    StaticData.sgMD.Refresh(scp);
+                    StaticData.gumuData.Refresh(scp);
                 }
             }
             // Set even on failure, so the state always returns to waiting once the request is

@@ -30,13 +30,13 @@ namespace Mineral.FSM
 
         public override StateID CheckTransitions()
         {
-            if (StaticData.sgMD.IsSelectHeroDone)
+            if (StaticData.gumuData.IsSelectHeroDone)
             {
                 // After the first attack on a mine, the flow goes straight to setting defenders
                 // once, then clears the flag.
-                if (GumuPage.gui_DATA.bIsFirstTimeVisit)
+                if (GumuPage.selectMine.bIsFirstTimeVisit)
                 {
-                    GumuPage.gui_DATA.bIsFirstTimeVisit = false;
+                    GumuPage.selectMine.bIsFirstTimeVisit = false;
                     return StateID.UI_MINERAL_DEFEND;
                 }
                 else
@@ -52,7 +52,7 @@ namespace Mineral.FSM
         {
             base.Enter();
             nToWhere = Next.NONE;
-            StaticData.sgMD.IsSelectHeroDone = false;
+            StaticData.gumuData.IsSelectHeroDone = false;
             PageManager.GetInstance().OpenPage("MineralSelectAttacks", string.Empty);
             Object.Destroy(m_kMM.m_goMap);
         }
@@ -60,7 +60,7 @@ namespace Mineral.FSM
         public override void Exit()
         {
             Debug.Log("MineralToBattle Exit!");
-            StaticData.sgMD.IsSelectHeroDone = false;
+            StaticData.gumuData.IsSelectHeroDone = false;
         }
     }
 }

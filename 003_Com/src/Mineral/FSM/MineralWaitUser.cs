@@ -59,26 +59,26 @@ namespace Mineral.FSM
                 return StateID.UI_MINERAL_DEFEND;
             }
 
-            if (m_guiP.m_bShowHistory)
+            if (m_guiP.isBattlehistory)
             {
                 // All page flags are cleared on any transition so a second click pressed in the
                 // meantime does not trigger again.
                 ResetSwitch();
                 return StateID.UI_MINERAL_HISTORY;
             }
-            if (m_guiP.m_bShowSearch)
+            if (m_guiP.isSearch)
             {
                 ResetSwitch();
                 return StateID.UI_MINERAL_FIND;
             }
-            if (m_guiP.m_bLeftArrow)
+            if (m_guiP.isTurnLeft)
             {
                 ResetSwitch();
                 // Only the target index is set here; MineralMove checks that it is in range.
                 m_kMM.m_nND = m_kMM.m_nMIndex - 1;
                 return StateID.UI_MINERAL_MOVE;
             }
-            if (m_guiP.m_bRightArrow)
+            if (m_guiP.isTurnRight)
             {
                 ResetSwitch();
                 m_kMM.m_nND = m_kMM.m_nMIndex + 1;
@@ -89,15 +89,15 @@ namespace Mineral.FSM
 
         private void ResetSwitch()
         {
-            m_guiP.m_bShowHistory = false;
-            m_guiP.m_bShowSearch = false;
-            m_guiP.m_bLeftArrow = false;
-            m_guiP.m_bRightArrow = false;
+            m_guiP.isBattlehistory = false;
+            m_guiP.isSearch = false;
+            m_guiP.isTurnLeft = false;
+            m_guiP.isTurnRight = false;
         }
 
         public override void Enter()
         {
-            m_guiP.m_goSearachAnim.SetActive(true);
+            m_guiP.searchBtn.SetActive(true);
             ShowLabel();
             m_kMM.RefreshMineralMap();
             m_kMM.ShowArrow();
@@ -138,10 +138,10 @@ namespace Mineral.FSM
                 m_fDt -= 1;
             }
             float vv = animationCurve.Evaluate(m_fDt);
-            if (m_guiP.m_goArrowLeft.activeSelf)
-                m_guiP.m_goArrowLeft.transform.localPosition = (1.0f - vv) * leftPos_To + vv * leftPos_From;
-            if (m_guiP.m_goArrowRight.activeSelf)
-                m_guiP.m_goArrowRight.transform.localPosition = (1.0f - vv) * rightPos_From + vv * rightPos_To;
+            if (m_guiP.turnLeftBtn.activeSelf)
+                m_guiP.turnLeftBtn.transform.localPosition = (1.0f - vv) * leftPos_To + vv * leftPos_From;
+            if (m_guiP.turnRightBtn.activeSelf)
+                m_guiP.turnRightBtn.transform.localPosition = (1.0f - vv) * rightPos_From + vv * rightPos_To;
         }
 
         public void GotoBattleBefore()
@@ -156,42 +156,42 @@ namespace Mineral.FSM
 
         private void HideArrow()
         {
-            m_guiP.m_goArrowLeft.SetActive(false);
-            m_guiP.m_goArrowRight.SetActive(false);
+            m_guiP.turnLeftBtn.SetActive(false);
+            m_guiP.turnRightBtn.SetActive(false);
         }
 
         private void ShowLabel()
         {
             int nNow = m_kMM.m_nMIndex;
-            m_guiP.m_goFullLabel.gameObject.SetActive(false);
-            m_guiP.m_goNpcLabel.gameObject.SetActive(false);
-            m_guiP.m_goMineLabel.gameObject.SetActive(false);
+            m_guiP.myPlayer.gameObject.SetActive(false);
+            m_guiP.enemyPlayer.gameObject.SetActive(false);
+            m_guiP.minePlayer.gameObject.SetActive(false);
             // A negative index is not caught here; the guard covers only an empty list or an index
             // past the end.
-            if (StaticData.sgMD.lsMInfo.Count <= 0 || nNow >= StaticData.sgMD.lsMInfo.Count)
+            if (StaticData.gumuData.lsMInfo.Count <= 0 || nNow >= StaticData.gumuData.lsMInfo.Count)
             {
                 return;
             }
-            MineralInfo mi = StaticData.sgMD.lsMInfo[nNow];
+            MineralInfo mi = StaticData.gumuData.lsMInfo[nNow];
             // Defend-type mines use the full label, NPC mines the NPC label and others the player
             // label; m_goLabel follows the choice.
-            if (mi.pmt == MineralInfo.MineralType.Defend)
+            if (mi.MineType == MineralInfo.MineralType.Defend)
             {
-                m_guiP.m_goFullLabel.gameObject.SetActive(true);
-                m_guiP.m_goFullLabel.InitMineLabel(mi);
-                m_kMM.m_goLabel = m_guiP.m_goFullLabel;
+                m_guiP.myPlayer.gameObject.SetActive(true);
+                m_guiP.myPlayer.InitMineLabel(mi);
+                m_kMM.m_goLabel = m_guiP.myPlayer;
             }
             else if (mi.isNpc)
             {
-                m_guiP.m_goNpcLabel.gameObject.SetActive(true);
-                m_guiP.m_goNpcLabel.InitNpcLabel(mi);
-                m_kMM.m_goLabel = m_guiP.m_goNpcLabel;
+                m_guiP.enemyPlayer.gameObject.SetActive(true);
+                m_guiP.enemyPlayer.InitNpcLabel(mi);
+                m_kMM.m_goLabel = m_guiP.enemyPlayer;
             }
             else
             {
-                m_guiP.m_goMineLabel.gameObject.SetActive(true);
-                m_guiP.m_goMineLabel.InitPlayerLabel(mi);
-                m_kMM.m_goLabel = m_guiP.m_goMineLabel;
+                m_guiP.minePlayer.gameObject.SetActive(true);
+                m_guiP.minePlayer.InitPlayerLabel(mi);
+                m_kMM.m_goLabel = m_guiP.minePlayer;
             }
         }
 
@@ -200,17 +200,17 @@ namespace Mineral.FSM
         private void UpdateMineralInfo()
         {
             bool bNeedRefresh = false;
-            for (int i = 0; i < StaticData.sgMD.lsMInfo.Count; i++)
+            for (int i = 0; i < StaticData.gumuData.lsMInfo.Count; i++)
             {
                 // The && terms bind before ||: a Defend mine that has a defender, or a Search mine
                 // whose time has ended.
-                if (StaticData.sgMD.lsMInfo[i].pmt == MineralInfo.MineralType.Defend && !StaticData.sgMD.lsMInfo[i].NoDefender()
-                    || StaticData.sgMD.lsMInfo[i].pmt == MineralInfo.MineralType.Search && StaticData.sgMD.lsMInfo[i].isMineTimeEnd)
+                if (StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Defend && !StaticData.gumuData.lsMInfo[i].NoDefender()
+                    || StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search && StaticData.gumuData.lsMInfo[i].isMineTimeEnd)
                 {
-                    if (StaticData.sgMD.lsMInfo[i].stm < ServerTimerTool.maxTime)
+                    if (StaticData.gumuData.lsMInfo[i].protectTime < ServerTimerTool.ServerTime)
                     {
                         bNeedRefresh = true;
-                        StaticData.sgMD.lsMInfo.RemoveAt(i);
+                        StaticData.gumuData.lsMInfo.RemoveAt(i);
                         // Steps back after RemoveAt so the element shifted into slot i is not
                         // skipped.
                         i--;

@@ -44,6 +44,33 @@ namespace Com.Cyvenex.H1.Dao {
 			model.ResourceName = query.GetString("ResourceName");
 			model.SkillAudio = query.GetString("SkillAudio");
 			model.SkillImage = query.GetString("SkillImage");
+			model.Calculatetype = query.GetInteger("Calculatetype");
+			model.Descid = query.GetInteger("Descid");
+			model.Damageformula = query.GetString("Damageformula");
+			model.Critcompensate = (float)query.GetDouble("Critcompensate");
+			model.Passivedamageadd = (float)query.GetDouble("Passivedamageadd");
+			model.Mana = (float)query.GetDouble("Mana");
+			model.Manaspeed = (float)query.GetDouble("Manaspeed");
+			model.Skill_type = query.GetInteger("Skill_type");
+			model.Waitend = query.GetInteger("Waitend") != 0;
+			model.Flag = query.GetInteger("Flag") != 0;
+			model.Remark = query.GetString("Remark");
+			model.Memo = query.GetString("Memo");
+			model.type = query.GetString("type");
+			model.maxLevel = query.GetInteger("maxLevel");
+			model.spCost = query.GetInteger("spCost");
+			model.triggerRate = query.GetDouble("triggerRate");
+			model.plusFactor = query.GetDouble("plusFactor");
+			model.percentFactor = query.GetDouble("percentFactor");
+			model.valueTypeFlag = query.GetInteger("valueTypeFlag");
+			model.lForce = query.GetDouble("lForce");
+			model.durationTurn = query.GetDouble("durationTurn");
+			model.cd = query.GetDouble("cd");
+			model.enable = query.GetInteger("enable") != 0;
+			model.isSelfOnly = query.GetInteger("isSelfOnly") != 0;
+			model.probability = query.GetDouble("probability");
+			model.chooseParam = query.GetString("chooseParam");
+			model.buttonLabel = query.GetString("buttonLabel");
 
 			return model;
 		}
@@ -58,7 +85,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictHeroSkill model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT HSId,SCId,HeroId,SkillName,SkillDesc,SkillSeq,AnimationTime,ReleaseTime,CDTime,BeforeCDTime,AfterCDTime,StartCDTime,SelectTargetRange,HeroAnimation,LessThanHeroLevel,DefaultFightExp,GrowUpFightExp,ReleaseWeight,PauseStartTime,PauseEndTime,HQId,ReplaceNormalAttack,CanBeSilence,ResourceName,SkillAudio,SkillImage FROM Dict_Hero_Skill WHERE HSId=@HSId");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT HSId,SCId,HeroId,SkillName,SkillDesc,SkillSeq,AnimationTime,ReleaseTime,CDTime,BeforeCDTime,AfterCDTime,StartCDTime,SelectTargetRange,HeroAnimation,LessThanHeroLevel,DefaultFightExp,GrowUpFightExp,ReleaseWeight,PauseStartTime,PauseEndTime,HQId,ReplaceNormalAttack,CanBeSilence,ResourceName,SkillAudio,SkillImage,Calculatetype,Descid,Damageformula,Critcompensate,Passivedamageadd,Mana,Manaspeed,Skill_type,Waitend,Flag,Remark,Memo,type,maxLevel,spCost,triggerRate,plusFactor,percentFactor,valueTypeFlag,lForce,durationTurn,cd,enable,isSelfOnly,probability,chooseParam,buttonLabel FROM Dict_Hero_Skill WHERE HSId=@HSId");
 			query.Bind("@HSId", HSId);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -89,7 +116,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkill>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSId,SCId,HeroId,SkillName,SkillDesc,SkillSeq,AnimationTime,ReleaseTime,CDTime,BeforeCDTime,AfterCDTime,StartCDTime,SelectTargetRange,HeroAnimation,LessThanHeroLevel,DefaultFightExp,GrowUpFightExp,ReleaseWeight,PauseStartTime,PauseEndTime,HQId,ReplaceNormalAttack,CanBeSilence,ResourceName,SkillAudio,SkillImage FROM Dict_Hero_Skill";
+			string sql = "SELECT HSId,SCId,HeroId,SkillName,SkillDesc,SkillSeq,AnimationTime,ReleaseTime,CDTime,BeforeCDTime,AfterCDTime,StartCDTime,SelectTargetRange,HeroAnimation,LessThanHeroLevel,DefaultFightExp,GrowUpFightExp,ReleaseWeight,PauseStartTime,PauseEndTime,HQId,ReplaceNormalAttack,CanBeSilence,ResourceName,SkillAudio,SkillImage,Calculatetype,Descid,Damageformula,Critcompensate,Passivedamageadd,Mana,Manaspeed,Skill_type,Waitend,Flag,Remark,Memo,type,maxLevel,spCost,triggerRate,plusFactor,percentFactor,valueTypeFlag,lForce,durationTurn,cd,enable,isSelfOnly,probability,chooseParam,buttonLabel FROM Dict_Hero_Skill";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -27,6 +27,9 @@ namespace Com.Cyvenex.H1.Dao {
 			model.DefaultNum = (float)query.GetDouble("DefaultNum");
 			model.GrowUpNum = (float)query.GetDouble("GrowUpNum");
 			model.ValType = query.GetString("ValType");
+			model.bonePath = (float)query.GetDouble("bonePath");
+			model.offsetTime = (float)query.GetDouble("offsetTime");
+			model.posType = query.GetString("posType");
 
 			return model;
 		}
@@ -50,7 +53,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkillExport>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSEId,HSId,STId,HSSTId,HSRId,SEId,DefaultNum,GrowUpNum,ValType FROM Dict_Hero_Skill_Export";
+			string sql = "SELECT HSEId,HSId,STId,HSSTId,HSRId,SEId,DefaultNum,GrowUpNum,ValType,bonePath,offsetTime,posType FROM Dict_Hero_Skill_Export";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -24,6 +24,9 @@ namespace Com.Cyvenex.H1.Dao {
 			model.LevelDesc = query.GetString("LevelDesc");
 			model.MustHitLevel = query.GetInteger("MustHitLevel");
 			model.CostGold = query.GetInteger("CostGold");
+			model.sp = query.GetInteger("sp");
+			model.EffectValue = (float)query.GetDouble("EffectValue");
+			model.GrowValue = (float)query.GetDouble("GrowValue");
 
 			return model;
 		}
@@ -47,7 +50,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkillLevel>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSLId,HSId,Level,LevelDesc,MustHitLevel,CostGold FROM Dict_Hero_Skill_Level";
+			string sql = "SELECT HSLId,HSId,Level,LevelDesc,MustHitLevel,CostGold,sp,EffectValue,GrowValue FROM Dict_Hero_Skill_Level";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

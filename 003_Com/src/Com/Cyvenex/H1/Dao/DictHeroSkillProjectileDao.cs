@@ -30,6 +30,8 @@ namespace Com.Cyvenex.H1.Dao {
 			model.PCId = query.GetInteger("PCId");
 			model.HSRId = query.GetInteger("HSRId");
 			model.CollideExportAddition = (float)query.GetDouble("CollideExportAddition");
+			model.Destroyid = query.GetInteger("Destroyid");
+			model.Endtimerdelay = (float)query.GetDouble("Endtimerdelay");
 
 			return model;
 		}
@@ -53,7 +55,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkillProjectile>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSPId,Speed,CollideRadius,CollideNum,ProjectileDefaultX,ProjectileDefaultY,TargetX,TargetY,PTId,PCId,HSRId,CollideExportAddition FROM Dict_Hero_Skill_Projectile";
+			string sql = "SELECT HSPId,Speed,CollideRadius,CollideNum,ProjectileDefaultX,ProjectileDefaultY,TargetX,TargetY,PTId,PCId,HSRId,CollideExportAddition,Destroyid,Endtimerdelay FROM Dict_Hero_Skill_Projectile";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

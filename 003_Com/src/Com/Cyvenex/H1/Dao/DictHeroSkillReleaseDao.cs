@@ -36,6 +36,12 @@ namespace Com.Cyvenex.H1.Dao {
 			model.BoomRadius = (float)query.GetDouble("BoomRadius");
 			model.BeHitAudio = query.GetString("BeHitAudio");
 			model.AttackAudio = query.GetString("AttackAudio");
+			model.cellType = query.GetInteger("cellType");
+			model.languageID = query.GetString("languageID");
+			model.fontRetentionTime = query.GetString("fontRetentionTime");
+			model.actionTime = (float)query.GetDouble("actionTime");
+			model.actionGap = (float)query.GetDouble("actionGap");
+			model.multiCasting = query.GetInteger("multiCasting");
 
 			return model;
 		}
@@ -59,7 +65,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkillRelease>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSRId,HSId,ReleaseTime,NeedSkillLevel,SelfSOId,TargetSOId,IsBreak,ProjectileARId,TerrainARId,BeHitARId,SBALId,BuffHitPercent,BuffHitPercentCorrect,EffectDistance,EffectRange,BoomRadius,BeHitAudio,AttackAudio FROM Dict_Hero_Skill_Release";
+			string sql = "SELECT HSRId,HSId,ReleaseTime,NeedSkillLevel,SelfSOId,TargetSOId,IsBreak,ProjectileARId,TerrainARId,BeHitARId,SBALId,BuffHitPercent,BuffHitPercentCorrect,EffectDistance,EffectRange,BoomRadius,BeHitAudio,AttackAudio,cellType,languageID,fontRetentionTime,actionTime,actionGap,multiCasting FROM Dict_Hero_Skill_Release";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

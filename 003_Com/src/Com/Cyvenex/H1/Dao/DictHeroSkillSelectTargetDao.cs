@@ -26,6 +26,7 @@ namespace Com.Cyvenex.H1.Dao {
 			model.ValType = query.GetString("ValType");
 			model.IsMaster = query.GetInteger("IsMaster") != 0;
 			model.TargetNum = query.GetInteger("TargetNum");
+			model.needTarget = query.GetInteger("needTarget") != 0;
 
 			return model;
 		}
@@ -40,7 +41,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictHeroSkillSelectTarget model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT HSSTId,HSRId,STId,SSTId,SelectNum,ValType,IsMaster,TargetNum FROM Dict_Hero_Skill_Select_Target WHERE HSSTId=@HSSTId");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT HSSTId,HSRId,STId,SSTId,SelectNum,ValType,IsMaster,TargetNum,needTarget FROM Dict_Hero_Skill_Select_Target WHERE HSSTId=@HSSTId");
 			query.Bind("@HSSTId", HSSTId);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -71,7 +72,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictHeroSkillSelectTarget>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT HSSTId,HSRId,STId,SSTId,SelectNum,ValType,IsMaster,TargetNum FROM Dict_Hero_Skill_Select_Target";
+			string sql = "SELECT HSSTId,HSRId,STId,SSTId,SelectNum,ValType,IsMaster,TargetNum,needTarget FROM Dict_Hero_Skill_Select_Target";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

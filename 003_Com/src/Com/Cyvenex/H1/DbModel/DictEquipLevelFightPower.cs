@@ -38,5 +38,20 @@ namespace Com.Cyvenex.H1.DbModel
             get { return fightPower; }
             set { fightPower = value; }
         }
+
+        public int gnt
+        {
+            get { return goodsId; }
+        }
+
+        public int ࣆ
+        {
+            get { return levelId; }
+        }
+
+        public Nullable<float> ࡏ
+        {
+            get { return fightPower; }
+        }
     }
 }

@@ -199,5 +199,135 @@ namespace Com.Cyvenex.H1.DbModel
             get { return deadVoiceName; }
             set { deadVoiceName = value; }
         }
+
+        public Nullable<double> gpt
+        {
+            get { return speed; }
+        }
+
+        public Nullable<double> ࠋ
+        {
+            get { return height; }
+        }
+
+        public Nullable<double> gpu
+        {
+            get { return halfWidth; }
+        }
+
+        public int ࡘ
+        {
+            get { return heroId; }
+        }
+
+        public string gpi
+        {
+            get { return heroName; }
+        }
+
+        public int ࠨ
+        {
+            get { return careerId; }
+        }
+
+        public string gpv
+        {
+            get { return resourceName; }
+        }
+
+        public string ࠎ
+        {
+            get { return heroSex; }
+        }
+
+        public string gpx
+        {
+            get { return resourceName; }
+        }
+
+        public string gpr
+        {
+            get { return resourceName; }
+        }
+
+        public string gpq
+        {
+            get { return resourceName; }
+        }
+
+        public int ࠁ
+        {
+            get { return starGoodsId; }
+        }
+
+        public int gps
+        {
+            get { return battlePos; }
+        }
+
+        public int ࡎ
+        {
+            get { return battlePosWeight; }
+        }
+
+        public int ࢀ
+        {
+            get { return defaultStarId; }
+        }
+
+        public Nullable<int> gpp
+        {
+            get { return goldNum; }
+        }
+
+        public float gpj
+        {
+            get { return defaultSTR; }
+        }
+
+        public float gpl
+        {
+            get { return defaultINT; }
+        }
+
+        public float gpk
+        {
+            get { return defaultAGI; }
+        }
+
+        public float gpm
+        {
+            get { return defaultPhyATK; }
+        }
+
+        public float gpn
+        {
+            get { return defaultMagATK; }
+        }
+
+        public float ࢨ
+        {
+            get { return defaultPhyDEF; }
+        }
+
+        public float ࡏ
+        {
+            get { return defaultMagDEF; }
+        }
+
+        public float gpo
+        {
+            get { return defaultHP; }
+        }
+
+        public float ࢷ
+        {
+            get { return defaultPhyCrit; }
+        }
+
+        public Nullable<int> gpw
+        {
+            get { return typeClassId; }
+        }
     }
 }

@@ -38,5 +38,20 @@ namespace Com.Cyvenex.H1.DbModel
             get { return fightPower; }
             set { fightPower = value; }
         }
+
+        public Nullable<int> gqd
+        {
+            get { return heroId; }
+        }
+
+        public Nullable<int> ࡖ
+        {
+            get { return hqId; }
+        }
+
+        public Nullable<double> gqe
+        {
+            get { return fightPower; }
+        }
     }
 }

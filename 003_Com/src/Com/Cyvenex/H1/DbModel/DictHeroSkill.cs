@@ -34,6 +34,18 @@ namespace Com.Cyvenex.H1.DbModel
         private string resourceName;
         private string skillAudio;
         private string skillImage;
+        private int calculatetype;
+        private int descid;
+        private string damageformula;
+        private float critcompensate;
+        private float passivedamageadd;
+        private float mana;
+        private float manaspeed;
+        private int skill_type;
+        private Nullable<bool> waitend;
+        private Nullable<bool> flag;
+        private string remark;
+        private string memo;
 
         public DictHeroSkill() { }
 
@@ -191,6 +203,114 @@ namespace Com.Cyvenex.H1.DbModel
         {
             get { return skillImage; }
             set { skillImage = value; }
+        }
+
+        public int Calculatetype
+        {
+            get { return calculatetype; }
+            set { calculatetype = value; }
+        }
+
+        public int Descid
+        {
+            get { return descid; }
+            set { descid = value; }
+        }
+
+        public string Damageformula
+        {
+            get { return damageformula; }
+            set { damageformula = value; }
+        }
+
+        public float Critcompensate
+        {
+            get { return critcompensate; }
+            set { critcompensate = value; }
+        }
+
+        public float Passivedamageadd
+        {
+            get { return passivedamageadd; }
+            set { passivedamageadd = value; }
+        }
+
+        public float Mana
+        {
+            get { return mana; }
+            set { mana = value; }
+        }
+
+        public float Manaspeed
+        {
+            get { return manaspeed; }
+            set { manaspeed = value; }
+        }
+
+        public int Skill_type
+        {
+            get { return skill_type; }
+            set { skill_type = value; }
+        }
+
+        public Nullable<bool> Waitend
+        {
+            get { return waitend; }
+            set { waitend = value; }
+        }
+
+        public Nullable<bool> Flag
+        {
+            get { return flag; }
+            set { flag = value; }
+        }
+
+        public string Remark
+        {
+            get { return remark; }
+            set { remark = value; }
+        }
+
+        public string Memo
+        {
+            get { return memo; }
+            set { memo = value; }
+        }
+
+        public string type { get; set; }
+        public int maxLevel { get; set; }
+        public int spCost { get; set; }
+        public double triggerRate { get; set; }
+        public double plusFactor { get; set; }
+        public double percentFactor { get; set; }
+        public int valueTypeFlag { get; set; }
+        public double lForce { get; set; }
+        public double durationTurn { get; set; }
+        public double cd { get; set; }
+        public Nullable<bool> enable { get; set; }
+        public Nullable<bool> isSelfOnly { get; set; }
+        public double probability { get; set; }
+        public string chooseParam { get; set; }
+        public string buttonLabel { get; set; }
+
+        public int ࡉ
+        {
+            get { return skillSeq; }
+        }
+
+        public int ࣇ
+        {
+            get { return hsId; }
+        }
+
+        public int ࡼ
+        {
+            get { return defaultFightExp; }
+        }
+
+        public int gqo
+        {
+            get { return growUpFightExp; }
         }
     }
 }

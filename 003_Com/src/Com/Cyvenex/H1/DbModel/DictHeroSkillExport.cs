@@ -73,5 +73,9 @@ namespace Com.Cyvenex.H1.DbModel
             get { return valType; }
             set { valType = value; }
         }
+
+        public float bonePath { get; set; }
+        public float offsetTime { get; set; }
+        public string posType { get; set; }
     }
 }

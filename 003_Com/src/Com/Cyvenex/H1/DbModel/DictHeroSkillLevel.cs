@@ -14,6 +14,8 @@ namespace Com.Cyvenex.H1.DbModel
         private string levelDesc;
         private int mustHitLevel;
         private int costGold;
+        private float effectValue;
+        private float growValue;
 
         public DictHeroSkillLevel() { }
 
@@ -52,5 +54,19 @@ namespace Com.Cyvenex.H1.DbModel
             get { return costGold; }
             set { costGold = value; }
         }
+
+        public float EffectValue
+        {
+            get { return effectValue; }
+            set { effectValue = value; }
+        }
+
+        public float GrowValue
+        {
+            get { return growValue; }
+            set { growValue = value; }
+        }
+
+        public int sp { get; set; }
     }
 }

@@ -20,6 +20,8 @@ namespace Com.Cyvenex.H1.DbModel
         private int pcId;
         private int hsrId;
         private float collideExportAddition;
+        private int destroyid;
+        private float endtimerdelay;
 
         public DictHeroSkillProjectile() { }
 
@@ -93,6 +95,18 @@ namespace Com.Cyvenex.H1.DbModel
         {
             get { return collideExportAddition; }
             set { collideExportAddition = value; }
+        }
+
+        public int Destroyid
+        {
+            get { return destroyid; }
+            set { destroyid = value; }
+        }
+
+        public float Endtimerdelay
+        {
+            get { return endtimerdelay; }
+            set { endtimerdelay = value; }
         }
     }
 }

@@ -136,5 +136,12 @@ namespace Com.Cyvenex.H1.DbModel
             get { return attackAudio; }
             set { attackAudio = value; }
         }
+
+        public int cellType { get; set; }
+        public string languageID { get; set; }
+        public string fontRetentionTime { get; set; }
+        public float actionTime { get; set; }
+        public float actionGap { get; set; }
+        public int multiCasting { get; set; }
     }
 }

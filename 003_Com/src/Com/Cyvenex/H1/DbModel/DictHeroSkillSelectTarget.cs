@@ -66,5 +66,7 @@ namespace Com.Cyvenex.H1.DbModel
             get { return targetNum; }
             set { targetNum = value; }
         }
+
+        public bool needTarget { get; set; }
     }
 }

@@ -38,5 +38,20 @@ namespace Com.Cyvenex.H1.DbModel
             get { return fightPower; }
             set { fightPower = value; }
         }
+
+        public int ࠃ
+        {
+            get { return starId; }
+        }
+
+        public int ࡹ
+        {
+            get { return levelId; }
+        }
+
+        public Nullable<int> ࢲ
+        {
+            get { return fightPower; }
+        }
     }
 }

@@ -38,5 +38,10 @@ namespace Com.Cyvenex.H1.DbModel
             get { return needPlayerLevel; }
             set { needPlayerLevel = value; }
         }
+
+        public int gsx
+        {
+            get { return levelExp; }
+        }
     }
 }

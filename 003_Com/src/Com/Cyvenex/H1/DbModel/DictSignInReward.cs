@@ -87,5 +87,29 @@ namespace Com.Cyvenex.H1.DbModel
             get { return dayNum; }
             set { dayNum = value; }
         }
+
+        private float eveNum;
+
+        public float EveNum
+        {
+            get { return eveNum; }
+            set { eveNum = value; }
+        }
+
+        private string isShare;
+
+        public string IsShare
+        {
+            get { return isShare; }
+            set { isShare = value; }
+        }
+
+        private int _isSignIn;
+
+        public int isSignIn
+        {
+            get { return _isSignIn; }
+            set { _isSignIn = value; }
+        }
     }
 }

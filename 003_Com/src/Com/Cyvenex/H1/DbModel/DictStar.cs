@@ -45,5 +45,20 @@ namespace Com.Cyvenex.H1.DbModel
             get { return returnSPNum; }
             set { returnSPNum = value; }
         }
+
+        public int ࢹ
+        {
+            get { return starId; }
+        }
+
+        public int ࢁ
+        {
+            get { return starExp; }
+        }
+
+        public int ࡪ
+        {
+            get { return returnSPNum; }
+        }
     }
 }

@@ -270,5 +270,37 @@ namespace Com.Cyvenex.H1.DbModel
             get { return version; }
             set { version = value; }
         }
+
+        private string _rewards;
+
+        public string rewards
+        {
+            get { return _rewards; }
+            set { _rewards = value; }
+        }
+
+        private int gold;
+
+        public int Gold
+        {
+            get { return gold; }
+            set { gold = value; }
+        }
+
+        private int vit;
+
+        public int Vit
+        {
+            get { return vit; }
+            set { vit = value; }
+        }
+
+        private string fallGoods;
+
+        public string FallGoods
+        {
+            get { return fallGoods; }
+            set { fallGoods = value; }
+        }
     }
 }

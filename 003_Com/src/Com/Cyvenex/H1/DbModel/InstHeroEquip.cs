@@ -173,5 +173,15 @@ namespace Com.Cyvenex.H1.DbModel
             get { return version; }
             set { version = value; }
         }
+
+        public int gza
+        {
+            get { return heroId; }
+        }
+
+        public int ࢷ
+        {
+            get { return equipLocation; }
+        }
     }
 }

@@ -118,5 +118,15 @@ namespace Com.Cyvenex.H1.DbModel
             get { return version; }
             set { version = value; }
         }
+
+        public Nullable<int> ࠀ
+        {
+            get { return (Nullable<int>)heroId; }
+        }
+
+        public Nullable<int> gze
+        {
+            get { return hsId; }
+        }
     }
 }

@@ -470,5 +470,23 @@ namespace Com.Cyvenex.H1.DbModel
 			get { return lastRequstTime; }
 			set { lastRequstTime = value; }
 		}
+
+		// Read by UserData.SetData; the server's player record has no such field, so it keeps its
+		// default.
+		private string promotionCode;
+
+		public string PromotionCode
+		{
+			get { return promotionCode; }
+			set { promotionCode = value; }
+		}
+
+		private long fightPower;
+
+		public long FightPower
+		{
+			get { return fightPower; }
+			set { fightPower = value; }
+		}
 	}
 }

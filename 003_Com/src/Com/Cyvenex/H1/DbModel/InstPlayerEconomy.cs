@@ -177,5 +177,23 @@ namespace Com.Cyvenex.H1.DbModel
             get { return version; }
             set { version = value; }
         }
+
+        // Read by UserData.SetData; the server's economy record has no such fields, so they keep
+        // their defaults.
+        private string puzzleRecord;
+
+        public string PuzzleRecord
+        {
+            get { return puzzleRecord; }
+            set { puzzleRecord = value; }
+        }
+
+        private int activityLevel;
+
+        public int ActivityLevel
+        {
+            get { return activityLevel; }
+            set { activityLevel = value; }
+        }
     }
 }

@@ -174,5 +174,39 @@ namespace Com.Cyvenex.H1.DbModel
             get { return version; }
             set { version = value; }
         }
+
+        public int ࢼ
+        {
+            get { return levelId; }
+        }
+
+        public int ࢇ
+        {
+            get { return hqId; }
+        }
+
+        public int hbj
+        {
+            get { return startId; }
+        }
+
+        public int hbk
+        {
+            get { return currentExp; }
+        }
+
+        public long hbh
+        {
+            get { return id; }
+        }
+
+        public int hbi
+        {
+            get { return heroId; }
+        }
+
+        // Read by StaticData.InitInstHeroData; the server's hero record has no lock state, so it
+        // keeps its default.
+        public int LockState { get; set; }
     }
 }

@@ -161,5 +161,13 @@ set { version = value; }
         get { return valType; }
         set { valType = value; }
     }
+
+    private int finishedTime;
+
+    public int FinishedTime
+    {
+        get { return finishedTime; }
+        set { finishedTime = value; }
+    }
 }
 }

@@ -125,5 +125,13 @@ set { version = value; }
         get { return curUnionNum; }
         set { curUnionNum = value; }
     }
+
+    private int chairmanPId;
+
+    public int ChairmanPId
+    {
+        get { return chairmanPId; }
+        set { chairmanPId = value; }
+    }
 }
 }

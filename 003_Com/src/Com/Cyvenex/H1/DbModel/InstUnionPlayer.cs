@@ -86,5 +86,13 @@ set { version = value; }
         get { return leaveTime; }
         set { leaveTime = value; }
     }
+
+    private long manageTime;
+
+    public long ManageTime
+    {
+        get { return manageTime; }
+        set { manageTime = value; }
+    }
 }
 }

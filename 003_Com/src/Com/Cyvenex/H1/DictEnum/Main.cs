@@ -116,7 +116,8 @@ namespace UI
         EXP_WATER,
         ENCHANTING,
         ONLY_SELL,
-        EQUIPMENT
+        EQUIPMENT,
+        ANY
     }
     public enum GoodsCategory
     {

@@ -184,7 +184,7 @@ namespace Com.Cyvenex.H1.Login
                 if (zone.ZoneId == iZone)
                 {
                     LoginManager.Instance.m_selectZone = zone;
-                    Debug.Log("ZNSelectServer: " + zone.ZoneId + " path: " + zone.DBPath);
+                    Debug.Log("ZNSelectServer: " + zone.ZoneId + " key: " + zone.ZoneKey);
                     break;
                 }
             }
@@ -216,7 +216,7 @@ namespace Com.Cyvenex.H1.Login
                 Resources.UnloadAsset(texture.mainTexture);
             }
             // isDistributive of 0 goes straight to battle; any other value opens the UI.
-            if (StaticData.configManager.HCT_GeneralConfigDB_Data.ResFile.isDistributive == 0)
+            if (StaticData.userData.UserGuide.Action.Id == (int)global::UI.ActionGuide.FIRST_INTO_GAME)
             {
                 ManagerController.instance.LoginToBattle();
             }

@@ -16,14 +16,14 @@ using Com.Cyvenex.H1.DbModel;
 			string colorString = string.Empty;
 			// An unavailable server shows grey whatever its other flags are. Recommended is
 			// checked before full.
-			if (data.Available)
+			if (data.IsRunning)
 			{
-				if (data.Recommended)
+				if (data.IsNew)
 				{
 					colorString = "[32850a]";
 					ServerStateInfo.text = colorString + LanguageTools.GetText(2902);
 				}
-				else if(data.IsFull)
+				else if(data.IsHot)
 				{
 					colorString = "[ff0000]";
 					ServerStateInfo.text = colorString + LanguageTools.GetText(2903);

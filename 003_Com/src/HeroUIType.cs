@@ -1,0 +1,7 @@
+/// <summary>
+/// Mode of a hero picking screen.
+/// </summary>
+public enum HeroUIType
+{
+	none,
+}

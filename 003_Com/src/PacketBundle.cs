@@ -59,8 +59,8 @@ public class PacketBundle
 		} else {
 			var playerNumber = ByteWriteInt (NetManager.instance.pNumber);
 			var curCTime = ByteWriteLong (NetManager.instance.curTime);
-			// The ASCII strings are copied with fixed lengths of 16, 6 and 16 bytes; a shorter
-			// string makes BlockCopy throw, and a longer one is cut off.
+			// The ASCII strings fill fixed fields of 16, 6 and 16 bytes; a longer one is cut off, a
+			// shorter version is padded with zeros.
 			var devID = ByteWriteString (NetManager.instance.uID);
 			var rKey = ByteWriteString (NetManager.instance.funcName);
 			var rVer = ByteWriteString (NetManager.instance.h1Ver);
@@ -73,7 +73,7 @@ public class PacketBundle
 			Buffer.BlockCopy (curCTime, 0, body, 12, 8);
 			Buffer.BlockCopy (devID, 0, body, 20, 16);
 			Buffer.BlockCopy (rKey, 0, body, 36, 6);
-			Buffer.BlockCopy (rVer, 0, body, 42, 16);
+			Buffer.BlockCopy (rVer, 0, body, 42, Math.Min (rVer.Length, 16));
 			Buffer.BlockCopy (msgBody, 0, body, 58, msgBody.Length);
 		}
 

@@ -41,8 +41,8 @@ namespace Com.Cyvenex.H1.Blo
             IList<DictBoxCost> dictBoxCostList = DictBoxCostDao.GetList(whereSql, string.Empty);
             if (dictBoxCostList.Count > 0)
             {
-                // Returns the ClassId of the first matching row; 0 also stands for a missing row.
-                return dictBoxCostList[0].ClassId;
+                // Returns the PropId of the first matching row; 0 also stands for a missing row.
+                return dictBoxCostList[0].PropId;
             }
             else
             {

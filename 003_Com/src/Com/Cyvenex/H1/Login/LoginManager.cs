@@ -23,7 +23,7 @@ namespace Com.Cyvenex.H1.Login
         public static LoginData data = new LoginData();
 
         public bool ZoneListLoaded;
-        public List<DbModel.ConfigZone> m_onlineZoneList;
+        public List<DbModel.ConfigZone> m_onlineZoneList = new List<DbModel.ConfigZone>();
         public DbModel.ConfigZone m_selectZone;
 
         public static LoginManager Instance

@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Reflection;
+using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.Login;
+using UI;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests.Login
+{
+	public class LoginTests : IDisposable
+	{
+		private readonly string url = global::StaticData.checkUrl;
+		private readonly string archive = Path.Combine(Resources.root, "DB", "H1.zip");
+		private readonly FakeServer server = new FakeServer();
+
+		public LoginTests()
+		{
+			string data = TestWorld.Reset();
+			// A fresh start of the program: no account store yet.
+			typeof(LoginManager).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			LoginManager.Instance.Reset();
+			LoginManager.SaveLastLoginServerID(12);
+			// The bundled DB/H1 archive, made here from the shipped schema and the rows the game data needs.
+			TestWorld.StaticData(@"
+				INSERT INTO Dict_VIP_Level VALUES (1, 0, 10, 'V0'), (2, 1, 100, 'V1');
+				INSERT INTO Dict_Player_Level VALUES (1, 1, 1, 100, 60, 1, 1);");
+			File.Delete(archive);
+			using (ZipArchive zip = ZipFile.Open(archive, ZipArchiveMode.Create))
+			{
+				zip.CreateEntryFromFile(Path.Combine(data, "H1"), "H1");
+			}
+			File.Delete(Path.Combine(data, "H1"));
+			server.Answer(10162, req => new SCGameVersion { currentVer = "1.8.2.0.4", downloadData = "", sqliteUrl = "", appUrl = "" });
+			server.Answer(10002, req => new SCAskZoneList { zoneInfos = { new ConfigZone { ZoneId = 11, ZoneName = "East" }, new ConfigZone { ZoneId = 12, ZoneName = "West" } } });
+			global::StaticData.checkUrl = server.url;
+		}
+
+		public void Dispose()
+		{
+			global::StaticData.checkUrl = url;
+			File.Delete(archive);
+			server.Dispose();
+		}
+
+		// The login scene starts, unpacks the bundled database and asks the guest for the login type.
+		private LoginMain StartLogin()
+		{
+			GameObject scene = UnityEngine.Object.Instantiate(Resources.Load("Scene/Login")) as GameObject;
+			LoginMain main = scene.GetComponentInChildren<LoginMain>();
+			TestWorld.RunUntil(() => main.m_LoginTypeUI.activeSelf);
+			return main;
+		}
+
+		// A guest on this device taps quick login; the saved server is selected from the zone list, begin
+		// game asks for the player on that zone with the device key, the game data loads (its sign-in
+		// request carries the player's header) and the town opens.
+		[Fact]
+		public void GuestLoginBeginsTheGameOnTheSavedZoneWithTheDeviceKeyAndOpensTheTown()
+		{
+			server.Answer(10010, req => new SCBeginGame { playerBaseInfo = new InstPlayer { PId = 42, VLId = 1, PLId = 1 }, playerEconomy = new InstPlayerEconomy(), union = new UnionInfo(), guide = new InstPlayerUserGuide { ActionId = -1 } });
+			server.Answer(10066, req => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
+			LoginMain main = StartLogin();
+
+			main.m_LoginTypeUI.transform.Find("QuickLogin").GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+			Assert.Equal("West", main.UIServerAddress.text);
+			main.m_MianUI.transform.Find("BeginGame").GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => PageManager.GetInstance() != null);
+
+			CSBeginGame begin = (CSBeginGame)Assert.Single(server.Requests(10010));
+			Assert.Equal(12, begin.zoneId);
+			Assert.Equal(LoginManager.DeviceKey(), begin.deviceKey);
+			Assert.Equal(-1L, begin.platformUserId);
+			Assert.Equal("1.8.2.0.4", begin.versionNum);
+			Assert.Single(server.Requests(10066));
+			Assert.Equal("Town", PageManager.GetInstance().currentPageObject.name);
+			Assert.True(main == null);
+		}
+
+		// A zone list refused with an error reply: the server's message shows, the state's handler is
+		// told the request failed and shows its retry box, whose OK asks for the list again.
+		[Fact]
+		public void ARefusedZoneListShowsTheServersMessageAndTheRetryBoxWhoseOkAsksAgain()
+		{
+			server.Answer(10002, req => server.Requests(10002).Count == 1
+				? new ErrorMessage { code = "e0201", msg = "Busy" }
+				: (object)new SCAskZoneList { zoneInfos = { new ConfigZone { ZoneId = 12, ZoneName = "West" } } });
+			LoginMain main = StartLogin();
+			Transform camera = GameObject.Find("Camera").transform;
+
+			main.m_LoginTypeUI.transform.Find("QuickLogin").GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => camera.GetComponentInChildren<MessageBoxDelegateCtrl>() != null);
+			Assert.Equal("Busy", camera.GetComponentInChildren<MessageBoxController>().mContent.text);
+			MessageBoxDelegateCtrl retry = camera.GetComponentInChildren<MessageBoxDelegateCtrl>();
+			Assert.Equal(LanguageTools.GetText(2805), retry.mContent.text);
+			retry.mClick.GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+
+			Assert.Equal(2, server.Requests(10002).Count);
+			Assert.Equal("West", main.UIServerAddress.text);
+		}
+	}
+}

@@ -1000,8 +1000,6 @@ public static class StaticData
             UIMail mail = new UIMail(instMail);
             allMail.Add((int)instMail.PMId, mail);
         }
-
-        DataMessageTool.AddHandler(DataMessage.ASK_MAIL, UIMail.AskMail);
     }
 
     public static void InitMailAnnex(List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> annexs)

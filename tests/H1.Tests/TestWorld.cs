@@ -31,11 +31,11 @@ namespace H1.Tests
 		}
 
 		// Runs engine frames (with a moment for the loopback server between them) until done() holds.
-		public static void RunUntil(Func<bool> done, int maxFrames = 400)
+		public static void RunUntil(Func<bool> done, int maxFrames = 400, float frameSeconds = 0.05f)
 		{
 			for (int frame = 0; frame < maxFrames && !done(); frame++)
 			{
-				Engine.Step(0.05f);
+				Engine.Step(frameSeconds);
 				System.Threading.Thread.Sleep(2);
 			}
 			Assert.True(done(), "the condition did not hold within " + maxFrames + " frames");

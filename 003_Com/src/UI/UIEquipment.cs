@@ -194,7 +194,7 @@ namespace UI
 
         public void InitByGoods(InstPlayerGoods data)
         {
-            count = data.num;
+            count = data.StackNum;
             GenerateTime = data.LastGetTime;
             
         }

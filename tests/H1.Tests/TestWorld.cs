@@ -22,6 +22,7 @@ namespace H1.Tests
 			{
 			}
 			CacheManager.Clear();
+			TickKit.isSwitchOn = false;
 			// The program registers its message handlers once per run; each test is a new run.
 			((System.Collections.IDictionary)typeof(DataMessageTool).GetField("_messages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
 			string dir = Path.Combine(Path.GetTempPath(), "h1tests", Guid.NewGuid().ToString("N"));

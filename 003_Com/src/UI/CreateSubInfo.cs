@@ -52,9 +52,9 @@ namespace UI
         public void OnCreateConfirmButtonClick()
         {
             string name = inputName.GetComponent<UIInput>().value;
-            // The chosen emblem id is carried in the tag button's GameObject name, so a
-            // non-numeric name throws here.
-            int icon = Convert.ToInt32(tagBtn.name);
+            // The chosen emblem id is carried in the icon's GameObject name (GroupHeadChoseWindow
+            // writes it there), so a non-numeric name throws here.
+            int icon = Convert.ToInt32(iconTexture.name);
             int channelType = 2;
             int lvLimit = UnionData.UnionLevelLimit;
             // The notice is sent empty and the channel type is fixed at 2; the level limit comes

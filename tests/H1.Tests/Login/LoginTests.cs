@@ -80,6 +80,38 @@ namespace H1.Tests.Login
 			Assert.True(main == null);
 		}
 
+		// The back key (pressed and let go) is ignored while logging in; in the town it opens the exit
+		// prompt under the camera, whose confirm quits the game.
+		[Fact]
+		public void BackKeyInTheTownAsksToExitAndConfirmQuitsTheGame()
+		{
+			server.Answer(10010, req => new SCBeginGame { playerBaseInfo = new InstPlayer { PId = 42, VLId = 1, PLId = 1 }, playerEconomy = new InstPlayerEconomy(), union = new UnionInfo(), guide = new InstPlayerUserGuide { ActionId = -1 } });
+			server.Answer(10066, req => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
+			LoginMain main = StartLogin();
+			Transform camera = GameObject.Find("Camera").transform;
+			PressBack();
+			Assert.Null(camera.GetComponentInChildren<ExitConfirmWindow>());
+
+			main.m_LoginTypeUI.transform.Find("QuickLogin").GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+			main.m_MianUI.transform.Find("BeginGame").GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => PageManager.GetInstance() != null);
+			PressBack();
+			ExitConfirmWindow exit = camera.GetComponentInChildren<ExitConfirmWindow>();
+			TestWorld.RunUntil(() => exit.contentLabel.text == LanguageTools.GetText(4021));
+			exit.transform.Find("Confirm").GetComponent<UIButton>().OnClick();
+
+			Assert.True(Application.isQuitRequested);
+		}
+
+		private static void PressBack()
+		{
+			Input.PressKey(KeyCode.Escape);
+			Engine.Step(0.05f);
+			Input.ReleaseKey(KeyCode.Escape);
+			Engine.Step(0.05f);
+		}
+
 		// A zone list refused with an error reply: the server's message shows, the state's handler is
 		// told the request failed and shows its retry box, whose OK asks for the list again.
 		[Fact]

@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Linq;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Login;
 using UI;
 using UnityEngine;
 using Xunit;
@@ -23,22 +21,7 @@ namespace H1.Tests.Screens
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
 				INSERT INTO Dict_Task VALUES (101, 2, 'First blood', '0', 1, 0, 1, 'Win a battle'), (102, 2, 'Collector', '0', 2, 0, 1, 'Own a hero');
 				INSERT INTO Dict_Task_Reward VALUES (1, 101, 0, 0, 0, 3, 500, 'int'), (2, 101, 0, 0, 0, 2, 20, 'int');");
-			server.Answer(10066, r => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
-			new GameObject("Camera");
-			// The transport as the login starts it (LoginLogic.ENInitNet with no address) and the
-			// request header after login (Login2Begin.SetNetPostData).
-			global::StaticData.checkUrl = server.url;
-			NetManager.instance.InitHttp(global::StaticData.checkUrl);
-			NetManager.instance.uID = LoginManager.DeviceKey();
-			NetManager.instance.h1Ver = "1.8.1.0.4.000000";
-			SCBeginGame begin = new SCBeginGame { guide = new InstPlayerUserGuide(), union = new UnionInfo() };
-			begin.playerBaseInfo = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10, VLId = 1 };
-			begin.playerEconomy = new InstPlayerEconomy { Gold = 1000 };
-			IEnumerator init = global::StaticData.AsycInitBaseData(begin);
-			while (init.MoveNext())
-			{
-			}
-			ManagerController.instance.LoginToUI();
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000 });
 			new GameObject("Net").AddComponent<NetTickIns>();
 		}
 

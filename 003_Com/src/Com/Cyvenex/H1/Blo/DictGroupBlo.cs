@@ -33,10 +33,10 @@ namespace Com.Cyvenex.H1.Blo
 
 
 		/// <summary>
-		/// Gets the U rids by UI.
+		/// Gets the manager rights (UMIds) of a union role.
 		/// </summary>
-		/// <returns>The U rids by UI.</returns>
-		/// <param name="UId">U identifier.</param>
+		/// <returns>The UMIds of the role.</returns>
+		/// <param name="UId">The role's URId.</param>
 		public static List<int> GetHaveRoles(int UId)
 		{
 			var list=DictUnionRoleManagerDao.GetList(string.Empty,string.Empty)as List<DictUnionRoleManager>;
@@ -44,11 +44,11 @@ namespace Com.Cyvenex.H1.Blo
 			List<int> lstIds=new List<int>();
 			foreach(var item in list)
 			{
-				// UMId is compared only after a null check; a matching row's URId is read through
-				// Value, so a null URId on such a row throws.
-				if(item.UMId!=null && item.UMId==UId)
+				// URId is compared only after a null check; a matching row's UMId is read through
+				// Value, so a null UMId on such a row throws.
+				if(item.URId!=null && item.URId==UId)
 				{
-					lstIds.Add(item.URId.Value);
+					lstIds.Add(item.UMId.Value);
 				}
 			}
 			return lstIds;

@@ -1,0 +1,117 @@
+using System;
+using Com.Cyvenex.H1.Communication;
+using UI;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests.Screens
+{
+	// The union page (jobs 46 and 48), opened on the page manager after the game's data is loaded
+	// from a begin-game reply, with the transport pumped by NetTickIns.
+	public class UnionTests : IDisposable
+	{
+		private const int Emblem = 601;
+		private readonly FakeServer server = new FakeServer();
+
+		public UnionTests()
+		{
+			TestWorld.Reset();
+			TestWorld.StaticData($@"
+				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
+				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
+				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 92, 5, 'int');
+				INSERT INTO Dict_Goods VALUES ({Emblem}, 8, 'Wolf', 1, 0, '', 0, 1, 1, 0, 'wolf', 0);
+				INSERT INTO Dict_Union_Role VALUES (1, 'Leader', 'LEADER'), (3, 'Member', 'MEMBER');
+				INSERT INTO Dict_Union_Role_Manager VALUES (1, 1, 0), (2, 1, 5), (3, 3, 1);");
+		}
+
+		public void Dispose()
+		{
+			UnionData.CreateUnionCost = 0;
+			server.Dispose();
+		}
+
+		private Transform Open()
+		{
+			PageManager.GetInstance().OpenPage("GroupPage", string.Empty);
+			new GameObject("Net").AddComponent<NetTickIns>();
+			return PageManager.GetInstance().currentPageObject.transform;
+		}
+
+		private static void Click(Transform page, string path)
+		{
+			page.Find(path).gameObject.SendMessage("OnClick");
+		}
+
+		[Fact]
+		public void CreatingAUnionWithAChosenEmblemMakesThePlayerItsLeaderAndPaysTheCost()
+		{
+			// Nothing in the program sets the cost; the game's configuration would.
+			UnionData.CreateUnionCost = 300;
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000, Ruby = 1000 });
+			server.Answer(10166, r => new SCCreateUnion
+			{
+				unionShow = new UnionShow
+				{
+					union = new InstUnion { UId = 77, UnionName = "Wolves", UnionIcon = Emblem, UAId = 2, LimitLev = 1000, CurUnionNum = 1 },
+					info = { new UnionPlayerInfo { player = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10 }, unionPlayer = new InstUnionPlayer { PId = 1, UId = 77, URId = 1 } } }
+				}
+			});
+			Transform page = Open();
+			CreateSubInfo create = page.Find("PartIn/Create").GetComponent<CreateSubInfo>();
+
+			// Not in a union: the page shows the join list; the create tab shows the cost.
+			TestWorld.RunUntil(() => page.Find("PartIn/CreateTab/Label").GetComponent<UILabel>().text != string.Empty);
+			Assert.False(page.Find("Content").gameObject.activeSelf);
+			Click(page, "PartIn/CreateTab");
+			TestWorld.RunUntil(() => create.money.GetComponent<UILabel>().text == "300");
+			create.inputName.GetComponent<UIInput>().value = "Wolves";
+			Click(page, "PartIn/Create/TagBtn");
+			GroupHeadChoseWindow chooser = page.Find("HeadChose").GetComponent<GroupHeadChoseWindow>();
+			chooser.gameObject.SendMessage("OnIconClick", Assert.Single(chooser.simpleGrid.childList));
+			Click(page, "PartIn/Create/Confirm");
+			TestWorld.RunUntil(() => global::StaticData.unionData.InMyUnion);
+
+			CSCreateUnion sent = (CSCreateUnion)Assert.Single(server.Requests(10166));
+			Assert.Equal(new object[] { "Wolves", Emblem }, new object[] { sent.unionName, sent.unionIcon });
+			Assert.Equal(1000 - 300, global::StaticData.userData.Ruby);
+			Assert.Equal(new object[] { 77L, "Wolves" }, new object[] { global::StaticData.unionData.MyUnion.UnionId, global::StaticData.unionData.MyUnion.UnionName });
+			// The leader's rights are those of role 1.
+			Assert.Equal(new[] { 0, 5 }, global::StaticData.unionData.UnionBuildingLevel);
+			// The page now shows the union with its one member.
+			Assert.True(page.Find("Content").gameObject.activeSelf);
+			Assert.False(page.Find("PartIn").gameObject.activeSelf);
+			Assert.Equal("Wolves", page.Find("Content/Title").GetComponent<UILabel>().text);
+			MemberListItem member = Assert.Single(page.Find("Content/Grid").GetComponent<SimpleGrid>().childList).GetComponent<MemberListItem>();
+			Assert.Equal(new[] { "Ann", "Leader" }, new[] { member.txtOfficer.GetComponent<UILabel>().text, member.txtPosition.GetComponent<UILabel>().text });
+		}
+
+		[Fact]
+		public void WorshipWindowShowsTheDaysCountAndClaimingPaysTheReward()
+		{
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000 }, new UnionInfo { unionId = 77, unionName = "Wolves" });
+			server.Answer(10190, r => new SCGetWorshipInfo
+			{
+				remainTimes = 3,
+				rewards = { new UnionReward { classId = 0, propId = 2, valNum = 9 }, new UnionReward { classId = 0, propId = 1, valNum = 40 } }
+			});
+			server.Answer(10188, r => new SCWorshipGet());
+			Transform page = Open();
+			WorshipWindow worship = page.Find("Content/Worship").GetComponent<WorshipWindow>();
+
+			Assert.Equal("Wolves", page.Find("Content/Title").GetComponent<UILabel>().text);
+			Click(page, "Content/WorshipBtn");
+			TestWorld.RunUntil(() => worship.MyWorshipNum.GetComponent<UILabel>().text == "40");
+			Assert.Equal(string.Format(LanguageTools.GetText(4233), 3, 5), worship.WorShipNum.GetComponent<UILabel>().text);
+			Assert.True(worship.GetRewardButton.activeSelf);
+
+			Click(page, "Content/Worship/Get");
+			TestWorld.RunUntil(() => worship.GetRewardWin.activeSelf);
+			Assert.Single(server.Requests(10188));
+			Assert.Equal(1000 + 40, global::StaticData.userData.Gold);
+			Assert.Equal("40", worship.GetRewardWin.GetComponent<GetWorshipRewardWindow>().txtRewardEnergy.GetComponent<UILabel>().text);
+			Assert.Equal("0", worship.MyWorshipNum.GetComponent<UILabel>().text);
+			Assert.False(worship.GetRewardButton.activeSelf);
+		}
+	}
+}

@@ -121,8 +121,6 @@ public class UserData
 	public int buyArenaTimes;
 	/**月卡剩余天数,没有月卡为-1*/
 	public int monthCardDays = -1;
-	/**今日已点金次数*/
-	public int GoldFingerUseCount;
 
 	public int SingLeMessageId = -1;
 	#endregion 

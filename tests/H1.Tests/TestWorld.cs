@@ -22,6 +22,8 @@ namespace H1.Tests
 			{
 			}
 			CacheManager.Clear();
+			// Replies still on their way to an earlier test's transport must not reach this one.
+			global::NetWork.Layer.HTTPManager.http = null;
 			TickKit.isSwitchOn = false;
 			// The program registers its message handlers once per run; each test is a new run.
 			((System.Collections.IDictionary)typeof(DataMessageTool).GetField("_messages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();

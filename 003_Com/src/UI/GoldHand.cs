@@ -201,7 +201,7 @@ namespace GoldHandLogic {
 		/// The price is looked up for the next use, which is the uses so far plus 1.
 		/// </summary>
 		public int costNum {
-			get { return Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostNumByUseNum( StaticData.userData.GoldFingerUseCount + 1 ); }
+			get { return Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostNumByUseNum( StaticData.userData.buyMoneyTimes + 1 ); }
 		}
 
 		/// <summary>
@@ -212,8 +212,8 @@ namespace GoldHandLogic {
 			get {
 				int num = Com.Cyvenex.H1.Blo.DictPlayerLevelBlo.GetPlayerGoldFingerNumByLevel( StaticData.userData.Level );
 
-				double odd = Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostOddByUseNum( StaticData.userData.GoldFingerUseCount + 1 );
-				Debug.Log("MoneyCount: " + StaticData.userData.GoldFingerUseCount + ";" + num + ";" + odd + ";" + (int)(num * odd) );
+				double odd = Com.Cyvenex.H1.Blo.DictGoldFingerBlo.GetCostOddByUseNum( StaticData.userData.buyMoneyTimes + 1 );
+				Debug.Log("MoneyCount: " + StaticData.userData.buyMoneyTimes + ";" + num + ";" + odd + ";" + (int)(num * odd) );
 
 				return (int) (num * odd);
 			}
@@ -249,12 +249,12 @@ namespace GoldHandLogic {
 				_goldHandScript.times.gameObject.SetActive(true);
 				_goldHandScript.multiple.gameObject.SetActive(true);
 			}
-			StaticData.userData.GoldFingerUseCount++;
+			StaticData.userData.buyMoneyTimes++;
 		}
 
 		public void ShowCount() {
 			int totalCount = StaticData.userData.GoldFingerCount;
-			int count = totalCount - StaticData.userData.GoldFingerUseCount;
+			int count = totalCount - StaticData.userData.buyMoneyTimes;
 			_goldHandScript.ShowCount( count , totalCount );
 
 			if( count > 0 ) {
@@ -274,7 +274,7 @@ namespace GoldHandLogic {
 
 				// The quota is checked before the price, so a player at the limit is pointed to
 				// VIP rather than to charging.
-				if( StaticData.userData.GoldFingerCount > StaticData.userData.GoldFingerUseCount ) {
+				if( StaticData.userData.GoldFingerCount > StaticData.userData.buyMoneyTimes ) {
 					if( costNum <= StaticData.userData.Ruby ) {
 						((GoldHandStateWait) m_machine.GetCurrentState()).GoldHand();
 					} else {

@@ -390,12 +390,12 @@ public static class StaticData
         List<DictCopy> allCopysDict = DictCopyBlo.GetAllCopys();
         foreach (DictCopy c in allCopysDict)
         {
-            if (allBasicCopys.ContainsKey(c.BCId))
+            if (allMapDateInfoDic.ContainsKey(c.BCId))
             {
                 CopyData copy = new CopyData(c);
-                copy.chapter = allBasicCopys[c.BCId];
+                copy.chapter = allMapDateInfoDic[c.BCId];
                 // Add throws on a duplicate copyId, in the chapter and in allCopys alike.
-                allBasicCopys[c.BCId].copys.Add(copy.copyId, copy);
+                allMapDateInfoDic[c.BCId].copys.Add(copy.copyId, copy);
                 allCopys.Add(copy.copyId, copy);
             }
         }

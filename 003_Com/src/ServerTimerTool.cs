@@ -2,21 +2,21 @@ using System;
 
 /// <summary>
 /// The server's clock. CorrectTime takes the server time from the begin-game reply; ServerTime then
-/// moves on from it with the local clock (before the first correction it is the local time).
+/// moves on from it with the engine's real-time clock (before the first correction it is the local time).
 /// </summary>
 public static class ServerTimerTool
 {
 	/// <summary>
 	/// The server time at the last correction.
 	/// </summary>
-	public static DateTime serverStartTime;
-	private static DateTime localStartTime;
+	public static DateTime serverStartTime = DateTime.Now;
+	private static float localStartTime;
 
 	public static DateTime ServerTime
 	{
 		get
 		{
-			return serverStartTime + (DateTime.Now - localStartTime);
+			return serverStartTime.AddSeconds(UnityEngine.Time.realtimeSinceStartup - localStartTime);
 		}
 	}
 
@@ -31,6 +31,6 @@ public static class ServerTimerTool
 	public static void CorrectTime(long serverMillis)
 	{
 		serverStartTime = Java2CSTime(serverMillis);
-		localStartTime = DateTime.Now;
+		localStartTime = UnityEngine.Time.realtimeSinceStartup;
 	}
 }

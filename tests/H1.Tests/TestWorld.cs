@@ -25,6 +25,8 @@ namespace H1.Tests
 			// Replies still on their way to an earlier test's transport must not reach this one.
 			global::NetWork.Layer.HTTPManager.http = null;
 			TickKit.isSwitchOn = false;
+			// A server's level and experience an earlier test's battle left pending.
+			global::StaticData.ServerExp = global::StaticData.ServerLevel = -1;
 			// The program registers its message handlers once per run; each test is a new run.
 			((System.Collections.IDictionary)typeof(DataMessageTool).GetField("_messages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
 			string dir = Path.Combine(Path.GetTempPath(), "h1tests", Guid.NewGuid().ToString("N"));

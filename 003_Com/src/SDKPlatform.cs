@@ -1,12 +1,16 @@
 // Stand-in for the platform SDK (sign-in, payment, push) that SDKTools calls: nobody is signed in
 // and nothing is paid. A sign-in request is answered as failed, a restart closes the program, and
-// every other call goes unanswered.
+// every other call goes unanswered. The calls it was handed are kept in calls.
+using System.Collections.Generic;
 using UnityEngine;
 
 public static class SDKPlatform
 {
+	public static readonly List<KeyValuePair<string, object[]>> calls = new List<KeyValuePair<string, object[]>>();
+
 	public static void Call(string method, object[] args)
 	{
+		calls.Add(new KeyValuePair<string, object[]>(method, args));
 		if (method == "login")
 		{
 			SDKTools.loginFialed(string.Empty);

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Dao;
 using LitJson;
@@ -18,7 +17,8 @@ namespace Com.Cyvenex.H1.Blo
         /// </summary>
         public static string getPushMsg()
         {
-            List<JsonData> msgs = new List<JsonData>();
+            JsonData msgs = new JsonData();
+            msgs.SetJsonType(JsonType.Array);
             foreach (DictSystemPushMessage one in DictSystemPushMessageDao.GetList(string.Empty, "SPMId"))
             {
                 JsonData msg = new JsonData();
@@ -31,7 +31,7 @@ namespace Com.Cyvenex.H1.Blo
                 msg["StaticName"] = one.StaticName;
                 msgs.Add(msg);
             }
-            return JsonMapper.ToJson(msgs);
+            return msgs.ToJson();
         }
     }
 }

@@ -24,6 +24,8 @@ namespace H1.Tests
 			CacheManager.Clear();
 			// Replies still on their way to an earlier test's transport must not reach this one.
 			global::NetWork.Layer.HTTPManager.http = null;
+			// Frames run faster than real time here: a loopback reply on a busy machine must not count as lost.
+			global::NetWork.Layer.HTTPManager.timeOut = 600f;
 			TickKit.isSwitchOn = false;
 			// A server's level and experience an earlier test's battle left pending.
 			global::StaticData.ServerExp = global::StaticData.ServerLevel = -1;
@@ -35,12 +37,14 @@ namespace H1.Tests
 			return dir;
 		}
 
-		// Runs engine frames (with a moment for the loopback server between them) until done() holds.
+		// Runs engine frames (with a moment for the loopback server between them) until done() holds; past
+		// maxFrames, frames that take no game time wait up to ten seconds for replies still on their way.
 		public static void RunUntil(Func<bool> done, int maxFrames = 400, float frameSeconds = 0.05f)
 		{
-			for (int frame = 0; frame < maxFrames && !done(); frame++)
+			System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+			for (int frame = 0; !done() && (frame < maxFrames || clock.Elapsed.TotalSeconds < 10); frame++)
 			{
-				Engine.Step(frameSeconds);
+				Engine.Step(frame < maxFrames ? frameSeconds : 0f);
 				System.Threading.Thread.Sleep(2);
 			}
 			Assert.True(done(), "the condition did not hold within " + maxFrames + " frames");

@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Linq;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Login;
 using UI;
 using UnityEngine;
 using Xunit;
@@ -29,21 +27,8 @@ namespace H1.Tests.Screens
 				INSERT INTO Dict_Mineral VALUES (1, 'Gold mine', 0, 88, 2, 12, 0, 0, 0, 0, 10, 1, 'mine_gold', 0, 0),
 					(2, 'Ruby mine', 0, 89, 1, 5, 0, 0, 0, 0, 10, 1, 'mine_ruby', 0, 0);
 				INSERT INTO Dict_Search_Cost VALUES (1, 1, 0, 3, 50), (2, 2, 0, 3, 80);");
-			server.Answer(10066, r => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
 			server.Answer(10050, r => new SCAskTaskList());
-			new GameObject("Camera");
-			NetManager.instance.InitHttp(server.url);
-			// The request header after login (Login2Begin.SetNetPostData).
-			NetManager.instance.uID = LoginManager.DeviceKey();
-			NetManager.instance.h1Ver = global::StaticData.globalVersion;
-			SCBeginGame begin = new SCBeginGame { guide = new InstPlayerUserGuide(), union = new UnionInfo() };
-			begin.playerBaseInfo = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10, VLId = 1 };
-			begin.playerEconomy = new InstPlayerEconomy { Gold = 1000 };
-			IEnumerator init = global::StaticData.AsycInitBaseData(begin);
-			while (init.MoveNext())
-			{
-			}
-			ManagerController.instance.LoginToUI();
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000 });
 			new GameObject("Net").AddComponent<NetTickIns>();
 		}
 

@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Linq;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DictEnum;
-using Com.Cyvenex.H1.Login;
 using UI;
 using UnityEngine;
 using Xunit;
@@ -42,27 +40,18 @@ namespace H1.Tests.Screens
 					VALUES (1, 'Ann', 'm', 1, 1, 20, 10, 10, 50, 0, 0, 0, 2000, 0, 0, 1, 138, 200, 30, 'ann', 0);
 				INSERT INTO Dict_Hero_Skill (HSId, SCId, HeroId, SkillName, SkillSeq) VALUES (10, 1, 1, 's', 0), (11, 1, 1, 's', 1), (12, 1, 1, 's', 2), (13, 1, 1, 's', 3), (14, 1, 1, 's', 4);
 				INSERT INTO Dict_Hero_Quality_Equip VALUES (1, 1, 1, 0, {Sword}), (2, 1, 1, 1, {Shield}), (3, 1, 1, 2, 503), (4, 1, 1, 3, 504), (5, 1, 1, 4, 505), (6, 1, 1, 5, 506);");
-			server.Answer(10066, r => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
 			server.Answer(10050, r => new SCAskTaskList());
 			server.Answer(10108, r => new SCArenaShowRedPoint());
 			server.Answer(10160, r => new SCChangeUserGuide { guide = new InstPlayerUserGuide() });
-			new GameObject("Camera");
-			NetManager.instance.InitHttp(server.url);
-			NetManager.instance.uID = LoginManager.DeviceKey();
-			NetManager.instance.h1Ver = global::StaticData.globalVersion;
-			SCBeginGame begin = new SCBeginGame { guide = new InstPlayerUserGuide(), union = new UnionInfo() };
-			begin.playerBaseInfo = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10, VLId = 1, CurrentPower = 60 };
-			begin.playerEconomy = new InstPlayerEconomy { Gold = 1000 };
-			begin.playerGoods.AddRange(new[] { Goods(Sword, 2), Goods(Shield, 1), Goods(Scroll, 5), Goods(Coin, 3), Goods(Bone, 2) });
-			begin.playerCopys.Add(new InstPlayerCopy { CId = Copy, Star = 3, PlayerTimes = 1 });
-			begin.playerHeros.Add(new InstPlayerHero { PHID = 11, HeroId = 1, HQId = 1, LevelId = 1, StartId = 1 });
-			// The power countdown starts from the power refresh time.
-			begin.playerExtendsProps.Add(new InstPlayerExtendsProp { PropId = (int)DictPropEnum.RefreshPower });
-			IEnumerator init = global::StaticData.AsycInitBaseData(begin);
-			while (init.MoveNext())
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000 }, null, begin =>
 			{
-			}
-			ManagerController.instance.LoginToUI();
+				begin.playerBaseInfo.CurrentPower = 60;
+				begin.playerGoods.AddRange(new[] { Goods(Sword, 2), Goods(Shield, 1), Goods(Scroll, 5), Goods(Coin, 3), Goods(Bone, 2) });
+				begin.playerCopys.Add(new InstPlayerCopy { CId = Copy, Star = 3, PlayerTimes = 1 });
+				begin.playerHeros.Add(new InstPlayerHero { PHID = 11, HeroId = 1, HQId = 1, LevelId = 1, StartId = 1 });
+				// The power countdown starts from the power refresh time.
+				begin.playerExtendsProps.Add(new InstPlayerExtendsProp { PropId = (int)DictPropEnum.RefreshPower });
+			});
 			new GameObject("Net").AddComponent<NetTickIns>();
 		}
 

@@ -107,6 +107,12 @@ namespace UnityEngine
             Input.EndFrame();
         }
 
+        // The scene's root objects, in order: the program's start reads the screen from them.
+        public static GameObject[] roots
+        {
+            get { return s_Roots.FindAll(go => !go.m_Destroyed).ToArray(); }
+        }
+
         // Forgets the whole scene (every object now equals null, with no callbacks), time, prefs cache and flags.
         public static void Reset()
         {

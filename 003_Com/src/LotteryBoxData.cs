@@ -37,8 +37,12 @@ public class LotteryBoxData
     public LotteryBoxData(DictBoxType dictBoxType)
     {
         boxTypeId = dictBoxType.BTId;
+        sortId    = dictBoxType.SortOrder.Value;
         boxName   = dictBoxType.BoxName;
-        boxGold   = dictBoxType.FreeTimes;
+        freeType  = dictBoxType.Fretype.Value;
+        material_num = dictBoxType.Materialnum.Value;
+        unLockDesc_noLockFrom = dictBoxType.Unlockdescfrom;
+        boxGold   = dictBoxType.Onceloop.Value;
         maxGambleTimes = dictBoxType.BoxClassId;
         CoolDownTime = dictBoxType.CoolingTime;
         // unlockNeedLevel is read from the OpenVLId column and unlockMustVip from ShowVLId, both

@@ -26,9 +26,8 @@ public class NewFunOpenWindow : MonoBehaviour
 
 	public void Init (int id)
 	{
-		Com.Cyvenex.H1.DbModel.DictUserGuide guide = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetDictUserGuideByUGId(id);
-		string level = ((int)Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetUserGuideLimit(System.Convert.ToInt32(guide.Type), guide.OrderNum).ValNum).ToString();
-		// The description formats text 4272 with the unlock level from the guide's limit row.
+		string level = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetDictUserGuideByUGId(id).levelLimit;
+		// The description formats text 4272 with the unlock level from the guide dictionary.
 		Init(mPicNameArr[id], string.Format(LanguageTools.GetText(4272), level));
 	}
 

@@ -229,6 +229,11 @@ public static class StaticData
     public static string INIT_HOST = "http://{0}:8080/h1webserver/api";
     public static string MPREPAYURL;
 
+    /// <summary>
+    /// The client's own settings (LoginLogic.LoadMainScene reads isDistributive).
+    /// </summary>
+    public static ConfigManager configManager = new ConfigManager();
+
     #region Copy StaticData
 
     public static int[] version
@@ -353,7 +358,7 @@ public static class StaticData
 
     /// <summary>
     /// Builds all chapters and copies from the dictionary tables and then overlays the player's
-    /// progress. Only daily (basic) chapters receive copies here. Each call subscribes
+    /// progress. Every chapter receives its copies here. Each call subscribes
     /// CopyBattleEnd to BATTLE_OVER again, so calling it twice runs that handler twice per battle.
     /// </summary>
     public static void InitCopys(List<InstPlayerCopy> instPlayerCopys)

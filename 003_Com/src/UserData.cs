@@ -49,6 +49,8 @@ public class UserData
 	public int LevelExpMax;
 	/**玩家当前等级英雄等级上限*/
 	public int HeroLevelMax;
+	/**玩家战斗力*/
+	public int fighting_capacity;
 	/**玩家当前体力*/
 	private int power;
 	/**玩家体力上限*/

@@ -65,7 +65,13 @@ CREATE TABLE Dict_Box_Type (
 	Denominator INTEGER,
 	TenDenominator INTEGER,
 	DayOddsDenominator INTEGER,
-	WeekOddsDenominator INTEGER
+	WeekOddsDenominator INTEGER,
+	SortOrder INTEGER,
+	Fretype INTEGER,
+	Materialnum INTEGER,
+	Unlockdescfrom TEXT,
+	Onceloop INTEGER,
+	Dict_Prop_Id INTEGER
 );
 
 CREATE TABLE Dict_Buff_Factor (
@@ -573,7 +579,8 @@ CREATE TABLE Dict_Shop (
 	AliveNum INTEGER,
 	SellerId INTEGER,
 	OpenRate INTEGER,
-	InitInfluenceRate INTEGER
+	InitInfluenceRate INTEGER,
+	Inittime INTEGER
 );
 
 CREATE TABLE Dict_Shop_Item (
@@ -584,7 +591,8 @@ CREATE TABLE Dict_Shop_Item (
 	Weight INTEGER,
 	Price INTEGER,
 	PLevLimit INTEGER,
-	CostType INTEGER
+	CostType INTEGER,
+	Iseffect INTEGER
 );
 
 CREATE TABLE Dict_Shop_Re_Cost_Rule (
@@ -718,7 +726,8 @@ CREATE TABLE Dict_User_Guide (
 	UGId INTEGER PRIMARY KEY,
 	Name TEXT,
 	Type TEXT,
-	OrderNum INTEGER
+	OrderNum INTEGER,
+	levelLimit TEXT
 );
 
 CREATE TABLE Dict_User_Guide_Limit (
@@ -737,7 +746,8 @@ CREATE TABLE Dict_VIP_Auth (
 	ObjId INTEGER,
 	PropId INTEGER,
 	ValNum INTEGER,
-	ValType TEXT
+	ValType TEXT,
+	OpenLvl INTEGER
 );
 
 CREATE TABLE Dict_VIP_Func_Desc (

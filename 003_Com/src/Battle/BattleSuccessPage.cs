@@ -79,7 +79,7 @@ namespace Battle
 		
 		private void Step0()
 		{
-			this.zhanliAdd.text = StaticData.userData.Level.ToString();
+			this.zhanliAdd.text = StaticData.userData.fighting_capacity.ToString();
 			this.playerLvlAdd.text = "+" + StaticData.currLevelData.addPlayerExp;
 			this.heroLvlAdd.text = "+" + StaticData.currLevelData.addPlayerHeroExp;
 
@@ -167,15 +167,17 @@ namespace Battle
 			if(battleManager.copyType == CopyType.LEVEL){
 				CopyData copy = StaticData.allCopys[StaticData.currLevelData.copyId];
 				// The button group appears only on LEVEL copies not yet fully starred, or when
-				// maxStar is 0.
-				if(StaticData.currLevelData.star < copy.maxStar || copy.maxStar == 0){
+				// maxStar is 0. Nothing sets CopyData.star, so it stays 0 and the group appears on
+				// every LEVEL copy.
+				if(copy.star < copy.maxStar || copy.maxStar == 0){
 					this.btnGroup.SetActive(true);
 				}
 			}
 
 			// The newbie guide shows once per role, on a first battle with fighting capacity 1,
-			// recorded in PlayerPrefs.
-			if (StaticData.userData.Level == 1 && PlayerPrefs.GetInt(StaticData.userData.PlayerId + "FirstBattle", 0) == 0)
+			// recorded in PlayerPrefs. Nothing sets fighting_capacity, so it stays 0 and the guide
+			// does not show.
+			if (StaticData.userData.fighting_capacity == 1 && PlayerPrefs.GetInt(StaticData.userData.PlayerId + "FirstBattle", 0) == 0)
 			{
 				PlayerPrefs.SetInt(StaticData.userData.PlayerId + "FirstBattle", 1);
 				newbieGuide.SetActive(true);

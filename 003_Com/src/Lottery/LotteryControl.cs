@@ -211,8 +211,8 @@ namespace Lottery
                 DictBoxType info = DictBoxTypeBlo.GetBoxTypeById(data.BTId);
                 if (info != null)
                 {
-                    // Box type ids 42 to 44 are the values of their DictPropEnum members.
-                    DictPropEnum dpe = (DictPropEnum)info.BTId;
+                    // Dict_Prop_Id is nullable; .Value throws when it has no value.
+                    DictPropEnum dpe = (DictPropEnum)info.Dict_Prop_Id.Value;
                     switch (dpe)
                     {
                         case DictPropEnum.BronzeBoxFree:

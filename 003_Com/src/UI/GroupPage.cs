@@ -41,8 +41,9 @@ namespace UI
 
         protected override void DoClose()
         {
-            // Sends guide progress to the server only when it changed during this visit.
-            if (StaticData.userData.UserGuide.IsShowed)
+            // Sends guide progress to the server only when it changed during this visit; nothing
+            // sets IsDirty, so nothing is sent.
+            if (StaticData.userData.UserGuide.IsDirty)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

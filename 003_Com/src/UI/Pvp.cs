@@ -149,7 +149,7 @@ namespace UI
 
         protected override void DoClose()
         {
-            if (StaticData.userData.UserGuide.IsShowed)
+            if (StaticData.userData.UserGuide.onArenaOpened)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -140,7 +140,7 @@ namespace UI
 
 				/// <summary>
 				/// All four effects are unloaded before being destroyed. The guide level is
-				/// reported only while a guide is running.
+				/// reported only while a guide is running (bIsGuiding, which nothing sets).
 				/// </summary>
 				protected override void DoClose ()
 				{
@@ -152,7 +152,7 @@ namespace UI
 						Destroy (ShaolinObject);
 						Destroy (EmeiObject);
 						Destroy (EmeiObject_Shuixing);
-						if (StaticData.userData.UserGuide.IsShowed) {
+						if (StaticData.userData.UserGuide.bIsGuiding) {
 								GuideManager.Instance.UpdateLevelIdToServer ();
 						}
 				}

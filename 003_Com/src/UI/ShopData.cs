@@ -139,6 +139,7 @@ namespace UI
                     continue;
                 }
 
+                shopitem.isEffect = dictShopItem.Iseffect;
                 shopitem.sellPrice = dictShopItem.Price;
                 shopitem.m_DicCurrency = dictShopItem.CostType;
                 shopItems.Add(shopitem);
@@ -149,6 +150,7 @@ namespace UI
         {
             shopId          = dictShop.Sid;
             shopName        = dictShop.SzName;
+            initTime        = dictShop.Inittime;
             maxRefreshCount = dictShop.AutoReMaxTimes;
             sellerId        = dictShop.SellerId;
             shopType        = dictShop.ShopClassId;

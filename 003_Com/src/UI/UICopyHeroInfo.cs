@@ -35,9 +35,9 @@ namespace UI
         {
             heroId = enemyData.HeroId;
             isBoss = enemyData.IsBoss;
-            quality = DictHeroQualityBlo.GetDictHeroQualityById(enemyData.HQId);
-            frameIndex = quality;
-            star = DictStarDataBlo.GetDictHeroStarById(enemyData.HeroStarId);
+            quality = enemyData.HQId;
+            frameIndex = enemyData.HQId;
+            star = enemyData.HeroStarId;
             DictHero hero = DictHeroDataBlo.GetDictHeroByHeroId(heroId);
             heroName = hero.HeroName;
             sd = hero.ResourceName;

@@ -18,7 +18,7 @@ namespace H1.Tests.Screens
 			TestWorld.Reset();
 			TestWorld.StaticData(@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
-				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 87, 2, 'int');
+				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 87, 2, 'int', 0);
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
 				INSERT INTO Dict_Star VALUES (1, 1, 0, 0, 0);
 				INSERT INTO Dict_Hero_Quality VALUES (1, 'white', 1);

@@ -24,7 +24,7 @@ namespace H1.Tests.Screens
 			TestWorld.Reset();
 			TestWorld.StaticData(@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
-				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 36, 3, 'int'), (2, 0, 0, 0, 60, 20, 'int'), (3, 0, 0, 0, 61, 3, 'int'), (4, 0, 18, 0, 62, 1, 'int');
+				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 36, 3, 'int', 0), (2, 0, 0, 0, 60, 20, 'int', 0), (3, 0, 0, 0, 61, 3, 'int', 0), (4, 0, 18, 0, 62, 1, 'int', 0);
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 1000, 10);
 				INSERT INTO Dict_Gold_Finger VALUES (1, 1, 10, 1.5), (2, 2, 20, 2), (3, 3, 30, 3);
 				INSERT INTO Dict_Star VALUES (1, 1, 0, 0, 0);

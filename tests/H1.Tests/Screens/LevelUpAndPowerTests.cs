@@ -26,7 +26,7 @@ namespace H1.Tests.Screens
 			TestWorld.StaticData($@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
 				INSERT INTO Dict_Player_Level VALUES (1, 1, 30, 1000, 60, 5, 10), (2, 2, 33, 1200, 70, 5, 12), (3, 3, 36, 1400, 80, 5, 14);
-				INSERT INTO Dict_User_Guide VALUES (12, 'shop', '1', 3);
+				INSERT INTO Dict_User_Guide VALUES (12, 'shop', '1', 3, '2');
 				INSERT INTO Dict_User_Guide_Limit VALUES (1, 12, 0, 0, 26, 2);
 				INSERT INTO Dict_Goods VALUES ({Scroll}, 4, 'Scroll', 999, 0, '', 0, 0, 1, 0, 'scroll', 0);
 				INSERT INTO Dict_Big_Copy VALUES (10, 26, 0, 'Temple', 1, 1, '');

@@ -24,7 +24,7 @@ namespace H1.Tests.Screens
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
 				INSERT INTO Dict_Module VALUES ({(int)DictModuleEnum.SHOP_LEVEL3}, 'shop', 1, 1, 0, 0, 'SHOP_LEVEL3');
-				INSERT INTO Dict_Shop VALUES (17, 17, 27, 6, 0, 0, 3, 100, 0);
+				INSERT INTO Dict_Shop VALUES (17, 17, 27, 6, 0, 0, 3, 100, 0, 0);
 				INSERT INTO Dict_Goods VALUES ({Sword}, 8, 'Sword', 99, 20, '', 0, 1, 2, 0, 'sword', 0),
 					({Shield}, 8, 'Shield', 99, 20, '', 0, 1, 2, 0, 'shield', 0), (503, 8, 'Helm', 99, 20, '', 0, 1, 2, 0, 'helm', 0),
 					(504, 8, 'Boots', 99, 20, '', 0, 1, 2, 0, 'boots', 0), (505, 8, 'Ring', 99, 20, '', 0, 1, 2, 0, 'ring', 0), (506, 8, 'Cape', 99, 20, '', 0, 1, 2, 0, 'cape', 0),

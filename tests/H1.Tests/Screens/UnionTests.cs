@@ -19,7 +19,7 @@ namespace H1.Tests.Screens
 			TestWorld.StaticData($@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
-				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 92, 5, 'int');
+				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 92, 5, 'int', 0);
 				INSERT INTO Dict_Goods VALUES ({Emblem}, 8, 'Wolf', 1, 0, '', 0, 1, 1, 0, 'wolf', 0);
 				INSERT INTO Dict_Union_Role VALUES (1, 'Leader', 'LEADER'), (3, 'Member', 'MEMBER');
 				INSERT INTO Dict_Union_Role_Manager VALUES (1, 1, 0), (2, 1, 5), (3, 3, 1);");

@@ -62,8 +62,9 @@ namespace Com.Cyvenex.H1.Blo
 
             if (dictData.Count > 0)
             {
-                // The lowest VLId that has the entry is the level the function opens at.
-                return dictData[0].VLId;
+                // This returns the row's OpenLvl, not its VLId, so the table's own open level
+                // decides the answer.
+                return dictData[0].OpenLvl.Value;
             }
             // When no tier has the entry, the result is 0.
             return 0;
@@ -169,7 +170,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].VLId;
+                return dictData[0].OpenLvl.Value;
             }
             return 0;
         }
@@ -266,13 +267,13 @@ namespace Com.Cyvenex.H1.Blo
             int classId = 0;
             int propId = 95;
             // This uses ClassId 0 rather than 18 for an open-level lookup, and the lowest VLId
-            // row's VLId is the answer.
+            // row's OpenLvl is the answer.
             string strWhere = "ClassId=" + classId.ToString() + " and PropId=" + propId.ToString();
             string orderBy = "VLId";
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].VLId;
+                return dictData[0].OpenLvl.Value;
             }
             return 0;
         }
@@ -288,7 +289,7 @@ namespace Com.Cyvenex.H1.Blo
             List<DictVIPAuth> dictData = DictVIPAuthDao.GetList(strWhere, orderBy) as List<DictVIPAuth>;
             if (dictData.Count > 0)
             {
-                return dictData[0].VLId;
+                return dictData[0].OpenLvl.Value;
             }
             return 0;
         }

@@ -31,6 +31,12 @@ namespace Com.Cyvenex.H1.Dao {
 			model.TenDenominator = query.GetInteger("TenDenominator");
 			model.DayOddsDenominator = query.GetInteger("DayOddsDenominator");
 			model.WeekOddsDenominator = query.GetInteger("WeekOddsDenominator");
+			model.SortOrder = query.GetInteger("SortOrder");
+			model.Fretype = query.GetInteger("Fretype");
+			model.Materialnum = query.GetInteger("Materialnum");
+			model.Unlockdescfrom = query.GetString("Unlockdescfrom");
+			model.Onceloop = query.GetInteger("Onceloop");
+			model.Dict_Prop_Id = query.GetInteger("Dict_Prop_Id");
 
 			return model;
 		}
@@ -45,7 +51,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictBoxType model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT BTId,BoxClassId,BoxName,CoolingTime,FreeTimes,BuyDiscount,TenDesc,ShowVLId,OpenVLId,Denominator,TenDenominator,DayOddsDenominator,WeekOddsDenominator FROM Dict_Box_Type WHERE BTId=@BTId");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT BTId,BoxClassId,BoxName,CoolingTime,FreeTimes,BuyDiscount,TenDesc,ShowVLId,OpenVLId,Denominator,TenDenominator,DayOddsDenominator,WeekOddsDenominator,SortOrder,Fretype,Materialnum,Unlockdescfrom,Onceloop,Dict_Prop_Id FROM Dict_Box_Type WHERE BTId=@BTId");
 			query.Bind("@BTId", BTId);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -76,7 +82,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictBoxType>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT BTId,BoxClassId,BoxName,CoolingTime,FreeTimes,BuyDiscount,TenDesc,ShowVLId,OpenVLId,Denominator,TenDenominator,DayOddsDenominator,WeekOddsDenominator FROM Dict_Box_Type";
+			string sql = "SELECT BTId,BoxClassId,BoxName,CoolingTime,FreeTimes,BuyDiscount,TenDesc,ShowVLId,OpenVLId,Denominator,TenDenominator,DayOddsDenominator,WeekOddsDenominator,SortOrder,Fretype,Materialnum,Unlockdescfrom,Onceloop,Dict_Prop_Id FROM Dict_Box_Type";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -27,6 +27,7 @@ namespace Com.Cyvenex.H1.Dao {
 			model.SellerId = query.GetInteger("SellerId");
 			model.OpenRate = query.GetInteger("OpenRate");
 			model.InitInfluenceRate = query.GetInteger("InitInfluenceRate");
+			model.Inittime = query.GetInteger("Inittime");
 
 			return model;
 		}
@@ -41,7 +42,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictShop model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT Sid,ShopClassId,ReCostType,ItemNum,AliveType,AliveNum,SellerId,OpenRate,InitInfluenceRate FROM Dict_Shop WHERE Sid=@Sid");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT Sid,ShopClassId,ReCostType,ItemNum,AliveType,AliveNum,SellerId,OpenRate,InitInfluenceRate,Inittime FROM Dict_Shop WHERE Sid=@Sid");
 			query.Bind("@Sid", Sid);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -72,7 +73,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictShop>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT Sid,ShopClassId,ReCostType,ItemNum,AliveType,AliveNum,SellerId,OpenRate,InitInfluenceRate FROM Dict_Shop";
+			string sql = "SELECT Sid,ShopClassId,ReCostType,ItemNum,AliveType,AliveNum,SellerId,OpenRate,InitInfluenceRate,Inittime FROM Dict_Shop";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -26,6 +26,7 @@ namespace Com.Cyvenex.H1.Dao {
 			model.Price = query.GetInteger("Price");
 			model.PLevLimit = query.GetInteger("PLevLimit");
 			model.CostType = query.GetInteger("CostType");
+			model.Iseffect = query.GetInteger("Iseffect");
 
 			return model;
 		}
@@ -40,7 +41,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictShopItem model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT SIId,Sid,GoodsTypeId,GoodsId,Weight,Price,PLevLimit,CostType FROM Dict_Shop_Item WHERE SIId=@SIId");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT SIId,Sid,GoodsTypeId,GoodsId,Weight,Price,PLevLimit,CostType,Iseffect FROM Dict_Shop_Item WHERE SIId=@SIId");
 			query.Bind("@SIId", SIId);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -71,7 +72,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictShopItem>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT SIId,Sid,GoodsTypeId,GoodsId,Weight,Price,PLevLimit,CostType FROM Dict_Shop_Item";
+			string sql = "SELECT SIId,Sid,GoodsTypeId,GoodsId,Weight,Price,PLevLimit,CostType,Iseffect FROM Dict_Shop_Item";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -22,6 +22,7 @@ namespace Com.Cyvenex.H1.Dao {
 			model.Name = query.GetString("Name");
 			model.Type = query.GetString("Type");
 			model.OrderNum = query.GetInteger("OrderNum");
+			model.levelLimit = query.GetString("levelLimit");
 
 			return model;
 		}
@@ -36,7 +37,7 @@ namespace Com.Cyvenex.H1.Dao {
 			}
 
 			DbModel.DictUserGuide model = null;
-			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT UGId,Name,Type,OrderNum FROM Dict_User_Guide WHERE UGId=@UGId");
+			SQLiteQuery query = SqliteGate.GetDao().Query("SELECT UGId,Name,Type,OrderNum,levelLimit FROM Dict_User_Guide WHERE UGId=@UGId");
 			query.Bind("@UGId", UGId);
 			if (query.Step()) {
 				model = GenerateModel(query);
@@ -67,7 +68,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictUserGuide>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT UGId,Name,Type,OrderNum FROM Dict_User_Guide";
+			string sql = "SELECT UGId,Name,Type,OrderNum,levelLimit FROM Dict_User_Guide";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -25,6 +25,7 @@ namespace Com.Cyvenex.H1.Dao {
 			model.PropId = query.GetInteger("PropId");
 			model.ValNum = query.GetInteger("ValNum");
 			model.ValType = query.GetString("ValType");
+			model.OpenLvl = query.GetInteger("OpenLvl");
 
 			return model;
 		}
@@ -48,7 +49,7 @@ namespace Com.Cyvenex.H1.Dao {
 				return (IList<DbModel.DictVIPAuth>)CacheManager.Get(cacheKey);
 			}
 
-			string sql = "SELECT VAId,VLId,ClassId,ObjId,PropId,ValNum,ValType FROM Dict_VIP_Auth";
+			string sql = "SELECT VAId,VLId,ClassId,ObjId,PropId,ValNum,ValType,OpenLvl FROM Dict_VIP_Auth";
 			if (!string.IsNullOrEmpty(conditions)) {
 				sql = sql + " WHERE " + conditions;
 			}

@@ -268,5 +268,45 @@ namespace Com.Cyvenex.H1.DbModel
             get { return weekOddsDenominator; }
             set { weekOddsDenominator = value; }
         }
+
+        private Nullable<int> fretype;
+
+        public Nullable<int> Fretype
+        {
+            get { return fretype; }
+            set { fretype = value; }
+        }
+
+        private Nullable<int> materialnum;
+
+        public Nullable<int> Materialnum
+        {
+            get { return materialnum; }
+            set { materialnum = value; }
+        }
+
+        private string unlockdescfrom;
+
+        public string Unlockdescfrom
+        {
+            get { return unlockdescfrom; }
+            set { unlockdescfrom = value; }
+        }
+
+        private Nullable<int> onceloop;
+
+        public Nullable<int> Onceloop
+        {
+            get { return onceloop; }
+            set { onceloop = value; }
+        }
+
+        private Nullable<int> dict_Prop_Id;
+
+        public Nullable<int> Dict_Prop_Id
+        {
+            get { return dict_Prop_Id; }
+            set { dict_Prop_Id = value; }
+        }
     }
 }

@@ -220,5 +220,13 @@ namespace Com.Cyvenex.H1.DbModel
             get { return initInfluenceRate; }
             set { initInfluenceRate = value; }
         }
+
+        private int inittime;
+
+        public int Inittime
+        {
+            get { return inittime; }
+            set { inittime = value; }
+        }
     }
 }

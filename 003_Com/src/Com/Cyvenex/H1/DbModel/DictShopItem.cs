@@ -188,5 +188,13 @@ namespace Com.Cyvenex.H1.DbModel
             get { return costType; }
             set { costType = value; }
         }
+
+        private int iseffect;
+
+        public int Iseffect
+        {
+            get { return iseffect; }
+            set { iseffect = value; }
+        }
     }
 }

@@ -95,5 +95,13 @@ namespace Com.Cyvenex.H1.DbModel
             get { return orderNum; }
             set { orderNum = value; }
         }
+
+        private string _levelLimit;
+
+        public string levelLimit
+        {
+            get { return _levelLimit; }
+            set { _levelLimit = value; }
+        }
     }
 }

@@ -179,5 +179,13 @@ namespace Com.Cyvenex.H1.DbModel
             get { return valType; }
             set { valType = value; }
         }
+
+        private Nullable<int> openLvl;
+
+        public Nullable<int> OpenLvl
+        {
+            get { return openLvl; }
+            set { openLvl = value; }
+        }
     }
 }

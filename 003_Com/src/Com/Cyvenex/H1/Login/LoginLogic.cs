@@ -216,7 +216,7 @@ namespace Com.Cyvenex.H1.Login
                 Resources.UnloadAsset(texture.mainTexture);
             }
             // isDistributive of 0 goes straight to battle; any other value opens the UI.
-            if (StaticData.userData.UserGuide.Action.Id == (int)global::UI.ActionGuide.FIRST_INTO_GAME)
+            if (StaticData.configManager.HCT_GeneralConfigDB_Data.ResFile.isDistributive == 0)
             {
                 ManagerController.instance.LoginToBattle();
             }

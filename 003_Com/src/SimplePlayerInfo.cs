@@ -2,7 +2,8 @@ using UnityEngine;
 using UI;
 
 /// <summary>
-/// Shows the head, name and VIP level from a SimplePlayerInfoData.
+/// Shows the head, name and VIP level from a SimplePlayerInfoData; nothing sets its vip, so the
+/// VIP level shows 0.
 /// </summary>
 public class SimplePlayerInfo : MonoBehaviour
 {
@@ -14,6 +15,6 @@ public class SimplePlayerInfo : MonoBehaviour
     {
         head.spriteName = info.curHeroName;
         nameLabel.text = info.playerName;
-        vip.text = info.level.ToString();
+        vip.text = info.vip.ToString();
     }
 }

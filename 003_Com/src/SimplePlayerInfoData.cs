@@ -2,6 +2,7 @@ public class SimplePlayerInfoData
 {
 	public string playerName;
 	public int level;
+	public int vip;
 	public string curHeroName;
     /// <summary>
     /// Plain holder; fields are stored exactly as passed.

@@ -666,7 +666,7 @@ public static class StaticData
         for (int i = 0; i < propList.Count; i++)
         {
             InstPlayerExtendsProp prop = propList[i];
-            // propId and propValue are nullable; .Value throws if the server leaves them out.
+            // PropId, Times and Time are plain values: a prop the server leaves out reads as 0.
             DictPropEnum propId = (DictPropEnum)prop.PropId;
             switch (propId)
             {

@@ -242,8 +242,8 @@ public class UserData
     {
         PlayerId = player.Id;
         NickName = player.NickName;
-        // HeadPhotoId, VipId, SkillPoint and LastSkillTime are read with .Value, which throws when
-        // the message leaves them empty.
+        // HPId, VLId, the skill points and their last time are plain values: a message that leaves
+        // them empty gives 0.
         HeadPhotoId = player.HPId;
         HeadPhotoResource = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.HPId);
         UserName = player.Name;

@@ -58,8 +58,8 @@ namespace UI
 			if (showNumber){
 				Num.SetActive(true);
 				string num = string.Empty;
-				// With none owned the count is red and "/max" yellow, e.g. 0 shown red then "/5";
-				// otherwise "3/5" is all yellow.
+				// With none owned the count is red and "/max" gold, e.g. 0 shown red then "/5";
+				// otherwise "3/5" is all gold.
 				if (amount == 0){
 					num = RichTextColorData.GetColoredRichText(amount.ToString(),RichTextColorData.red) 
 						+ RichTextColorData.GetColoredRichText("/" + maxAmount.ToString(),RichTextColorData.gold);

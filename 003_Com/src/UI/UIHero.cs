@@ -62,6 +62,7 @@ namespace UI
 		protected int star;
 		public bool isElite;
 		public int maxStar;
+		public int maxSkillPoint;
 
 		protected int exp;
 		public int levelUpExp;

@@ -65,13 +65,14 @@ namespace UI
         public Battle.SkillClassId skillClassId;
 
         /// <summary>
-        /// The player's maximum skill points minus this skill's point cost.
+        /// The hero's maximum skill points minus this skill's point cost. Nothing sets the hero's
+        /// maxSkillPoint, so this is the cost negated.
         /// </summary>
         public int canAddDefence
         {
             get
             {
-                return  (StaticData.userData.SkillPointMax - spDost);
+                return  (UIHero.GetHeroById(heroId).maxSkillPoint - spDost);
             }
         }
 

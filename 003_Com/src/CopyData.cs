@@ -13,7 +13,6 @@ public class CopyData
     public SubCopyType state = SubCopyType.NONE;
     public int powerCost;
     public int parentCopyId;
-    public int star;
     public int maxStar;
     public int fightTimes;
     public List<DictCopyLimit> limits = new List<DictCopyLimit>();

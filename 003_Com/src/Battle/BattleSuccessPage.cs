@@ -166,10 +166,9 @@ namespace Battle
 			this.btnGroup.SetActive(false);
 			if(battleManager.copyType == CopyType.LEVEL){
 				CopyData copy = StaticData.allCopys[StaticData.currLevelData.copyId];
-				// The button group appears only on LEVEL copies not yet fully starred, or when
-				// maxStar is 0. Nothing sets CopyData.star, so it stays 0 and the group appears on
-				// every LEVEL copy.
-				if(copy.star < copy.maxStar || copy.maxStar == 0){
+				// The button group appears only on LEVEL copies where this battle's stars are below
+				// the copy's best (maxStar), or when maxStar is 0.
+				if(StaticData.currLevelData.star < copy.maxStar || copy.maxStar == 0){
 					this.btnGroup.SetActive(true);
 				}
 			}

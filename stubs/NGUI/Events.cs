@@ -6,14 +6,25 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using UnityEngine;
 
-// A callback, given in code or as a target script and the name of its method with no parameters.
+// A callback, given in code or as a target script, the name of its method and the values of its
+// parameters, set in the inspector.
 [Serializable]
 public class EventDelegate
 {
     public delegate void Callback();
 
+    // One parameter set in the inspector: an object of the view (passed as the object, or as its
+    // component of the parameter's type), or else a value, converted to the parameter's type.
+    [Serializable]
+    public class Parameter
+    {
+        public GameObject obj;
+        public string value;
+    }
+
     public MonoBehaviour target;
     public string methodName;
+    public Parameter[] parameters = new Parameter[0];
     [NonSerialized] Callback mCallback;
 
     EventDelegate() { }
@@ -52,18 +63,40 @@ public class EventDelegate
 
     bool Invoke(MonoBehaviour script)
     {
-        MethodInfo method = script.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+        int count = parameters == null ? 0 : parameters.Length;
+        MethodInfo method = null;
+        foreach (MethodInfo candidate in script.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+        {
+            if (candidate.Name == methodName && candidate.GetParameters().Length == count)
+            {
+                method = candidate;
+                break;
+            }
+        }
         if (method == null)
             return false;
+        ParameterInfo[] infos = method.GetParameters();
+        object[] args = new object[count];
+        for (int i = 0; i < count; i++)
+            args[i] = Value(parameters[i], infos[i].ParameterType);
         try
         {
-            method.Invoke(script, null);
+            method.Invoke(script, args);
         }
         catch (TargetInvocationException e) when (e.InnerException != null)
         {
             ExceptionDispatchInfo.Capture(e.InnerException).Throw();
         }
         return true;
+    }
+
+    static object Value(Parameter parameter, Type type)
+    {
+        if (parameter.obj != null)
+            return type.IsAssignableFrom(typeof(GameObject)) ? parameter.obj : (object)parameter.obj.GetComponent(type);
+        if (type.IsEnum)
+            return Enum.Parse(type, parameter.value);
+        return Convert.ChangeType(parameter.value, type, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     // Runs each delegate of the list once, over a copy, so callbacks may change the list.

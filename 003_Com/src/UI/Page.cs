@@ -28,6 +28,16 @@ namespace UI
             m_Manager.ClosePage(this);
         }
 
+        /// <summary>
+        /// Opens another page over this one. A page's prefab reaches only its own objects, so its
+        /// buttons open pages through the page they are on, with the name and options set on the
+        /// button.
+        /// </summary>
+        public void OpenPage(string pageName, string optString)
+        {
+            m_Manager.OpenPage(pageName, optString);
+        }
+
         public void Show()
         {
             gameObject.SetActive(true);

@@ -161,8 +161,9 @@ namespace Com.Cyvenex.H1.Login
 
         /// <summary>
         /// Fills the server list with one item per zone from "UI/Login/ServerListItem", named by
-        /// zone id (SelectServer reads the name). The old items go first; Destroy takes effect at
-        /// the end of the frame, so the new ones are added a frame later.
+        /// zone id; a tap on an item selects it (SelectServer reads the name). The old items go
+        /// first; Destroy takes effect at the end of the frame, so the new ones are added a frame
+        /// later.
         /// </summary>
         private IEnumerator IEShowServerListUI(List<Com.Cyvenex.H1.DbModel.ConfigZone> zoneList)
         {
@@ -182,6 +183,7 @@ namespace Com.Cyvenex.H1.Login
                 item.transform.localScale = Vector3.one;
                 item.transform.localPosition = Vector3.zero;
                 item.GetComponent<ServerListItemUI>().InitItem(zone);
+                UIEventListener.Get(item).onClick = SelectServer;
             }
             this.m_ServerListGrid.Reposition();
         }

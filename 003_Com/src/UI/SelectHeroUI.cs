@@ -77,6 +77,7 @@ namespace UI
 		protected GameObject InstItem(GameObject reObj)
 		{
 			GameObject gameObject = UnityEngine.Object.Instantiate(reObj) as GameObject;
+			this.simpleGrid.AddChild(gameObject);
 			this.ListHeroGo.Add(gameObject);
 			BoxCollider component = gameObject.GetComponent<BoxCollider>();
 			if (component != null)

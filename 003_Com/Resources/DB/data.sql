@@ -136,7 +136,7 @@ INSERT INTO Dict_Hero_Quality_Prop (HQPId, HeroId, HQId, PropId, ValNum, ValType
 	(3610, 36, 1, 10, 50, 'int'), (3620, 36, 2, 10, 150, 'int'), (3621, 36, 2, 6, 10, 'int'), (3630, 36, 3, 10, 300, 'int'), (3631, 36, 3, 6, 25, 'int'), (3632, 36, 3, 8, 10, 'int'),
 	(4310, 43, 1, 10, 50, 'int'), (4320, 43, 2, 10, 150, 'int'), (4321, 43, 2, 6, 10, 'int'), (4330, 43, 3, 10, 300, 'int'), (4331, 43, 3, 6, 25, 'int'), (4332, 43, 3, 8, 10, 'int');
 
--- Five skills of each hero and monster (HSId = HeroId * 10 + slot; slot 0 the ultimate, 1 the attack): instant (SCId 1), the Monk's Calm before battle (12); HQId is the quality that teaches it.
+-- Five skills of each hero and monster (HSId = HeroId * 10 + slot; slot 0 the ultimate, 1 the attack): instant (SCId 1), the Archer's Shot a projectile (2), the Fire Lady's Spirit passive (6), the Monk's Calm before battle (12); HQId is the quality that teaches it.
 INSERT INTO Dict_Hero_Skill (HSId, SCId, HeroId, SkillName, SkillDesc, SkillSeq, AnimationTime, ReleaseTime, CDTime, AfterCDTime, SelectTargetRange, HeroAnimation, ReleaseWeight, CanBeSilence, Calculatetype, Descid, Critcompensate, Passivedamageadd, Mana, Skill_type, Waitend, Flag, maxLevel, spCost, DefaultFightExp, GrowUpFightExp, valueTypeFlag, SkillImage, type, HQId) VALUES
 	(100, 1, 10, 'Shield Storm', 'A mighty blow on the nearest foe.', 0, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 40, 5, 0, 'skill_100', 'attack', 1),
 	(101, 1, 10, 'Slash', 'Hits the nearest foe.', 1, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 10, 5, 0, 'skill_101', 'attack', 1),
@@ -144,7 +144,7 @@ INSERT INTO Dict_Hero_Skill (HSId, SCId, HeroId, SkillName, SkillDesc, SkillSeq,
 	(103, 1, 10, 'Guard Blow', 'Hits the weakest foe.', 3, 0.5, 0.2, 6, 0.1, 1000, 'gongji', 2, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_103', 'attack', 2),
 	(104, 1, 10, 'Valor', 'Hits a foe at random.', 4, 0.5, 0.2, 8, 0.1, 1000, 'gongji', 1, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_104', 'attack', 2),
 	(140, 1, 14, 'Arrow Rain', 'A mighty blow on the nearest foe.', 0, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 40, 5, 0, 'skill_140', 'attack', 1),
-	(141, 1, 14, 'Shot', 'Hits the nearest foe.', 1, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 10, 5, 0, 'skill_141', 'attack', 1),
+	(141, 2, 14, 'Shot', 'Hits the nearest foe.', 1, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 10, 5, 0, 'skill_141', 'attack', 1),
 	(142, 1, 14, 'Pin Down', 'Hits the nearest foe hard.', 2, 0.5, 0.2, 4, 0.1, 1000, 'gongji', 3, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_142', 'attack', 1),
 	(143, 1, 14, 'Quick Shot', 'Hits the weakest foe.', 3, 0.5, 0.2, 6, 0.1, 1000, 'gongji', 2, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_143', 'attack', 2),
 	(144, 1, 14, 'Keen Eye', 'Hits a foe at random.', 4, 0.5, 0.2, 8, 0.1, 1000, 'gongji', 1, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_144', 'attack', 2),
@@ -167,7 +167,7 @@ INSERT INTO Dict_Hero_Skill (HSId, SCId, HeroId, SkillName, SkillDesc, SkillSeq,
 	(431, 1, 43, 'Ember', 'Hits the nearest foe.', 1, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 10, 5, 0, 'skill_431', 'attack', 1),
 	(432, 1, 43, 'Fire Fan', 'Hits the nearest foe hard.', 2, 0.5, 0.2, 4, 0.1, 1000, 'gongji', 3, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_432', 'attack', 1),
 	(433, 1, 43, 'Heat', 'Hits the weakest foe.', 3, 0.5, 0.2, 6, 0.1, 1000, 'gongji', 2, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_433', 'attack', 2),
-	(434, 1, 43, 'Spirit', 'Hits a foe at random.', 4, 0.5, 0.2, 8, 0.1, 1000, 'gongji', 1, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_434', 'attack', 2),
+	(434, 6, 43, 'Spirit', 'When she falls: a blow on the nearest foe.', 4, 0.5, 0.2, 8, 0.1, 1000, 'gongji', 1, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_434', 'passive', 2),
 	(510, 1, 51, 'Splash', 'A mighty blow on the nearest foe.', 0, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 40, 5, 0, 'skill_510', 'attack', 1),
 	(511, 1, 51, 'Bump', 'Hits the nearest foe.', 1, 0.5, 0.2, 1, 0.1, 1000, 'gongji', 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 10, 5, 0, 'skill_511', 'attack', 1),
 	(512, 1, 51, 'Goo', 'Hits the nearest foe hard.', 2, 0.5, 0.2, 4, 0.1, 1000, 'gongji', 3, 1, 0, 0, 0, 0, 0, 1, 0, 0, 10, 1, 20, 5, 0, 'skill_512', 'attack', 1),
@@ -310,6 +310,14 @@ INSERT INTO Dict_Hero_Skill_Exprot_Transform (HSETId, HSEId, TransformPropId, Tr
 	(513, 513, 3, 0.5, 0.05), (514, 514, 3, 0.5, 0.05), (520, 520, 3, 0.5, 0.05), (521, 521, 3, 0.5, 0.05),
 	(522, 522, 3, 0.5, 0.05), (523, 523, 3, 0.5, 0.05), (524, 524, 3, 0.5, 0.05), (530, 530, 3, 0.5, 0.05),
 	(531, 531, 3, 0.5, 0.05), (532, 532, 3, 0.5, 0.05), (533, 533, 3, 0.5, 0.05), (534, 534, 3, 0.5, 0.05);
+
+-- The Fire Lady's Spirit goes off when she dies (STId 1 = DictSkillTrigerEnum.DEAD).
+INSERT INTO Dict_Hero_Skill_Triger (HSTId, HSId, STId, TigerNum, ValType) VALUES
+	(1, 434, 1, 1, 'n');
+
+-- The Archer's Shot flies: speed, a straight line (PTId 0) from her to her target (PCId 0).
+INSERT INTO Dict_Hero_Skill_Projectile (HSPId, Speed, CollideRadius, CollideNum, ProjectileDefaultX, ProjectileDefaultY, TargetX, TargetY, PTId, PCId, HSRId, CollideExportAddition, Destroyid, Endtimerdelay) VALUES
+	(1, 600, 30, 1, 0, 60, 0, 60, 0, 0, 141, 0, 0, 0);
 
 -- Buffs (BCId 0, property influence): Guard Blow guards the Knight (STId 4, self) 5 s, Pin Down stuns its target (2) 1 s, Calm lasts the battle.
 INSERT INTO Dict_Hero_Skill_Buff (HSBId, HSId, BCId, BALId, DefaultBuffTime, GrowUpBuffTime, TickTime, MaxTickNum, HSRId, STId, BuffAnimation) VALUES

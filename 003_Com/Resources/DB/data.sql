@@ -21,21 +21,21 @@ INSERT INTO Dict_VIP_Level (VLId, LevNum, LevUpExp, StaticName) VALUES
 	(1, 0, 100, 'V0'), (2, 1, 500, 'V1'), (3, 2, 1000, 'V2'), (4, 3, 0, 'V3');
 
 -- VIP rights by VIP level (VLId), as the PropIds of DictPropEnum: counts per level, then the level each function opens at.
-INSERT INTO Dict_VIP_Auth (VAId, VLId, ClassId, ObjId, PropId, ValNum, ValType) VALUES
-	(1, 0, 0, 0, 36, 3, 'int'), (2, 0, 0, 0, 60, 20, 'int'), (3, 0, 0, 0, 61, 3, 'int'),
-	(4, 0, 0, 0, 53, 2, 'int'), (5, 0, 2, 0, 33, 2, 'int'), (6, 0, 0, 0, 87, 2, 'int'),
-	(7, 0, 0, 0, 92, 1, 'int'), (8, 0, 0, 0, 69, 1, 'int'), (9, 0, 0, 0, 63, 3, 'int'),
-	(10, 1, 0, 0, 36, 5, 'int'), (11, 1, 0, 0, 60, 25, 'int'), (12, 1, 0, 0, 61, 5, 'int'),
-	(13, 1, 0, 0, 53, 4, 'int'), (14, 1, 2, 0, 33, 5, 'int'), (15, 1, 0, 0, 87, 3, 'int'),
-	(16, 1, 0, 0, 92, 2, 'int'), (17, 1, 0, 0, 69, 1, 'int'), (18, 1, 0, 0, 63, 5, 'int'),
-	(19, 2, 0, 0, 36, 8, 'int'), (20, 2, 0, 0, 60, 30, 'int'), (21, 2, 0, 0, 61, 8, 'int'),
-	(22, 2, 0, 0, 53, 6, 'int'), (23, 2, 2, 0, 33, 8, 'int'), (24, 2, 0, 0, 87, 4, 'int'),
-	(25, 2, 0, 0, 92, 3, 'int'), (26, 2, 0, 0, 69, 2, 'int'), (27, 2, 0, 0, 63, 8, 'int'),
-	(28, 3, 0, 0, 36, 10, 'int'), (29, 3, 0, 0, 60, 40, 'int'), (30, 3, 0, 0, 61, 10, 'int'),
-	(31, 3, 0, 0, 53, 8, 'int'), (32, 3, 2, 0, 33, 10, 'int'), (33, 3, 0, 0, 87, 5, 'int'),
-	(34, 3, 0, 0, 92, 4, 'int'), (35, 3, 0, 0, 69, 2, 'int'), (36, 3, 0, 0, 63, 10, 'int'),
-	(37, 0, 18, 0, 62, 1, 'int'), (38, 0, 0, 0, 96, 1, 'int'), (39, 1, 0, 0, 95, 1, 'int'),
-	(40, 2, 18, 0, 65, 1, 'int'), (41, 2, 18, 0, 64, 1, 'int'), (42, 3, 18, 0, 64, 1, 'int');
+INSERT INTO Dict_VIP_Auth (VAId, VLId, ClassId, ObjId, PropId, ValNum, ValType, OpenLvl) VALUES
+	(1, 0, 0, 0, 36, 3, 'int', 0), (2, 0, 0, 0, 60, 20, 'int', 0), (3, 0, 0, 0, 61, 3, 'int', 0),
+	(4, 0, 0, 0, 53, 2, 'int', 0), (5, 0, 2, 0, 33, 2, 'int', 0), (6, 0, 0, 0, 87, 2, 'int', 0),
+	(7, 0, 0, 0, 92, 1, 'int', 0), (8, 0, 0, 0, 69, 1, 'int', 0), (9, 0, 0, 0, 63, 3, 'int', 0),
+	(10, 1, 0, 0, 36, 5, 'int', 1), (11, 1, 0, 0, 60, 25, 'int', 1), (12, 1, 0, 0, 61, 5, 'int', 1),
+	(13, 1, 0, 0, 53, 4, 'int', 1), (14, 1, 2, 0, 33, 5, 'int', 1), (15, 1, 0, 0, 87, 3, 'int', 1),
+	(16, 1, 0, 0, 92, 2, 'int', 1), (17, 1, 0, 0, 69, 1, 'int', 1), (18, 1, 0, 0, 63, 5, 'int', 1),
+	(19, 2, 0, 0, 36, 8, 'int', 2), (20, 2, 0, 0, 60, 30, 'int', 2), (21, 2, 0, 0, 61, 8, 'int', 2),
+	(22, 2, 0, 0, 53, 6, 'int', 2), (23, 2, 2, 0, 33, 8, 'int', 2), (24, 2, 0, 0, 87, 4, 'int', 2),
+	(25, 2, 0, 0, 92, 3, 'int', 2), (26, 2, 0, 0, 69, 2, 'int', 2), (27, 2, 0, 0, 63, 8, 'int', 2),
+	(28, 3, 0, 0, 36, 10, 'int', 3), (29, 3, 0, 0, 60, 40, 'int', 3), (30, 3, 0, 0, 61, 10, 'int', 3),
+	(31, 3, 0, 0, 53, 8, 'int', 3), (32, 3, 2, 0, 33, 10, 'int', 3), (33, 3, 0, 0, 87, 5, 'int', 3),
+	(34, 3, 0, 0, 92, 4, 'int', 3), (35, 3, 0, 0, 69, 2, 'int', 3), (36, 3, 0, 0, 63, 10, 'int', 3),
+	(37, 0, 18, 0, 62, 1, 'int', 0), (38, 0, 0, 0, 96, 1, 'int', 0), (39, 1, 0, 0, 95, 1, 'int', 1),
+	(40, 2, 18, 0, 65, 1, 'int', 2), (41, 2, 18, 0, 64, 1, 'int', 2), (42, 3, 18, 0, 64, 1, 'int', 3);
 
 -- Modules (MId = DictModuleEnum): the player level each is shown and opened at, VIP level 0.
 INSERT INTO Dict_Module (MId, Name, ShowPLId, OpenPLId, ShowVLId, OpenVLId, StaticName) VALUES
@@ -436,26 +436,26 @@ INSERT INTO Dict_Equip_Level_Fight_Power (ELFId, GoodsId, LevelId, FightPower) V
 	(10260, 1026, 0, 30), (10261, 1026, 1, 45), (10262, 1026, 2, 60), (10263, 1026, 3, 75), (10264, 1026, 4, 90), (10265, 1026, 5, 105);
 
 -- Shops (Sid = class): the store (refreshed for gold), the goblin shop and black market (open for a time, refreshed for rubies), the expedition shop (28) and the arena shop (27).
-INSERT INTO Dict_Shop (Sid, ShopClassId, ReCostType, ItemNum, AliveType, AliveNum, SellerId, OpenRate, InitInfluenceRate) VALUES
-	(10, 10, 1, 6, 0, 0, 1, 100, 0),
-	(14, 14, 2, 6, 1, 3600000, 2, 30, 0),
-	(15, 15, 2, 6, 1, 3600000, 3, 10, 0),
-	(16, 16, 28, 6, 0, 0, 4, 100, 0),
-	(17, 17, 27, 6, 0, 0, 5, 100, 0);
+INSERT INTO Dict_Shop (Sid, ShopClassId, ReCostType, ItemNum, AliveType, AliveNum, SellerId, OpenRate, InitInfluenceRate, Inittime) VALUES
+	(10, 10, 1, 6, 0, 0, 1, 100, 0, 0),
+	(14, 14, 2, 6, 1, 3600000, 2, 30, 0, 0),
+	(15, 15, 2, 6, 1, 3600000, 3, 10, 0, 0),
+	(16, 16, 28, 6, 0, 0, 4, 100, 0, 0),
+	(17, 17, 27, 6, 0, 0, 5, 100, 0, 0);
 
 -- What each shop may stock (SIId = shop * 10 + n): price per piece in the CostType currency (1 gold, 2 ruby, 27 arena, 28 expedition points).
-INSERT INTO Dict_Shop_Item (SIId, Sid, GoodsTypeId, GoodsId, Weight, Price, PLevLimit, CostType) VALUES
-	(101, 10, 8, 1001, 10, 200, 1, 1), (102, 10, 8, 1002, 10, 200, 1, 1),
-	(103, 10, 5, 3001, 20, 100, 1, 1), (104, 10, 6, 4001, 20, 50, 1, 1),
-	(105, 10, 4, 5001, 20, 5, 1, 2), (106, 10, 8, 1013, 5, 50, 1, 2),
-	(141, 14, 5, 3002, 10, 300, 1, 1), (142, 14, 6, 4002, 10, 200, 1, 1),
-	(143, 14, 8, 1014, 5, 1500, 1, 1), (144, 14, 1, 2010, 5, 30, 1, 2),
-	(151, 15, 1, 2014, 10, 20, 1, 2), (152, 15, 1, 2019, 10, 20, 1, 2),
-	(153, 15, 8, 1021, 5, 300, 1, 2), (154, 15, 1, 2043, 5, 50, 1, 2),
-	(161, 16, 1, 2027, 10, 100, 1, 28), (162, 16, 8, 1015, 10, 200, 1, 28),
-	(163, 16, 6, 4002, 10, 50, 1, 28), (171, 17, 1, 2036, 10, 100, 1, 27),
-	(172, 17, 8, 1016, 10, 200, 1, 27), (173, 17, 8, 1022, 5, 500, 1, 27),
-	(174, 17, 5, 3001, 20, 20, 1, 27);
+INSERT INTO Dict_Shop_Item (SIId, Sid, GoodsTypeId, GoodsId, Weight, Price, PLevLimit, CostType, Iseffect) VALUES
+	(101, 10, 8, 1001, 10, 200, 1, 1, 1), (102, 10, 8, 1002, 10, 200, 1, 1, 1),
+	(103, 10, 5, 3001, 20, 100, 1, 1, 1), (104, 10, 6, 4001, 20, 50, 1, 1, 1),
+	(105, 10, 4, 5001, 20, 5, 1, 2, 1), (106, 10, 8, 1013, 5, 50, 1, 2, 1),
+	(141, 14, 5, 3002, 10, 300, 1, 1, 1), (142, 14, 6, 4002, 10, 200, 1, 1, 1),
+	(143, 14, 8, 1014, 5, 1500, 1, 1, 1), (144, 14, 1, 2010, 5, 30, 1, 2, 1),
+	(151, 15, 1, 2014, 10, 20, 1, 2, 1), (152, 15, 1, 2019, 10, 20, 1, 2, 1),
+	(153, 15, 8, 1021, 5, 300, 1, 2, 1), (154, 15, 1, 2043, 5, 50, 1, 2, 1),
+	(161, 16, 1, 2027, 10, 100, 1, 28, 1), (162, 16, 8, 1015, 10, 200, 1, 28, 1),
+	(163, 16, 6, 4002, 10, 50, 1, 28, 1), (171, 17, 1, 2036, 10, 100, 1, 27, 1),
+	(172, 17, 8, 1016, 10, 200, 1, 27, 1), (173, 17, 8, 1022, 5, 500, 1, 27, 1),
+	(174, 17, 5, 3001, 20, 20, 1, 27, 1);
 
 -- What each shop's seller (SSId = Dict_Shop.SellerId) says: after a buy (1), as a greeting (2), at a sold-out item (3).
 INSERT INTO Dict_Seller_Talk (STId, SSId, TalkType, Content) VALUES
@@ -473,11 +473,11 @@ INSERT INTO Dict_Shop_Re_Cost_Rule (SRRId, SId, ReCount, ReCoustNum) VALUES
 	(161, 16, 1, 20), (162, 16, 2, 40), (163, 16, 3, 80), (164, 16, 4, 160), (165, 16, 5, 160),
 	(171, 17, 1, 20), (172, 17, 2, 40), (173, 17, 3, 80), (174, 17, 4, 160), (175, 17, 5, 160);
 
--- The three draw boxes (BTId 42 bronze, 43 gold, 44 soul; ShowVLId/OpenVLId are Dict_VIP_Level ids): free-draw cooldown (ms), free draws a day, ten-draw price in percent.
-INSERT INTO Dict_Box_Type (BTId, BoxClassId, BoxName, CoolingTime, FreeTimes, BuyDiscount, TenDesc, ShowVLId, OpenVLId, Denominator, TenDenominator, DayOddsDenominator, WeekOddsDenominator) VALUES
-	(42, 1, 'Bronze box', 600000, 5, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0),
-	(43, 2, 'Gold box', 86400000, 1, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0),
-	(44, 1, 'Soul box', 0, 0, 100, 'Ten draws.', 2, 2, 0, 0, 0, 0);
+-- The three draw boxes (BTId 42 bronze, 43 gold, 44 soul; ShowVLId/OpenVLId are Dict_VIP_Level ids): free-draw cooldown (ms), free draws a day, ten-draw price in percent, the page's order, one draw's price (Onceloop) and the box's DictPropEnum value.
+INSERT INTO Dict_Box_Type (BTId, BoxClassId, BoxName, CoolingTime, FreeTimes, BuyDiscount, TenDesc, ShowVLId, OpenVLId, Denominator, TenDenominator, DayOddsDenominator, WeekOddsDenominator, SortOrder, Fretype, Materialnum, Unlockdescfrom, Onceloop, Dict_Prop_Id) VALUES
+	(42, 1, 'Bronze box', 600000, 5, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 1, 0, 0, 'A draw of bronze.', 200, 42),
+	(43, 2, 'Gold box', 86400000, 1, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 2, 1, 0, 'A draw of gold.', 100, 43),
+	(44, 1, 'Soul box', 0, 0, 100, 'Ten draws.', 2, 2, 0, 0, 0, 0, 3, 0, 0, 'A draw of souls.', 300, 44);
 
 -- One draw's price: 200 gold (PropId 1) for the bronze box, 100 and 300 rubies (PropId 2) for the gold and soul boxes.
 INSERT INTO Dict_Box_Cost (BCId, BTId, ClassId, ObjId, PropId, ValNum, ValMaxNum, ValType) VALUES
@@ -692,16 +692,16 @@ INSERT INTO Dict_System_Push_Message (SPMId, MsgType, MsgName, MsgText, Days, Ti
 	(3, 2, 'Full power', 'Your power is full again.', '1,2,3,4,5,6,7', '21:00', 'tilichongying');
 
 -- The guide: action steps 1-4 (Type 1, moved on in the draw page) and the functions a level opens (Type 2; UGId picks NewFunOpenWindow's picture).
-INSERT INTO Dict_User_Guide (UGId, Name, Type, OrderNum) VALUES
-	(1, 'Open the draw', '1', 1),
-	(2, 'Show the boxes', '1', 2),
-	(3, 'Draw gold', '1', 3),
-	(4, 'First battle', '1', 4),
-	(12, 'Arena', '2', 1),
-	(17, 'Union', '2', 2),
-	(18, 'Mines', '2', 3),
-	(11, 'Goblin shop', '2', 4),
-	(16, 'Expedition', '2', 5);
+INSERT INTO Dict_User_Guide (UGId, Name, Type, OrderNum, levelLimit) VALUES
+	(1, 'Open the draw', '1', 1, '1'),
+	(2, 'Show the boxes', '1', 2, '1'),
+	(3, 'Draw gold', '1', 3, '1'),
+	(4, 'First battle', '1', 4, '1'),
+	(12, 'Arena', '2', 1, '2'),
+	(17, 'Union', '2', 2, '2'),
+	(18, 'Mines', '2', 3, '2'),
+	(11, 'Goblin shop', '2', 4, '3'),
+	(16, 'Expedition', '2', 5, '5');
 
 -- The player level (PropId 26) each guide step or function needs.
 INSERT INTO Dict_User_Guide_Limit (UGLId, UGId, ClassId, ObjId, PropId, ValNum) VALUES

@@ -288,9 +288,10 @@ public class Rival
 	public List<Item> heroes = new List<Item>();
 }
 
-// A union that stands from the start; its first member leads it.
+// A union that stands from the start, by its id; its first member leads it.
 public class UnionSetting
 {
+	public int id;
 	public string name;
 	public string notice;
 	public int icon;

@@ -3,6 +3,7 @@
 // union the player makes. Roles (URId) are the client's DictUnionRoleEnum.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DictEnum;
 
@@ -41,7 +42,7 @@ public partial class Player
 			unions = new Dictionary<int, Union>();
 			foreach (UnionSetting setting in settings.unions)
 			{
-				Union union = NewUnion(setting.name, setting.notice, setting.icon, setting.levelLimit, (int)DictUnionApplyEnum.FREEJOIN);
+				Union union = NewUnion(setting.id, setting.name, setting.notice, setting.icon, setting.levelLimit, (int)DictUnionApplyEnum.FREEJOIN);
 				foreach (long member in setting.members)
 				{
 					union.Join(member, union.members.Count == 0 ? DictUnionRoleEnum.PRESIDENT : DictUnionRoleEnum.MEMBER);
@@ -51,9 +52,9 @@ public partial class Player
 		return unions;
 	}
 
-	static Union NewUnion(string name, string notice, int icon, int levelLimit, int applyType)
+	static Union NewUnion(int id, string name, string notice, int icon, int levelLimit, int applyType)
 	{
-		Union union = new Union { info = new InstUnion { UId = (int)Server.NextId(), UnionName = name, UnionNotice = notice, UnionIcon = icon, LimitLev = levelLimit, UAId = applyType, CreateTime = Server.Now() } };
+		Union union = new Union { info = new InstUnion { UId = id, UnionName = name, UnionNotice = notice, UnionIcon = icon, LimitLev = levelLimit, UAId = applyType, CreateTime = Server.Now() } };
 		unions[union.info.UId] = union;
 		return union;
 	}
@@ -124,7 +125,7 @@ public partial class Player
 	public object CreateUnion(CSCreateUnion request)
 	{
 		Unions();
-		Union union = NewUnion(request.unionName, request.unionNotice, request.unionIcon, request.unionLevLimit, request.unionApplyType);
+		Union union = NewUnion(unions.Count > 0 ? unions.Keys.Max() + 1 : 1, request.unionName, request.unionNotice, request.unionIcon, request.unionLevLimit, request.unionApplyType);
 		union.Join(Id, DictUnionRoleEnum.PRESIDENT);
 		union.applicants.AddRange(settings.unionApplicants);
 		unionId = union.info.UId;

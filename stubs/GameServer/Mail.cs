@@ -1,6 +1,4 @@
 // The game server's stand-in: mail, tasks, the sign-in count and the guide steps.
-using System;
-using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DictEnum;
 

@@ -1,6 +1,5 @@
 // The game server's stand-in: the mines. A search finds the Dict_Mineral rows in turn, each held
 // by a rival of the settings file in turn; a won attack takes the rival's spot.
-using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DictEnum;

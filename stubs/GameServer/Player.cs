@@ -68,6 +68,7 @@ public partial class Player
 		player.arenaRank = settings.arenaRank + byId.Count;
 		player.worshipReward = settings.worshipReward;
 		player.Prop(DictPropEnum.SignIn).State = settings.signedDays.ToString();
+		player.Prop(DictPropEnum.RefreshPower).Time = Server.Now();
 		byId[id] = player;
 		byLogin[login] = player;
 		return player;
@@ -75,6 +76,7 @@ public partial class Player
 
 	public SCBeginGame BeginGame()
 	{
+		Regen();
 		info.LastLoginTime = info.LastRequstTime = Server.Now();
 		SCBeginGame reply = new SCBeginGame
 		{
@@ -107,6 +109,37 @@ public partial class Player
 			});
 		}
 		return reply;
+	}
+
+	// Power and skill points come back with time as the client's Countdown counts them: one each
+	// POWER_TIME up to the level's Power, one each SKILL_POINT_TIME up to the VIP level's
+	// MaxSkillPointNum; the time of the last one given is kept (RefreshPower, CycSkillPointTime).
+	public void Regen()
+	{
+		Row level = Server.First("SELECT Power FROM Dict_Player_Level WHERE LevNum = @0", info.PLId);
+		Row vip = Server.First("SELECT LevNum FROM Dict_VIP_Level WHERE VLId = @0", info.VLId);
+		Row skillMax = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND ClassId = 0 AND PropId = @1", vip != null ? vip.Int("LevNum") : 0, (int)DictPropEnum.MaxSkillPointNum);
+		InstPlayerExtendsProp powerTime = Prop(DictPropEnum.RefreshPower);
+		long since = powerTime.Time;
+		info.CurrentPower = Regen(info.CurrentPower, level != null ? level.Int("Power") : 0, UserData.POWER_TIME, ref since);
+		powerTime.Time = since;
+		since = info.CycSkillPointTime;
+		info.SkillPointNum = Regen(info.SkillPointNum, skillMax != null ? skillMax.Int("ValNum") : 0, UserData.SKILL_POINT_TIME, ref since);
+		info.CycSkillPointTime = since;
+	}
+
+	static int Regen(int current, int max, float seconds, ref long since)
+	{
+		long now = Server.Now();
+		long step = (long)(seconds * 1000);
+		long steps = (now - since) / step;
+		if (current >= max || current + steps >= max)
+		{
+			since = now;
+			return Math.Max(current, max);
+		}
+		since += steps * step;
+		return current + (int)steps;
 	}
 
 	// The player's extends prop (times and time kept per prop), made when first asked for.
@@ -203,7 +236,8 @@ public partial class Player
 
 // The settings file (player.json): what a new player starts with, and what only a server decides
 // (draws, arena rivals, unions, mine history, expedition chests). Heroes, goods, copies, tasks and
-// rewards are named by the ids of the static-data rows.
+// rewards are named by the ids of the static-data rows; a reward is a class (DictClassEnum: 0 the
+// player's own values by DictPropEnum prop, 1 a hero, 2 goods), an object, a prop and a number.
 public class Settings
 {
 	public int zoneId;
@@ -226,6 +260,7 @@ public class Settings
 	public List<Item> goods = new List<Item>();
 	public List<Item> copies = new List<Item>();
 	public List<Item> tasks = new List<Item>();
+	// Mail attachments of class 0 name their prop as the mail page reads it (see SendMail).
 	public List<MailSetting> mails = new List<MailSetting>();
 	public Dictionary<string, string> configs = new Dictionary<string, string>();
 	public List<Reward> signInRewards = new List<Reward>();

@@ -177,6 +177,7 @@ static class Server
 		{
 			return Error("e0002", "Log in first.");
 		}
+		player.Regen();
 		return handler(player, request);
 	}
 

@@ -1,7 +1,6 @@
 // The game server's stand-in: the unions, shared by all players of the run. Those of the settings file
 // stand from the start, led by their first member; the rivals of the settings file ask to join a
 // union the player makes. Roles (URId) are the client's DictUnionRoleEnum.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Cyvenex.H1.Communication;

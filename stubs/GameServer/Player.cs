@@ -32,19 +32,21 @@ public partial class Player
 		get { return info.PId; }
 	}
 
-	public static Player Create(string login, long accountId, string deviceKey)
+	// A zone may start its new players elsewhere than the settings do (its level and guide steps).
+	public static Player Create(string login, long accountId, string deviceKey, int zoneId)
 	{
+		Zone zone = settings.zones.Find(z => z.id == zoneId);
 		Player player = new Player();
 		long id = Server.NextId();
 		player.key = Guid.NewGuid().ToString("N");
 		player.info = new InstPlayer
 		{
 			PId = id, NickName = settings.name, AccountId = Math.Max(accountId, 0), DeviceKey = deviceKey, PlayerKey = player.key,
-			RegisterTime = Server.Now(), PLId = settings.level, CurrentPower = settings.power, SkillPointNum = settings.skillPoints,
+			RegisterTime = Server.Now(), PLId = zone?.level ?? settings.level, CurrentPower = settings.power, SkillPointNum = settings.skillPoints,
 			CycSkillPointTime = Server.Now(), VLId = VipId(settings.vip), HPId = settings.head
 		};
 		player.economy = new InstPlayerEconomy { PEId = Server.NextId(), PId = id, Gold = settings.gold, Ruby = settings.ruby, PVPPoint = settings.pvpPoint, YZMoney = settings.yzMoney };
-		player.guide = new InstPlayerUserGuide { PUGId = Server.NextId(), PId = id, ActionId = settings.guideAction, LevelId = settings.guideLevel };
+		player.guide = new InstPlayerUserGuide { PUGId = Server.NextId(), PId = id, ActionId = zone?.guideAction ?? settings.guideAction, LevelId = zone?.guideLevel ?? settings.guideLevel };
 		foreach (Item hero in settings.heroes)
 		{
 			player.AddHero(hero.id, hero.num);
@@ -240,8 +242,8 @@ public partial class Player
 // player's own values by DictPropEnum prop, 1 a hero, 2 goods), an object, a prop and a number.
 public class Settings
 {
-	public int zoneId;
-	public string zoneName;
+	// The zones the server list offers, in order.
+	public List<Zone> zones = new List<Zone>();
 	public string name;
 	public int head;
 	public int level;
@@ -252,6 +254,8 @@ public class Settings
 	public int ruby;
 	public int pvpPoint;
 	public int yzMoney;
+	// The guide's action step reached (-1: none left) and the level guides shown, one bit each
+	// (UIUserGuide.ShowedFlags; 32767: all 15).
 	public int guideAction;
 	public int guideLevel;
 	public int signedDays;
@@ -291,6 +295,17 @@ public class Item
 {
 	public int id;
 	public int num;
+}
+
+// A zone of the server list; level, guideAction and guideLevel, when given, replace the settings'
+// for the players made on it.
+public class Zone
+{
+	public int id;
+	public string name;
+	public int? level;
+	public int? guideAction;
+	public int? guideLevel;
 }
 
 public class Reward

@@ -199,7 +199,10 @@ static class Server
 	static SCAskZoneList Zones()
 	{
 		SCAskZoneList reply = new SCAskZoneList();
-		reply.zoneInfos.Add(new ConfigZone { ZoneId = Player.settings.zoneId, ZoneName = Player.settings.zoneName, IsRunning = true, IsNew = true });
+		foreach (Zone zone in Player.settings.zones)
+		{
+			reply.zoneInfos.Add(new ConfigZone { ZoneId = zone.id, ZoneName = zone.name, IsRunning = true, IsNew = true });
+		}
 		return reply;
 	}
 
@@ -257,7 +260,7 @@ static class Server
 		Player player;
 		if (!Player.byLogin.TryGetValue(login, out player))
 		{
-			player = Player.Create(login, request.platformUserId, request.deviceKey);
+			player = Player.Create(login, request.platformUserId, request.deviceKey, request.zoneId);
 		}
 		return player.BeginGame();
 	}

@@ -5,6 +5,7 @@
 //   tap PATH           taps that object as NGUI does (the OnClick message to the object)
 //   type PATH TEXT     puts TEXT into that object's UIInput
 //   back               the device's back key, pressed and let go over two frames
+//   pause              the game goes to the background and comes back: paused, a frame, resumed
 //   wait SECONDS       runs frames for that much game time before reading the next line
 // A path runs from a root object ("UI Root/LoginMain/LoginType/QuickLogin"); the second and later
 // siblings of one name are "Name#2", "Name#3". At the end of standard input the game quits.
@@ -114,6 +115,11 @@ static class Program
 				Engine.Step(frame);
 				Input.ReleaseKey(KeyCode.Escape);
 				return 0f;
+			case "pause":
+				Engine.ApplicationPause(true);
+				Engine.Step(frame);
+				Engine.ApplicationPause(false);
+				return 0f;
 			case "wait":
 				if (float.TryParse(rest, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out seconds))
 				{
@@ -122,7 +128,7 @@ static class Program
 				Console.WriteLine("wait takes a number of seconds: " + rest);
 				return 0f;
 			default:
-				Console.WriteLine("unknown command " + verb + " (look, tap PATH, type PATH TEXT, back, wait SECONDS)");
+				Console.WriteLine("unknown command " + verb + " (look, tap PATH, type PATH TEXT, back, pause, wait SECONDS)");
 				return 0f;
 		}
 	}

@@ -1,7 +1,7 @@
 // Stand-in for the platform SDK (sign-in, payment, push) that SDKTools calls: nobody is signed in
 // and nothing is paid. A sign-in request is answered as failed, a payment as failed through the
 // callback the client listens on (orderFailed, sent to "UI Root"), a restart closes the program, and
-// every other call goes unanswered. The calls it was handed are kept in calls.
+// every other call goes unanswered. The calls it was handed are kept in calls and logged.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -15,6 +15,7 @@ public static class SDKPlatform
 	public static void Call(string method, object[] args)
 	{
 		calls.Add(new KeyValuePair<string, object[]>(method, args));
+		Debug.Log("SDKPlatform." + method + "(" + string.Join(", ", args) + ")");
 		if (method == "login")
 		{
 			SDKTools.loginFialed(string.Empty);

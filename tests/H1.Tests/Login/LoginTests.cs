@@ -104,6 +104,111 @@ namespace H1.Tests.Login
 			Assert.True(Application.isQuitRequested);
 		}
 
+		// A new account: the form's name and password register it with this device's key, and the
+		// game begins as that account, which is saved for the next start.
+		[Fact]
+		public void RegisteringAnAccountBeginsTheGameAsThatAccount()
+		{
+			server.Answer(10006, req => new SCRegister { accountInfo = new PlatformAccount { AccountId = 7, UserName = "ann" }, accountKey = "key7" });
+			server.Answer(10010, req => new SCBeginGame { playerBaseInfo = new InstPlayer { PId = 42, VLId = 1, PLId = 1 }, playerEconomy = new InstPlayerEconomy(), union = new UnionInfo(), guide = new InstPlayerUserGuide { ActionId = -1 } });
+			server.Answer(10066, req => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
+			LoginMain main = StartLogin();
+
+			Tap(main.m_LoginTypeUI, "AccountLogin");
+			TestWorld.RunUntil(() => main.m_LoginInfoUI.activeSelf);
+			main.m_AccountName.value = "ann";
+			main.m_AccountPass.value = "secret";
+			Tap(main.m_LoginInfoUI, "Register");
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+			Tap(main.m_MianUI, "BeginGame");
+			TestWorld.RunUntil(() => PageManager.GetInstance() != null);
+
+			CSRegister register = (CSRegister)Assert.Single(server.Requests(10006));
+			Assert.Equal(new[] { "ann", "secret", LoginManager.DeviceKey() }, new[] { register.username, register.password, register.deviceKey });
+			CSBeginGame begin = (CSBeginGame)Assert.Single(server.Requests(10010));
+			Assert.Equal(7L, begin.platformUserId);
+			Assert.Equal("key7", begin.accountKey);
+			Assert.Equal(LoginManager.LoginType.LOGIN_TYPE_ACCOUNT, LoginManager.GetLoginType());
+			Assert.Equal(7L, LoginManager.GetAccountID());
+		}
+
+		// A login the server refuses shows the server's message and the form again; the right
+		// password then logs in and the server panel opens.
+		[Fact]
+		public void AWrongPasswordShowsTheServersMessageAndTheRightOneLogsIn()
+		{
+			server.Answer(10008, req => ((CSLogin)req).password == "secret"
+				? new SCLogin { accountInfo = new PlatformAccount { AccountId = 7 }, accountKey = "key7" }
+				: (object)new ErrorMessage { code = "e0008", msg = "Wrong password." });
+			LoginMain main = StartLogin();
+			Transform camera = GameObject.Find("Camera").transform;
+
+			Tap(main.m_LoginTypeUI, "AccountLogin");
+			TestWorld.RunUntil(() => main.m_LoginInfoUI.activeSelf);
+			main.m_AccountName.value = "ann";
+			main.m_AccountPass.value = "wrong";
+			Tap(main.m_LoginInfoUI, "Login");
+			TestWorld.RunUntil(() => camera.GetComponentInChildren<MessageBoxController>() != null && main.m_LoginInfoUI.activeSelf);
+			Assert.Equal("Wrong password.", camera.GetComponentInChildren<MessageBoxController>().mContent.text);
+			Assert.False(main.m_MianUI.activeSelf);
+			main.m_AccountPass.value = "secret";
+			Tap(main.m_LoginInfoUI, "Login");
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+
+			Assert.Equal(new[] { "wrong", "secret" }, server.Requests(10008).ConvertAll(r => ((CSLogin)r).password));
+			Assert.True(main.m_MianUI.activeSelf);
+			Assert.False(main.m_LoginInfoUI.activeSelf);
+		}
+
+		// The server list holds each zone of the server's list; the zone tapped there shows on the
+		// panel and the game begins on it.
+		[Fact]
+		public void AServerChosenFromTheListIsTheOneTheGameBeginsOn()
+		{
+			LoginMain main = StartLogin();
+			Tap(main.m_LoginTypeUI, "QuickLogin");
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+			Tap(main.m_MianUI, "SelectServer");
+			Transform grid = main.m_ServerListGrid.transform;
+			TestWorld.RunUntil(() => grid.childCount == 2);
+			Assert.EndsWith("East", grid.Find("11").GetComponent<ServerListItemUI>().LastLoginRoleName.text);
+
+			grid.Find("11").gameObject.SendMessage("OnClick");
+			TestWorld.RunUntil(() => main.UIServerAddress.text == "East");
+			Assert.False(main.m_ServerListUI.activeSelf);
+			Tap(main.m_MianUI, "BeginGame");
+			TestWorld.RunUntil(() => server.Requests(10010).Count == 1);
+
+			Assert.Equal(11, ((CSBeginGame)server.Requests(10010)[0]).zoneId);
+		}
+
+		// A saved account goes straight to the server panel; logging out there forgets the account
+		// and the login asks for the login type again.
+		[Fact]
+		public void LoggingOutForgetsTheSavedAccountAndAsksForTheLoginTypeAgain()
+		{
+			LoginManager.SetLoginType(LoginManager.LoginType.LOGIN_TYPE_ACCOUNT);
+			LoginManager.SaveAccountID(7);
+			LoginManager.SaveAccountKey("key7");
+			GameObject scene = UnityEngine.Object.Instantiate(Resources.Load("Scene/Login")) as GameObject;
+			LoginMain main = scene.GetComponentInChildren<LoginMain>();
+			TestWorld.RunUntil(() => main.UIServerAddress.text != string.Empty);
+			Assert.False(main.m_LoginTypeUI.activeSelf);
+
+			Tap(main.m_MianUI, "Logout");
+			TestWorld.RunUntil(() => main.m_LoginTypeUI.activeSelf);
+
+			Assert.False(main.m_MianUI.activeSelf);
+			Assert.Equal(LoginManager.LoginType.LOGIN_TYPE_NO, LoginManager.GetLoginType());
+			Assert.Equal(-1L, LoginManager.GetAccountID());
+			Assert.Equal(string.Empty, LoginManager.GetAccountKey());
+		}
+
+		private static void Tap(GameObject panel, string button)
+		{
+			panel.transform.Find(button).GetComponent<UIButton>().OnClick();
+		}
+
 		private static void PressBack()
 		{
 			Input.PressKey(KeyCode.Escape);

@@ -105,11 +105,28 @@ public partial class Player
 		return new SCSellGoodsInShop { flag = 1 };
 	}
 
-	// One skill level up for the CostGold of the level it had, and one skill point.
+	// One skill level up for the CostGold of the level it had, and one skill point; refused for a
+	// skill not learned, at the last Dict_Hero_Skill_Level row, or without the point or the gold.
 	public object UpgradeSkill(CSUpgradeHeroSkill request)
 	{
 		InstHeroSkill skill = skills.Find(s => s.IHSId == request.IHSId);
+		if (skill == null)
+		{
+			return Server.Error("e0036", "The hero has not learned this skill.");
+		}
 		Row level = Server.First("SELECT CostGold FROM Dict_Hero_Skill_Level WHERE HSId = @0 AND Level = @1", skill.HSId, skill.HSLevel);
+		if (Server.First("SELECT Level FROM Dict_Hero_Skill_Level WHERE HSId = @0 AND Level = @1", skill.HSId, skill.HSLevel + 1) == null)
+		{
+			return Server.Error("e0036", "The skill is at its last level.");
+		}
+		if (info.SkillPointNum <= 0)
+		{
+			return Server.Error("e0036", "No skill points left.");
+		}
+		if (level != null && economy.Gold < level.Int("CostGold"))
+		{
+			return Server.Error("e0036", "Not enough gold.");
+		}
 		economy.Gold -= level != null ? level.Int("CostGold") : 0;
 		skill.HSLevel++;
 		info.SkillPointNum--;

@@ -94,6 +94,8 @@ public class EventDelegate
     {
         if (parameter.obj != null)
             return type.IsAssignableFrom(typeof(GameObject)) ? parameter.obj : (object)parameter.obj.GetComponent(type);
+        if (type.IsEnum)
+            return Enum.Parse(type, parameter.value);
         return Convert.ChangeType(parameter.value, type, System.Globalization.CultureInfo.InvariantCulture);
     }
 

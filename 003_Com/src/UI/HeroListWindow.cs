@@ -27,6 +27,17 @@ namespace UI
 		protected override void DoOpen ()
 		{
 			base.DoOpen();
+			StaticData.nHeroIDList.Clear();
+			foreach (UIHero hero in UIHero.GetAllHeroData())
+			{
+				if (hero.IsOwned)
+				{
+					GameObject item = StaticPool.GetPool("HeroListItemPool").Get(hero.HeroId);
+					item.GetComponent<HeroListItem_1>().Init(hero.HeroId);
+					item.transform.parent = transform;
+					StaticData.nHeroIDList.Add(hero.HeroId);
+				}
+			}
 		}
 
 		#endregion

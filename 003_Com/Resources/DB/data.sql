@@ -473,11 +473,11 @@ INSERT INTO Dict_Shop_Re_Cost_Rule (SRRId, SId, ReCount, ReCoustNum) VALUES
 	(161, 16, 1, 20), (162, 16, 2, 40), (163, 16, 3, 80), (164, 16, 4, 160), (165, 16, 5, 160),
 	(171, 17, 1, 20), (172, 17, 2, 40), (173, 17, 3, 80), (174, 17, 4, 160), (175, 17, 5, 160);
 
--- The three draw boxes (BTId 42 bronze, 43 gold, 44 soul; ShowVLId/OpenVLId are Dict_VIP_Level ids): free-draw cooldown (ms), free draws a day, ten-draw price in percent, the page's order, one draw's price (Onceloop) and the box's DictPropEnum value.
+-- The three draw boxes (BTId 42 bronze, 43 gold, 44 soul; ShowVLId/OpenVLId are Dict_VIP_Level ids): free-draw cooldown (ms), free draws a day, ten-draw price in percent, the page's order, the free draws the page counts down from (Onceloop) and the box's DictPropEnum value.
 INSERT INTO Dict_Box_Type (BTId, BoxClassId, BoxName, CoolingTime, FreeTimes, BuyDiscount, TenDesc, ShowVLId, OpenVLId, Denominator, TenDenominator, DayOddsDenominator, WeekOddsDenominator, SortOrder, Fretype, Materialnum, Unlockdescfrom, Onceloop, Dict_Prop_Id) VALUES
-	(42, 1, 'Bronze box', 600000, 5, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 1, 0, 0, 'A draw of bronze.', 200, 42),
-	(43, 2, 'Gold box', 86400000, 1, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 2, 1, 0, 'A draw of gold.', 100, 43),
-	(44, 1, 'Soul box', 0, 0, 100, 'Ten draws.', 2, 2, 0, 0, 0, 0, 3, 0, 0, 'A draw of souls.', 300, 44);
+	(42, 1, 'Bronze box', 600000, 5, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 1, 0, 0, 'A draw of bronze.', 5, 42),
+	(43, 2, 'Gold box', 86400000, 1, 90, 'Ten draws for the price of nine.', 1, 1, 0, 0, 0, 0, 2, 1, 0, 'A draw of gold.', 1, 43),
+	(44, 1, 'Soul box', 0, 0, 100, 'Ten draws.', 2, 2, 0, 0, 0, 0, 3, 0, 0, 'A draw of souls.', 0, 44);
 
 -- One draw's price: 200 gold (PropId 1) for the bronze box, 100 and 300 rubies (PropId 2) for the gold and soul boxes.
 INSERT INTO Dict_Box_Cost (BCId, BTId, ClassId, ObjId, PropId, ValNum, ValMaxNum, ValType) VALUES

@@ -19,7 +19,7 @@ namespace UI
             // Heroes the player does not own use sketch level 0 for their colour frame.
             if (UIHero.GetHeroById(shd.heroId) != null)
             {
-                sketchLevel = UIHero.GetHeroById(shd.heroId).Quality;
+                sketchLevel = UIHero.GetHeroById(shd.heroId).Star;
             }
             // sketchLevel indexes heroFrame, so it must be in range for that array.
             Init(heroFrame[sketchLevel], shd.avatar);

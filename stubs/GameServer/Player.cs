@@ -99,6 +99,10 @@ public partial class Player
 		{
 			reply.instGameConfigs.Add(new InstGameConfig { GCId = ++configId, Name = config.Key, NameValue = config.Value, StaticName = config.Key });
 		}
+		foreach (RechargeSetting recharge in settings.recharges)
+		{
+			reply.chargeList.Add(new ReChargeList { rechargeItem = new DictRechargeType { RTId = recharge.id, Name = recharge.name, RubyNum = recharge.ruby, CostMoney = recharge.cost } });
+		}
 		DateTime today = DateTime.Today;
 		foreach (Reward reward in settings.signInRewards)
 		{
@@ -264,6 +268,8 @@ public class Settings
 	public List<MailSetting> mails = new List<MailSetting>();
 	public Dictionary<string, string> configs = new Dictionary<string, string>();
 	public List<Reward> signInRewards = new List<Reward>();
+	// The recharge offers the charge page lists; none is ever paid here.
+	public List<RechargeSetting> recharges = new List<RechargeSetting>();
 	// What the lottery gives, in turn, one entry a draw.
 	public List<Reward> draws = new List<Reward>();
 	public int arenaRank;
@@ -300,6 +306,15 @@ public class Reward
 	public int objId;
 	public int propId;
 	public int num;
+}
+
+// A recharge offer (DictRechargeType): its id, name, the gems it gives and its price.
+public class RechargeSetting
+{
+	public int id;
+	public string name;
+	public int ruby;
+	public float cost;
 }
 
 public class MailSetting

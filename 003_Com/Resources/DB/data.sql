@@ -455,7 +455,8 @@ INSERT INTO Dict_Shop_Item (SIId, Sid, GoodsTypeId, GoodsId, Weight, Price, PLev
 	(161, 16, 1, 2027, 10, 100, 1, 28, 1), (162, 16, 8, 1015, 10, 200, 1, 28, 1),
 	(163, 16, 6, 4002, 10, 50, 1, 28, 1), (171, 17, 1, 2036, 10, 100, 1, 27, 1),
 	(172, 17, 8, 1016, 10, 200, 1, 27, 1), (173, 17, 8, 1022, 5, 500, 1, 27, 1),
-	(174, 17, 5, 3001, 20, 20, 1, 27, 1);
+	(174, 17, 5, 3001, 20, 20, 1, 27, 1),
+	(107, 10, 8, 1003, 10, 200, 1, 1, 1), (108, 10, 8, 1004, 10, 200, 1, 1, 1), (109, 10, 5, 3002, 10, 300, 1, 1, 1);
 
 -- What each shop's seller (SSId = Dict_Shop.SellerId) says: after a buy (1), as a greeting (2), at a sold-out item (3).
 INSERT INTO Dict_Seller_Talk (STId, SSId, TalkType, Content) VALUES

@@ -323,7 +323,8 @@ public class Rival
 	public List<Item> heroes = new List<Item>();
 }
 
-// A union that stands from the start, by its id; its first member leads it.
+// A union that stands from the start, by its id; its first member leads it. apply is how it takes
+// new members (DictUnionApplyEnum: 2 free, 1 on request).
 public class UnionSetting
 {
 	public int id;
@@ -331,6 +332,7 @@ public class UnionSetting
 	public string notice;
 	public int icon;
 	public int levelLimit;
+	public int apply = (int)DictUnionApplyEnum.FREEJOIN;
 	public List<long> members = new List<long>();
 }
 

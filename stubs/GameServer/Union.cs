@@ -41,7 +41,7 @@ public partial class Player
 			unions = new Dictionary<int, Union>();
 			foreach (UnionSetting setting in settings.unions)
 			{
-				Union union = NewUnion(setting.id, setting.name, setting.notice, setting.icon, setting.levelLimit, (int)DictUnionApplyEnum.FREEJOIN);
+				Union union = NewUnion(setting.id, setting.name, setting.notice, setting.icon, setting.levelLimit, setting.apply);
 				foreach (long member in setting.members)
 				{
 					union.Join(member, union.members.Count == 0 ? DictUnionRoleEnum.PRESIDENT : DictUnionRoleEnum.MEMBER);
@@ -137,12 +137,17 @@ public partial class Player
 		return new SCSearchUnion { union = Unions().TryGetValue(request.unionId, out union) ? union.info : null };
 	}
 
-	// The player joins at once.
+	// The player joins a free union at once; to one that takes requests the player's application is
+	// kept. Not joined, the player gets the list of unions.
 	public object ApplyUnion(CSApplyUnion request)
 	{
 		Union union;
-		if (!Unions().TryGetValue(request.unionId, out union))
+		if (!Unions().TryGetValue(request.unionId, out union) || union.info.UAId != (int)DictUnionApplyEnum.FREEJOIN)
 		{
+			if (union != null && union.info.UAId == (int)DictUnionApplyEnum.APPLYJOIN && !union.applicants.Contains(Id))
+			{
+				union.applicants.Add(Id);
+			}
 			return new SCApplyUnion { isHaveUion = 0, noUnionShow = AllUnions() };
 		}
 		InstUnionPlayer member = union.Join(Id, DictUnionRoleEnum.MEMBER);

@@ -34,7 +34,7 @@ INSERT INTO Dict_VIP_Auth (VAId, VLId, ClassId, ObjId, PropId, ValNum, ValType, 
 	(28, 3, 0, 0, 36, 10, 'int', 3), (29, 3, 0, 0, 60, 40, 'int', 3), (30, 3, 0, 0, 61, 10, 'int', 3),
 	(31, 3, 0, 0, 53, 8, 'int', 3), (32, 3, 2, 0, 33, 10, 'int', 3), (33, 3, 0, 0, 87, 5, 'int', 3),
 	(34, 3, 0, 0, 92, 4, 'int', 3), (35, 3, 0, 0, 69, 2, 'int', 3), (36, 3, 0, 0, 63, 10, 'int', 3),
-	(37, 0, 18, 0, 62, 1, 'int', 0), (38, 0, 0, 0, 96, 1, 'int', 0), (39, 1, 0, 0, 95, 1, 'int', 1),
+	(37, 0, 18, 0, 62, 1, 'int', 0), (38, 0, 0, 0, 96, 1, 'int', 0), (39, 0, 0, 0, 95, 1, 'int', 0),
 	(40, 2, 18, 0, 65, 1, 'int', 2), (41, 2, 18, 0, 64, 1, 'int', 2), (42, 3, 18, 0, 64, 1, 'int', 3);
 
 -- Modules (MId = DictModuleEnum): the player level each is shown and opened at, VIP level 0.
@@ -667,15 +667,15 @@ INSERT INTO Dict_Mineral (MId, MName, MClassId, MPropId, MNum, PerHeroSpeed, Pro
 INSERT INTO Dict_Search_Cost (SCId, STimes, CostClassId, CostPropId, CostNum) VALUES
 	(1, 1, 0, 1, 100), (2, 2, 0, 1, 200), (3, 3, 0, 1, 400);
 
--- Union roles.
+-- Union roles (URId = DictUnionRoleEnum).
 INSERT INTO Dict_Union_Role (URId, RoleName, StaticName) VALUES
-	(1, 'Leader', 'LEADER'), (2, 'Officer', 'OFFICER'), (3, 'Member', 'MEMBER');
+	(0, 'Leader', 'LEADER'), (1, 'Officer', 'OFFICER'), (2, 'Member', 'MEMBER');
 
--- Rights of each role: 0 applicants, 1 members, 6 promote, 7 demote, 8 expel, 9 hand over (the leader has 0-9, an officer 0, 1, 8).
+-- Rights of each role (UMId): 0 applicants, 1 members, 2 notice, 3 settings, 5 dismiss, 6 promote, 7 demote, 8 expel, 9 hand over (the leader has 0-9, an officer 0, 1, 8).
 INSERT INTO Dict_Union_Role_Manager (URMId, URId, UMId) VALUES
-	(1, 1, 0), (2, 1, 1), (3, 1, 2), (4, 1, 3), (5, 1, 4),
-	(6, 1, 5), (7, 1, 6), (8, 1, 7), (9, 1, 8), (10, 1, 9),
-	(11, 2, 0), (12, 2, 1), (13, 2, 8);
+	(1, 0, 0), (2, 0, 1), (3, 0, 2), (4, 0, 3), (5, 0, 4),
+	(6, 0, 5), (7, 0, 6), (8, 0, 7), (9, 0, 8), (10, 0, 9),
+	(11, 1, 0), (12, 1, 1), (13, 1, 8);
 
 -- How a union takes new members (UAId = DictUnionApplyEnum).
 INSERT INTO Dict_Union_Apply (UAId, ApplyName, StaticName) VALUES

@@ -35,9 +35,15 @@ public partial class Player
 		return new SCMailReadState();
 	}
 
+	// A mail's attachments are given once.
 	public object TakeAttachments(CSGetMailAccessory request)
 	{
-		mails.Find(m => m.PMId == request.PMId).GetState = "1";
+		InstPlayerMailbox mail = mails.Find(m => m.PMId == request.PMId);
+		if (mail.GetState == "1")
+		{
+			return Server.Error("e0020", "The attachments of this mail are taken.");
+		}
+		mail.GetState = "1";
 		foreach (InstPlayerMailAccessory attachment in attachments.FindAll(a => a.PMId == request.PMId))
 		{
 			int num = (int)attachment.ValNum;

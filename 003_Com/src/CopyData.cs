@@ -90,12 +90,21 @@ public class CopyData
     }
 
     /// <summary>
-    /// The kind of battle a daily chapter's copy is: the hero trials or the temple and goblin caves.
+    /// The kind of battle the copy is: a normal or elite stage, or for a daily chapter's copy the
+    /// hero trials or the temple and goblin caves.
     /// </summary>
     public CopyType copyType
     {
         get
         {
+            if (chapter.copyType == (int)DictClassEnum.NormalCopy)
+            {
+                return CopyType.LEVEL;
+            }
+            if (chapter.copyType == (int)DictClassEnum.EliteCopy)
+            {
+                return CopyType.ELITE;
+            }
             switch ((DictPropEnum)chapter.propId)
             {
                 case DictPropEnum.Temple:

@@ -5,6 +5,9 @@ using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using UI;
+using DictCopy = Com.Cyvenex.H1.DbModel.DictCopy;
+using DictCopyEnemy = Com.Cyvenex.H1.DbModel.DictCopyEnemy;
+using DictCopyLev = Com.Cyvenex.H1.DbModel.DictCopyLev;
 using DictCopyLevelStory = Com.Cyvenex.H1.DbModel.DictCopyLevelStory;
 using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
 using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
@@ -19,10 +22,6 @@ public class LevelData
     public int chapterId;
     public CopyType copyType;
     public int powerCost;
-    /// <summary>
-    /// Stars won in this battle.
-    /// </summary>
-    public int star;
 
     public TutorialState tutorialState;
     public PvpType pvpType;
@@ -37,6 +36,9 @@ public class LevelData
     /// Number of enemy waves; fightBatch, background and storys hold one entry per wave.
     /// </summary>
     public int wave;
+    /// <summary>
+    /// Stars won in this battle (CelebrateState: one for each hero left, at least one; 0 when lost).
+    /// </summary>
     public int overStepNum;
     public List<List<CharactorData>> fightBatch = new List<List<CharactorData>>();
     public List<string> background = new List<string>();
@@ -87,6 +89,57 @@ public class LevelData
     }
 
     /// <summary>
+    /// A stage: one wave for each of the copy's levels, in order, with its enemies, background and
+    /// story (null when the level has none), and what a win brings in (the copy's row).
+    /// </summary>
+    public void SetCopyData(CopyData copy)
+    {
+        copyId = copy.copyId;
+        chapterId = copy.chapter.chapterId;
+        copyType = copy.copyType;
+        powerCost = copy.powerCost;
+        isPvpReplay = false;
+        DictCopy dict = DictCopyBlo.GetCopyById(copyId);
+        addPlayerExp = dict.AddPExp;
+        addPlayerHeroExp = dict.AddHexp;
+        expData = dict.AddHexp;
+        addMoney = dict.DropMoney;
+
+        fightBatch.Clear();
+        background.Clear();
+        storys.Clear();
+        foreach (DictCopyLev lev in DictCopyLevBlo.GeCopyLevsByCopyId(copyId))
+        {
+            List<CharactorData> enemies = new List<CharactorData>();
+            foreach (DictCopyEnemy enemy in DictCopyEnemyBlo.GetCopyEnemysByCopyLev(lev.CLId))
+            {
+                enemies.Add(new CharactorData(UIHero.GetHeroInfo(enemy)));
+            }
+            fightBatch.Add(enemies);
+            background.Add(lev.Background);
+            List<DictCopyLevelStory> story = DictCopyLevelStoryBlo.GetCopyStorys(lev.CLId);
+            storys.Add(story.Count > 0 ? story : null);
+        }
+        wave = fightBatch.Count;
+    }
+
+    /// <summary>
+    /// An arena attack: the rival's heroes are the single enemy wave.
+    /// </summary>
+    public void SetPvpData(List<HeroInfo> rivals)
+    {
+        copyType = CopyType.PVP;
+        isPvpReplay = false;
+
+        List<CharactorData> enemies = new List<CharactorData>();
+        foreach (HeroInfo info in rivals)
+        {
+            enemies.Add(new CharactorData(ToHero(info)));
+        }
+        SetOneWave(enemies, string.Empty);
+    }
+
+    /// <summary>
     /// An attack on a mine: the defenders' heroes are the single enemy wave, each with the life and
     /// anger it has left (percentages), in front of the mine's background.
     /// </summary>
@@ -98,20 +151,7 @@ public class LevelData
         List<CharactorData> enemies = new List<CharactorData>();
         foreach (HeroInfo info in defenders)
         {
-            Com.Cyvenex.H1.DbModel.InstPlayerHero heroData = ProtoToModel.toInstPlayerHero(info.instPlayerHeros);
-            UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.HeroId));
-            hero.SetHeroData(heroData);
-            foreach (InstHeroEquip equip in ProtoToModel.toInstHeroEquips(info.instHeroEquips))
-            {
-                hero.SetEquip(equip);
-            }
-            foreach (InstHeroSkill skill in ProtoToModel.toInstHeroSkills(info.instHeroSkills))
-            {
-                hero.SetSkill(skill);
-            }
-            hero.RefreshHeroAttribute();
-
-            CharactorData enemy = new CharactorData(hero);
+            CharactorData enemy = new CharactorData(ToHero(info));
             enemy.hp = enemy.maxHp * info.spareHP / 100f;
             enemy.energy = enemy.maxEnergy * info.sparePower / 100f;
             enemies.Add(enemy);
@@ -119,8 +159,37 @@ public class LevelData
         SetOneWave(enemies, DictMineralBlo.GetMineralByMId(mineralId).Background);
     }
 
+    /// <summary>
+    /// Another player's hero as the server sends it, with its equipment and skills.
+    /// </summary>
+    private static UIHero ToHero(HeroInfo info)
+    {
+        Com.Cyvenex.H1.DbModel.InstPlayerHero heroData = ProtoToModel.toInstPlayerHero(info.instPlayerHeros);
+        UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(heroData.HeroId));
+        hero.SetHeroData(heroData);
+        foreach (InstHeroEquip equip in ProtoToModel.toInstHeroEquips(info.instHeroEquips))
+        {
+            hero.SetEquip(equip);
+        }
+        foreach (InstHeroSkill skill in ProtoToModel.toInstHeroSkills(info.instHeroSkills))
+        {
+            hero.SetSkill(skill);
+        }
+        hero.RefreshHeroAttribute();
+        return hero;
+    }
+
+    /// <summary>
+    /// A battle of no copy, which brings in nothing of a copy's.
+    /// </summary>
     private void SetOneWave(List<CharactorData> enemies, string back)
     {
+        copyId = 0;
+        powerCost = 0;
+        addPlayerExp = 0;
+        addPlayerHeroExp = 0;
+        expData = 0;
+        addMoney = 0;
         wave = 1;
         fightBatch.Clear();
         fightBatch.Add(enemies);

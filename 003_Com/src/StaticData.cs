@@ -175,10 +175,6 @@ public static class StaticData
     #endregion
 
     #region Battle
-    /// <summary>
-    /// Enemies of the wave being fought.
-    /// </summary>
-    public static List<CharactorData> battleEnemys = new List<CharactorData>();
     public static List<CharactorData> myRolesQynOver = new List<CharactorData>();
     public static List<CharactorData> myDeadRolesQynOver = new List<CharactorData>();
     public static List<float> selfDmg = new List<float>();
@@ -315,6 +311,9 @@ public static class StaticData
 
     public static List<CharactorData> playerBattleHeros = new List<CharactorData>();
 
+    /// <summary>
+    /// Enemies of the wave being fought.
+    /// </summary>
     public static List<CharactorData> enemyHeros = new List<CharactorData>();
 
     /// <summary>
@@ -594,7 +593,7 @@ public static class StaticData
         allCopys[currLevelData.copyId].chapter.lastTime = basicCopyTime;
         // addCount of 0 means a single fight and counts as one; a sweep adds its sweep count.
         allCopys[currLevelData.copyId].fightTimes += addCount == 0 ? 1 : addCount;
-        allCopys[currLevelData.copyId].maxStar = Mathf.Max(allCopys[currLevelData.copyId].maxStar, currLevelData.star);
+        allCopys[currLevelData.copyId].maxStar = Mathf.Max(allCopys[currLevelData.copyId].maxStar, currLevelData.overStepNum);
 
         // 不可以再挑战//已经打过
         if (allCopys[currLevelData.copyId].chapter.copyType == NormalCopyType)

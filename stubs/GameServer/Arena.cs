@@ -12,6 +12,7 @@ public partial class Player
 	public int arenaRank;
 	int arenaUsed;
 	int rivalTurn;
+	Rival attacked;
 	readonly List<int> defence = new List<int>();
 	readonly List<ArenaReport> reports = new List<ArenaReport>();
 
@@ -137,11 +138,18 @@ public partial class Player
 		return reply;
 	}
 
-	// A fight's end, against the first rival shown (the client names none): a win over a better-ranked
-	// rival swaps the two ranks. Every fight is kept as a report.
+	// An attack on a rival: its heroes, and the rival's id as the seeds.
+	public object ArenaAttack(CSArenaAttack request)
+	{
+		attacked = settings.FindRival(request.PId);
+		return new SCArenaAttack { playerArenReport = RivalFight(attacked), seed = attacked.id.ToString(), randomSeed = attacked.id };
+	}
+
+	// The attack's end: a win over a better-ranked rival swaps the two ranks. Every fight is kept as
+	// a report.
 	public object ArenaResult(CSArenaResult request)
 	{
-		Rival rival = ShownRivals()[0];
+		Rival rival = attacked;
 		int before = arenaRank;
 		int rivalBefore = RivalRank(rival);
 		arenaUsed++;

@@ -22,6 +22,12 @@ public partial class Player
 		return copy;
 	}
 
+	// The battle's seeds: the stage's id.
+	public object BeginBattle(CSBeginBattle request)
+	{
+		return new SCBeginBattle { seed = request.copyId.ToString(), battleRandomSeed = request.copyId, displayRandomSeed = request.copyId };
+	}
+
 	// A won stage gives its stars (one for each hero left, as CelebrateState counts them, at least
 	// one), one more fight, the copy's AddPExp and DropMoney and its first Dict_Copy_Drop row, and
 	// takes the power CopyBattleEnd takes (5/6 of CostPower); a daily chapter counts the fight on its

@@ -61,6 +61,7 @@ static class Server
 		On<CSUseGoldFinger>(10068, (p, r) => p.GoldFinger(r));
 		On<CSAskBoxList>(10076, (p, r) => p.AskBoxes(r));
 		On<CSGamble>(10078, (p, r) => p.Gamble(r));
+		On<CSBeginBattle>(10028, (p, r) => p.BeginBattle(r));
 		On<CSEndBattle>(10030, (p, r) => p.EndBattle(r));
 		On<CSJumpBattle>(10032, (p, r) => p.Sweep(r));
 		On<CSAskExpeditionInfo>(10116, (p, r) => p.AskExpedition(r));
@@ -79,6 +80,7 @@ static class Server
 		On<CSBuyArenaTimes>(10106, (p, r) => p.BuyArenaTimes(r));
 		On<CSArenaShowRedPoint>(10108, (p, r) => new SCArenaShowRedPoint());
 		On<CSKillCoolingTime>(10110, (p, r) => p.KillCooling(r));
+		On<CSArenaAttack>(10112, (p, r) => p.ArenaAttack(r));
 		On<CSArenaResult>(10114, (p, r) => p.ArenaResult(r));
 		On<CSAskPlayerMineralList>(10130, (p, r) => p.AskMines(r));
 		On<CSSearchMineral>(10132, (p, r) => p.SearchMine(r));

@@ -175,16 +175,16 @@ namespace Battle
         {
             battleManager.nextNum++;
             enemys = new List<BattleCharactor>();
-            List<CharactorData> oldEnemy = StaticData.battleEnemys;
-            StaticData.battleEnemys = StaticData.currLevelData.fightBatch[battleManager.nextNum -1];
+            List<CharactorData> oldEnemy = StaticData.enemyHeros;
+            StaticData.enemyHeros = StaticData.currLevelData.fightBatch[battleManager.nextNum -1];
             List<int> sameIndex = new List<int>();
             // Gather the indices of old enemies whose baseId also appears in the new wave;
             // ClearCharactorsWithoutIndex receives them so those can stay.
             for (int i = 0; i < oldEnemy.Count;i++ )
             {
-                for (int j = 0; j < StaticData.battleEnemys.Count; j++)
+                for (int j = 0; j < StaticData.enemyHeros.Count; j++)
                 {
-                    if(oldEnemy[i].base_charactor == StaticData.battleEnemys[j].base_charactor )
+                    if(oldEnemy[i].base_charactor == StaticData.enemyHeros[j].base_charactor )
                     {
                         sameIndex.Add(i);
                         break;
@@ -194,7 +194,7 @@ namespace Battle
             battleManager.ClearCharactorsWithoutIndex(sameIndex);
             Resources.UnloadUnusedAssets();
             GC.Collect();
-            foreach (var item in StaticData.battleEnemys)
+            foreach (var item in StaticData.enemyHeros)
             {
                 // Spawned far off-screen at x = -2000 so the new enemies stay out of view until
                 // positions are set.

@@ -127,7 +127,7 @@ namespace Battle
 			case CopyType.ELITE:
 			case CopyType.CAVERN:
 			case CopyType.TRIAL:
-				int starNum = StaticData.currLevelData.star;
+				int starNum = StaticData.currLevelData.overStepNum;
 				
 				for (int i = 0; i < stars.Length; i++)
 				{
@@ -168,7 +168,7 @@ namespace Battle
 				CopyData copy = StaticData.allCopys[StaticData.currLevelData.copyId];
 				// The button group appears only on LEVEL copies where this battle's stars are below
 				// the copy's best (maxStar), or when maxStar is 0.
-				if(StaticData.currLevelData.star < copy.maxStar || copy.maxStar == 0){
+				if(StaticData.currLevelData.overStepNum < copy.maxStar || copy.maxStar == 0){
 					this.btnGroup.SetActive(true);
 				}
 			}

@@ -32,7 +32,7 @@ namespace Battle
             // The wave counter is 1-based and starts at the first wave here.
             battleManager.nextNum = 1;
             battleManager.battleUI.ShowWaveNumUI.SetActive(false);
-            StaticData.battleEnemys = StaticData.currLevelData.fightBatch[0];                  //初始化战斗上场的敌人数据
+            StaticData.enemyHeros = StaticData.currLevelData.fightBatch[0];                  //初始化战斗上场的敌人数据
             //更换背景
             battleManager.battleUI.SetBackground(StaticData.currLevelData.background[0]);
             
@@ -50,7 +50,7 @@ namespace Battle
                 battleManager.myCharactors.Add(bc);
             }
 
-            foreach (var item in StaticData.battleEnemys)
+            foreach (var item in StaticData.enemyHeros)
             {
                 GameObject temp_item = UnityEngine.Object.Instantiate(battleManager.battleCharactorObj, new Vector3(-20, 0, 0), Quaternion.identity) as GameObject;
                 temp_item.transform.parent = battleManager.charactorObjParent;

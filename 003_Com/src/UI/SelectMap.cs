@@ -262,6 +262,15 @@ namespace UI
             }
         }
 
+        /// <summary>
+        /// Hide unloads the maps, so the page is opened again, from the options SaveOptString kept,
+        /// when a full-screen page over it closes (a stage won meanwhile shows the next one).
+        /// </summary>
+        public override void DoReopen()
+        {
+            DoOpen();
+        }
+
         protected override void SaveOptString()
         {
             m_Options["type"] = ClassIdView.ToString();

@@ -16,9 +16,10 @@ public class GumuData
     public Dictionary<int, MineralAttackHero> mattackHeros = new Dictionary<int, MineralAttackHero>();
 
     /// <summary>
-    /// Ids of the player's heroes that defend a mine.
+    /// The player's heroes as the defender picker lists them, by hero id; isEnemy marks those that
+    /// defend a mine.
     /// </summary>
-    public List<int> heros = new List<int>();
+    public Dictionary<int, MineralDefensHero> heros = new Dictionary<int, MineralDefensHero>();
 
     /// <summary>
     /// Set when the defender picking page closes: the mine list is asked for again.
@@ -69,6 +70,17 @@ public class GumuData
     public void RefreshDefendHeros()
     {
         heros.Clear();
+        foreach (UI.UIHero hero in StaticData.allHeros)
+        {
+            if (hero.IsOwned)
+            {
+                MineralDefensHero defend = new MineralDefensHero();
+                defend.playerHeroID = hero.HeroId;
+                defend.star = hero.Star;
+                defend.power = hero.fightScore;
+                heros[hero.HeroId] = defend;
+            }
+        }
         foreach (MineralInfo mine in lsMInfo)
         {
             foreach (MineralDefender defender in mine.defenders)
@@ -79,7 +91,7 @@ public class GumuData
                 }
                 foreach (HeroInfo info in defender.heros)
                 {
-                    heros.Add(info.instPlayerHeros.HeroId);
+                    heros[info.instPlayerHeros.HeroId].isEnemy = true;
                 }
             }
         }

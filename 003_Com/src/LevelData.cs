@@ -18,6 +18,8 @@ using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 /// </summary>
 public class LevelData
 {
+    private const int GuardCopyId = 1;
+
     public int copyId;
     public int chapterId;
     public CopyType copyType;
@@ -104,7 +106,32 @@ public class LevelData
         addPlayerHeroExp = dict.AddHexp;
         expData = dict.AddHexp;
         addMoney = dict.DropMoney;
+        SetWaves();
+    }
 
+    /// <summary>
+    /// The guard tutorial fight (the guard copy) that the login goes to when the client's settings
+    /// choose it: the copy's waves against all the player's heroes.
+    /// </summary>
+    public void SetGuardData()
+    {
+        copyId = GuardCopyId;
+        copyType = CopyType.GUARD;
+        isPvpReplay = false;
+        SetWaves();
+        List<int> team = new List<int>();
+        foreach (UIHero hero in StaticData.allHeros)
+        {
+            if (hero.IsOwned)
+            {
+                team.Add(hero.HeroId);
+            }
+        }
+        StaticData.PrepairPlayerHeros(team);
+    }
+
+    private void SetWaves()
+    {
         fightBatch.Clear();
         background.Clear();
         storys.Clear();

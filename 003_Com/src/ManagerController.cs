@@ -31,10 +31,11 @@ public class ManagerController
     }
 
     /// <summary>
-    /// The battle ends on the main page.
+    /// The guard tutorial fight; the battle ends on the main page.
     /// </summary>
     public void LoginToBattle()
     {
+        StaticData.currLevelData.SetGuardData();
         LoginToUI();
         UIToBattle();
     }

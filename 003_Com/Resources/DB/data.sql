@@ -545,6 +545,10 @@ INSERT INTO Dict_Copy (CId, CopyName, BCId, CostPower, AddPExp, AddHexp, CopyDes
 	(2501, 'Wood 1', 25, 6, 30, 30, 'The witch''s pets.', 1, 1, 300, -200.0, 0.0, 'wood_1', 0, 0),
 	(2502, 'Wood 2', 25, 6, 40, 40, 'The witch.', 1, 2, 500, 0.0, 0.0, 'wood_2', 0, 0);
 
+-- The guard tutorial fight (LevelData.SetGuardData), of no chapter: the login goes to it when ConfigManager's ResFile.isDistributive is 0.
+INSERT INTO Dict_Copy (CId, CopyName, BCId, CostPower, AddPExp, AddHexp, CopyDesc, BattleLimit, OrderId, DropMoney, PosX, PosY, IconName, AttackerChangeNum, DefenderChangeNum) VALUES
+	(1, 'Guard', 0, 0, 0, 0, 'The night the gate fell.', 1, 1, 0, 0.0, 0.0, 'guard', 0, 0);
+
 -- Stage conditions: the elite stages need a star on Stage 1 and Stage 3 (ClassId 3, the copy), Stage 4 needs player level 3 (ClassId 0, PropId 26).
 INSERT INTO Dict_Copy_Limit (CLId, CId, ClassId, ObjId, PropId, ValNum) VALUES
 	(1, 1101, 3, 101, 0, 1), (2, 1102, 3, 103, 0, 1), (3, 201, 0, 0, 26, 3);
@@ -558,6 +562,8 @@ INSERT INTO Dict_Copy_Lev (CLId, CId, BattleTime, OrderId, Background) VALUES
 	(22011, 2201, 90, 1, 'bg_smithy_1'), (22021, 2202, 90, 1, 'bg_smithy_2'), (23011, 2301, 90, 1, 'bg_hall_1'),
 	(23021, 2302, 90, 1, 'bg_hall_2'), (24011, 2401, 90, 1, 'bg_altar_1'), (24021, 2402, 90, 1, 'bg_altar_2'),
 	(25011, 2501, 90, 1, 'bg_wood_1'), (25021, 2502, 90, 1, 'bg_wood_2');
+INSERT INTO Dict_Copy_Lev (CLId, CId, BattleTime, OrderId, Background) VALUES
+	(11, 1, 90, 1, 'bg_guard');
 
 -- The monsters of each wave (CEId = CLId * 10 + n): star, quality, level, boss.
 INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBoss, BattleOrder, DropMoney, HQInfluence) VALUES
@@ -580,6 +586,8 @@ INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBo
 	(240111, 24011, 52, 1, 1, 2, 0, 1, 20, 0), (240112, 24011, 52, 1, 1, 2, 0, 2, 20, 0),
 	(240211, 24021, 53, 1, 1, 4, 1, 1, 40, 0), (250111, 25011, 51, 1, 1, 3, 0, 1, 30, 0),
 	(250112, 25011, 52, 1, 1, 3, 0, 2, 30, 0), (250211, 25021, 53, 1, 1, 5, 1, 1, 50, 0);
+INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBoss, BattleOrder, DropMoney, HQInfluence) VALUES
+	(111, 11, 53, 5, 3, 35, 1, 1, 0, 0), (112, 11, 53, 5, 3, 35, 1, 2, 0, 0), (113, 11, 53, 5, 3, 35, 1, 3, 0, 0);
 
 -- Each monster's ultimate and attack at its own level.
 INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
@@ -602,6 +610,8 @@ INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
 	(2401110, 240111, 520, 2), (2401111, 240111, 521, 2), (2401120, 240112, 520, 2), (2401121, 240112, 521, 2),
 	(2402110, 240211, 530, 4), (2402111, 240211, 531, 4), (2501110, 250111, 510, 3), (2501111, 250111, 511, 3),
 	(2501120, 250112, 520, 3), (2501121, 250112, 521, 3), (2502110, 250211, 530, 5), (2502111, 250211, 531, 5);
+INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
+	(1110, 111, 530, 10), (1111, 111, 531, 10), (1120, 112, 530, 10), (1121, 112, 531, 10), (1130, 113, 530, 10), (1131, 113, 531, 10);
 
 -- What each stage may drop (Rate in percent), from its last monster.
 INSERT INTO Dict_Copy_Drop (CDId, Cid, CEId, GoodsId, Rate, IsShow) VALUES
@@ -622,6 +632,17 @@ INSERT INTO Dict_Copy_Level_Story (CLSId, CLId, HeroId, Content, OrderNum) VALUE
 	(2, 1011, 51, 'Blub!', 2),
 	(3, 1032, 53, 'Who walks in my forest?', 1),
 	(4, 1032, 0, 'We do. Stand aside!', 2);
+
+-- The guard fight's story (BattleDemoGuard): two opening lines, a line for each of four heroes when its ultimate is ready, the closing lines.
+INSERT INTO Dict_Copy_Level_Story (CLSId, CLId, HeroId, Content, OrderNum) VALUES
+	(5, 11, 53, 'The gate is mine tonight.', 1),
+	(6, 11, 10, 'Hold the gate, all of you!', 2),
+	(7, 11, 10, 'My shield for the gate!', 3),
+	(8, 11, 14, 'One arrow is all I need.', 4),
+	(9, 11, 19, 'Burn, ogre!', 5),
+	(10, 11, 36, 'Be still, and fall.', 6),
+	(11, 11, 43, 'Fall back! I will guard the gate alone.', 7),
+	(12, 11, 53, 'Run, then. I will find you.', 8);
 
 -- Tasks: daily (TTId 0; ids are DailyTaskEnum, task 7 is always listed) and normal (TTId = DictTaskTypeEnum), each from a player level.
 INSERT INTO Dict_Task (TaskId, TTId, TaskName, IsVIPTask, OrderNum, PreTaskId, LimitPlayerlevel, TaskDesc) VALUES

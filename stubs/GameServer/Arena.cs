@@ -13,6 +13,7 @@ public partial class Player
 	int arenaUsed;
 	int rivalTurn;
 	Rival attacked;
+	readonly List<int> attackTeam = new List<int>();
 	readonly List<int> defence = new List<int>();
 	readonly List<ArenaReport> reports = new List<ArenaReport>();
 
@@ -67,11 +68,12 @@ public partial class Player
 		return new PlayerInfoItem { PId = Id, playerName = info.NickName, VLId = info.VLId, fightPower = power, PLId = info.PLId, rank = arenaRank, HPId = info.HPId, arenaFightNum = arenaUsed, unionName = UnionNameOf(Id) };
 	}
 
-	// The player's side in a fight: the defence team, or the first heroes while it has none.
-	PlayerFightingObj OwnFight()
+	// The player's side in a fight: the team given, else the defence team, or the first heroes while
+	// it has none.
+	PlayerFightingObj OwnFight(List<int> team = null)
 	{
 		PlayerFightingObj fight = new PlayerFightingObj { instPlayers = info };
-		List<int> team = defence.Count > 0 ? defence : heroes.ConvertAll(h => h.HeroId).GetRange(0, Math.Min(3, heroes.Count));
+		team = team ?? (defence.Count > 0 ? defence : heroes.ConvertAll(h => h.HeroId).GetRange(0, Math.Min(3, heroes.Count)));
 		foreach (int heroId in team)
 		{
 			fight.heroInfos.Add(OwnHero(heroId));
@@ -142,6 +144,8 @@ public partial class Player
 	public object ArenaAttack(CSArenaAttack request)
 	{
 		attacked = settings.FindRival(request.PId);
+		attackTeam.Clear();
+		attackTeam.AddRange(request.heroIds);
 		return new SCArenaAttack { playerArenReport = RivalFight(attacked), seed = attacked.id.ToString(), randomSeed = attacked.id };
 	}
 
@@ -164,7 +168,7 @@ public partial class Player
 			PARId = Server.NextId(), AttackPId = Id, AttackedPId = rival.id, AttackTime = Server.Now(), AttackBeforeRank = before, AttackAfterRank = arenaRank,
 			AttackedBeforeRank = rivalBefore, AttackedAfterRank = RivalRank(rival), AttackState = request.result == 1 ? "1" : "0", RandomSeed = request.randomSeed
 		};
-		reports.Insert(0, new ArenaReport { playerArenReports = report, AttackObject = OwnFight(), AttackedObject = RivalFight(rival) });
+		reports.Insert(0, new ArenaReport { playerArenReports = report, AttackObject = OwnFight(attackTeam), AttackedObject = RivalFight(rival) });
 		return new SCArenaResult { playerArenReport = report, beforeRank = before, afterRank = arenaRank };
 	}
 

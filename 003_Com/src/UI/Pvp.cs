@@ -86,9 +86,9 @@ namespace UI
             // The three rival panels are shown after a 0.2 second delay rather than at once.
             Invoke("DisplayChildrenContent", 0.2f);
 
-            userLevel = StaticData.userData.Level;
+            userLevel = StaticData.userData.VipLevel;
             // Reset of the cooldown is offered only when the VIP function with id 64 is open at
-            // the player's level; reset_vip_Level otherwise stays at its previous value, 0 on
+            // the player's VIP level; reset_vip_Level otherwise stays at its previous value, 0 on
             // first open.
             IsOpenReset = DictVIPDataBlo.CheckFunctionOpenVIPLevel(userLevel, 64);
             if (IsOpenReset)

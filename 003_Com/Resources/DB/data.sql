@@ -97,6 +97,12 @@ INSERT INTO Dict_Level (LevelId, LevelNum, LevelExp, NeedPlayerLevel) VALUES
 	(11, 11, 330, 11), (12, 12, 360, 12), (13, 13, 390, 13), (14, 14, 420, 14), (15, 15, 450, 15),
 	(16, 16, 480, 16), (17, 17, 510, 17), (18, 18, 540, 18), (19, 19, 570, 19), (20, 20, 600, 20);
 
+-- Hero levels 21-35, for the mines' heroes (SetAttacksCtrl and SetDefendsCtrl take heroes from level 35).
+INSERT INTO Dict_Level (LevelId, LevelNum, LevelExp, NeedPlayerLevel) VALUES
+	(21, 21, 630, 21), (22, 22, 660, 22), (23, 23, 690, 23), (24, 24, 720, 24), (25, 25, 750, 25),
+	(26, 26, 780, 26), (27, 27, 810, 27), (28, 28, 840, 28), (29, 29, 870, 29), (30, 30, 900, 30),
+	(31, 31, 930, 31), (32, 32, 960, 32), (33, 33, 990, 33), (34, 34, 1020, 34), (35, 35, 1050, 35);
+
 -- Attribute growth per hero level at each star of each hero.
 INSERT INTO Dict_Hero_Star (HSId, StarId, HeroId, GrowUpSTR, GrowUpAGI, GrowUpINT) VALUES
 	(101, 1, 10, 2.0, 1.0, 1.0), (102, 2, 10, 2.5, 1.3, 1.3), (103, 3, 10, 3.0, 1.6, 1.6), (104, 4, 10, 3.5, 1.9, 1.9), (105, 5, 10, 4.0, 2.2, 2.2),
@@ -346,6 +352,19 @@ INSERT INTO Dict_Hero_Star_Level_Fight_Power (HSLFId, StarId, LevelId, FightPowe
 	(501, 5, 1, 270), (502, 5, 2, 290), (503, 5, 3, 310), (504, 5, 4, 330), (505, 5, 5, 350), (506, 5, 6, 370), (507, 5, 7, 390), (508, 5, 8, 410), (509, 5, 9, 430), (510, 5, 10, 450),
 	(511, 5, 11, 470), (512, 5, 12, 490), (513, 5, 13, 510), (514, 5, 14, 530), (515, 5, 15, 550), (516, 5, 16, 570), (517, 5, 17, 590), (518, 5, 18, 610), (519, 5, 19, 630), (520, 5, 20, 650);
 
+-- The same for levels 21-35.
+INSERT INTO Dict_Hero_Star_Level_Fight_Power (HSLFId, StarId, LevelId, FightPower) VALUES
+	(121, 1, 21, 470), (122, 1, 22, 490), (123, 1, 23, 510), (124, 1, 24, 530), (125, 1, 25, 550), (126, 1, 26, 570), (127, 1, 27, 590), (128, 1, 28, 610),
+	(129, 1, 29, 630), (130, 1, 30, 650), (131, 1, 31, 670), (132, 1, 32, 690), (133, 1, 33, 710), (134, 1, 34, 730), (135, 1, 35, 750), (221, 2, 21, 520),
+	(222, 2, 22, 540), (223, 2, 23, 560), (224, 2, 24, 580), (225, 2, 25, 600), (226, 2, 26, 620), (227, 2, 27, 640), (228, 2, 28, 660), (229, 2, 29, 680),
+	(230, 2, 30, 700), (231, 2, 31, 720), (232, 2, 32, 740), (233, 2, 33, 760), (234, 2, 34, 780), (235, 2, 35, 800), (321, 3, 21, 570), (322, 3, 22, 590),
+	(323, 3, 23, 610), (324, 3, 24, 630), (325, 3, 25, 650), (326, 3, 26, 670), (327, 3, 27, 690), (328, 3, 28, 710), (329, 3, 29, 730), (330, 3, 30, 750),
+	(331, 3, 31, 770), (332, 3, 32, 790), (333, 3, 33, 810), (334, 3, 34, 830), (335, 3, 35, 850), (421, 4, 21, 620), (422, 4, 22, 640), (423, 4, 23, 660),
+	(424, 4, 24, 680), (425, 4, 25, 700), (426, 4, 26, 720), (427, 4, 27, 740), (428, 4, 28, 760), (429, 4, 29, 780), (430, 4, 30, 800), (431, 4, 31, 820),
+	(432, 4, 32, 840), (433, 4, 33, 860), (434, 4, 34, 880), (435, 4, 35, 900), (521, 5, 21, 670), (522, 5, 22, 690), (523, 5, 23, 710), (524, 5, 24, 730),
+	(525, 5, 25, 750), (526, 5, 26, 770), (527, 5, 27, 790), (528, 5, 28, 810), (529, 5, 29, 830), (530, 5, 30, 850), (531, 5, 31, 870), (532, 5, 32, 890),
+	(533, 5, 33, 910), (534, 5, 34, 930), (535, 5, 35, 950);
+
 -- Fight power of a hero's quality.
 INSERT INTO Dict_Hero_Quality_Fight_Power (HQFId, HeroId, HQId, FightPower) VALUES
 	(101, 10, 1, 100), (102, 10, 2, 250), (103, 10, 3, 500), (141, 14, 1, 100), (142, 14, 2, 250), (143, 14, 3, 500),
@@ -527,6 +546,10 @@ INSERT INTO Dict_Copy (CId, CopyName, BCId, CostPower, AddPExp, AddHexp, CopyDes
 	(2501, 'Wood 1', 25, 6, 30, 30, 'The witch''s pets.', 1, 1, 300, -200.0, 0.0, 'wood_1', 0, 0),
 	(2502, 'Wood 2', 25, 6, 40, 40, 'The witch.', 1, 2, 500, 0.0, 0.0, 'wood_2', 0, 0);
 
+-- The guard tutorial fight (LevelData.SetGuardData), of no chapter: the login goes to it when ConfigManager's ResFile.isDistributive is 0.
+INSERT INTO Dict_Copy (CId, CopyName, BCId, CostPower, AddPExp, AddHexp, CopyDesc, BattleLimit, OrderId, DropMoney, PosX, PosY, IconName, AttackerChangeNum, DefenderChangeNum) VALUES
+	(1, 'Guard', 0, 0, 0, 0, 'The night the gate fell.', 1, 1, 0, 0.0, 0.0, 'guard', 0, 0);
+
 -- Stage conditions: the elite stages need a star on Stage 1 and Stage 3 (ClassId 3, the copy), Stage 4 needs player level 3 (ClassId 0, PropId 26).
 INSERT INTO Dict_Copy_Limit (CLId, CId, ClassId, ObjId, PropId, ValNum) VALUES
 	(1, 1101, 3, 101, 0, 1), (2, 1102, 3, 103, 0, 1), (3, 201, 0, 0, 26, 3);
@@ -540,6 +563,8 @@ INSERT INTO Dict_Copy_Lev (CLId, CId, BattleTime, OrderId, Background) VALUES
 	(22011, 2201, 90, 1, 'bg_smithy_1'), (22021, 2202, 90, 1, 'bg_smithy_2'), (23011, 2301, 90, 1, 'bg_hall_1'),
 	(23021, 2302, 90, 1, 'bg_hall_2'), (24011, 2401, 90, 1, 'bg_altar_1'), (24021, 2402, 90, 1, 'bg_altar_2'),
 	(25011, 2501, 90, 1, 'bg_wood_1'), (25021, 2502, 90, 1, 'bg_wood_2');
+INSERT INTO Dict_Copy_Lev (CLId, CId, BattleTime, OrderId, Background) VALUES
+	(11, 1, 90, 1, 'bg_guard');
 
 -- The monsters of each wave (CEId = CLId * 10 + n): star, quality, level, boss.
 INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBoss, BattleOrder, DropMoney, HQInfluence) VALUES
@@ -562,6 +587,8 @@ INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBo
 	(240111, 24011, 52, 1, 1, 2, 0, 1, 20, 0), (240112, 24011, 52, 1, 1, 2, 0, 2, 20, 0),
 	(240211, 24021, 53, 1, 1, 4, 1, 1, 40, 0), (250111, 25011, 51, 1, 1, 3, 0, 1, 30, 0),
 	(250112, 25011, 52, 1, 1, 3, 0, 2, 30, 0), (250211, 25021, 53, 1, 1, 5, 1, 1, 50, 0);
+INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBoss, BattleOrder, DropMoney, HQInfluence) VALUES
+	(111, 11, 53, 5, 3, 35, 1, 1, 0, 0), (112, 11, 53, 5, 3, 35, 1, 2, 0, 0), (113, 11, 53, 5, 3, 35, 1, 3, 0, 0);
 
 -- Each monster's ultimate and attack at its own level.
 INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
@@ -584,6 +611,8 @@ INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
 	(2401110, 240111, 520, 2), (2401111, 240111, 521, 2), (2401120, 240112, 520, 2), (2401121, 240112, 521, 2),
 	(2402110, 240211, 530, 4), (2402111, 240211, 531, 4), (2501110, 250111, 510, 3), (2501111, 250111, 511, 3),
 	(2501120, 250112, 520, 3), (2501121, 250112, 521, 3), (2502110, 250211, 530, 5), (2502111, 250211, 531, 5);
+INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
+	(1110, 111, 530, 10), (1111, 111, 531, 10), (1120, 112, 530, 10), (1121, 112, 531, 10), (1130, 113, 530, 10), (1131, 113, 531, 10);
 
 -- What each stage may drop (Rate in percent), from its last monster.
 INSERT INTO Dict_Copy_Drop (CDId, Cid, CEId, GoodsId, Rate, IsShow) VALUES
@@ -604,6 +633,17 @@ INSERT INTO Dict_Copy_Level_Story (CLSId, CLId, HeroId, Content, OrderNum) VALUE
 	(2, 1011, 51, 'Blub!', 2),
 	(3, 1032, 53, 'Who walks in my forest?', 1),
 	(4, 1032, 0, 'We do. Stand aside!', 2);
+
+-- The guard fight's story (BattleDemoGuard): two opening lines, a line for each of four heroes when its ultimate is ready, the closing lines.
+INSERT INTO Dict_Copy_Level_Story (CLSId, CLId, HeroId, Content, OrderNum) VALUES
+	(5, 11, 53, 'The gate is mine tonight.', 1),
+	(6, 11, 10, 'Hold the gate, all of you!', 2),
+	(7, 11, 10, 'My shield for the gate!', 3),
+	(8, 11, 14, 'One arrow is all I need.', 4),
+	(9, 11, 19, 'Burn, ogre!', 5),
+	(10, 11, 36, 'Be still, and fall.', 6),
+	(11, 11, 43, 'Fall back! I will guard the gate alone.', 7),
+	(12, 11, 53, 'Run, then. I will find you.', 8);
 
 -- Tasks: daily (TTId 0; ids are DailyTaskEnum, task 7 is always listed) and normal (TTId = DictTaskTypeEnum), each from a player level.
 INSERT INTO Dict_Task (TaskId, TTId, TaskName, IsVIPTask, OrderNum, PreTaskId, LimitPlayerlevel, TaskDesc) VALUES

@@ -209,10 +209,7 @@ public partial class Player
 	// More fights for the price of this purchase (BuyArenaTimesCost, by purchases made).
 	public object BuyArenaTimes(CSBuyArenaTimes request)
 	{
-		InstPlayerExtendsProp bought = Prop(DictPropEnum.BuyArenaTimes);
-		string[] costs = settings.configs["BuyArenaTimesCost"].Split('|');
-		economy.Ruby -= int.Parse(costs[Math.Min(bought.Times, costs.Length - 1)]);
-		bought.Times++;
+		PayPurchase(DictPropEnum.BuyArenaTimes, "BuyArenaTimesCost");
 		arenaUsed = 0;
 		return new SCBuyArenaTimes();
 	}

@@ -154,10 +154,7 @@ public partial class Player
 	// Ten skill points for the ruby price of this purchase (BuySkillPointCost, by purchases made).
 	public object BuySkillPoint(CSBuySkillPoint request)
 	{
-		InstPlayerExtendsProp bought = Prop(DictPropEnum.BuySkillPointNum);
-		string[] costs = settings.configs["BuySkillPointCost"].Split('|');
-		economy.Ruby -= int.Parse(costs[Math.Min(bought.Times, costs.Length - 1)]);
-		bought.Times++;
+		PayPurchase(DictPropEnum.BuySkillPointNum, "BuySkillPointCost");
 		info.SkillPointNum += 10;
 		return new SCBuySkillPoint();
 	}

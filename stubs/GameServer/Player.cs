@@ -160,6 +160,16 @@ public partial class Player
 		return prop;
 	}
 
+	// Pays in rubies the nth price of a cost list in the settings (the last one from then on), n the
+	// purchases of the day counted on the prop.
+	public void PayPurchase(DictPropEnum propId, string costConfig)
+	{
+		InstPlayerExtendsProp bought = Prop(propId);
+		string[] costs = settings.configs[costConfig].Split('|');
+		economy.Ruby -= int.Parse(costs[Math.Min(bought.Times, costs.Length - 1)]);
+		bought.Times++;
+	}
+
 	// A reward or cost on the player's own values (class Player of the static data); a negative num spends.
 	public void AddProp(int propId, int num)
 	{

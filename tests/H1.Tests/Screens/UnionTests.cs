@@ -6,7 +6,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The union page (jobs 46 and 48), opened on the page manager after the game's data is loaded
+	// The union page (jobs 46, 47 and 48), opened on the page manager after the game's data is loaded
 	// from a begin-game reply, with the transport pumped by NetTickIns.
 	public class UnionTests : IDisposable
 	{
@@ -16,13 +16,14 @@ namespace H1.Tests.Screens
 		public UnionTests()
 		{
 			TestWorld.Reset();
+			// Roles as DictUnionRoleEnum (0 leader, 2 member); right 0 opens the applications.
 			TestWorld.StaticData($@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
 				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 92, 5, 'int', 0);
 				INSERT INTO Dict_Goods VALUES ({Emblem}, 8, 'Wolf', 1, 0, '', 0, 1, 1, 0, 'wolf', 0);
-				INSERT INTO Dict_Union_Role VALUES (1, 'Leader', 'LEADER'), (3, 'Member', 'MEMBER');
-				INSERT INTO Dict_Union_Role_Manager VALUES (1, 1, 0), (2, 1, 5), (3, 3, 1);");
+				INSERT INTO Dict_Union_Role VALUES (0, 'Leader', 'LEADER'), (2, 'Member', 'MEMBER');
+				INSERT INTO Dict_Union_Role_Manager VALUES (1, 0, 0), (2, 0, 5), (3, 2, 1);");
 		}
 
 		public void Dispose()
@@ -43,6 +44,18 @@ namespace H1.Tests.Screens
 			page.Find(path).gameObject.SendMessage("OnClick");
 		}
 
+		private static UnionPlayerInfo Member(long id, string name, int role)
+		{
+			return new UnionPlayerInfo { player = new InstPlayer { PId = id, NickName = name, PLId = 10 }, unionPlayer = new InstUnionPlayer { PId = id, UId = 77, URId = role } };
+		}
+
+		private static UnionShow Wolves(params UnionPlayerInfo[] members)
+		{
+			UnionShow show = new UnionShow { union = new InstUnion { UId = 77, UnionName = "Wolves", UnionIcon = Emblem, CurUnionNum = members.Length } };
+			show.info.AddRange(members);
+			return show;
+		}
+
 		[Fact]
 		public void CreatingAUnionWithAChosenEmblemMakesThePlayerItsLeaderAndPaysTheCost()
 		{
@@ -54,7 +67,7 @@ namespace H1.Tests.Screens
 				unionShow = new UnionShow
 				{
 					union = new InstUnion { UId = 77, UnionName = "Wolves", UnionIcon = Emblem, UAId = 2, LimitLev = 1000, CurUnionNum = 1 },
-					info = { new UnionPlayerInfo { player = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10 }, unionPlayer = new InstUnionPlayer { PId = 1, UId = 77, URId = 1 } } }
+					info = { new UnionPlayerInfo { player = new InstPlayer { PId = 1, NickName = "Ann", PLId = 10 }, unionPlayer = new InstUnionPlayer { PId = 1, UId = 77, URId = 0 } } }
 				}
 			});
 			Transform page = Open();
@@ -76,7 +89,7 @@ namespace H1.Tests.Screens
 			Assert.Equal(new object[] { "Wolves", Emblem }, new object[] { sent.unionName, sent.unionIcon });
 			Assert.Equal(1000 - 300, global::StaticData.userData.Ruby);
 			Assert.Equal(new object[] { 77L, "Wolves" }, new object[] { global::StaticData.unionData.MyUnion.UnionId, global::StaticData.unionData.MyUnion.UnionName });
-			// The leader's rights are those of role 1.
+			// The leader's rights are those of role 0.
 			Assert.Equal(new[] { 0, 5 }, global::StaticData.unionData.UnionBuildingLevel);
 			// The page now shows the union with its one member.
 			Assert.True(page.Find("Content").gameObject.activeSelf);
@@ -112,6 +125,48 @@ namespace H1.Tests.Screens
 			Assert.Equal("40", worship.GetRewardWin.GetComponent<GetWorshipRewardWindow>().txtRewardEnergy.GetComponent<UILabel>().text);
 			Assert.Equal("0", worship.MyWorshipNum.GetComponent<UILabel>().text);
 			Assert.False(worship.GetRewardButton.activeSelf);
+		}
+
+		// Union management (job 47): the page opened from the side menu's Union button, a union created
+		// there, its applications handled through the manager window.
+		[Fact]
+		public void TheLeaderAgreesToAnApplicationAndTheApplicantJoinsTheMemberList()
+		{
+			TestGame.Begin(server, new InstPlayerEconomy { Gold = 1000 });
+			new GameObject("Net").AddComponent<NetTickIns>();
+			server.Answer(10166, r => new SCCreateUnion { unionShow = Wolves(Member(1, "Ann", 0)) });
+			server.Answer(10170, r => new SCAskUnionApply
+			{
+				info = { new UnionApplyInfo { player = new InstPlayer { PId = 9, NickName = "Cedar", PLId = 9 }, unionApply = new InstUnionApply { UAId = 9, PId = 9, UId = 77 } } }
+			});
+			server.Answer(10174, r => new SCConfirmApply { unionShow = Wolves(Member(1, "Ann", 0), Member(9, "Cedar", 2)) });
+			Transform manager = PageManager.GetInstance().transform;
+			Click(manager, "Slider/MenuHead/Head");
+			Click(manager, "Slider/MenuHead/Menu/Union");
+			Transform page = PageManager.GetInstance().currentPageObject.transform;
+			Assert.Equal("GroupPage", page.name);
+			TestWorld.RunUntil(() => page.Find("PartIn/CreateTab/Label").GetComponent<UILabel>().text != string.Empty);
+
+			Click(page, "PartIn/CreateTab");
+			page.Find("PartIn/Create/Input").GetComponent<UIInput>().value = "Wolves";
+			Click(page, "PartIn/Create/TagBtn");
+			Click(page, "HeadChose/Grid/" + Emblem);
+			Click(page, "PartIn/Create/Confirm");
+			TestWorld.RunUntil(() => page.Find("Content").gameObject.activeSelf);
+			Click(page, "Content/ManagerBtn");
+			Click(page, "Content/Manager/Apply");
+			TestWorld.RunUntil(() => page.Find("Content/ApplyWindow/Grid").childCount == 1);
+			Transform apply = page.Find("Content/ApplyWindow/Grid").GetChild(0);
+			Assert.Equal("Cedar", apply.Find("Name").GetComponent<UILabel>().text);
+			Click(apply, "Agree");
+			TestWorld.RunUntil(() => page.Find("Content/Grid").GetComponent<SimpleGrid>().childList.Count == 2);
+
+			CSConfirmApply sent = (CSConfirmApply)Assert.Single(server.Requests(10174));
+			Assert.Equal(new long[] { 9, 77, 1 }, new long[] { sent.applyId, sent.unionId, sent.yesOrno });
+			Assert.Empty(global::StaticData.unionData.MyUnionApplyList);
+			Assert.Equal("2/0", page.Find("Content/Members").GetComponent<UILabel>().text);
+			MemberListItem cedar = page.Find("Content/Grid").GetComponent<SimpleGrid>().childList[1].GetComponent<MemberListItem>();
+			Assert.Equal("Cedar", cedar.txtOfficer.GetComponent<UILabel>().text);
 		}
 	}
 }

@@ -31,6 +31,7 @@ namespace UI
         protected override void DoOpen()
         {
             Refresh();
+            UnionData.AskMyUnionInfo(new NetWork.Layer.HttpHandler(AskMyUnionInfoCallBack));
             //第一次打开联盟页面
             if (StaticData.userData.UserGuide.ShowedFlags[13] == false)
             {
@@ -46,6 +47,19 @@ namespace UI
             if (StaticData.userData.UserGuide.IsDirty)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
+            }
+        }
+
+        void AskMyUnionInfoCallBack(NetWork.Layer.Packet pkt, bool isSuccess)
+        {
+            if (isSuccess)
+            {
+                SCAskUnionInfo msg = (SCAskUnionInfo)pkt.Pro;
+                if (msg.isHaveUion == 1)
+                    StaticData.unionData.SetUnionData(msg.unionShow);
+                else
+                    StaticData.unionData.SetUnionData(msg.noUnionShow);
+                Refresh();
             }
         }
 

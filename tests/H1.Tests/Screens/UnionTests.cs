@@ -16,14 +16,14 @@ namespace H1.Tests.Screens
 		public UnionTests()
 		{
 			TestWorld.Reset();
-			// Roles as DictUnionRoleEnum (0 leader, 2 member); right 0 opens the applications.
+			// Roles as DictUnionRoleEnum (0 leader, 2 member); right 0 opens the applications, right 2 the notice.
 			TestWorld.StaticData($@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 100, 'v0');
 				INSERT INTO Dict_Player_Level VALUES (10, 10, 30, 1000, 60, 5, 10);
 				INSERT INTO Dict_VIP_Auth VALUES (1, 0, 0, 0, 92, 5, 'int', 0);
 				INSERT INTO Dict_Goods VALUES ({Emblem}, 8, 'Wolf', 1, 0, '', 0, 1, 1, 0, 'wolf', 0);
 				INSERT INTO Dict_Union_Role VALUES (0, 'Leader', 'LEADER'), (2, 'Member', 'MEMBER');
-				INSERT INTO Dict_Union_Role_Manager VALUES (1, 0, 0), (2, 0, 5), (3, 2, 1);");
+				INSERT INTO Dict_Union_Role_Manager VALUES (1, 0, 0), (2, 0, 5), (3, 2, 1), (4, 0, 2);");
 		}
 
 		public void Dispose()
@@ -90,7 +90,7 @@ namespace H1.Tests.Screens
 			Assert.Equal(1000 - 300, global::StaticData.userData.Ruby);
 			Assert.Equal(new object[] { 77L, "Wolves" }, new object[] { global::StaticData.unionData.MyUnion.UnionId, global::StaticData.unionData.MyUnion.UnionName });
 			// The leader's rights are those of role 0.
-			Assert.Equal(new[] { 0, 5 }, global::StaticData.unionData.UnionBuildingLevel);
+			Assert.Equal(new[] { 0, 5, 2 }, global::StaticData.unionData.UnionBuildingLevel);
 			// The page now shows the union with its one member.
 			Assert.True(page.Find("Content").gameObject.activeSelf);
 			Assert.False(page.Find("PartIn").gameObject.activeSelf);
@@ -167,6 +167,30 @@ namespace H1.Tests.Screens
 			Assert.Equal("2/0", page.Find("Content/Members").GetComponent<UILabel>().text);
 			MemberListItem cedar = page.Find("Content/Grid").GetComponent<SimpleGrid>().childList[1].GetComponent<MemberListItem>();
 			Assert.Equal("Cedar", cedar.txtOfficer.GetComponent<UILabel>().text);
+		}
+
+		// A leader who logs in again: the begin-game reply names the union only, the page asks for the
+		// rest (10164) when it opens.
+		[Fact]
+		public void ALeaderWhoLogsInAgainSeesTheMembersAndChangesTheNotice()
+		{
+			TestGame.Begin(server, new InstPlayerEconomy(), new UnionInfo { unionId = 77, unionName = "Wolves" });
+			new GameObject("Net").AddComponent<NetTickIns>();
+			server.Answer(10164, r => new SCAskUnionInfo { isHaveUion = 1, unionShow = Wolves(Member(1, "Ann", 0), Member(9, "Cedar", 2)) });
+			server.Answer(10176, r => new SCModifyUnionNotice());
+			Transform manager = PageManager.GetInstance().transform;
+			Click(manager, "Slider/MenuHead/Head");
+			Click(manager, "Slider/MenuHead/Menu/Union");
+			Transform page = PageManager.GetInstance().currentPageObject.transform;
+			TestWorld.RunUntil(() => page.Find("Content/Grid").GetComponent<SimpleGrid>().childList.Count == 2);
+			Assert.Equal("2/0", page.Find("Content/Members").GetComponent<UILabel>().text);
+
+			Click(page, "Content/ManagerBtn");
+			Click(page, "Content/Manager/Notice");
+			page.Find("Content/NoticeWindow/Input").GetComponent<UIInput>().value = "Hunt at dawn";
+			Click(page, "Content/NoticeWindow/Confirm");
+			TestWorld.RunUntil(() => page.Find("Content/Notice").GetComponent<UILabel>().text == "Hunt at dawn");
+			Assert.Equal("Hunt at dawn", ((CSModifyUnionNotice)Assert.Single(server.Requests(10176))).unionNotice);
 		}
 	}
 }

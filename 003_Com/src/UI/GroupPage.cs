@@ -42,9 +42,8 @@ namespace UI
 
         protected override void DoClose()
         {
-            // Sends guide progress to the server only when it changed during this visit; nothing
-            // sets IsDirty, so nothing is sent.
-            if (StaticData.userData.UserGuide.IsDirty)
+            // Sends guide progress to the server once a guide has been shown.
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -133,7 +133,7 @@ namespace UI
             // starts from a new map.
             Destroy(fsm.m_preMap);
             fsm = null;
-            if (StaticData.userData.UserGuide.Changed)
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -72,7 +72,7 @@ namespace UI
 			mListTempGo.Clear();
 			mTitle.text = string.Empty;
 
-			if (StaticData.userData.UserGuide.firstTaskGuide) {
+			if (StaticData.userData.UserGuide.IsShowed) {
 				GuideManager.Instance.UpdateLevelIdToServer();
 			}
 

@@ -149,7 +149,7 @@ namespace UI
 
         protected override void DoClose()
         {
-            if (StaticData.userData.UserGuide.onArenaOpened)
+            if (StaticData.userData.UserGuide.IsShowed)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -193,12 +193,12 @@ namespace UI
 
             #region 导航判断
 
-            if (StaticData.userData.UserGuide.hasNetMsg)
+            if (StaticData.userData.UserGuide.IsShowed)
                 GuideManager.Instance.UpdateLevelIdToServer();
 
             bool guideShown = false;
             // Guide 0 takes priority. guideShown makes sure at most one guide is shown per open.
-            if (!StaticData.userData.UserGuide.ShowedFlags[0] && !StaticData.userData.UserGuide.hasNetMsg && !guideShown)
+            if (!StaticData.userData.UserGuide.ShowedFlags[0] && !StaticData.userData.UserGuide.IsShowed && !guideShown)
             {
                 GuideManager.Instance.ShowGuide(new Vector3(-327, -187, 0), LanguageTools.GetText(1208), new Vector3(-300, -320, 0), true, true);
                 guideShown = true;

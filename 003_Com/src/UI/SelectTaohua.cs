@@ -105,7 +105,7 @@ namespace UI
 
 				/// <summary>
 				/// Animation resources are unloaded before the objects are destroyed. The guide
-				/// level is reported only while a guide is running (bIsGuiding, which nothing sets).
+				/// level is reported once a guide has been shown (IsShowed).
 				/// </summary>
 				protected override void DoClose ()
 				{
@@ -114,7 +114,7 @@ namespace UI
 						FirefireObject.GetComponent<FightingAnimation>().UnloadResource ();
 						Destroy (YuanmufaObject);
 						Destroy (FirefireObject);
-						if (StaticData.userData.UserGuide.bIsGuiding) {
+						if (StaticData.userData.UserGuide.IsShowed) {
 								GuideManager.Instance.UpdateLevelIdToServer ();
 						}
 				}

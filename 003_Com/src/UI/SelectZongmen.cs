@@ -140,7 +140,7 @@ namespace UI
 
 				/// <summary>
 				/// All four effects are unloaded before being destroyed. The guide level is
-				/// reported only while a guide is running (bIsGuiding, which nothing sets).
+				/// reported once a guide has been shown (IsShowed).
 				/// </summary>
 				protected override void DoClose ()
 				{
@@ -152,7 +152,7 @@ namespace UI
 						Destroy (ShaolinObject);
 						Destroy (EmeiObject);
 						Destroy (EmeiObject_Shuixing);
-						if (StaticData.userData.UserGuide.bIsGuiding) {
+						if (StaticData.userData.UserGuide.IsShowed) {
 								GuideManager.Instance.UpdateLevelIdToServer ();
 						}
 				}

@@ -214,7 +214,7 @@ namespace UI
             // With no logic left, Update stops driving the state machine.
             sl = null;
             base.DoClose();
-            if (StaticData.userData.UserGuide.isGuiding)
+            if (StaticData.userData.UserGuide.IsShowed)
                 GuideManager.Instance.UpdateLevelIdToServer();
         }
 

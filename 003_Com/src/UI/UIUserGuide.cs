@@ -11,18 +11,6 @@ namespace UI
         public bool IsShowed;
 
         /// <summary>
-        /// Flags the pages read before telling the server of guide progress or showing a guide.
-        /// Nothing sets them, so they stay false.
-        /// </summary>
-        public bool firstTaskGuide;
-        public bool bIsGuiding;
-        public bool hasNetMsg;
-        public bool onArenaOpened;
-        public bool isGuiding;
-        public bool IsDirty;
-        public bool Changed;
-
-        /// <summary>
         /// 动作触发
         /// </summary>
         public ActionTrigger Action;

@@ -19,6 +19,11 @@ public class MineralInfo
     public long PMId;
     public int mineralId;
     public MineralType MineType;
+
+    public MineralType pmt
+    {
+        get { return MineType; }
+    }
     public bool isNpc;
     public bool isTakeOver;
     public bool bIsFirstTimeVisit;

@@ -267,6 +267,21 @@ namespace Battle
             get { return pWidth; }
         }
 
+        public bool aaw
+        {
+            get { return pMoveForward; }
+        }
+
+        public bool aax
+        {
+            get { return pForceEnd; }
+        }
+
+        public bool abf
+        {
+            get { return pMissing; }
+        }
+
         public void ReadConfigure(CharactorData data)
         {
             pData = data;

@@ -42,5 +42,25 @@ namespace Battle
         {
             get { return CollideType; }
         }
+
+        public Vector3 bqj
+        {
+            get { return startPosition; }
+        }
+
+        public Vector3 bqk
+        {
+            get { return endPosition; }
+        }
+
+        public float bqh
+        {
+            get { return collideRadius; }
+        }
+
+        public int bqi
+        {
+            get { return collideNum; }
+        }
     }
 }

@@ -59,11 +59,11 @@ namespace Battle
 			this.target = targetCh;
 			onceCast = cast;
 			this.velocity = data.ࡥ;
-			this.startPoint = TransPosition (data.startPosition);
+			this.startPoint = TransPosition (data.bqj);
 			transform.localPosition = this.startPoint;
-			this.collideRadius = data.collideRadius;
+			this.collideRadius = data.bqh;
 			this.collideType = data.ࢮ;
-			this.maxHitCount = data.collideNum;
+			this.maxHitCount = data.bqi;
 			battleManager = BattleManager.GetInstance ();
 			this.isStopped = false;
 			// lastPoint starts at startPoint so the first hit test sweeps a zero-length segment.
@@ -81,7 +81,7 @@ namespace Battle
 			case ProjectCollideType.POSITION_TARGET:
 			case ProjectCollideType.DIRECTION_ONCE:
 			case ProjectCollideType.PIERCE:
-				this.targetPoint = TransPosition (data.endPosition);
+				this.targetPoint = TransPosition (data.bqk);
 				break;
 			case ProjectCollideType.EXTRA_MOVE:
 			case ProjectCollideType.CLAIN:
@@ -89,7 +89,7 @@ namespace Battle
 				this.targetRadius = targetCh.ࢠ;
 				break;
 			default:
-				this.targetPoint = TransPosition (data.endPosition);
+				this.targetPoint = TransPosition (data.bqk);
 				break;
 			}
 			// Aims at targetPoint, so every case above must set it first.
@@ -121,7 +121,7 @@ namespace Battle
 
 		public bool CorrectTargetPosition ()
 		{
-			if (target != null && !target.pForceEnd && !target.pMissing) {
+			if (target != null && !target.aax && !target.abf) {
 				// Re-aims only when the target has moved on x; returns true so the caller turns
 				// toward the new point.
 				if (target.ࠤ.x != this.targetPoint.x && !target.ࢾ) {
@@ -137,7 +137,7 @@ namespace Battle
 			switch (collideType) {
 			case ProjectCollideType.SOURCE_TO_TARGET:
 				bool hitTarget = DetectForTargetCh ();
-				if (hitTarget && onColliderOne != null && target != null && !target.pMissing && !target.pForceEnd) {
+				if (hitTarget && onColliderOne != null && target != null && !target.abf && !target.aax) {
 					onColliderOne (target, this);
 				}
 				return hitTarget;
@@ -156,7 +156,7 @@ namespace Battle
 				if (onceChs.Count > 0) {
 					// The dead/flag checks read target, not the hit character, so target must be
 					// non-null here.
-					if (onColliderOne != null && onceChs [0] != null && !target.pMissing && !target.pForceEnd && !target.ࢾ) {
+					if (onColliderOne != null && onceChs [0] != null && !target.abf && !target.aax && !target.ࢾ) {
 						onColliderOne (onceChs [0], this);
 					}
 					return true;
@@ -252,10 +252,10 @@ namespace Battle
 			Vector3 result;
 			result.y = origin.y + offset.y;
 			result.z = origin.z + offset.z;
-			if (caster.pMoveForward) {
+			if (caster.aaw) {
 				result.x = origin.x + offset.x;
 			} else {
-				// Offsets are authored facing one side; x is mirrored when caster.pMoveForward is false.
+				// Offsets are authored facing one side; x is mirrored when caster.aaw is false.
 				result.x = origin.x - offset.x;
 			}
 			return result;

@@ -23,9 +23,9 @@ namespace UI
             this.mSetCtrl = (SetAttacksCtrl)selectCtrl;
 
             mAttackHero = null;
-            if (StaticData.gumuData.mattackHeros.ContainsKey(this.hero.HeroId))
+            if (StaticData.gumuData.mattackHeros.ContainsKey(this.hero.iid))
             {
-                mAttackHero = StaticData.gumuData.mattackHeros[this.hero.HeroId];
+                mAttackHero = StaticData.gumuData.mattackHeros[this.hero.iid];
                 if (mAttackHero.weak)
                 {
                     weakState.SetActive(true);
@@ -45,7 +45,7 @@ namespace UI
             {
                 weakState.SetActive(false);
                 // A hero with no saved state counts as fresh: full health and empty energy.
-                mAttackHero = new MineralAttackHero(hero.HeroId);
+                mAttackHero = new MineralAttackHero(hero.iid);
                 hpSlider.value = 1;
                 miSlider.value = 0;
             }

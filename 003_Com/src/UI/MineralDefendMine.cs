@@ -48,7 +48,7 @@ namespace UI
                 heroIns.transform.localPosition = new Vector3(count*110.0f, 0.0f, 0.0f);
                 count++;
 
-                heroIns.name = iph.HeroId.ToString();
+                heroIns.name = iph.hbi.ToString();
                 heroIns.GetComponent<MDHeroUIItem>().InitUI(true, iph, hi.spareHP);
 
                 // bNeedClose is cleared as soon as any hero still has HP left; it is not read

@@ -43,7 +43,7 @@ namespace UI
             List<int> iidList = new List<int>();
             foreach (GameObject go in ListHeroTeamGo)
             {
-                iidList.Add(go.GetComponent<MineralDefendHeroItem>().hero.HeroId);
+                iidList.Add(go.GetComponent<MineralDefendHeroItem>().hero.iid);
             }
             return iidList;
         }

@@ -326,6 +326,14 @@ namespace UI
 			}
 		}
 
+		public int iid
+		{
+			get
+			{
+				return this.HeroId;
+			}
+		}
+
 		public string HeroName
 		{
 			get

@@ -17,6 +17,8 @@ namespace H1.Tests.Pages
 			TestWorld.Reset();
 			TestWorld.StaticData("INSERT INTO Dict_Big_Copy VALUES (7, 26, " + (int)DictPropEnum.Temple + ", 'Peach Temple', 1, 1, '');");
 			global::StaticData.InitCopys(new List<InstPlayerCopy>());
+			// The town's top bar reads the player's data, which the login would have loaded.
+			global::StaticData.userData = new UserData();
 			ManagerController.instance.LoginToUI();
 			PageManager pages = PageManager.GetInstance();
 			GameObject town = pages.currentPageObject;

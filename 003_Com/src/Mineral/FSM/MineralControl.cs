@@ -160,7 +160,7 @@ namespace Mineral.FSM
             }
             for (int i = 0; i < nCount; i++)
             {
-                if (StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search)
+                if (StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Search)
                 {
                     m_nMIndex = i;
                     m_preMap = CreateMineralMap(StaticData.gumuData.lsMInfo[i]);

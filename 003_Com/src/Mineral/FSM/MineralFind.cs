@@ -112,7 +112,7 @@ namespace Mineral.FSM
                 SCSearchMineral scp = (SCSearchMineral)packet.Pro;
                 for (int i = 0; i < StaticData.gumuData.lsMInfo.Count; i++)
                 {
-                    if(StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search)
+                    if(StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Search)
                     {
                         StaticData.gumuData.lsMInfo.RemoveAt(i);
                         break;

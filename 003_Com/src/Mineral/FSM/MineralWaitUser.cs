@@ -175,7 +175,7 @@ namespace Mineral.FSM
             MineralInfo mi = StaticData.gumuData.lsMInfo[nNow];
             // Defend-type mines use the full label, NPC mines the NPC label and others the player
             // label; m_goLabel follows the choice.
-            if (mi.MineType == MineralInfo.MineralType.Defend)
+            if (mi.pmt == MineralInfo.MineralType.Defend)
             {
                 m_guiP.myPlayer.gameObject.SetActive(true);
                 m_guiP.myPlayer.InitMineLabel(mi);
@@ -204,8 +204,8 @@ namespace Mineral.FSM
             {
                 // The && terms bind before ||: a Defend mine that has a defender, or a Search mine
                 // whose time has ended.
-                if (StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Defend && !StaticData.gumuData.lsMInfo[i].NoDefender()
-                    || StaticData.gumuData.lsMInfo[i].MineType == MineralInfo.MineralType.Search && StaticData.gumuData.lsMInfo[i].isMineTimeEnd)
+                if (StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Defend && !StaticData.gumuData.lsMInfo[i].NoDefender()
+                    || StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Search && StaticData.gumuData.lsMInfo[i].isMineTimeEnd)
                 {
                     if (StaticData.gumuData.lsMInfo[i].protectTime < ServerTimerTool.ServerTime)
                     {

@@ -50,6 +50,11 @@ public class MineralInfo
     /// left in milliseconds.
     /// </summary>
     public DateTime protectTime;
+
+    public DateTime stm
+    {
+        get { return protectTime; }
+    }
     public List<MineralDefender> defenders = new List<MineralDefender>();
 
     public MineralInfo(Com.Cyvenex.H1.Communication.MineralInfo info)

@@ -207,7 +207,7 @@ namespace Mineral.FSM
                 if (StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Defend && !StaticData.gumuData.lsMInfo[i].NoDefender()
                     || StaticData.gumuData.lsMInfo[i].pmt == MineralInfo.MineralType.Search && StaticData.gumuData.lsMInfo[i].isMineTimeEnd)
                 {
-                    if (StaticData.gumuData.lsMInfo[i].protectTime < ServerTimerTool.ServerTime)
+                    if (StaticData.gumuData.lsMInfo[i].stm < ServerTimerTool.ServerTime)
                     {
                         bNeedRefresh = true;
                         StaticData.gumuData.lsMInfo.RemoveAt(i);

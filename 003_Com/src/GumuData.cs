@@ -118,7 +118,8 @@ public class GumuData
     }
 
     /// <summary>
-    /// The mine an attack ended on is now held by the player; the next visit sets its defenders.
+    /// The mine an attack ended on is now held by the player: the beaten spot
+    /// (GumuPage.selectDefender) is the player's, with no heroes until the next visit sets them.
     /// </summary>
     public void BatttleOverRefresh(long PMId)
     {
@@ -128,6 +129,10 @@ public class GumuData
             {
                 mine.isTakeOver = true;
                 mine.bIsFirstTimeVisit = true;
+                MineralDefender own = new MineralDefender(UI.GumuPage.selectDefender.postion);
+                own.PId = StaticData.userData.PlayerId;
+                mine.defenders[mine.defenders.IndexOf(mine.GetDefenderById(own.postion))] = own;
+                UI.GumuPage.selectDefender = own;
             }
         }
     }

@@ -161,7 +161,6 @@ public static class StaticData
     #region Arena
     public static int ArenaRank;
     public static int arenaCanBuyCount;
-    public static int EnterPlayArenaWinCount;
     public static bool IsOffService;
     public static List<int> defenseHeroIds = new List<int>();
 

@@ -61,6 +61,7 @@ namespace UI
         public PvpBuyCount buyCount;
         public PvpResetTimer resetTimer;
         private List<int> defense_Heros = new List<int>();
+        private bool isSavingDefense;
         public int userLevel;
         public int reset_vip_Level;
         public bool IsResetTimer;
@@ -121,7 +122,7 @@ namespace UI
 
         private void CheckWinPvp()
         {
-            if (StaticData.EnterPlayArenaWinCount > 0)
+            if (StaticData.rankUpValue > 0)
             {
                 // Returns early if the reward window is already showing, so it is not opened
                 // twice.
@@ -438,7 +439,12 @@ namespace UI
                 heroIds.Add(team.HeroId);
             }
             defense_Heros = DeletRepeatHero(heroIds);
-            StaticData.defenseHeroIds = new List<int>(defense_Heros);
+            // While the team chosen in the defender picker is on its way to the server (sent after the
+            // page asked for the arena again), StaticData.defenseHeroIds keeps it.
+            if (!isSavingDefense)
+            {
+                StaticData.defenseHeroIds = new List<int>(defense_Heros);
+            }
             yield return ResourceManager.GetInstance().StartCoroutine(_ShowDefense());
         }
 
@@ -580,12 +586,14 @@ namespace UI
                     info.heroIds.Add(heroid);
                 }
             }
+            isSavingDefense = true;
             NetManager.instance.SendHttp(10092,
                 info, SendDefenseHerosCallback, true);
         }
 
         private void SendDefenseHerosCallback(Packet packet, bool issucceed)
         {
+            isSavingDefense = false;
             if (issucceed)
             {
                 ResetDefense();

@@ -154,6 +154,34 @@ namespace H1.Tests.Battles
 			Assert.Equal(new object[] { 1, "9" }, new object[] { sent.result, sent.seed });
 			Assert.Equal(new object[] { 9, 3 }, new object[] { global::StaticData.arenaRank, global::StaticData.rankUpValue });
 			Assert.True(Result().Find("Win").gameObject.activeSelf);
+
+			// Back on the arena page, the rank-up window shows the ranks once.
+			Tap("Battle(Clone)/Result/Win/Buttons/Exit");
+			Tap("PageManager(Clone)/SelectHero/Close");
+			PvpRankUpAward award = GameObject.Find("PageManager(Clone)/Pvp").GetComponent<Pvp>().rankUpAward;
+			TestWorld.RunUntil(() => award.gameObject.activeSelf);
+			Assert.Equal(new[] { "12", "  9" }, new[] { award.oldRankLabel.text, award.newRankLabel.text });
+		}
+
+		// The defence team saved in the picker (10092) is the one the arena page then shows, though the
+		// page asks for the arena (10094) again as it shows before the save is sent.
+		[Fact]
+		public void TheArenaKeepsTheDefenceTeamSavedInThePicker()
+		{
+			server.Answer(10094, r => new SCIntoArena { totalAttackNum = 5, rankNum = 12 });
+			server.Answer(10108, r => new SCArenaShowRedPoint());
+			server.Answer(10092, r => new SCInitArena());
+			Begin(1);
+			Tap("PageManager(Clone)/Town/Arena");
+			TestWorld.RunUntil(() => global::StaticData.ArenaRank == 12);
+			Tap("PageManager(Clone)/Pvp/SetDefense");
+			Pick("PVPSelectHero");
+			Tap("PageManager(Clone)/PVPSelectHero/SetDefense");
+			Pvp pvp = GameObject.Find("PageManager(Clone)/Pvp").GetComponent<Pvp>();
+			TestWorld.RunUntil(() => server.Requests(10092).Count == 1 && pvp.pvpGrid.GetChildList().size == 1);
+
+			Assert.Equal(new[] { 1 }, ((CSInitArena)server.Requests(10092)[0]).heroIds);
+			Assert.Equal(new[] { 1 }, global::StaticData.defenseHeroIds);
 		}
 
 		[Fact]
@@ -166,7 +194,8 @@ namespace H1.Tests.Battles
 				defenders = new InstPlayerLookDefender { PId = 5, MNum = 1 },
 				defenderFightObj = new PlayerFightingObj()
 			};
-			defender.defenderFightObj.heroInfos.Add(new HeroInfo { instPlayerHeros = new InstPlayerHero { HeroId = 2, StartId = 1, HQId = 1, LevelId = 1 }, spareHP = 100 });
+			// Rex's defender is a hero the player owns too, at level 1.
+			defender.defenderFightObj.heroInfos.Add(new HeroInfo { instPlayerHeros = new InstPlayerHero { HeroId = 1, StartId = 1, HQId = 1, LevelId = 1 }, spareHP = 100 });
 			found.defenders.Add(defender);
 			server.Answer(10130, r => new SCAskPlayerMineralList());
 			server.Answer(10132, r => new SCSearchMineral { searchInfo = found });
@@ -195,6 +224,17 @@ namespace H1.Tests.Battles
 			Assert.True(sent.attacker.heroInfos.Single().spareHP > 0);
 			Assert.True(global::StaticData.gumuData.lsMInfo.Single(m => m.PMId == 9).isTakeOver);
 			Assert.True(Result().Find("Win").gameObject.activeSelf);
+
+			// The mine just taken is the player's: its defender picker starts empty and saves the
+			// heroes picked there.
+			server.Answer(10138, r => new SCChangeDefendHero());
+			Tap("Battle(Clone)/Result/Win/Buttons/Exit");
+			Tap("PageManager(Clone)/MineralSelectAttacks/Close");
+			TestWorld.RunUntil(() => GameObject.Find("PageManager(Clone)/MineralSelectDefends") != null);
+			Pick("MineralSelectDefends");
+			Tap("PageManager(Clone)/MineralSelectDefends/SetDefense");
+			TestWorld.RunUntil(() => server.Requests(10138).Count == 1);
+			Assert.Equal(new[] { 1 }, ((CSChangeDefendHero)server.Requests(10138)[0]).heroIds);
 		}
 	}
 }

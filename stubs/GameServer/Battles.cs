@@ -22,9 +22,21 @@ public partial class Player
 		return copy;
 	}
 
+	// A fight needs the copy's power (CostPower) at its start, a sweep that of each of its fights.
+	ErrorMessage LacksPower(int copyId, int fights)
+	{
+		Row dict = Server.First("SELECT CostPower FROM Dict_Copy WHERE CId = @0", copyId);
+		return dict != null && info.CurrentPower < dict.Int("CostPower") * fights ? Server.Error("e0040", "Not enough power.") : null;
+	}
+
 	// The battle's seeds: the stage's id.
 	public object BeginBattle(CSBeginBattle request)
 	{
+		ErrorMessage refused = LacksPower(request.copyId, 1);
+		if (refused != null)
+		{
+			return refused;
+		}
 		return new SCBeginBattle { seed = request.copyId.ToString(), battleRandomSeed = request.copyId, displayRandomSeed = request.copyId };
 	}
 
@@ -67,6 +79,11 @@ public partial class Player
 	// their power (CostPower each) and one of each sweep scroll, as SweepControl and CopyBattleEnd take them.
 	public object Sweep(CSJumpBattle request)
 	{
+		ErrorMessage refused = LacksPower(request.copyId, request.battleNum);
+		if (refused != null)
+		{
+			return refused;
+		}
 		Row dict = Server.First("SELECT CostPower, AddPExp, DropMoney FROM Dict_Copy WHERE CId = @0", request.copyId);
 		Row drop = Server.First("SELECT GoodsId FROM Dict_Copy_Drop WHERE Cid = @0 ORDER BY CDId", request.copyId);
 		SCJumpBattle reply = new SCJumpBattle { specialShopStr = string.Empty };

@@ -587,8 +587,10 @@ INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBo
 	(240111, 24011, 52, 1, 1, 2, 0, 1, 20, 0), (240112, 24011, 52, 1, 1, 2, 0, 2, 20, 0),
 	(240211, 24021, 53, 1, 1, 4, 1, 1, 40, 0), (250111, 25011, 51, 1, 1, 3, 0, 1, 30, 0),
 	(250112, 25011, 52, 1, 1, 3, 0, 2, 30, 0), (250211, 25021, 53, 1, 1, 5, 1, 1, 50, 0);
+-- The guard fight: two slimes, whose kills fill a hero's anger for the ultimate step, before three level-35 ogres.
 INSERT INTO Dict_Copy_Enemy (CEId, CLId, HeroId, HeroStarId, HQId, HeroLev, IsBoss, BattleOrder, DropMoney, HQInfluence) VALUES
-	(111, 11, 53, 5, 3, 35, 1, 1, 0, 0), (112, 11, 53, 5, 3, 35, 1, 2, 0, 0), (113, 11, 53, 5, 3, 35, 1, 3, 0, 0);
+	(111, 11, 51, 1, 1, 1, 0, 1, 0, 0), (112, 11, 51, 1, 1, 1, 0, 2, 0, 0), (113, 11, 53, 5, 3, 35, 1, 3, 0, 0),
+	(114, 11, 53, 5, 3, 35, 1, 4, 0, 0), (115, 11, 53, 5, 3, 35, 1, 5, 0, 0);
 
 -- Each monster's ultimate and attack at its own level.
 INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
@@ -612,7 +614,8 @@ INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
 	(2402110, 240211, 530, 4), (2402111, 240211, 531, 4), (2501110, 250111, 510, 3), (2501111, 250111, 511, 3),
 	(2501120, 250112, 520, 3), (2501121, 250112, 521, 3), (2502110, 250211, 530, 5), (2502111, 250211, 531, 5);
 INSERT INTO Dict_Copy_Enemy_Skill_Level (CESId, CEId, HSId, SkillLev) VALUES
-	(1110, 111, 530, 10), (1111, 111, 531, 10), (1120, 112, 530, 10), (1121, 112, 531, 10), (1130, 113, 530, 10), (1131, 113, 531, 10);
+	(1110, 111, 510, 1), (1111, 111, 511, 1), (1120, 112, 510, 1), (1121, 112, 511, 1), (1130, 113, 530, 10), (1131, 113, 531, 10),
+	(1140, 114, 530, 10), (1141, 114, 531, 10), (1150, 115, 530, 10), (1151, 115, 531, 10);
 
 -- What each stage may drop (Rate in percent), from its last monster.
 INSERT INTO Dict_Copy_Drop (CDId, Cid, CEId, GoodsId, Rate, IsShow) VALUES

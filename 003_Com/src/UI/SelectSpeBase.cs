@@ -44,6 +44,15 @@ namespace UI
 						InitUI ();
 						base.DoOpen ();
 				}
+
+				/// <summary>
+				/// Shown again when the pre-battle page over it closes: opened again from the saved
+				/// options, which makes the effects that DestroyFlash freed.
+				/// </summary>
+				public override void DoReopen ()
+				{
+						DoOpen ();
+				}
 		
 				/// <summary>
 				/// The state machine only advances once DoOpen has created the controller, one step

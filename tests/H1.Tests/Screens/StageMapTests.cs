@@ -76,6 +76,8 @@ namespace H1.Tests.Screens
 			SpeBattleDesc desc = PageManager.GetInstance().currentPageObject.GetComponent<SpeBattleDesc>();
 			Assert.Equal("Dwarf", desc.label_title.text);
 			desc.Close();
+			// The page is opened again behind the description; a frame passes before the next tap.
+			Engine.Step(0.05f);
 
 			// The temple's panel lists its copies; once its mask is gone a copy opens its battle.
 			page.FirefireGroup.gameObject.SendMessage("OnClick");
@@ -83,6 +85,15 @@ namespace H1.Tests.Screens
 			Assert.Equal(new[] { "Temple", "3101", "3102" }, new[] { page.BeforeUI.chapterName.text, page.BeforeUI.copyButtons[0].name, page.BeforeUI.copyButtons[1].name });
 			page.ToSelectHero(page.BeforeUI.copyButtons[1]);
 			Assert.Equal(BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.cavern, 31, 3102, true), string.Join("&", OpenedBattleBefore().Select(o => o.Key + "=" + o.Value)));
+
+			// A frame on, closing the battle page shows the temple's panel again, made anew, and its other
+			// copy opens.
+			Engine.Step(0.05f);
+			PageManager.GetInstance().currentPageObject.GetComponent<Page>().Close();
+			Engine.Step(0.05f);
+			TestWorld.RunUntil(() => page.BeforeUI.gameObject.activeSelf && !page.BeforeUI.IsOpenmask);
+			page.ToSelectHero(page.BeforeUI.copyButtons[0]);
+			Assert.Equal(BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.cavern, 31, 3101, true), string.Join("&", OpenedBattleBefore().Select(o => o.Key + "=" + o.Value)));
 		}
 	}
 }

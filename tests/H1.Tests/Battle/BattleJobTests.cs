@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Battle;
 using Com.Cyvenex.H1.Communication;
@@ -168,16 +169,31 @@ namespace H1.Tests.Battles
 		[Fact]
 		public void TheArenaKeepsTheDefenceTeamSavedInThePicker()
 		{
-			server.Answer(10094, r => new SCIntoArena { totalAttackNum = 5, rankNum = 12 });
+			// The server answers each ask with the team saved last; a save's reply comes well after
+			// those of the asks it took before it.
+			int asked = 0;
+			List<int> saved = new List<int>();
+			server.Answer(10094, r =>
+			{
+				SCIntoArena reply = new SCIntoArena { totalAttackNum = 5, rankNum = ++asked };
+				reply.playerArenaTeams.AddRange(saved.Select(id => new InstPlayerArenaTeam { HeroId = id }));
+				return reply;
+			});
 			server.Answer(10108, r => new SCArenaShowRedPoint());
-			server.Answer(10092, r => new SCInitArena());
+			server.Answer(10092, r =>
+			{
+				System.Threading.Thread.Sleep(300);
+				saved.AddRange(((CSInitArena)r).heroIds);
+				return new SCInitArena();
+			});
 			Begin(1);
 			Tap("PageManager(Clone)/Town/Arena");
-			TestWorld.RunUntil(() => global::StaticData.ArenaRank == 12);
+			Pvp pvp = GameObject.Find("PageManager(Clone)/Pvp").GetComponent<Pvp>();
+			// The page's own two asks (OnEnable, DoOpen) are answered before the picker opens.
+			TestWorld.RunUntil(() => pvp.rank.text == "2" && global::StaticData.defenseHeroIds.Count == 0);
 			Tap("PageManager(Clone)/Pvp/SetDefense");
 			Pick("PVPSelectHero");
 			Tap("PageManager(Clone)/PVPSelectHero/SetDefense");
-			Pvp pvp = GameObject.Find("PageManager(Clone)/Pvp").GetComponent<Pvp>();
 			TestWorld.RunUntil(() => server.Requests(10092).Count == 1 && pvp.pvpGrid.GetChildList().size == 1);
 
 			Assert.Equal(new[] { 1 }, ((CSInitArena)server.Requests(10092)[0]).heroIds);

@@ -52,16 +52,23 @@ namespace H1.Tests.Battles
 			global::StaticData.currLevelData.SetGuardData();
 			ManagerController.instance.UIToBattle();
 
+			// The player taps through each dialog; line is the last one read.
 			string line = null;
-			TestWorld.RunUntil(() =>
+			Func<BattleUIObj> readOn = () =>
 			{
 				BattleManager battle = BattleManager.GetInstance();
-				if (battle != null && battle.battleUI != null && battle.battleUI.battleDialog.gameObject.activeSelf)
+				BattleUIObj ui = battle != null ? battle.battleUI : null;
+				if (ui != null && ui.battleDialog.gameObject.activeSelf)
 				{
-					line = battle.battleUI.battleDialog.storyLbl.text;
-					battle.battleUI.battleDialog.gameObject.SendMessage("OnClick");
+					line = ui.battleDialog.storyLbl.text;
+					ui.battleDialog.gameObject.SendMessage("OnClick");
 				}
-				return battle != null && battle.battleUI != null && battle.battleUI.guardTip.gameObject.activeSelf;
+				return ui;
+			};
+			TestWorld.RunUntil(() =>
+			{
+				BattleUIObj ui = readOn();
+				return ui != null && ui.guardTip.gameObject.activeSelf;
 			}, 3000);
 			BattleGuardTip tip = BattleManager.GetInstance().battleUI.guardTip;
 			Assert.Equal(LanguageTools.GetText(3022), tip.tipLabel.text);
@@ -74,11 +81,7 @@ namespace H1.Tests.Battles
 			}
 			TestWorld.RunUntil(() =>
 			{
-				BattleManager battle = BattleManager.GetInstance();
-				if (battle != null && battle.battleUI != null && battle.battleUI.battleDialog.gameObject.activeSelf)
-				{
-					battle.battleUI.battleDialog.gameObject.SendMessage("OnClick");
-				}
+				readOn();
 				return GameObject.Find("PageManager(Clone)/Town") != null;
 			}, 3000);
 		}

@@ -25,21 +25,21 @@ public class BagItemCell : CellBase {
     /// </summary>
     public void Init(UI.UIEquipment targetGoodsData, UI.BagList.GoodsType typeGoods) {
         id = targetGoodsData.ID;//itemID like this:1001
-        // The count is stored before the cap below, so Count reports the real amount even when the
-        // label shows 999.
+        // Only the label below is capped, so Count reports the real amount even when the label
+        // shows 999.
         count = targetGoodsData.count;
 
         goodsType = typeGoods;
 
         //数量最多显示999。
-        targetGoodsData.count = Mathf.Clamp(targetGoodsData.count, targetGoodsData.count, 999);
+        int shownCount = Mathf.Min(targetGoodsData.count, 999);
 
         string countStr;
         // A single item shows no number on its tile.
         if (targetGoodsData.count == 1) {
             countStr = string.Empty;
         } else {
-            countStr = targetGoodsData.count + "";
+            countStr = shownCount + "";
         }
 
         // 以下为设置该物品框显示内容

@@ -26,7 +26,8 @@ namespace H1.Tests.Login
 			// The bundled DB/H1 archive, made here from the shipped schema and the rows the game data needs.
 			TestWorld.StaticData(@"
 				INSERT INTO Dict_VIP_Level VALUES (1, 0, 10, 'V0'), (2, 1, 100, 'V1');
-				INSERT INTO Dict_Player_Level VALUES (1, 1, 1, 100, 60, 1, 1);");
+				INSERT INTO Dict_Player_Level VALUES (1, 1, 1, 100, 60, 1, 1);
+				INSERT INTO Dict_Goods VALUES (5001, 4, 'Sweep scroll', 5000, 0, '', 0, 0, 1, 0, 'scroll', 0);");
 			File.Delete(archive);
 			using (ZipArchive zip = ZipFile.Open(archive, ZipArchiveMode.Create))
 			{
@@ -56,11 +57,12 @@ namespace H1.Tests.Login
 
 		// A guest on this device taps quick login; the saved server is selected from the zone list, begin
 		// game asks for the player on that zone with the device key, the game data loads (its sign-in
-		// request carries the player's header) and the town opens.
+		// request carries the player's header, its goods keep their count past the 999 a tile shows) and
+		// the town opens.
 		[Fact]
 		public void GuestLoginBeginsTheGameOnTheSavedZoneWithTheDeviceKeyAndOpensTheTown()
 		{
-			server.Answer(10010, req => new SCBeginGame { playerBaseInfo = new InstPlayer { PId = 42, VLId = 1, PLId = 1 }, playerEconomy = new InstPlayerEconomy(), union = new UnionInfo(), guide = new InstPlayerUserGuide { ActionId = -1 } });
+			server.Answer(10010, req => new SCBeginGame { playerBaseInfo = new InstPlayer { PId = 42, VLId = 1, PLId = 1 }, playerEconomy = new InstPlayerEconomy(), union = new UnionInfo(), guide = new InstPlayerUserGuide { ActionId = -1 }, playerGoods = { new InstPlayerGoods { PGId = 1, GoodsId = 5001, StackNum = 1500 } } });
 			server.Answer(10066, req => new SCAskSignInPlayerInfo { info = new InstPlayerExtendsProp { State = "0" } });
 			LoginMain main = StartLogin();
 
@@ -76,6 +78,7 @@ namespace H1.Tests.Login
 			Assert.Equal(-1L, begin.platformUserId);
 			Assert.Equal("1.8.2.0.4", begin.versionNum);
 			Assert.Single(server.Requests(10066));
+			Assert.Equal(1500, global::StaticData.allEquipments[5001].count);
 			Assert.Equal("Town", PageManager.GetInstance().currentPageObject.name);
 			Assert.True(main == null);
 		}

@@ -10,6 +10,7 @@ namespace Battle{
 		public Transform iconPos;
 		public UILabel tipLabel;
 		public TargetClickHandler emitFunc;
+		private TipClickKit clickKit;
 
 		public BattleGuardTip()
 			: base()
@@ -28,6 +29,7 @@ namespace Battle{
 			TipClickKit kit = target.gameObject.AddComponent<TipClickKit>();
 			kit.tipRecever = gameObject;
 			kit.tipEvent = "OnTargetClick";
+			clickKit = kit;
 
 			emitFunc = func;
 		}
@@ -52,11 +54,10 @@ namespace Battle{
 			this.tipLabel.text = string.Empty;
 			this.emitFunc = null;			
 
-			// Clear looks for the relay on iconPos, not on the target it was added to.
-			if(iconPos != null){
-				TipClickKit kit = iconPos.gameObject.GetComponent<TipClickKit>();
-
-				Destroy(kit);
+			// Clear removes the relay from the target it was added to.
+			if(clickKit != null){
+				Destroy(clickKit);
+				clickKit = null;
 			}
 		}
 	}

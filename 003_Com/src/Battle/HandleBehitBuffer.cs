@@ -70,7 +70,7 @@ namespace Battle
                         // HP shortfall the pool must cover. Example: HP 50, hit 80 gives 30.
                         float needValue = package.value - targetChar.pCurrentHP;
 
-                        if (needValue <= m_RemainingValue)
+                        if (needValue + 1 > m_RemainingValue)
                         {
                             package.value -= m_RemainingValue;
                             m_RemainingValue = 0;

@@ -54,7 +54,11 @@ namespace Battle
 			// upright.
 			if (up.y < 0) {
 				Vector3 scale = transform.localScale;
-				scale.y = -scale.y;
+				scale.y = -Mathf.Abs (scale.y);
+				transform.localScale = scale;
+			} else {
+				Vector3 scale = transform.localScale;
+				scale.y = Mathf.Abs (scale.y);
 				transform.localScale = scale;
 			}
 		}

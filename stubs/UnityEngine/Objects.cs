@@ -326,5 +326,11 @@ namespace UnityEngine
         {
             Engine.s_Invokes.Add(new Engine.InvokeEntry { target = this, methodName = methodName, due = Time.s_Time + time });
         }
+
+        // True while an Invoke of the named method on this script is still to run.
+        public bool IsInvoking(string methodName)
+        {
+            return Engine.s_Invokes.Exists(e => e.target == this && e.methodName == methodName);
+        }
     }
 }

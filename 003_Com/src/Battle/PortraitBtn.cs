@@ -77,7 +77,8 @@ namespace Battle
             else
             {
                 frame.SetActive(false);
-                skillButtonEffect.gameObject.SetActive(false);
+                if (!IsInvoking("OverDisable"))
+                    skillButtonEffect.gameObject.SetActive(false);
                 // Clearing the flag lets the sound and flash play again the next time the skill
                 // becomes ready.
                 isSkillEnable = false;

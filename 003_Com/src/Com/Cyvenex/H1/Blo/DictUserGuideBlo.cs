@@ -14,7 +14,8 @@ namespace Com.Cyvenex.H1.Blo
         //获取引导信息
         public static int GetUserGuideID(int type, int num)
         {
-          return  (DictUserGuideDao.GetList("Type=" + type + " and OrderNum=" + num, string.Empty) as List<DictUserGuide>)[0].UGId;
+          List<DictUserGuide> guides = DictUserGuideDao.GetList("Type=" + type + " and OrderNum=" + num, string.Empty) as List<DictUserGuide>;
+          return guides.Count > 0 ? guides[0].UGId : 0;
         }
         //根据type和orderNum获取引导信息
         public static DictUserGuideLimit GetUserGuideLimit(int type, int orderNum)

@@ -52,11 +52,15 @@ namespace Com.Cyvenex.H1.Login
                 return;
             }
             // A quick login in memory clears the account id to -1 and the key to empty; an account
-            // login in memory never sets loadOk.
+            // login in memory keeps its data and sets loadOk.
             if (LoginManager.data.mLoginType == LoginManager.LoginType.LOGIN_TYPE_QUICK)
             {
                 LoginManager.data.mAccountID = -1L;
                 LoginManager.data.mAccountKey = string.Empty;
+                this.loadOk = true;
+            }
+            else if (LoginManager.data.mLoginType == LoginManager.LoginType.LOGIN_TYPE_ACCOUNT)
+            {
                 this.loadOk = true;
             }
         }

@@ -22,6 +22,7 @@ public class Countdown
         this.interval = interval;
         this.maxNum = maxNum;
         this.currentNum = currentNum;
+        this.lastResetTime = ServerTimerTool.Java2CSTime((long)lasttime);
     }
 
     /// <summary>
@@ -91,7 +92,7 @@ public class Countdown
 
     public void ResetCurrentAndMax(int currentNum, int maxNum)
     {
-        if (currentNum < maxNum && this.currentNum >= maxNum)
+        if (currentNum < maxNum && this.currentNum >= this.maxNum)
         {
             lastResetTime = ServerTimerTool.ServerTime;
         }

@@ -125,6 +125,13 @@ namespace H1.Tests.Screens
 			Assert.Equal("Rex", ShownMap(gumu).mine.GetDefenderById(1).sName);
 			Assert.True(gumu.minePlayer.gameObject.activeSelf);
 			TestWorld.RunUntil(() => gumu.m_labelMineralCost.text == "80");
+
+			// A search the server refuses ends too: the search button is back and nothing is paid.
+			server.Answer(10132, r => new ErrorMessage { code = "e0001", msg = "Busy" });
+			gumu.searchBtn.GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => server.Requests(10132).Count == 2 && gumu.searchBtn.activeSelf);
+			Assert.Equal(1000 - 50, global::StaticData.userData.Gold);
+			Assert.Equal(1, global::StaticData.searchMineralCount);
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Mineral.FSM
 {
     /// <summary>
     /// Plays the search animation while the search request runs; leaves only after at least 2
-    /// seconds and a successful reply.
+    /// seconds and a reply.
     /// </summary>
     public class MineralFind : FSMState
     {
@@ -131,7 +131,8 @@ namespace Mineral.FSM
             }
             else
             {
-                // On failure mineralGetFinish stays false, so the state does not leave on its own.
+                // On failure the state still leaves once the minimum time has passed.
+                mineralGetFinish = true;
                 m_kMM.RefreshUIAfterSearch();
             }
         }

@@ -99,6 +99,7 @@ namespace NetWork.Layer
             // for its opcode.
             for (int i = 0; i < packets.Count; i++)
             {
+                isRealCalled = false;
                 var tempMsg = GetMsgByOpcode(packets[i].Opcode);
                 if (tempMsg != null)
                 {

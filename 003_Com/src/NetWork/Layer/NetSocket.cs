@@ -68,12 +68,13 @@ namespace NetWork.Layer
 		{
 			// Loops until the peer closes, the socket drops or Receive throws; each of those
 			// closes the socket and ends the thread.
+			Socket socket = clientSocket;
 			while (true)  
 			{    
-				if (!clientSocket.Connected)  
+				if (!socket.Connected)  
 				{   
 					UnityEngine.Debug.Log ("Failed to clientSocket server.");   
-					clientSocket.Close();  
+					socket.Close();  
 					break;     
 				}    
 				try  
@@ -81,20 +82,20 @@ namespace NetWork.Layer
 					Byte[] byteBuffer = new Byte[4096];  
 					// Receive blocks until data arrives; a return of 0 means the peer closed the
 					// connection in an orderly way.
-					int receiveBytes = clientSocket.Receive(byteBuffer);  
+					int receiveBytes = socket.Receive(byteBuffer);  
 					if (receiveBytes > 0)  
 					{  
 						SplitPackage(byteBuffer,receiveBytes);
 					} 
 					else  
 					{   
-						clientSocket.Close();   
+						socket.Close();   
 						break;   
 					}    
 				}catch(Exception e)  
 				{  
 					UnityEngine.Debug.Log("Failed to clientSocket error." + e);  
-					clientSocket.Close();  
+					socket.Close();  
 					break;    
 				}    
 			}   
@@ -186,9 +187,9 @@ namespace NetWork.Layer
 				return;
 			}
 
-			if(!clientSocket.Connected)  
+			if(clientSocket == null || !clientSocket.Connected)  
 			{   
-				clientSocket.Close();   
+				if (clientSocket != null) clientSocket.Close();   
 				return;
 			}  
 			try
@@ -241,9 +242,9 @@ namespace NetWork.Layer
 		/// </summary>
 		public void SendMessage( int PacketNumber , object msg )
 		{
-			if (!clientSocket.Connected)  
+			if (clientSocket == null || !clientSocket.Connected)  
 			{   
-				clientSocket.Close();   
+				if (clientSocket != null) clientSocket.Close();   
 				return;  
 			}  
 			try
@@ -565,7 +566,7 @@ namespace NetWork.Layer
 		{
 			// Socket errors are only reported after connecting is over; a send made while
 			// connecting is still in progress goes straight to the try block.
-			if (!NetClient.Connected && isConnected)
+			if (isConnected && (NetClient == null || !NetClient.Connected))
 			{   
 				CloseSocket();  
 				NetErrorFunc.Invoke (null);//处理网络错误事件

@@ -29,9 +29,9 @@ public class ScaleOutWidget : MonoBehaviour {
         gameObject.GetComponent<TweenScale>().from = Vector3.zero;
         gameObject.GetComponent<TweenScale>().to = Vector3.one;
         gameObject.GetComponent<TweenScale>().duration = duration;
-        // EventDelegate.Add puts a new handler on every call, so each open or close also runs the
-        // earlier handlers; onOpenFinished and onCloseFinished must both be set.
-        EventDelegate.Add(gameObject.GetComponent<TweenScale>().onFinished, delegate()
+        // EventDelegate.Set replaces any earlier handler, so each open or close runs only its own
+        // callback; onOpenFinished must be set for opening and onCloseFinished for closing.
+        EventDelegate.Set(gameObject.GetComponent<TweenScale>().onFinished, delegate()
         {
             onOpenFinished.Execute();
         });
@@ -50,7 +50,7 @@ public class ScaleOutWidget : MonoBehaviour {
         gameObject.GetComponent<TweenScale>().from = Vector3.one;
         gameObject.GetComponent<TweenScale>().to = Vector3.zero;
         gameObject.GetComponent<TweenScale>().duration = duration;
-        EventDelegate.Add(gameObject.GetComponent<TweenScale>().onFinished, delegate()
+        EventDelegate.Set(gameObject.GetComponent<TweenScale>().onFinished, delegate()
         {
             onCloseFinished.Execute();
         });

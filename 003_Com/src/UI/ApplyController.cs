@@ -25,9 +25,12 @@ namespace UI {
 		}
 
 		/// <summary>
-		/// The success flag is not checked here. A failed reply is still cast and applied.
+		/// A failed reply is ignored and the list is left as it is.
 		/// </summary>
 		private void ApplyCallBack(NetWork.Layer.Packet packet, bool success) {
+			if(!success) {
+				return;
+			}
 			Com.Cyvenex.H1.Communication.SCAskUnionApply result = (Com.Cyvenex.H1.Communication.SCAskUnionApply)packet.Pro;
 			StaticData.unionData.SetApplyList(result.info);
 			Refresh();

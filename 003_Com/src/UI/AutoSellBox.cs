@@ -46,8 +46,8 @@ namespace UI
             foreach (UIEquipment item in EquipmentList)
             {
                 GameObject obj = Instantiate(AutoSellItem) as GameObject;
+                obj.transform.SetParent(AutoSellGrid.transform, false);
                 obj.GetComponent<AutoSellItem>().Init(item);
-                obj.transform.parent = AutoSellGrid.transform;
             }
             AutoSellGrid.repositionNow = true;
             yield return null;

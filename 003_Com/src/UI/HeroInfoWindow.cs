@@ -93,6 +93,10 @@ namespace UI
                 case HeroInfoWindowStatus.ENUM_PIC:
                     ShowUI_WithPic();
                     break;
+                case HeroInfoWindowStatus.ENUM_PIC_BIG:
+                    nStatus = HeroInfoWindowStatus.ENUM_HOME;
+                    ShowUI_OnlyMain();
+                    break;
                 default:
                     ShowUI_OnlyMain();
                     break;

@@ -22,9 +22,7 @@ namespace UI
 		
 		public void InitHero(int heroId)
 		{
-			heroInfo = new SimpleHeroInfo(heroId);
-			
-			InitHero(heroInfo);
+			InitHero(new SimpleHeroInfo(heroId));
 		}
 		
 		public void InitHero(SimpleHeroInfo info)
@@ -35,8 +33,8 @@ namespace UI
 			{
 				quality = UIHero.GetHeroById(info.heroId).Quality;
 			}
-			// Writes to the stored heroInfo, so the overload taking an outside SimpleHeroInfo
-			// relies on InitHero(int) having set heroInfo first.
+			// Stores the given info as heroInfo and writes the quality to it.
+			heroInfo = info;
 			heroInfo.quality = quality;
 			
 			base.Init(heroFrame[quality],info.avatar);

@@ -132,7 +132,7 @@ namespace UI
                 // handler.
                 for (int i = 0; i < mine.maxDefender; i++)
                 {
-                    if (!EnemyDead(mine.defenders[i]))
+                    if (i < mine.defenders.Count && !EnemyDead(mine.defenders[i]))
                     {
                         GameObject pit = Instantiate(EnemyDefend) as GameObject;
                         pit.transform.parent = transform;

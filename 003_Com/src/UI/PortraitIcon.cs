@@ -84,6 +84,10 @@ namespace UI
             {
                 starPrefab.gameObject.SetActive(false);
             }
+            else
+            {
+                starPrefab.gameObject.SetActive(true);
+            }
             Vector3 sp = new Vector3(0f, starPrefab.transform.localPosition.y, starPrefab.transform.localPosition.z);
             // Shifts the first star left by half the row width so the row is centred on x = 0; for
             // example 3 stars at width 15 put the first at -15.

@@ -34,14 +34,17 @@ namespace UI
         public UILabel[] nature_cell2;
         public int showtCount;
         public List<DictArenaReward> rewards;
+        private int rewardsRank;
 
         IEnumerator _SelectAwardList()
         {
-            // Rewards are loaded only once per component; later rank changes keep the first list.
+            // Rewards are loaded again whenever the arena rank differs from the one last loaded.
             if (rewards == null
-                || rewards.Count == 0)
+                || rewards.Count == 0
+                || rewardsRank != StaticData.ArenaRank)
             {
                 rewards = DictArenaRewardBlo.GetArenaRewardList(StaticData.ArenaRank);
+                rewardsRank = StaticData.ArenaRank;
             }
             yield return 1;
             int i = 0;

@@ -135,9 +135,9 @@ public class NetManager
 		eventManager.AddPacket (packet);
 	}
 
-	public void RegisterMsgListener(int key , int priority , bool isAutoRemove , NetWork.Layer.DelegateFunc func)
+	public void RegisterMsgListener(int key , int priority , bool isAllowCalledMutli , NetWork.Layer.DelegateFunc func)
 	{
-		eventManager.RegisterMsgListener (key, priority, isAutoRemove, func);
+		eventManager.RegisterMsgListener (key, priority, isAllowCalledMutli, func);
 	}
 
 	public void CheckErrorPacket( NetWork.Layer.Packet nPacket )

@@ -105,6 +105,12 @@ namespace NetWork.Layer
                 {
 
                     isRealCalled = tempMsg.CallDelegateFunc(curLayerOpcode, packets[i].Pro);
+                    // A listener that takes one call is removed after it, so its opcode can be
+                    // registered again.
+                    if (isRealCalled && !tempMsg.IsMultipleCalled)
+                    {
+                        listeners.Remove(tempMsg);
+                    }
                 }
                 // After RemoveAt, the next packet shifts into slot i, so i is stepped back to
                 // avoid skipping it.

@@ -91,8 +91,8 @@ namespace NetWork.Layer
             {
                 OnMsgArrive(receData);
             }
-            // The listener stays registered after a call, so later packets with the same opcode
-            // reach it again.
+            // A multiple-call listener stays registered after a call, so later packets with the
+            // same opcode reach it again; EventManger removes any other after its call.
             return true;
         }
     }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace H1.Tests.Battles
 {
-	// Battles as a player starts them from the town (jobs 38, 42, 43, 44): the page a town button
+	// Battles as a player starts them from the town: the page a town button
 	// opens, a hero tapped in its picker, the battle run to its end, with the game server answering.
 	// Ann (hero 1) beats Bob (hero 2); copy 101's one wave is Ann.
 	public class BattleJobTests : IDisposable

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace H1.Tests.Battles
 {
-	// The guard fight (job 41) on the shipped static data, started as ManagerController.LoginToBattle
+	// The guard fight on the shipped static data, started as ManagerController.LoginToBattle
 	// starts it when ResFile.isDistributive is 0, by the new player's five heroes with the skills their
 	// quality has learned; the player taps each dialog and the portrait the guard tip points at.
 	public class GuardBattleTests : IDisposable

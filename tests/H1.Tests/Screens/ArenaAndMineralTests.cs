@@ -7,7 +7,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The arena (job 43) and the tomb's mines (job 44), opened on the page manager after the game's
+	// The arena and the tomb's mines, opened on the page manager after the game's
 	// data is loaded from a begin-game reply, with the transport pumped by NetTickIns.
 	public class ArenaAndMineralTests : IDisposable
 	{

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The gold finger (job 32) on the GoldHand page and the skill-point purchase (job 25) on the
+	// The gold finger on the GoldHand page and the skill-point purchase on the
 	// skill panel of the hero page, each opened on the page manager after the game's data is loaded
 	// from a begin-game reply, with the transport pumped by NetTickIns.
 	public class GoldAndSkillPointTests : IDisposable

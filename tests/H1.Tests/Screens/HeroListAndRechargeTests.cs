@@ -8,7 +8,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The hero list and a hero's page (jobs 18, 19) from the side menu, and the recharge page (job 33)
+	// The hero list and a hero's page from the side menu, and the recharge page
 	// from the town, after the game's data is loaded from a begin-game reply; the login's preload
 	// builds the hero list items, and the login scene's UI Root hears the platform's answers.
 	public class HeroListAndRechargeTests : IDisposable

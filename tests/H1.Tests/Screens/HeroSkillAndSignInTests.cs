@@ -9,7 +9,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The sign-in state (job 51) and the hero skill upgrade (job 24), after the game's data is loaded
+	// The sign-in state and the hero skill upgrade, after the game's data is loaded
 	// from a begin-game reply, with the transport pumped by NetTickIns.
 	public class HeroSkillAndSignInTests : IDisposable
 	{

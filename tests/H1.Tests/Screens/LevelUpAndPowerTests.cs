@@ -8,8 +8,8 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The player's level-up popup with the functions the new level opens (job 13), reached through
-	// the experience of a sweep, and the power regained as the game's time passes (job 14), after
+	// The player's level-up popup with the functions the new level opens, reached through
+	// the experience of a sweep, and the power regained as the game's time passes, after
 	// the game's data is loaded from a begin-game reply, with the transport pumped by NetTickIns.
 	public class LevelUpAndPowerTests : IDisposable
 	{

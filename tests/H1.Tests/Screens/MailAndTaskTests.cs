@@ -7,7 +7,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The mail box (job 49) and the task window (job 50), opened on the page manager after the
+	// The mail box and the task window, opened on the page manager after the
 	// game's data is loaded from a begin-game reply, with the transport pumped by NetTickIns.
 	public class MailAndTaskTests : IDisposable
 	{

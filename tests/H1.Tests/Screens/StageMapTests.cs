@@ -10,7 +10,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The stage map (job 37) on the SelectMap page and the special daily copies (job 40) on the
+	// The stage map on the SelectMap page and the special daily copies on the
 	// SelectTaohua page, opened on the page manager after the game's data is loaded from a
 	// begin-game reply; both lead to the BattleBefore page.
 	public class StageMapTests : IDisposable

@@ -8,9 +8,8 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// Sweeping a cleared stage (job 39), selling the sell-only goods (job 29) and equipping a hero
-	// (job 26), after the game's data is loaded from a begin-game reply, with the transport pumped
-	// by NetTickIns.
+	// Sweeping a cleared stage, selling the sell-only goods and equipping a hero, after the game's
+	// data is loaded from a begin-game reply, with the transport pumped by NetTickIns.
 	public class SweepSellAndEquipTests : IDisposable
 	{
 		private const int Sword = 501, Shield = 502, Scroll = 601, Coin = 701, Bone = 702;

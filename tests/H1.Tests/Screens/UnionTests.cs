@@ -6,7 +6,7 @@ using Xunit;
 
 namespace H1.Tests.Screens
 {
-	// The union page (jobs 46, 47 and 48), opened on the page manager after the game's data is loaded
+	// The union page, opened on the page manager after the game's data is loaded
 	// from a begin-game reply, with the transport pumped by NetTickIns.
 	public class UnionTests : IDisposable
 	{
@@ -127,7 +127,7 @@ namespace H1.Tests.Screens
 			Assert.False(worship.GetRewardButton.activeSelf);
 		}
 
-		// Union management (job 47): the page opened from the side menu's Union button, a union created
+		// Union management: the page opened from the side menu's Union button, a union created
 		// there, its applications handled through the manager window.
 		[Fact]
 		public void TheLeaderAgreesToAnApplicationAndTheApplicantJoinsTheMemberList()

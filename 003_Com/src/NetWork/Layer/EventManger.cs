@@ -99,11 +99,18 @@ namespace NetWork.Layer
             // for its opcode.
             for (int i = 0; i < packets.Count; i++)
             {
+                isRealCalled = false;
                 var tempMsg = GetMsgByOpcode(packets[i].Opcode);
                 if (tempMsg != null)
                 {
 
                     isRealCalled = tempMsg.CallDelegateFunc(curLayerOpcode, packets[i].Pro);
+                    // A listener that takes one call is removed after it, so its opcode can be
+                    // registered again.
+                    if (isRealCalled && !tempMsg.IsMultipleCalled)
+                    {
+                        listeners.Remove(tempMsg);
+                    }
                 }
                 // After RemoveAt, the next packet shifts into slot i, so i is stepped back to
                 // avoid skipping it.

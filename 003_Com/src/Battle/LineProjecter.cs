@@ -50,17 +50,11 @@ namespace Battle
 			// Dropping z keeps the projectile rotating only in the 2D plane.
 			transform.right = direction;
 			Vector3 up = transform.up;
-			// When aiming leftward the sprite would render upside down; flipping y scale keeps it
-			// upright.
-			if (up.y < 0) {
-				Vector3 scale = transform.localScale;
-				scale.y = -Mathf.Abs (scale.y);
-				transform.localScale = scale;
-			} else {
-				Vector3 scale = transform.localScale;
-				scale.y = Mathf.Abs (scale.y);
-				transform.localScale = scale;
-			}
+			// When aiming leftward the sprite would render upside down; a negative y scale keeps it
+			// upright, and aiming right gives the positive scale back.
+			Vector3 scale = transform.localScale;
+			scale.y = up.y < 0 ? -Mathf.Abs (scale.y) : Mathf.Abs (scale.y);
+			transform.localScale = scale;
 		}
 	}
 }

@@ -138,11 +138,7 @@ namespace UI
                         pit.transform.parent = transform;
                         pit.transform.localScale = Vector3.one;
                         pit.transform.localPosition = pitPositions[(mine.maxDefender - 1) * mine.maxDefender / 2 + i];
-                        // The name is set only when a defender exists for this spot.
-                        if (i < mine.defenders.Count)
-                        {
-                            pit.name = mine.defenders[i].postion.ToString();
-                        }
+                        pit.name = mine.defenders[i].postion.ToString();
                         UIEventListener.Get(pit).onClick = ClickBtn;
                         pitList.Add(pit);
                     }

@@ -1622,9 +1622,9 @@ public static class StaticData
 
                         if (hero.equipments[equip.EquipLocation].enchantLevel > 0)
                         {
-                            // The strengthen bonus is the base value times the level. Example:
-                            // base 5 at level 3 gives 15.
-                            hero.equipments[equip.EquipLocation].propDetail[prop.PropId] = (float)prop.ValNum * hero.equipments[equip.EquipLocation].enchantLevel;
+                            // The strengthen bonus is the per-level value times the level. Example:
+                            // 5 a level at level 3 gives 15.
+                            hero.equipments[equip.EquipLocation].propDetail[prop.PropId] = (float)prop.LevelProp * hero.equipments[equip.EquipLocation].enchantLevel;
                         }
                     }
                 }

@@ -253,8 +253,8 @@ public partial class Player
 	}
 
 	// A worship of kind UWId does what UnionData.WorshipDone does with the Dict_Union_Worship_Need rows
-	// of that kind: each kind gives its Type 2 power; kind 1 costs its Type 1 gold, kind 2 gives its
-	// Type 1 rubies.
+	// of that kind: each kind gives its Type 2 power; kind 1 costs its Type 1 gold, kind 2 its Type 1
+	// rubies.
 	public object Worship(CSWorshipGive request)
 	{
 		worships++;
@@ -271,16 +271,19 @@ public partial class Player
 			}
 			else if (need.Text("Type") == "1" && request.UWId == 2)
 			{
-				economy.Ruby += num;
+				economy.Ruby -= num;
 			}
 		}
 		return new SCWorshipGive();
 	}
 
-	// The worships made, and the gold the player's own worshippers left (the settings file's, until taken).
+	// The worships left (the VIP level's UnionWorship times, 1 without a row as the client counts,
+	// less those made), and the gold the player's own worshippers left (the settings file's, until taken).
 	public object WorshipInfo(CSGetWorshipInfo request)
 	{
-		SCGetWorshipInfo reply = new SCGetWorshipInfo { remainTimes = worships };
+		Row vip = Server.First("SELECT LevNum FROM Dict_VIP_Level WHERE VLId = @0", info.VLId);
+		Row times = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND PropId = @1", vip != null ? vip.Int("LevNum") : 0, (int)DictPropEnum.UnionWorship);
+		SCGetWorshipInfo reply = new SCGetWorshipInfo { remainTimes = (times != null ? times.Int("ValNum") : 1) - worships };
 		reply.rewards.Add(new UnionReward { classId = 0, propId = 1, valNum = worshipReward });
 		return reply;
 	}

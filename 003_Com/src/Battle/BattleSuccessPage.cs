@@ -181,7 +181,7 @@ namespace Battle
 				PlayerPrefs.SetInt(StaticData.userData.PlayerId + "FirstBattle", 1);
 				newbieGuide.SetActive(true);
 			}
-			else
+			else if (newbieGuide != null)
 			{
 				newbieGuide.SetActive(false);
 			}

@@ -288,18 +288,24 @@ namespace Lottery
         {
             CurrentBoxTypeId = boxTypeId;
             CurrentTime = curTimes;
-            // A single draw without enough funds is blocked only while the box's cooldown runs;
-            // once the free draw is ready it goes ahead. The VIP box is never blocked here.
+            // A single draw without enough funds is blocked unless it is free: the coin box needs
+            // its cooldown over and a free draw left, the gem box its cooldown over, and the VIP
+            // box is never free.
             if (CurrentTime == 1)
             {
                 if (!StaticData.userData.AssetsEnough(GetBoxByType().costType, GetBoxByType().costN))
                 {
-                    if (CurrentBoxTypeId == moneyBox.boxTypeId && moneyBox.CDTimeOver() == false)
+                    if (CurrentBoxTypeId == moneyBox.boxTypeId && (moneyBox.CDTimeOver() == false || moneyBox.freeCount <= 0))
                     {
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;
                     }
                     else if (CurrentBoxTypeId == goldBox.boxTypeId && goldBox.CDTimeOver() == false)
+                    {
+                        BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
+                        return;
+                    }
+                    else if (CurrentBoxTypeId == vipBox.boxTypeId)
                     {
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;

@@ -31,9 +31,9 @@ namespace UI
 				{
 						SetStar (StarNum);
 						if (isSoul) {
-								avatar.atlas = IconAltas;
-						} else {
 								avatar.atlas = SoulIconAltas;
+						} else {
+								avatar.atlas = IconAltas;
 						}
 						Init (IconName, IconAltasName);
 						if (GroupMaster != null) {

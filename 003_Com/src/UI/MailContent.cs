@@ -63,6 +63,8 @@ namespace UI {
 
 		private Vector3 mailSubPos;
 
+		private Vector3? textPos;
+
 		public int row = 1;
 
 		public MailBox mailBox;
@@ -104,9 +106,12 @@ namespace UI {
 		{
 			mailInfo = StaticData.allMail [System.Int32.Parse (m_Options ["id"])];
 			
-			// Each Init shifts the text down by textSpacingY relative to its current position, so
-			// running Init twice on the same page accumulates the offset.
-			_mcText.gameObject.transform.localPosition = _mcText.gameObject.transform.localPosition + new Vector3 (0, -textSpacingY);
+			// The text sits textSpacingY below the place the view gives it, however often Init runs
+			// on the same page.
+			if (textPos == null) {
+				textPos = _mcText.gameObject.transform.localPosition;
+			}
+			_mcText.gameObject.transform.localPosition = textPos.Value + new Vector3 (0, -textSpacingY);
 			title.text = mailInfo.title;
 			_mcText.InitData (mailInfo.content);
 			Vector3 pos = _mcText.gameObject.transform.localPosition;
@@ -116,6 +121,22 @@ namespace UI {
 			// StartSpacing 20 gives y=-240.
 			mailSubPos = pos + new Vector3 (0, -_mcText.GetHeight ()) + new Vector3 (0f, -_mailBg.height) + new Vector3 (0, -StartSpacing);
 			_mailAnnex.gameObject.transform.localPosition = mailSubPos;
+			// The icons of the mail shown before go first. The awards are known by their clone's
+			// name, as an AwardIcon leaves its object when the page closes; the goods, hidden at
+			// once, leave the grid.
+			for (int i = 0; i < _annexContent.childCount; i++) {
+				if (_annexContent.GetChild (i).name.EndsWith ("(Clone)")) {
+					Destroy (_annexContent.GetChild (i).gameObject);
+				}
+			}
+			BetterList<Transform> icons = _goodsFraGrid.GetChildList ();
+			for (int i = 0; i < icons.size; i++) {
+				icons [i].gameObject.SetActive (false);
+				Destroy (icons [i].gameObject);
+			}
+			hasAnnexAward = false;
+			hasAnnexGoods = false;
+			row = 1;
 			InitData ();
 		}
 		

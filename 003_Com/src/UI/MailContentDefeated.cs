@@ -76,6 +76,12 @@ namespace UI {
 			_awardCrystal.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [3])));
 			_awardMinster.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [4])));
 			_awardMetal.InitData (((AwardIcon.AwardType)(int.Parse (mailConent [0]))), (int)(float.Parse (mailConent [5])));
+			// The portraits of the mail shown before go first; hidden at once, they leave the grid.
+			BetterList<Transform> icons = _heroGrid.GetChildList ();
+			for (int i = 0; i < icons.size; i++) {
+				icons [i].gameObject.SetActive (false);
+				Destroy (icons [i].gameObject);
+			}
 			PutHero ();
 		}
 

@@ -30,6 +30,8 @@ namespace UI {
 
 		private Vector3 mailSubPos;
 
+		private Vector3? textPos;
+
 		public int Spacing = 30;
 
 		private string[] mailConent;
@@ -56,8 +58,11 @@ namespace UI {
 		private void Init ()
 		{
 			mailInfo = StaticData.allMail [System.Int32.Parse (m_Options ["id"])];
-			// The offset is relative, so it is applied again each time the page opens.
-			_mcText.gameObject.transform.localPosition = _mcText.gameObject.transform.localPosition + new Vector3 (0, -Spacing);
+			// The text sits Spacing below the place the view gives it, however often the page opens.
+			if (textPos == null) {
+				textPos = _mcText.gameObject.transform.localPosition;
+			}
+			_mcText.gameObject.transform.localPosition = textPos.Value + new Vector3 (0, -Spacing);
 			
 			mailConent = ParseMailContent (mailInfo.content);
 			mailCount = mailConent.Length;
@@ -69,6 +74,12 @@ namespace UI {
 			
 			
 			
+			// The portraits of the mail shown before go first; hidden at once, they leave the grid.
+			BetterList<Transform> icons = _heroGrid.GetChildList ();
+			for (int i = 0; i < icons.size; i++) {
+				icons [i].gameObject.SetActive (false);
+				Destroy (icons [i].gameObject);
+			}
 			PutHero ();
 		}
 

@@ -84,8 +84,8 @@ namespace UI
                 StaticData.randomSeed = report.RandomSeed;
                 StaticData.seed = report.RandomSeed;
 
-                StaticData.currLevelData.attackerInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(attacker.instPlayers.HPId), attacker.instPlayers.PLId, attacker.instPlayers.NickName);
-                StaticData.currLevelData.defenderInfo = new SimplePlayerInfoData(DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(defender.instPlayers.HPId), defender.instPlayers.PLId, defender.instPlayers.NickName);
+                StaticData.currLevelData.attackerInfo = new SimplePlayerInfoData(attacker.instPlayers.NickName, attacker.instPlayers.PLId, DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(attacker.instPlayers.HPId));
+                StaticData.currLevelData.defenderInfo = new SimplePlayerInfoData(defender.instPlayers.NickName, defender.instPlayers.PLId, DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(defender.instPlayers.HPId));
 
                 // The last argument tells the battle whether the local player was the attacker,
                 // which decides which side they view from.

@@ -146,7 +146,7 @@ namespace UI
 				// At level 0 propDetail is left as it was, so values from an earlier enchant level
 				// stay in it.
 				if (enchantLevel > 0)
-					propDetail[item.PropId] = basePropInfo[item.PropId] * enchantLevel;
+					propDetail[item.PropId] = equipProp[item.PropId] * enchantLevel;
 			}
 		}
 		

@@ -108,7 +108,11 @@ namespace UI
 
 		public static void AskMailCallback(Packet pkt, bool state)
 		{
-            // The state flag is not checked, so this runs on a failed request too.
+            // A failed request leaves the mail as it was.
+            if (!state)
+            {
+                return;
+            }
             SCGetMail msg = (SCGetMail)pkt.Pro;
             // Mail is loaded before attachments, because attachments are stored against mail
             // already in StaticData.

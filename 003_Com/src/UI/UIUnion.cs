@@ -209,25 +209,23 @@ namespace UI
         {
             if (ModelType == 0)
             {
-                // All three worship kinds add to WorshipLeftCount, so after a refresh from
-                // SetWorShipTimeInfo it counts up rather than down. Any ModelType besides 0, 1 and
-                // 2 does nothing.
-                WorshipLeftCount++;
+                // Each of the three worship kinds uses one of the worships left. Any ModelType
+                // besides 0, 1 and 2 does nothing.
+                WorshipLeftCount--;
                 StaticData.userData.AddPower(WorshipPowelAdd);
             }
             else if (ModelType == 1)
             {
-                WorshipLeftCount++;
+                WorshipLeftCount--;
                 StaticData.userData.AddPower(WorshipMoneyPowelAdd);
-                // The money worship takes away WorshipSilvel, while the ruby worship adds
-                // WorshipRubys instead of taking it away.
+                // The money worship takes away WorshipSilvel and the ruby worship WorshipRubys.
                 StaticData.userData.AddMoney(-WorshipSilvel);
             }
             else if (ModelType == 2)
             {
-                WorshipLeftCount++;
+                WorshipLeftCount--;
                 StaticData.userData.AddPower(WorshipRubyPowelAdd);
-                StaticData.userData.AddRuby(WorshipRubys);
+                StaticData.userData.AddRuby(-WorshipRubys);
             }
         }
         public void GetWorShipReward()

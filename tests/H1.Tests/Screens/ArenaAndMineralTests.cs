@@ -132,6 +132,27 @@ namespace H1.Tests.Screens
 			TestWorld.RunUntil(() => server.Requests(10132).Count == 2 && gumu.searchBtn.activeSelf);
 			Assert.Equal(1000 - 50, global::StaticData.userData.Gold);
 			Assert.Equal(1, global::StaticData.searchMineralCount);
+
+			// A history the server refuses goes back to waiting: a search is asked again.
+			server.Answer(10144, r => new ErrorMessage { code = "e0001", msg = "Busy" });
+			gumu.battleHistoryBtn.GetComponent<UIButton>().OnClick();
+			TestWorld.RunUntil(() => server.Requests(10144).Count == 1);
+			TestWorld.RunUntil(() => { gumu.searchBtn.GetComponent<UIButton>().OnClick(); return server.Requests(10132).Count == 3; });
+		}
+
+		[Fact]
+		public void TombWhoseMineListIsRefusedShowsNoMineAndStillSearches()
+		{
+			global::StaticData.gumuData = null;
+			server.Answer(10130, r => new ErrorMessage { code = "e0001", msg = "Busy" });
+			server.Answer(10132, r => new SCSearchMineral { searchInfo = Mine(9, 2, 2) });
+			PageManager.GetInstance().OpenPage("GumuPage", string.Empty);
+			GumuPage gumu = PageManager.GetInstance().currentPageObject.GetComponent<GumuPage>();
+
+			TestWorld.RunUntil(() => global::StaticData.gumuData != null);
+			Assert.Empty(global::StaticData.gumuData.lsMInfo);
+			TestWorld.RunUntil(() => { gumu.searchBtn.GetComponent<UIButton>().OnClick(); return server.Requests(10132).Count == 1; });
+			TestWorld.RunUntil(() => ShownMap(gumu) != null && ShownMap(gumu).mine.PMId == 9);
 		}
 	}
 }

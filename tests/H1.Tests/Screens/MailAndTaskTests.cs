@@ -48,6 +48,7 @@ namespace H1.Tests.Screens
 			{
 				SCGetMail reply = new SCGetMail();
 				reply.mailBoxs.AddRange(new[] { Mail(31, "Welcome"), Mail(32, "Prize"), Mail(33, "News") }.Skip(server.Requests(10070).Count - 1));
+				reply.accessorys.Add(new InstPlayerMailAccessory { PMAId = 1, PMId = 32, ClassId = 0, PropId = 0, ValNum = 100, IsShow = "1" });
 				return reply;
 			});
 			PageManager.GetInstance().OpenPage("MailBox", string.Empty);
@@ -67,6 +68,25 @@ namespace H1.Tests.Screens
 			TestWorld.RunUntil(() => global::StaticData.allMail.Size == 2, frameSeconds: 0f);
 			TestWorld.RunUntil(() => box.grid.GetChildList().size == 2);
 			Assert.Equal(2, server.Requests(10070).Count);
+
+			// A refused request leaves the mail that was there.
+			server.Answer(10070, r => new ErrorMessage { code = "e0001", msg = "Busy" });
+			box.OnClickClose();
+			TestWorld.RunUntil(() => !box.gameObject.activeSelf);
+			PageManager.GetInstance().OpenPage("MailBox", string.Empty);
+			TestWorld.RunUntil(() => server.Requests(10070).Count == 3);
+			TestWorld.RunUntil(() => box.grid.GetChildList().size == 2);
+			Assert.Equal(2, global::StaticData.allMail.Size);
+
+			// A mail opened again on the kept page shows its attachment once.
+			Transform prize = box.grid.GetChildList()[0];
+			prize.gameObject.SendMessage("OnClick");
+			MailContent content = PageManager.GetInstance().currentPageObject.GetComponent<MailContent>();
+			TestWorld.RunUntil(() => content.title.text == "Prize");
+			prize.gameObject.SendMessage("OnClick");
+			int frames = 0;
+			TestWorld.RunUntil(() => ++frames > 3);
+			Assert.Single(content._annexContent.gameObject.GetComponentsInChildren<UILabel>(), l => l.text == "100");
 		}
 
 		[Fact]

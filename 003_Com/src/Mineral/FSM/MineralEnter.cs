@@ -105,9 +105,14 @@ namespace Mineral.FSM
             }
             else
             {
-                // On a failed request m_bGetData stays false, so this state never moves on to
-                // waiting.
+                // On a failed request the mines known before are shown, none if there are none
+                // yet, and the state moves on to waiting.
+                if (StaticData.gumuData == null)
+                {
+                    StaticData.gumuData = new GumuData(new SCAskPlayerMineralList());
+                }
                 m_kMM.RefreshUIAfterSearch();
+                m_bGetData = true;
             }
         }
     }

@@ -52,7 +52,7 @@ namespace Mineral.FSM
 
         private void AskDefendHistoryDone(Packet packet, bool result)
         {
-            // On failure no page is created and nothing sets IsClose, so the state stays here.
+            // On failure no page is created and the state goes back to waiting.
             if (result)
             {
                 SCViewDefendHistory scp = (SCViewDefendHistory)packet.Pro;
@@ -62,6 +62,10 @@ namespace Mineral.FSM
                 History.transform.localPosition = Vector3.zero;
                 History.GetComponent<DefendHistory>().Init(scp, this);
                 Debug.Log("State: " + m_stateID + " Create History Page: " + scp.historyList.Count);
+            }
+            else
+            {
+                CloseHisPage();
             }
         }
 

@@ -32,6 +32,13 @@ public partial class Player
 		return row != null ? row.Int("VLId") : 0;
 	}
 
+	// The player's VIP level, the LevNum of its Dict_VIP_Level row (the client's VipLevel).
+	int VipLevel()
+	{
+		Row row = Server.First("SELECT LevNum FROM Dict_VIP_Level WHERE VLId = @0", info.VLId);
+		return row != null ? row.Int("LevNum") : 0;
+	}
+
 	public static InstPlayer RivalPlayer(Rival rival)
 	{
 		return new InstPlayer { PId = rival.id, NickName = rival.name, PLId = rival.level, VLId = VipId(rival.vip), HPId = rival.head };

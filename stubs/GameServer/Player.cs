@@ -123,8 +123,7 @@ public partial class Player
 	public void Regen()
 	{
 		Row level = Server.First("SELECT Power FROM Dict_Player_Level WHERE LevNum = @0", info.PLId);
-		Row vip = Server.First("SELECT LevNum FROM Dict_VIP_Level WHERE VLId = @0", info.VLId);
-		Row skillMax = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND ClassId = 0 AND PropId = @1", vip != null ? vip.Int("LevNum") : 0, (int)DictPropEnum.MaxSkillPointNum);
+		Row skillMax = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND ClassId = 0 AND PropId = @1", VipLevel(), (int)DictPropEnum.MaxSkillPointNum);
 		InstPlayerExtendsProp powerTime = Prop(DictPropEnum.RefreshPower);
 		long since = powerTime.Time;
 		info.CurrentPower = Regen(info.CurrentPower, level != null ? level.Int("Power") : 0, UserData.POWER_TIME, ref since);

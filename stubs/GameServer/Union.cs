@@ -281,8 +281,7 @@ public partial class Player
 	// less those made), and the gold the player's own worshippers left (the settings file's, until taken).
 	public object WorshipInfo(CSGetWorshipInfo request)
 	{
-		Row vip = Server.First("SELECT LevNum FROM Dict_VIP_Level WHERE VLId = @0", info.VLId);
-		Row times = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND PropId = @1", vip != null ? vip.Int("LevNum") : 0, (int)DictPropEnum.UnionWorship);
+		Row times = Server.First("SELECT ValNum FROM Dict_VIP_Auth WHERE VLId = @0 AND PropId = @1", VipLevel(), (int)DictPropEnum.UnionWorship);
 		SCGetWorshipInfo reply = new SCGetWorshipInfo { remainTimes = (times != null ? times.Int("ValNum") : 1) - worships };
 		reply.rewards.Add(new UnionReward { classId = 0, propId = 1, valNum = worshipReward });
 		return reply;

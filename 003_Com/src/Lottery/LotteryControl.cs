@@ -300,12 +300,7 @@ namespace Lottery
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;
                     }
-                    else if (CurrentBoxTypeId == goldBox.boxTypeId && goldBox.CDTimeOver() == false)
-                    {
-                        BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
-                        return;
-                    }
-                    else if (CurrentBoxTypeId == vipBox.boxTypeId)
+                    else if ((CurrentBoxTypeId == goldBox.boxTypeId && goldBox.CDTimeOver() == false) || CurrentBoxTypeId == vipBox.boxTypeId)
                     {
                         BoxManager.CreatePopupTextBox(LanguageTools.GetText((int)ReturnStringData.TIP_LOTTERY_CIRCLE_TEN));
                         return;

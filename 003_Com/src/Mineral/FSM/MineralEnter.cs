@@ -105,14 +105,15 @@ namespace Mineral.FSM
             }
             else
             {
-                // On a failed request the mines known before are shown, none if there are none
-                // yet, and the state moves on to waiting.
+                // On a failed request the mines known before are shown here, none if there are
+                // none yet, and the state moves on to waiting without Update drawing them again.
                 if (StaticData.gumuData == null)
                 {
                     StaticData.gumuData = new GumuData(new SCAskPlayerMineralList());
                 }
                 m_kMM.RefreshUIAfterSearch();
                 m_bGetData = true;
+                m_bDone = true;
             }
         }
     }
